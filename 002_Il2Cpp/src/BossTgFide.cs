@@ -1,0 +1,91 @@
+using UnityEngine;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using UnityEngine.UI;
+using Input = UnityEngine.Input;
+
+/// <summary>
+/// Three-tab popup; listBtnHeader index 0 opens the info tab, 1 the guide and 2 the ranking.
+/// </summary>
+public class BossTgFide : PopupBase
+{
+	private Button lastbtnHeader;
+	[SerializeField] private List<Button> listBtnHeader;
+
+	[SerializeField] private BossTgFideThongTin bossTgThongTin;
+
+	[SerializeField] GameObject BossTgHuogDan;
+	[SerializeField] BossTgFideXh BossTgXh;
+
+	public override void Close()
+	{
+		IsShowing = false;
+	}
+
+	public override void Dispose()
+	{
+	}
+
+	public override void Init(UiManager _uiManager)
+	{
+		uiManager = _uiManager;
+		bossTgThongTin = gameObject.GetComponentInChildren<BossTgFideThongTin>();
+		for (int i = 0; i < listBtnHeader.Count; i++)
+		{
+			// Local copy so each listener captures its own button, not the shared loop index.
+			var btn = listBtnHeader[i];
+			btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
+		}
+	}
+
+	public override void Show()
+	{
+		// Reordered before the USERID check, so the reorder happens even when showing is refused.
+		transform.SetAsLastSibling();
+
+		if (string.IsNullOrEmpty(Util.USERID))
+			return;
+		this.gameObject.SetActive(true);
+		IsShowing = true;
+	}
+
+	public void Show(TypeBattle phoBanActionState)
+	{
+		Show();
+	}
+
+	public void OnClick_Header_Btn(Button btn)
+	{
+		// Releasing the previous header keeps only the open tab's header disabled.
+		if (lastbtnHeader != null) { lastbtnHeader.interactable = true; }
+
+		CloseAllTab();
+		btn.interactable = false;
+		if (btn == listBtnHeader[0])
+		{
+			bossTgThongTin.gameObject.SetActive(true);
+		}
+		else if (btn == listBtnHeader[1])
+		{
+			BossTgHuogDan.gameObject.SetActive(true);
+		}
+		else if (btn == listBtnHeader[2])
+		{
+			BossTgXh.gameObject.SetActive(true);
+			BossTgXh.Show();
+		}
+		lastbtnHeader = btn;
+	}
+
+	public void CloseAllTab()
+	{
+		bossTgThongTin.gameObject.SetActive(false);
+		BossTgHuogDan.SetActive(false);
+		BossTgXh.gameObject.SetActive(false);
+	}
+	public void SetupThongTin(params object[] args)
+	{
+	}
+
+
+}

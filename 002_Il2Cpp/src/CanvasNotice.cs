@@ -1,0 +1,168 @@
+using System.Collections;
+using System.Collections.Generic;
+using DataResponsePB;
+using DG.Tweening;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+using JalnoVia.DesignPattern;
+
+public class CanvasNotice : Singleton<CanvasNotice>
+{
+	/// <summary>
+	/// Private serialized references are set only in the inspector and are null at runtime if left
+	/// unassigned in the scene.
+	/// </summary>
+	[SerializeField]
+	private Transform DefaultAnchor;
+
+	[SerializeField]
+	private Image BgBlock;
+
+	[Header("TEXT NOTICE")]
+	[SerializeField]
+	private Transform textNoticeAnchor;
+
+	/// <summary>
+	/// Unity serializes public fields as it does SerializeField ones, so renaming any of these
+	/// fields drops its scene assignment unless FormerlySerializedAs keeps the old name.
+	/// </summary>
+	public GameObject textNoticeObj;
+
+	public TextMeshProUGUI textNoticeTxt;
+
+	private IEnumerator enumeratorNotice;
+
+	private Tween tweenNotice;
+
+	[Header("TEXT THONG BAO")]
+	[SerializeField]
+	private Transform thongBaoNoticeAnchor;
+
+	public GameObject thongBaoNoticeObj;
+
+	public TextMeshProUGUI ThongBaoNoticeTxt;
+
+	private IEnumerator enumeratorThongBao;
+
+	private Tween tweenThongBao;
+
+	public Button btnCloseThongBao;
+
+	[Header("THONG BAO YES NO")]
+	public GameObject yesNoObj;
+
+	private IEnumerator EnumeratorYN;
+
+	public TextMeshProUGUI textYesNo;
+
+	public Button yesBtn;
+
+	public TextMeshProUGUI yesBtnTxt;
+
+	public Button noBtn;
+
+	public TextMeshProUGUI noBtnTxt;
+
+	[Header("YES NO INPUT FIELD")]
+	private IEnumerator EnumeratorINputField;
+
+	public GameObject yesNoInputFieldObj;
+
+	public TMP_InputField inputFieldYesNo;
+
+	public TextMeshProUGUI titleInputFieldYesNo;
+
+	public TextMeshProUGUI textInputFieldYesNo;
+
+	public Button InputFieldyesBtn;
+
+	public TextMeshProUGUI InputFieldyesBtnTxt;
+
+	public Button InputFieldnoBtn;
+
+	public TextMeshProUGUI InputFieldnoBtnTxt;
+
+	[SerializeField]
+	private GameObject txtnnhap;
+
+	public Button btnTang;
+
+	public Button btnGiam;
+
+	public Button btnTangMax;
+
+	public Button btnGiamMin;
+
+	public Image titleYN;
+
+	[SerializeField]
+	private Sprite[] imgTitleYn;
+
+	private long value;
+
+	private long valueMaxInput;
+
+	private bool _needBtnTangGiam;
+
+	private IEnumerator EnumeratorINputFieldString;
+
+	[Header("YES NO INPUT FIELD STRING")]
+	public GameObject yesNoInputFieldObjString;
+
+	public TMP_InputField inputFieldYesNoString;
+
+	public TextMeshProUGUI titleInputFieldYesNoString;
+
+	public TextMeshProUGUI textInputFieldYesNoString;
+
+	public Button InputFieldyesBtnString;
+
+	public TextMeshProUGUI InputFieldyesBtnTxtString;
+
+	public Button InputFieldnoBtnString;
+
+	public TextMeshProUGUI InputFieldnoBtnTxtString;
+
+	[SerializeField]
+	private GameObject txtnnhapString;
+
+	[SerializeField]
+	private List<string> ListServerNote;
+
+	[SerializeField]
+	private RectTransform servernoteMarsk;
+
+	[SerializeField]
+	private RectTransform serverNoteTextRect;
+
+	/// <summary>
+	/// ContentSizeFitter resizes during the layout rebuild, so the new text size may not be
+	/// readable in the frame the text changes unless a rebuild is forced.
+	/// </summary>
+	[SerializeField]
+	private ContentSizeFitter serverNoteTextContenSize;
+
+	[SerializeField]
+	private TextMeshProUGUI serverNoteText;
+
+	[Header("LoaddingImage")]
+	[SerializeField]
+	private Image LoaddingImage;
+
+	[SerializeField]
+	private TMP_Text _txtLoadScene;
+
+	[SerializeField]
+	private Image LoaddingImage2;
+
+	[Header("Xoa du lieu")]
+	[SerializeField]
+	private Button btnClearData;
+
+	/// <summary>
+	/// Not serialized and given no initializer, so this stays null until code assigns it.
+	/// </summary>
+	private List<Data_MessageInfo> _dataMessageInfos;
+}

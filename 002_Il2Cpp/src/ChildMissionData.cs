@@ -1,0 +1,16 @@
+using DataResponsePB;
+
+/// <summary>
+/// Progress of one child mission: completed count against required count.
+/// </summary>
+public class ChildMissionData
+{
+    public int ChildId;
+    public int NumberCompleted;
+    public int NumberRequire;
+    public bool Success;
+
+    public ChildMissionData() { }
+    public ChildMissionData(ChildMissionPB pb) { }
+    public void UpdateNumberCompleted(int newValue) { }
+}

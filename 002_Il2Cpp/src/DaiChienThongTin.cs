@@ -1,0 +1,61 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+using DataResponsePB;
+using UnityEngine.PlayerLoop;
+
+public class DaiChienThongTin : PopupBase
+{
+	
+	public override void Close()
+	{
+	}
+
+	
+	public override void Dispose()
+	{
+	}
+
+	
+	/// <summary>
+	/// Unity calls FixedUpdate on the fixed timestep, not once per frame, and only while the
+	/// component is enabled.
+	/// </summary>
+	private void FixedUpdate()
+	{
+	}
+
+	
+	public override void Init(UiManager _uiManager)
+	{
+	}
+
+	
+	public override void Show()
+	{
+	}
+
+	
+	public void Setup(params object[] args)
+	{
+	}
+
+	
+	[SerializeField]
+	private TextMeshProUGUI txtStatus;
+
+	
+	[SerializeField]
+	private TextMeshProUGUI txtTime;
+
+	
+	[SerializeField]
+	private ItemSlotUI[] itemSlotUI;
+
+	
+	[SerializeField]
+	private Button btnJoin;
+
+	
+	private float timeCount;
+}

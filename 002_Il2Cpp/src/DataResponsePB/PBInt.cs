@@ -1,0 +1,23 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+namespace DataResponsePB
+{
+	[ProtoContract]
+	public class PBInt : object, IExtensible
+	{
+
+/// <summary>
+/// Holds fields with unknown tags so they survive a read and write.
+/// </summary>
+IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+/// <summary>
+/// Field 1 is the wire tag; changing it breaks compatibility with existing responses.
+/// </summary>
+[ProtoMember(1)]
+public int Value { get; set; }
+
+public IExtension __pbn__extensionData;
+}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using ProtoBuf;
+namespace DataResponsePB;
+
+[ProtoContract]
+public class PBListIntString : IExtensible
+{
+	private IExtension __pbn__extensionData;
+
+	/// <summary>
+	/// Never null. Deserializing into an existing instance appends items rather than replacing
+	/// them.
+	/// </summary>
+	private readonly List<PBIntString> _list = new List<PBIntString>();
+
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+	{
+		return null;
+	}
+
+	[ProtoMember(1, Name = "list")]
+	public List<PBIntString> Lists
+	{
+		get
+		{
+			return _list;
+		}
+	}
+
+	public PBListIntString()
+	{
+	}
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Linq;
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.UI;
+using DG.Tweening;
+using EnhancedUI.EnhancedScroller;
+using TMPro;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Info panel for this event. While not registered it shows the deadline and a register button;
+/// once registered it counts down to EndTime.
+/// </summary>
+public class DhvtNgoaiHangThongTin : PopupBase
+{
+    [SerializeField] private ItemSlotUI[] itemSlotUI;
+    [SerializeField] private TextMeshProUGUI txtBaoDanh,txtDiem,txtTime;
+    [SerializeField] private UnityEngine.UI.Button btnJoin;
+    [SerializeField] private TextMeshProUGUI txtbtn;
+    private float timeCount = 0;
+    private bool isBaoDanh = false;
+    DateTime EndTime;
+
+    public override void Close()
+    {
+        animIn.Play("Out");
+        UiManager.Inst.Show_Dialog(false);
+    }
+
+    public override void Dispose()
+    {
+        base.Dispose();
+    }
+
+    /// <summary>
+    /// Runs only while isBaoDanh is true. When under an hour, minutes alone are shown.
+    /// </summary>
+    private void FixedUpdate()
+    {
+        if (isBaoDanh)
+        {
+            DateTime Now = DateTime.Now;
+            TimeSpan time = EndTime.Subtract(Now);
+            if (time.Hours < 1)
+                txtTime.text = time.Minutes + " Phút ";
+            else
+                txtTime.text = time.Hours + "Giờ " + time.Minutes + " Phút " +time.Seconds + "Giây";
+
+            // Clearing the flag before requesting makes the join-time request go out once rather
+            // than every physics step.
+            if (time.Hours <= 0 && time.Minutes <= 0 && time.Seconds <= 0)
+            {
+                isBaoDanh = false;
+                Cmd.OnRequestGetJoinTime?.Invoke();
+
+            }
+        }
+    }
+
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+        EventListener.AddListener<UpdateBaoDanhDayTot>(E_EventKeys.updateNumberBaoDanh, (obj) => { UpdateNumberDk(obj.Rank); });
+    }
+
+    public override void Show()
+    {
+        base.Show();
+
+    }
+
+    public void UpdateNumberDk(DataResponsePB.PBInt pBInt)
+    {
+        txtBaoDanh.text = ""+ pBInt.Value;
+    }
+
+    private void Update()
+    {
+    }
+
+    public void Setup(params object[] args)
+    {
+
+        // Lookup is by exact runtime type, so only the order among int arguments matters. First
+        // throws when a ConfigServer, bool or int is missing.
+        DataStaticPB.ConfigServer config = (DataStaticPB.ConfigServer)args.First(x => x.GetType() == typeof(DataStaticPB.ConfigServer));
+        isBaoDanh = (bool)args.First(x => x.GetType() == typeof(bool));
+
+        txtDiem.text = "" + config.Point;
+        int phut = (int)args.First(x => x.GetType() == typeof(int));
+        // The second int is the base time and falls back to phut when missing. For example
+        // (config, true, 10) gives time 10, and (config, true, 10, 500) gives time 500.
+        int time = (int)args.Where(x => x.GetType() == typeof(int)).Skip(1).DefaultIfEmpty(phut).First();
+        Debug.LogError("~~~~~  " + time + "  ~~~~~   " + phut + " ~~~~~  " + config);
+        if (isBaoDanh)
+        {
+            SetBaoDanhTime(phut, time);
+
+        }
+        else
+        {
+            EndTime = Utilities.LongToDate((long)config.EndTime);
+            txtTime.text = String.Format("<color=#787878>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,
+                EndTime.Hour, EndTime.Minute) + "</color>";
+            // Removing listeners first keeps repeated Setup calls from sending several register
+            // requests per click.
+            btnJoin.onClick.RemoveAllListeners();
+            txtbtn.text = "Đăng ký";
+            btnJoin.onClick.AddListener(() =>
+            {
+                Cmd.OnRequestDKDauTruong?.Invoke();
+            });
+        }
+
+        // Int1 selects the slot (1 is the first, 2 is the second) and anything else is skipped.
+        // Int2 is the item id and Int3 the amount.
+        foreach (var i in config.InClug)
+        {
+            if (i.Int1 == 1)
+            {
+                itemSlotUI[0].Setup(
+                    new ItemDonateEntry()
+                    {
+                        idItem = (int)i.Int2,
+                        numMoney = (int)i.Int3
+                    });
+            }
+            if (i.Int1 == 2)
+            {
+                itemSlotUI[1].Setup(
+                    new ItemDonateEntry()
+                    {
+                        idItem = (int)i.Int2,
+                        numMoney = (int)i.Int3
+                    });
+            }
+
+        }
+
+    }
+
+    void SetBaoDanhTime(int phut, int time)
+    {
+        // The deadline equals the converted base time plus phut minutes.
+        EndTime = Utilities.LongToDate(time).AddMinutes(phut);
+        DateTime Now = DateTime.Now;
+        TimeSpan timesp = EndTime.Subtract(Now);
+        txtTime.text = String.Format("<color=#FF0000>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year, EndTime.Hour, EndTime.Minute) + "</color>";
+        // A deadline already passed at setup stops the countdown and asks for a new join time.
+        if (timesp.Minutes <= 0 && timesp.Seconds <= 0)
+        {
+            isBaoDanh = false;
+            Cmd.OnRequestGetJoinTime?.Invoke();
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class EnemyProperties
+{
+    public readonly long IdType;
+    public long IdInMap;
+    public readonly string EnemyName;
+    public long HeathPointMax;
+    public long HeathPointCur;
+    public long ManaPointMax;
+    public long ManaPointCur;
+    public long EnemyLevel;
+    public TypeEnemy TypeEnemy;
+    public int SkinID;
+    public Vector2 PosSpawn;
+    public List<Vector2> PosMove;
+    public int Element;
+    public float RatioStep;
+    public bool active;
+    public int TypeMove;
+
+    public EnemyProperties(DataResponsePB.EnemyDataPB pb, DataResponsePB.EnemyInfoPB info, List<Vector2> posMove, float ratioStep)
+    {
+        IdType = pb.enemyTypeId;
+        IdInMap = pb.idmap;
+        EnemyLevel = pb.level;
+        TypeEnemy = (TypeEnemy)pb.type;
+        EnemyName = pb.nameEnemy;
+        HeathPointMax = pb.hpMax;
+        HeathPointCur = pb.hpCurrent;
+        ManaPointMax = pb.mp;
+        // Mana starts at 0 whatever the packet holds.
+        ManaPointCur = 0;
+        SkinID = pb.skinID;
+        PosSpawn = pb.position;
+        PosMove = posMove;
+        Element = pb.element;
+        RatioStep = ratioStep;
+        TypeMove = pb.typeMove;
+
+        // Only local map data replaces the posMove argument, with a breadth-first scan of
+        // reachable grid points.
+        if (AppConst.UseLocal)
+        {
+            // Data map local: quét BFS tìm các điểm tới được quanh spawn.
+            var stepRange = new List<Vector2>();
+            var spanningVisited = new HashSet<Vector2I>();
+            stepRange.Add(AppVar.Vector3ToVector2(PosSpawn));
+            spanningVisited.Add(AppVec.ToVec2I(PosSpawn));
+            var check = new List<Vector2I>();
+            // The zero offset lets the starting cell itself be tested and added.
+            check.Add(Vector2I.zero);
+            check.Add(Vector2I.up);
+            check.Add(Vector2I.down);
+            check.Add(Vector2I.left);
+            check.Add(Vector2I.right);
+            check.Add(new Vector2I(1, 1));
+            check.Add(new Vector2I(1, -1));
+            check.Add(new Vector2I(-1, 1));
+            check.Add(new Vector2I(-1, -1));
+
+            // The starting cell is spawn / ratioStep rounded up. Spawn (2.5, -1.2) with step 0.5
+            // gives (5, -2). ratioStep must be non-zero.
+            var start = new List<Vector2I>();
+            start.Add(new Vector2I(
+                Mathf.CeilToInt(PosSpawn.x / ratioStep),
+                Mathf.CeilToInt(PosSpawn.y / ratioStep)
+            ));
+            // Taking from the front makes this breadth-first. The result holds at most 300 points,
+            // spawn included.
+            while (start.Count > 0 && stepRange.Count < 300)
+            {
+                var curr = start[0];
+                start.RemoveAt(0);
+
+                foreach (var c in check)
+                {
+                    var target = curr + c;
+                    var posTarget = new Vector2(ratioStep * target.x, ratioStep * target.y);
+                    var targetKey = new Vector2I(target.x, target.y);
+                    if (spanningVisited.Contains(targetKey))
+                    {
+                        continue;
+                    }
+
+                    var normal = (posTarget - (Vector2)PosSpawn).normalized;
+                    var distance = Vector2.Distance(PosSpawn, posTarget);
+                    // Cells farther than 30 units from spawn are dropped.
+                    if (distance > 30.0f)
+                    {
+                        continue;
+                    }
+
+                    // Line of sight is checked from spawn, not from the neighbour. Any collider
+                    // outside the Player layer blocks it. Blocked cells are not marked visited, so
+                    // another neighbour may test them again.
+                    var hits = Physics2D.RaycastAll(PosSpawn, normal, distance);
+                    var find = false;
+                    foreach (var hit in hits)
+                    {
+                        if (hit.collider == null)
+                        {
+                            continue;
+                        }
+
+                        if (hit.collider.gameObject.layer == LayerMask.NameToLayer("Player"))
+                        {
+                            continue;
+                        }
+
+                        find = true;
+                        break;
+                    }
+
+                    if (find)
+                    {
+                        continue;
+                    }
+
+                    spanningVisited.Add(targetKey);
+                    start.Add(target);
+                    stepRange.Add(AppVec.ToVector2(posTarget));
+
+                    if (stepRange.Count >= 300)
+                    {
+                        // This only leaves the inner loop. The while condition then stops the
+                        // scan.
+                        break;
+                    }
+                }
+            }
+
+            PosMove = stepRange;
+        }
+    }
+}

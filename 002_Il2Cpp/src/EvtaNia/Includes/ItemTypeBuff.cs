@@ -1,0 +1,102 @@
+namespace EvtaNia.Includes
+{
+	/// <summary>
+	/// Values are exchanged as numbers. Unmarked members count up from the one before, so inserting
+	/// a member renumbers everything after it up to the next explicit value.
+	/// </summary>
+	public enum ItemTypeBuff
+	{
+		ADD_DAMAGE = 1,
+		ADD_MANA,
+		ADD_HP,
+		ADD_DEFEND,
+		ADD_MOVE_SPEED,
+		ADD_ATTACK_SPEED,
+		ADD_CRIT,
+		ADD_CRIT_DAMAGE,
+		PERCENT_DAMAGE,
+		PERCENT_MANA,
+		PERCENT_HP,
+		ADD_AVOID,
+		ADD_DAMAGE_PHAN,
+		HEAL_HP_PER_SECOND,
+		HEAL_MP_PER_SECOND,
+		ADD_HUT_MAU,
+		ADD_HUT_MANA,
+		ADD_HUT_MAU_QUAI,
+		ADD_HUT_MANA_QUAI,
+		BUFF_EXP,
+		GIAM_SAT_THUONG,
+		SAT_THUONG_PHONG,
+		SAT_THUONG_LOI,
+		SAT_THUONG_THUY,
+		SAT_THUONG_HOA,
+		SAT_THUONG_THO,
+		ST_LEN_GOKU,
+		ST_LEN_VEGETA,
+		ST_LEN_BROLY,
+		/// <summary>
+		/// Set to 31, which leaves 30 unused after ST_LEN_BROLY (29).
+		/// </summary>
+		ST_LEN_GOHAN = 31,
+		/// <summary>
+		/// Jumps to 33; this run ends at HEAL_HP_MP_30S = 59.
+		/// </summary>
+		ADD_HEAL = 33,
+		REPLACE_CHARKA_FOR_HP,
+		ADD_BAO_KICH_ITACHI,
+		BUFF_HEAL,
+		BUFF_BAC_FARM_ENEMY,
+		BUFF_DAMAGE_ATTACK_ENEMY,
+		ADD_XUYEN_GIAP,
+		GIAM_HOI_CHIEU_NHAN_THUAT,
+		GIAM_HOI_CHIEU_BI_THUAT,
+		STUN_BY_NORMAL_ATTACK,
+		THIEU_DOT_BY_NORMAL_ATK,
+		SILENT_BY_NORMAL_ATK,
+		CANT_HEAL_BY_NORMAL_ATK,
+		HUT_MAU_BY_NORMAL_ATK,
+		HUT_MANA_BY_NORMAL_ATK,
+		TI_LE_NE_HIEU_UNG_BAT_LOI,
+		BUFF_DAMAGE_ALL_BI_THUAT,
+		ADD_CHINH_XAC,
+		CAM_HEALTH_BY_TIME,
+		BUFF_HUT_MAU_BY_NOI_TAI_DE_TU,
+		BUFF_RYO_XU_FARM_ENEMY,
+		HEAL_PERCEND_MAX_VALUE,
+		BUFF_VANG_FARM_ENEMY,
+		TRUNG_DOC_BY_NOMAL_ATK,
+		SUY_YEU,
+		BAO_KICK,
+		HEAL_HP_MP_30S,
+		/// <summary>
+		/// 62 skips 60 and 61; this run ends at HAP_THU_JIREN = 71.
+		/// </summary>
+		PERCENT_HUT_MAU = 62,
+		PERCENT_HUT_MANA,
+		BUFF_SAT_THUONG_DANH_THUONG,
+		BUFF_ST_DICH_CHUYEN_TUC_THOI,
+		GIAM_SAT_THUONG_TU_QUAI,
+		BUFF_SAT_THUONG_CHUONG,
+		RATE_STUN_3S,
+		HAP_THU,
+		ADD_HP_KI_1s,
+		HAP_THU_JIREN,
+		/// <summary>
+		/// 73 skips 72.
+		/// </summary>
+		GIAM_SAT_THUONG_HE_HOA = 73,
+		GIAM_SAT_THUONG_HE_THUY,
+		GIAM_SAT_THUONG_HE_LOI,
+		PERCENT_GIAP,
+		PERCENT_GIAM_SAT_THUONG,
+		/// <summary>
+		/// Party-wide buffs start at 500.
+		/// </summary>
+		ALL_PARTY_BUFF_AVOID = 500,
+		ALL_PARTY_BUFF_ATTACKSPEED,
+		ALL_PARTY_BUFF_HEAL_HP,
+		ALL_PARTY_BUFF_DAMAGE,
+		ALL_PARTY_BUFF_MAX_HP
+	}
+}

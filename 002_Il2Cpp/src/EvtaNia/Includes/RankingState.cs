@@ -1,0 +1,94 @@
+namespace EvtaNia.Includes
+{
+	/// <summary>
+	/// AllCapDo is 0 and the default. None is 99, so an unset field is not None.
+	/// </summary>
+	public enum RankingState
+	{
+		AllCapDo = 0,
+		CapDoGOKU = 1,
+		CapDoVEGETA,
+		CapDoGOHAN,
+		CapDoBROLY,
+		CapDoPICOLO,
+		/// <summary>
+		/// 6 and 7 are unused.
+		/// </summary>
+		GiaToc = 8,
+		ThapVoCuc,
+		TOP_DAU_TRUONG_NG_WEEK = 10,
+		TOP_DAU_TRUONG_NG_MONTH,
+		TOP_DAU_TRUONG,
+		/// <summary>
+		/// 13 is skipped.
+		/// </summary>
+		TOP_DAI_CHIEN_GIA_TOC_WEEK = 14,
+		TOP_DAI_CHIEN_GIA_TOC_MONTH,
+		TOP_SK_KKS,
+		TOP_TIEU_DOI_CHIEN,
+		SAN_BOSS_OMEGA,
+		SAN_BOSS_Rong7Sao,
+		/// <summary>
+		/// 20 is skipped; this run ends at CapDoBABY = 52.
+		/// </summary>
+		THAP_SU_KIEN = 21,
+		TOP_KILL_BOSS,
+		TOP_MO_HOP,
+		TOP_KILL_BOSS_GOKU,
+		TOP_KILL_BOSS_VEGETA,
+		TOP_KILL_BOSS_BROLY,
+		TOP_KILL_BOSS_PICOLO,
+		TOP_KILL_BOSS_GOHAN,
+		SIEU_TAN_BINH_GOKU,
+		SIEU_TAN_BINH_VEGETA,
+		SIEU_TAN_BINH_BROLY,
+		SIEU_TAN_BINH_PICOLO,
+		SIEU_TAN_BINH_GOHAN,
+		TOP_DE_TU,
+		TOP_SAN_BOSS_SUPERBROLY,
+		TOP_SAN_BOSS_SUPERBROLY_DAILY,
+		TOP_KILL_BOSS_SUPER_CUMBER,
+		TOP_KILL_BOSS_SUPER_CUMBER_NGAY,
+		TOP_NHI_DONG_WEEK,
+		TOP_NHI_DONG_MONTH,
+		TOP_NHI_DONG_SU_KIEN,
+		TOP_NGOAI_HANG_WEEK,
+		TOP_NGOAI_HANG_MONTH,
+		TOP_NGOAI_HANG_SU_KIEN,
+		TOP_DAMGE_FIDE_1,
+		TOP_DAMGE_FIDE_2,
+		TOP_DAMGE_FIDE_3,
+		TOP_DAMGE_ANDROID_19,
+		TOP_DAMGE_ANDROID_20,
+		SIEU_TAN_BINH_BABY,
+		TOP_KILL_BOSS_BABY,
+		CapDoBABY,
+		/// <summary>
+		/// 53 and 54 are skipped; this run ends at HE_ALL = 77.
+		/// </summary>
+		TOP_MISSION = 55,
+		LEVEL_HOA,
+		LEVEL_THUY,
+		LEVEL_LOI,
+		LEVEL_ALL_HE,
+		TOP_DAMGE_DUOMA,
+		TOP_DAMGE_AKARA,
+		TOP_DAMGE_GUTAROU,
+		TOP_DAMGE_DAKIN,
+		TOP_DAMGE_QUY_TRONG,
+		TOP_DAMGE_NHEN_TINH_RUI,
+		TOP_DAMGE_QUY_DOC_EMMU,
+		TOP_DAMGE_QUY_BEO,
+		DUA_TOP_DT,
+		DUA_TOP_GT,
+		DUA_TOP_SK_CO_HON,
+		TAN_BINH_HOA_1,
+		TAN_BINH_HOA_2,
+		TAN_BINH_LOI_1,
+		TAN_BINH_LOI_2,
+		TAN_BINH_THUY_1,
+		TAN_BINH_THUY_2,
+		HE_ALL,
+		None = 99
+	}
+}

@@ -1,0 +1,56 @@
+using EnhancedUI;
+using EnhancedUI.EnhancedScroller;
+using Newtonsoft.Json;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Friend list cell holding several friend slots. The serialized arrays are set in the inspector.
+/// </summary>
+public class FriendUiItem : EnhancedScrollerCellView
+{
+    [SerializeField]
+    private GameObject[] friendObj;             // Hiển thị nhân vật bạn bè
+
+    [SerializeField]
+    private Image[] friendAvatar;
+
+    [SerializeField]
+    private TextMeshProUGUI[] txtName;
+
+    [SerializeField]
+    private TextMeshProUGUI[] txtGiaToc;
+
+    [SerializeField]
+    private TextMeshProUGUI[] txtLevel;
+
+    [SerializeField]
+    private GameObject[] onlineStatus;          // trạng thái nhân vật online offline
+
+    [SerializeField]
+    private Button[] btnClick;
+
+    private UiManager uiManager;
+
+    private SmallList<DataResponsePB.InfoCharacterPB> data;
+
+    /// <summary>
+    /// Holds long values, matching the character ids of the loaded data.
+    /// </summary>
+    private long[] idChar;
+
+    /// <summary>
+    /// startingIndex is where this cell begins reading in the shared list.
+    /// </summary>
+    public void LoadData(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager)
+    {
+    }
+
+    /// <summary>
+    /// Same inputs as LoadData, plus the viewer's own guild rank.
+    /// </summary>
+    public void LoadDataGiaToc(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager, ChucVuGiaToc my)
+    {
+    }
+}

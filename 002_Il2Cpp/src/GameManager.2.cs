@@ -1,0 +1,272 @@
+using DataResponsePB;
+using DG.Tweening;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using JalnoVia.DesignPattern;
+using Object = UnityEngine.Object;
+
+
+public partial class GameManager : Singleton<GameManager>
+{
+/// <summary>
+/// Get-only, so it can be assigned only in an initializer or a constructor of this class, never
+/// from outside.
+/// </summary>
+public TypeBattle TypeMapCurrent { get; }
+
+public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
+
+public void Logout() { }
+public void LoginOverride() { }
+
+/// <summary>
+/// Awake, OnApplicationFocus, FixedUpdate, LateUpdate and OnApplicationQuit are Unity messages
+/// found by name. Renaming one or changing its signature silently stops the engine from calling it.
+/// </summary>
+protected override void Awake() { }
+private void OnApplicationFocus(bool hasFocus) { }
+private void PubSubRegister() { }
+private void PubSubUnRegister() { }
+private void FixedUpdate() { }
+private void LateUpdate() { }
+protected override void OnApplicationQuit() { }
+private void DebugLogTimeScale() { }
+#region FWC
+/// <summary>
+/// The setters on these counters are private, so only this class can change them. Outside code can
+/// only read them.
+/// </summary>
+public long _lastFrameCheat { get { return afb; } private set { afb = value; } }
+public long _countCheater { get { return afc; } private set { afc = value; } }
+public long FixedFrame { get { return afd; } private set { afd = value; } }
+#endregion
+
+#region Delegate Passive Update
+
+public void AddSub_FixUpdate(UnityEngine.Events.UnityAction callback) { }
+public void RemoveSub_FixUpdate(UnityEngine.Events.UnityAction callback) { }
+
+public void AddUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { }
+public void RemoveUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { }
+public void CallUpdatePlayerApplyMovement() { }
+
+public void AddUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { }
+public void RemoveUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { }
+public void CallUpdatePlayerHandleLogic() { }
+
+public void AddSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { }
+public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { }
+/// <summary>
+/// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
+/// comes from state held here, not from the caller.
+/// </summary>
+public void CallSub_UpdateMyPos() { }
+
+#endregion Delegate Update
+
+#region Cantget input
+/// <summary>
+/// This is an int rather than a bool and has a private setter. It can only be changed from inside
+/// this class, for example through the two Call methods below.
+/// </summary>
+public int IsCantGetInput { get { return afe; } private set { afe = value; } }
+public void Call_Plus_OpenPopupUI() { }
+public void Call_Sub_IsOpenPopupUI() { }
+#endregion
+
+#region warning text
+public void AddSubWarningText(UnityEngine.Events.UnityAction<string> callback) { }
+public void RemoveSubWarningText(UnityEngine.Events.UnityAction<string> callback) { }
+
+public void CallSubWarningText(string content) { }
+#endregion
+
+#region Player Attributes
+public void AddSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { }
+public void RemoveSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { }
+/// <summary>
+/// Subscribers receive a PlayerAttributes, but the caller passes nothing. The value sent is
+/// whatever this class holds when the call is made.
+/// </summary>
+public void CallSubUpdateMyAttributes() { }
+public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb) { }
+#endregion
+
+#region PlayerProperties
+// Updates the properties of the player with new values.
+public void SetUpdateMyProperties(PropsInfoPB pb) { }
+public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { }
+public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { }
+/// <summary>
+/// As with attributes, the MyPlayerProperties sent to subscribers is not supplied by the caller.
+/// </summary>
+public void CallUpdateMyProperties() { }
+#endregion
+
+#region Player HP Mana
+public void AddSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { }
+public void RemoveSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { }
+/// <summary>
+/// This is private, so only this class can raise HP changes. Subscribers cannot fire the event
+/// themselves. The mana raiser below follows the same rule.
+/// </summary>
+private void CallSubUpdateMyHp(long curHp, long maxHp) { }
+
+public void AddSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { }
+public void RemoveSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { }
+private void CallSubUpdateMyMana(long curMana, long maxMana) { }
+#endregion
+#region Player Exp
+public void AddSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { }
+public void RemoveSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { }
+/// <summary>
+/// Callers that omit the argument pass false for levelUp.
+/// </summary>
+public void CallSubUpdateMyExp(bool levelUp = false) { }
+public void UpdateExpPlayer(DataResponsePB.UpdateValuePB pb) { }
+#endregion
+#region Player hieu ung attack
+public void UpdateHieuUngPlayer(DataResponsePB.PBIntIntLong pb) { }
+#endregion
+#region Tree Skill
+public void AddSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { }
+public void RemoveSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { }
+public TreeSkilData GetCurrentMyTreeSkillData() { return default; }
+public void CallUpdateMyTreeSkill() { }
+
+#region SKILL CAP
+
+public void LearningSkillRemain(DataResponsePB.LearningSkillRemain pb) { }
+#endregion SKILL CAP
+
+public void UpdateSkillPoint(DataResponsePB.PBInt pb) { }
+#endregion
+#region BiThuat
+/// <summary>
+/// Biến cố khi con người đổi thiết bị nhân thuật
+/// </summary>
+/// <param name="callback"></param>
+public void AddSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { }
+public void RemoveSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { }
+public void CallChangeEquipBiThuat(Dictionary<int, int> newMap) { }
+
+/// <summary>
+/// Without a map, this overload has no new layout from the caller to apply.
+/// </summary>
+public void CallChangeEquipBiThuat() { }
+
+public HashSet<int> GetListBiThuatDaUnlock() { return default; }
+
+public SkillProperties GetBiThuatByIndex(int indexSkill) { return default; }
+
+/// <summary>
+/// This is private, unlike GetAllEquipSkill, so outside code reaches equipped BiThuat only one at a
+/// time through GetBiThuatByIndex.
+/// </summary>
+private Dictionary<int, SkillProperties> GetAllEquipBiThuat() { return default; }
+
+/// <summary>
+/// Callback thay đổi nhân thuật của con người
+/// </summary>
+/// <param name="callback"></param>
+public void AddSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { }
+public void RemoveSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { }
+
+/// <summary>
+/// Callback nhân thuật mới được mở khóa
+/// </summary>
+/// <param name="callback"></param>
+public void AddSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { }
+public void RemoveSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { }
+
+public void CallUpdateMyBiThuat(int indexSkill, TypeCharacter typeCharacter) { }
+#endregion
+
+#region UPDATE UE THO
+public void CallUpdateUeThoTreeSkill(long idUeTho) { }
+#endregion
+
+#region EQUIP BITHUAT
+
+///Biến cố khi bạn đổi nhân thuật
+/// <param name="callback">
+/// (int indexSkill, Nhân thuật hiện tại, Danh sách các nhân thuật đang dùng)
+/// </param>
+public void AddSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void RemoveSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void CallEquipBiThuat(int indexSkill) { }
+/// <summary>
+/// Callback Thay Đổi bí thuật Của Võ Sĩ Linh
+/// </summary>
+/// <param name="callback">(long id uê thợ, Bí thuật 1, Bí thuật 2, Bí thuật đang trang bị)</param>
+public void AddSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void RemoveSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void CallUpdateUeThoSkill(long idUeTho, int idSkill) { }
+
+///Callback Thay Đổi bí thuật Của Võ Sĩ Linh
+/// <param name="callback">(Bí thuật 1, Bí thuật 2)</param>
+
+public void AddSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { }
+public void RemoveSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { }
+public void CallUpdateUeThoBiThuat(long idUeTho, int indexSkill) { }
+#endregion
+
+#region EQUIP SKILL
+
+/// <summary>
+/// Biến cố khi bạn đổi kỹ năng
+/// </summary>
+/// <param name="callback"></param>
+public void AddSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void RemoveSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void CallUpdateMySkill(int indexSkill) { }
+private ObranexSkillJson GetSkillObranex(int idchar, int indexSkill) { return default; }
+public void AddSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { }
+public void RemoveSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { }
+public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
+
+public void CallChangeEquipSkill() { }
+public Dictionary<int, SkillProperties> GetAllEquipSkill() { return default; }
+public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void CallEquipSkill(int idSkill) { }
+#endregion
+#region SKILL COOLDOWN
+
+public void AddSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { }
+public void RemoveSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { }
+/// <summary>
+/// Only the index-based entry point is public. The variant that also takes a skill id can be
+/// reached only from inside this class.
+/// </summary>
+public void SetCooldownSkill(int indexSkill, int cooldown) { }
+private void SetCooldownSkillWithId(int indexSkill, int idSkill, int cooldown) { }
+private void CallUpdateAllCooldown() { }
+private void UpdateCooldownSkill() { }
+public void HandleUpdateCooldownSkill(DataResponsePB.PBIntIntLong pb) { }
+
+private bool IsNhanThuatBasicForMyCharacter(SkillProperties nhanThuat) { return default; }
+#endregion
+
+#region AUTO HOI SINH
+/// <summary>
+/// Callback khi người chơi chết
+/// </summary>
+/// <param name="callback"></param>
+public void AddSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { }
+public void RemoveSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { }
+
+/// <summary>
+/// This is private, so the die notification can be raised only from inside this class.
+/// </summary>
+private void CallSub_MyPlayerDie() { }
+
+/// <summary>
+/// This is an iterator. Calling it directly runs none of its body; it must be started with
+/// StartCoroutine to execute.
+/// </summary>
+private IEnumerator RunAutoHoiSinh() { return default; }
+#endregion
+}

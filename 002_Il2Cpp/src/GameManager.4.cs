@@ -1,0 +1,634 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using _7yb.LMWordFilter;
+using Cysharp.Threading.Tasks;
+using DataResponsePB;
+using DG.Tweening;
+using JalnoVia.DesignPattern;
+using Packet.WELTALIA;
+using Packet.CalreBex.PBHelper;
+using Spine;
+using Spine.Unity;
+using Spine.Unity.Examples;
+using Telepathy;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+
+public partial class GameManager : Singleton<GameManager>
+{
+    public int[] ListSuuBraverix { get; private set; }
+
+    /// <summary>
+    /// If data has already arrived, it is replayed at once so a screen opened late still gets the
+    /// current value.
+    /// </summary>
+    public void AddSub_SuuBraverix(UnityAction<int[]> callback)
+    {
+        if (this.ListSuuBraverixEvent == null)
+        {
+            this.ListSuuBraverixEvent = new UnityEvent<int[]>();
+        }
+        this.ListSuuBraverixEvent.AddListener(callback);
+        if (this.ListSuuBraverix != null)
+        {
+            callback(this.ListSuuBraverix);
+        }
+    }
+
+    public void RemoveSub_SuuBraverix(UnityAction<int[]> callback)
+    {
+        if (this.ListSuuBraverixEvent == null)
+        {
+            return;
+        }
+        this.ListSuuBraverixEvent.RemoveListener(callback);
+    }
+
+    /// <summary>
+    /// The value is cached before broadcasting, so later subscribers get the replay even when
+    /// nobody is listening now.
+    /// </summary>
+    public void CallSub_ListSuuBraverix(int[] pb)
+    {
+        this.ListSuuBraverix = pb;
+        if (this.ListSuuBraverixEvent != null)
+        {
+            this.ListSuuBraverixEvent.Invoke(pb);
+        }
+    }
+
+    /// <summary>
+    /// Rebroadcasts the cached array, which may still be null if nothing has arrived.
+    /// </summary>
+    public void CallSub_SuuBraverix()
+    {
+        if (this.ListSuuBraverixEvent == null)
+        {
+            return;
+        }
+        this.ListSuuBraverixEvent.Invoke(this.ListSuuBraverix);
+    }
+
+    public DauThanPB dataDauThan { get; private set; }
+
+    public void AddSub_DauThan(UnityAction<DauThanPB> callback)
+    {
+        if (this.dataDauThanEvent == null) this.dataDauThanEvent = new UnityEvent<DauThanPB>();
+        dataDauThanEvent.AddListener(callback);
+        if (this.dataDauThan != null) callback.Invoke(this.dataDauThan);
+    }
+
+    public void RemoveSub_DauThan(UnityAction<DauThanPB> callback)
+    {
+        if (dataDauThanEvent == null) return;
+        dataDauThanEvent.RemoveListener(callback);
+    }
+
+    public void CallSub_DauThan()
+    {
+        if (dataDauThanEvent == null) return;
+        dataDauThanEvent.Invoke(dataDauThan);
+    }
+
+    /// <summary>
+    /// Broadcasts without caching. UpdateDauThan also keeps the value for later subscribers.
+    /// </summary>
+    public void CallSub_DauThan(DauThanPB data)
+    {
+        if (dataDauThanEvent == null) return;
+        dataDauThanEvent.Invoke(data);
+    }
+
+    public void UpdateDauThan(DauThanPB pb)
+    {
+        dataDauThan = pb;
+        CallSub_DauThan(pb);
+    }
+
+    public int dauThanLvPB { get; private set; }
+
+    public void AddSub_InfoDauThan(UnityAction<int> callback)
+    {
+        if (this.dauThanLvPBEvent == null) this.dauThanLvPBEvent = new UnityEvent<int>();
+        dauThanLvPBEvent.AddListener(callback);
+        // Unlike the other subscriptions, this one replays unconditionally, so a new subscriber
+        // receives 0 before any level has arrived.
+        callback.Invoke(this.dauThanLvPB);
+    }
+
+    public void RemoveSub_InfoDauThan(UnityAction<int> callback)
+    {
+        if (dauThanLvPBEvent == null) return;
+        dauThanLvPBEvent.RemoveListener(callback);
+    }
+
+    /// <summary>
+    /// The level is stored even when there are no subscribers.
+    /// </summary>
+    public void CallSub_LvDauThan(int lv)
+    {
+        dauThanLvPB = lv;
+        if (dauThanLvPBEvent == null) return;
+        dauThanLvPBEvent.Invoke(this.dauThanLvPB);
+    }
+
+    public void CallSub_LvDauThan()
+    {
+        if (dauThanLvPBEvent == null) return;
+        dauThanLvPBEvent.Invoke(this.dauThanLvPB);
+    }
+
+    /// <summary>
+    /// ueTho is looked up before uithoPlayer. An id found in neither yields Vector3.zero.
+    /// </summary>
+    public Vector3 GetPosUeTho(long idInMap)
+    {
+        Vector3 result = default;
+        if (BanksDictionary.ueTho.ContainsKey(idInMap))
+        {
+            result = BanksDictionary.ueTho[idInMap].transform.position;
+        }
+        else if (BanksDictionary.uithoPlayer.ContainsKey(idInMap))
+        {
+            result = BanksDictionary.uithoPlayer[idInMap].transform.position;
+        }
+        return result;
+    }
+    private void UpdateKickBo(UpdateKickBoInfo obj) { }
+
+    /// <summary>
+    /// There is no replay here: a subscriber only sees names broadcast after it subscribes.
+    /// </summary>
+    public void AddSub_CheckNamePlayerByFakeId(UnityAction<string> callback)
+    {
+        if (this._checkNamePlayerByFakeId == null) this._checkNamePlayerByFakeId = new UnityEvent<string>();
+        this._checkNamePlayerByFakeId.AddListener(callback);
+    }
+
+    public void RemoveSub_CheckNamePlayerByFakeId(UnityAction<string> callback)
+    {
+        if (this._checkNamePlayerByFakeId == null) return;
+        this._checkNamePlayerByFakeId.RemoveListener(callback);
+    }
+
+    public void Call_CheckNamePlayerByFakeId(string name)
+    {
+        if (this._checkNamePlayerByFakeId == null) return;
+        this._checkNamePlayerByFakeId.Invoke(name);
+    }
+
+    /// <summary>
+    /// l is the player id, l1 the character type, and s is parsed into the fake id. The result is
+    /// persisted through MapPlayer.
+    /// </summary>
+    public void UpdateIdPlayer(PBLongString pb)
+    {
+        new MapPlayer
+        {
+            id = pb.l,
+            characterType = (TypeCharacter)pb.l1,
+            fakeId = pb.s.ToLong(),
+        }.SaveData();
+    }
+    /// <summary>
+    /// Each getter loads the saved MapPlayer afresh, so the values reflect the last UpdateIdPlayer
+    /// call.
+    /// </summary>
+    public long GetMyId() { return new MapPlayer().LoadData().id; }
+    /// <summary>
+    /// The name comes from the session's first-login data, not from MapPlayer.
+    /// </summary>
+    public string GetMyName() { return SessionData.Instance.ReadData().userInfoFisrtLogin.characterInfo.name; }
+    public TypeCharacter GetMyCharacter() { return (TypeCharacter)new MapPlayer().LoadData().characterType; }
+    public long GetMyFakeId() { return new MapPlayer().LoadData().fakeId; }
+
+    public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
+    {
+        if (_updateDataHoaHong == null) _updateDataHoaHong = new UnityEvent<HoaHongDataPB>();
+        _updateDataHoaHong.AddListener(unityAction);
+    }
+
+    public void RemoveSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
+    {
+        if (_updateDataHoaHong == null) return;
+        _updateDataHoaHong.RemoveListener(unityAction);
+    }
+
+    public void Call_UpdateHoaHongData(HoaHongDataPB pb)
+    {
+        if (_updateDataHoaHong == null) return;
+        _updateDataHoaHong.Invoke(pb);
+    }
+
+    public void AddSub_UpdateCurHoaHong(UnityAction<long> unityAction)
+    {
+        if (_updateCurDataHoaHong == null) this._updateCurDataHoaHong = new UnityEvent<long>();
+        _updateCurDataHoaHong.AddListener(unityAction);
+    }
+
+    public void RemoveSub_UpdateCurHoaHong(UnityAction<long> unityAction)
+    {
+        if (_updateCurDataHoaHong == null) return;
+        _updateCurDataHoaHong.RemoveListener(unityAction);
+    }
+
+    public void Call_UpdateCurHoaHong(PBLong pb)
+    {
+        if (_updateCurDataHoaHong == null) return;
+        _updateCurDataHoaHong.Invoke(pb.i64);
+    }
+
+    private async void BossWarningInfo(BossWarningInfo data) { }
+
+    public GalleryPB _BSTSP { get; private set; }
+
+    public void AddSub_UpdateInfoBSTSuPhu(UnityAction<GalleryPB> unityAction)
+    {
+        if (this._updateInfoBSTSuPhu == null) _updateInfoBSTSuPhu = new UnityEvent<GalleryPB>();
+        _updateInfoBSTSuPhu.AddListener(unityAction);
+        if (this._BSTSP != null) unityAction.Invoke(this._BSTSP);
+    }
+
+    public void RemoveSub_UpdateInfoBSTSuPhu(UnityAction<GalleryPB> unityAction)
+    {
+        if (_updateInfoBSTSuPhu == null) return;
+        _updateInfoBSTSuPhu.RemoveListener(unityAction);
+    }
+
+    public void UpdateInfoBSTSuphu(GalleryPB pb, bool syncInventory = true)
+    {
+        _BSTSP = pb;
+        Call_UpdateBSTSP();
+    }
+
+    public void Call_UpdateBSTSP()
+    {
+        if (_updateInfoBSTSuPhu == null) return;
+        _updateInfoBSTSuPhu.Invoke(_BSTSP);
+    }
+
+    /// <summary>
+    /// Returns 1 if the id is among the equipped items and 0 otherwise. UpdateInfoBSTSuphu must
+    /// have run first so that _BSTSP is set.
+    /// </summary>
+    public long GetStateEquipBSTSP(long id)
+    {
+        if (_BSTSP.Equips.Any(a => a.id == id)) return 1;
+        return 0;
+    }
+
+    public GalleryPB _BSTDT { get; private set; }
+
+    public void AddSub_UpdateInfoBSTDeTu(UnityAction<GalleryPB> unityAction)
+    {
+        if (this._updateInfoBSTDeTu == null) _updateInfoBSTDeTu = new UnityEvent<GalleryPB>();
+        _updateInfoBSTDeTu.AddListener(unityAction);
+        if (this._BSTDT != null) unityAction.Invoke(this._BSTDT);
+    }
+
+    public void RemoveSub_UpdateInfoBSTDeTu(UnityAction<GalleryPB> unityAction)
+    {
+        if (_updateInfoBSTDeTu == null) return;
+        _updateInfoBSTDeTu.RemoveListener(unityAction);
+    }
+
+    public void UpdateInfoBSTDT(GalleryPB pb, bool syncInventory = true)
+    {
+        _BSTDT = pb;
+        Call_UpdateBSTDT();
+    }
+
+    public void Call_UpdateBSTDT()
+    {
+        if (_updateInfoBSTDeTu == null) return;
+        _updateInfoBSTDeTu.Invoke(_BSTDT);
+    }
+
+    /// <summary>
+    /// Same rule as GetStateEquipBSTSP, applied to _BSTDT.
+    /// </summary>
+    public long GetStateEquipBSTDT(long id)
+    {
+        if (_BSTDT.Equips.Any(a => a.id == id)) return 1;
+        return 0;
+    }
+
+    /// <summary>
+    /// A zero field in the packet means "unchanged", so the stored entry keeps its old value.
+    /// Example: stored {i 2, l1 5, l2 7} plus packet {i 0, l1 0, l2 9} gives {2, 5, 9}. A packet
+    /// can therefore never set i back to zero.
+    /// </summary>
+    public void UpdateSlotSkin(PBIntLongLong pb)
+    {
+        var my_id = GetMyId();
+
+        if (pb.l == my_id)
+        {
+            if (_playerSlotSkin == null) _playerSlotSkin = new PBIntLongLong();
+            if (pb.i != 0) _playerSlotSkin.i = pb.i;
+            if (pb.l1 != 0) _playerSlotSkin.l1 = pb.l1;
+            if (pb.l2 != 0) _playerSlotSkin.l2 = pb.l2;
+
+            // While i stays zero the slot counts as empty, so any l1 or l2 just merged in is
+            // cleared again.
+            if (_playerSlotSkin.i != 0) return;
+            _playerSlotSkin.i = 0;
+            _playerSlotSkin.l2 = 0;
+            _playerSlotSkin.l1 = 0;
+        }
+        else
+        {
+            // Other characters are keyed by pb.l and get an empty entry the first time they are
+            // seen.
+            if (!_listOtherCharacterAndSlotSkin.ContainsKey(pb.l)) _listOtherCharacterAndSlotSkin.Add(pb.l, new PBIntLongLong());
+            if (pb.i != 0) _listOtherCharacterAndSlotSkin[pb.l].i = pb.i;
+            if (pb.l1 != 0) _listOtherCharacterAndSlotSkin[pb.l].l1 = pb.l1;
+            if (pb.l2 != 0) _listOtherCharacterAndSlotSkin[pb.l].l2 = pb.l2;
+
+            if (_listOtherCharacterAndSlotSkin[pb.l].i != 0) return;
+            _listOtherCharacterAndSlotSkin[pb.l].i = 0;
+            _listOtherCharacterAndSlotSkin[pb.l].l2 = 0;
+            _listOtherCharacterAndSlotSkin[pb.l].l1 = 0;
+        }
+    }
+
+    public void FxDatDaBayLen(Vector3 startPos)
+    {
+        // The landing area is read once from the two corner transforms before any coin spawns.
+        var xMin = MainSceneUIManager.Instance.transformPosStartBurstGold[0].position.x;
+        var xMax = MainSceneUIManager.Instance.transformPosStartBurstGold[1].position.x;
+        var yMin = MainSceneUIManager.Instance.transformPosStartBurstGold[0].position.y;
+        var yMax = MainSceneUIManager.Instance.transformPosStartBurstGold[1].position.y;
+        for (int i = 0; i < 20; i++)
+        {
+            // Twenty coins spawn within ±0.2 horizontally and ±0.05 vertically of startPos.
+            var guiCurrency = EffectManager.Instance.PlayGuideEffectScreen(Effect.FxCurrencyBay, new Vector3(UnityEngine.Random.Range(startPos.x - 0.2f, startPos.x + 0.2f), UnityEngine.Random.Range(startPos.y - 0.05f, startPos.y + 0.05f)), false);
+            guiCurrency.transform.DORotate(new Vector3(0, 0, UnityEngine.Random.Range(40f, 130f)), 0f).SetEase(Ease.Linear);
+            guiCurrency.transform.DORotate(new Vector3(0, 0, UnityEngine.Random.Range(250f, 350f)), 0f).SetEase(Ease.Linear);
+
+            // Drawing from -2 to 3 and then clamping to -1..1 biases the pop height. About 40% of
+            // coins end at +1, 20% at -1, and 40% spread between.
+            var yRandomValue = Mathf.Clamp(UnityEngine.Random.Range(-2f, 3f), -1f, 1f);
+
+            guiCurrency.transform.DOScale(new Vector2(0.7f, 0.7f), 0f).SetEase(Ease.Linear);
+            guiCurrency.transform.DOLocalMove(new Vector3(0, yRandomValue, 0), 0.25f).SetEase(Ease.OutBack).OnComplete(() =>
+            {
+                var endPos = new Vector3(UnityEngine.Random.Range(xMin, xMax), UnityEngine.Random.Range(yMin, yMax), 0);
+
+                // Each of the 20 coins starts its own pair of tweens on the same panelGroupRight.
+                var moveY = MainSceneUIManager.Instance.panelGroupRight.DOAnchorPos(new Vector3(0, 170, 0), 0.5f).SetEase(Ease.InSine);
+                var moveX = guiCurrency.DOMove(endPos, 0.5f).SetEase(Ease.InBack);
+
+                var moveY1 = MainSceneUIManager.Instance.panelGroupRight.DOAnchorPos(new Vector3(0, 0, 0), 0.1f).SetEase(Ease.OutSine).OnComplete(() =>
+                {
+                    MainSceneUIManager.Instance.PlayCurrency(CurrencyManager.TypeCurrency.BAC, 0);
+                });
+                // DOMove reads the joystick button's position now, when the pop ends, not when
+                // this leg starts 0.5 s later.
+                var moveX1 = guiCurrency.DOMove(JoystickController.Instance.btnJoyStick.transform.position, 0.25f).SetEase(Ease.InBack).OnComplete(() =>
+                {
+                    // The coin is returned through StopGuideEffectScreen before targeting
+                    // switches.
+                    EffectManager.Instance.StopGuideEffectScreen(guiCurrency.gameObject, null);
+                    OnClickSwitchTargetNearBossOrUeTho();
+                });
+
+                // Each coin runs two chains after its 0.25 s pop. The panel goes up for 0.5 s and
+                // back for 0.1 s, while the coin flies 0.5 s to the panel area and then 0.25 s to
+                // the joystick button. So PlayCurrency fires about 0.85 s after spawn, before the
+                // coin arrives at 1.0 s.
+                var seqY = DOTween.Sequence();
+                seqY.Append(moveY);
+                seqY.Append(moveY1);
+
+                var seqX = DOTween.Sequence();
+                seqX.Append(moveX);
+                seqX.Append(moveX1);
+            });
+        }
+    }
+
+    private void ActiveEnemy(ActiveEnemyInfo obj) { }
+
+    private void HandlePlayerDoiTen(PlayerDoiTenInfo obj) { }
+
+    public void OnClickSwitchTargetNearBossOrUeTho() { }
+    public void ChangeResolutionCamera() { }
+    public bool TargetCurrentIsEnemyDie() { return true; }
+
+    public void UpdateGiftCode(ListPBLongString pb) { }
+
+    public void UpdateGiftCode(PBInt pb)
+    {
+    }
+
+    /// <summary>
+    /// The new array replaces the stored list wholesale. arraySkillNew must not be null, since both
+    /// string.Join and ToList throw on it. The local player's list drives the skill buttons; other
+    /// characters' lists are stored by id and announced with that id.
+    /// </summary>
+    public void UpdateListSkillDeTu(long id, int[] arraySkillNew)
+    {
+        DevHelper.Logs("Call UpdateListSkillDeTu " + id + "|" + string.Join(",", arraySkillNew));
+        if (id == GetMyId())
+        {
+            if (_listSkillPlayer == null) _listSkillPlayer = new List<int>();
+            _listSkillPlayer = arraySkillNew.ToList();
+            // The returned task is discarded, so this method returns before the buttons are
+            // rebuilt.
+            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            return;
+        }
+
+        if (!_listSkillOtherCharacter.ContainsKey(id)) _listSkillOtherCharacter.Add(id, new List<int>());
+        _listSkillOtherCharacter[id] = arraySkillNew.ToList();
+        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_OTHER_CHANGE, id);
+    }
+
+    public void UpdateListBiThuatDeTu(long id, int[] arrayBiThuatNew)
+    {
+        DevHelper.Logs("Call UpdateListBiThuatDeTu " + id + "|" + string.Join(",", arrayBiThuatNew));
+        if (id == GetMyId())
+        {
+            if (_listBiThuatPlayer == null) _listBiThuatPlayer = new List<int>();
+            _listBiThuatPlayer = arrayBiThuatNew.ToList();
+            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            return;
+        }
+
+        if (!_listBiThuatOtherCharacter.ContainsKey(id)) _listBiThuatOtherCharacter.Add(id, new List<int>());
+        _listBiThuatOtherCharacter[id] = arrayBiThuatNew.ToList();
+        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_BITHUAT_OTHER_CHANGE, id);
+    }
+
+    public void UpdateSkillEquipDeTu(PBListIntById pb)
+    {
+        var playerId = GetMyId();
+        DevHelper.Logs("Call UpdateSkillEquipDeTu " + playerId + "||" + pb.id);
+        DevHelper.Logs("Call UpdateSkillEquipDeTu " + playerId + "||" + string.Join(",", pb.v));
+        if (pb.id == playerId)
+        {
+            if (_listSkillPlayer == null) _listSkillPlayer = new List<int>();
+            _listSkillPlayer = pb.v.ToList();
+            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            return;
+        }
+
+        if (!_listSkillOtherCharacter.ContainsKey(pb.id)) _listSkillOtherCharacter.Add(pb.id, new List<int>());
+        _listSkillOtherCharacter[pb.id] = pb.v.ToList();
+        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_OTHER_CHANGE, pb.id);
+    }
+
+    public void UpdateSkillEquipDeTu(PropsInfoPB pb)
+    {
+        DevHelper.Logs("UpdateSkillEquipDeTu Assembly-CSharp GameManager.cs Line: 1031 typeProps " + (TypeProps)pb.typeProps);
+        switch ((TypeProps)pb.typeProps)
+        {
+            case TypeProps.NANGTOC_DETU:
+                //Update nang toc Main PLayer
+                var id = GetMyId();
+                // The local player's level goes to _playerSkin, which must already exist. Other
+                // characters share the slot-skin entry, and only its i is raised.
+                if (id == pb.id)
+                {
+                    // The level only rises and a lower value is ignored. This branch dispatches no
+                    // change event.
+                    if (pb.v >= _playerSkin.i) _playerSkin.i = pb.v;
+                    break;
+                }
+
+                //Update nang toc other character
+                if (!_listOtherCharacterAndSlotSkin.ContainsKey(pb.id))
+                    _listOtherCharacterAndSlotSkin.Add(pb.id, new PBIntLongLong());
+                if (pb.v >= _listOtherCharacterAndSlotSkin[pb.id].i)
+                    _listOtherCharacterAndSlotSkin[pb.id].i = pb.v;
+                break;
+            case TypeProps.TRANGBI_DETU:
+                Debug.Log(Time.time + " UpdateSkillEquipDeTu Assembly-CSharp GameManager.cs Line: 1023");
+                var idDeTu = GetMyId();
+                if (idDeTu == pb.id)
+                {
+                    if (_playerSlotSkin == null) _playerSlotSkin = new PBIntLongLong();
+                    // i is forced to at least 1 so that UpdateSlotSkin does not treat the slot as
+                    // empty and clear l1 and l2.
+                    if (_playerSlotSkin.i == 0) _playerSlotSkin.i = 1;
+                    _playerSlotSkin.l2 = pb.v;
+                    EventDispatcher.DispatchEvent(GameConstants.PLAYER_SKIN_CHANGE, idDeTu);
+                    break;
+                }
+
+                if (!_listOtherCharacterAndSlotSkin.ContainsKey(pb.id)) _listOtherCharacterAndSlotSkin.Add(pb.id, new PBIntLongLong());
+                if (_listOtherCharacterAndSlotSkin[pb.id].i == 0) _listOtherCharacterAndSlotSkin[pb.id].i = 1;
+                _listOtherCharacterAndSlotSkin[pb.id].l2 = pb.v;
+                EventDispatcher.DispatchEvent(GameConstants.PLAYER_SKIN_CHANGE, pb.id);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Subscribing re-invokes the event, so every existing listener receives the dictionary again,
+    /// not only the new one.
+    /// </summary>
+    public void AddSubUpdateSkillEquipMain(UnityAction<Dictionary<int, long>> callback)
+    {
+        if (skillEquipEvent == null) skillEquipEvent = new UnityEvent<Dictionary<int, long>>();
+        skillEquipEvent.AddListener(callback);
+        UpdateSkillEquipMain();
+    }
+
+    public void RemoveSubUpdateSkillEquipMain(UnityAction<Dictionary<int, long>> callback)
+    {
+        if (skillEquipEvent == null) return;
+        skillEquipEvent.RemoveListener(callback);
+    }
+
+    /// <summary>
+    /// Inserts or overwrites the entry keyed by pb.i with value pb.l. The broadcast passes the same
+    /// dictionary instance, so listeners holding it see later updates.
+    /// </summary>
+    public void UpdateSkillEquipMain(PBListInt pb)
+    {
+        if (!_listSkillEquip.ContainsKey(pb.i))
+        {
+            _listSkillEquip.Add(pb.i, 0);
+        }
+
+        _listSkillEquip[pb.i] = pb.l;
+        UpdateSkillEquipMain();
+    }
+
+    /// <summary>
+    /// Applies to the local player only, with no id check. NANGTOC_DETU raises the level only when
+    /// the new value is strictly higher.
+    /// </summary>
+    public void UpdateSkillEquipMain(PropsInfoPB pb)
+    {
+        DevHelper.Logs("UpdateSkillEquipDeTu Assembly-CSharp GameManager.cs Line: 1023 typeProps " + (TypeProps)pb.typeProps);
+        switch ((TypeProps)pb.typeProps)
+        {
+            case TypeProps.NANGTOC_DETU:
+                if (_playerSkin.i < pb.v)
+                    _playerSkin.i = pb.v;
+                break;
+            case TypeProps.TRANGBI_DETU:
+                if (_playerSlotSkin == null) _playerSlotSkin = new PBIntLongLong();
+                if (_playerSlotSkin.i == 0) _playerSlotSkin.i = 1;
+                _playerSlotSkin.l2 = pb.v;
+                EventDispatcher.DispatchEvent(GameConstants.PLAYER_SKIN_CHANGE, GetMyId());
+                break;
+        }
+    }
+
+    public void UpdateSkillEquipMain()
+    {
+        if (skillEquipEvent != null)
+        {
+            skillEquipEvent.Invoke(_listSkillEquip);
+        }
+    }
+
+    private void GetVeTinhInfo(VeTinhInfo obj) { }
+
+    private void GetHopTheInfo(HopTheInfo obj) { }
+
+    private void VoidCleanVeTinh() { }
+
+    public void ChangeCurrentDAMAGEUeTho(long id, long newValue) { }
+
+    public void ChangeCurrentHpUeTho(long id, long newValue, long maxHP = 0) { }
+
+    public void ChangeCurrentCritUeTho(long id, long newValue) { }
+
+    public void ChangeCurrentManaUeTho(long id, long newValue) { }
+
+    public void ChangeCurrentAttackSpeedUeTho(long id, long newValue) { }
+
+    public void ChangeCurrentAvoidUeTho(long id, long newValue) { }
+
+    public void ChangeCurrentHpMaxUeTho(long id, long newValue) { }
+
+    public bool ShouldShowResultVongQuay() { return false; }
+
+    public void BeginKhoBauBiThuatRoll(int rollCount) { }
+
+    public void EndKhoBauBiThuatRoll() { }
+
+    public bool ShouldShowGiftVongQuayByNumber() { return false; }
+
+    public void ResultVongQuayQuaiVat(int id, int value) { }
+
+    public void SpawnPlayerFirstLogin() { }
+
+    public void UpdateSaoDenUi(PBIntLong pb)
+    {
+        CreateUiServer.Instance.UpdateSaoDen(pb);
+    }
+
+    public void HapThuSatThuong(long id)
+    {
+    }
+}

@@ -1,0 +1,114 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem.Collections.Generic;
+using Il2CppTMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+namespace Il2Cpp
+{
+    public class PackBuyItem : MonoBehaviour
+    {
+        public int id;
+        public Image Icon;
+        public Image BG;
+        public TextMeshProUGUI txtPrice;
+        public TextMeshProUGUI txtPrice2;
+        public GameObject vndObj;
+        public GameObject diamondObj;
+        public List<ItemSlotUI> slots;
+        public ItemSlotUI itemSlotUIPrefabs;
+        public Transform contentPack;
+        public Button btnBuy;
+        public Button btnBuy2;
+        public GameObject colected;
+        public Il2CppReferenceArray<Sprite> goiHoTroNgayIcon;
+        public Il2CppReferenceArray<Sprite> goiNangDongNgayIcon;
+        public Il2CppReferenceArray<Sprite> goiKmTuanBG;
+
+        /// <summary>
+        /// Shows the claimed marker over this offer; UnColected hides it again.
+        /// </summary>
+        public void SetColected()
+        {
+            colected.SetActive(true);
+        }
+
+        public void UnColected()
+        {
+            colected.SetActive(false);
+        }
+        
+        /// <summary>
+        /// Resets both buy buttons to their plain look: background and main price shown, second
+        /// price and gift marker hidden. A missing button or child is skipped rather than failing.
+        /// </summary>
+        public void SetupButton()
+        {
+            if (btnBuy != null)
+            {
+                if (btnBuy.transform.Find("Bg") != null)
+                    btnBuy.transform.Find("Bg").gameObject.SetActive(true);
+                if (btnBuy.transform.Find("txtPrice") != null)
+                    btnBuy.transform.Find("txtPrice").gameObject.SetActive(true);
+                if (btnBuy.transform.Find("txtPrice2") != null)
+                    btnBuy.transform.Find("txtPrice2").gameObject.SetActive(false);
+                if (btnBuy.transform.Find("gift") != null)
+                    btnBuy.transform.Find("gift").gameObject.SetActive(false);
+            }
+            if (btnBuy2 != null)
+            {
+                if (btnBuy2.transform.Find("Bg") != null)
+                    btnBuy2.transform.Find("Bg").gameObject.SetActive(true);
+                if (btnBuy2.transform.Find("txtPrice") != null)
+                    btnBuy2.transform.Find("txtPrice").gameObject.SetActive(true);
+                if (btnBuy2.transform.Find("txtPrice2") != null)
+                    btnBuy2.transform.Find("txtPrice2").gameObject.SetActive(false);
+                if (btnBuy2.transform.Find("gift") != null)
+                    btnBuy2.transform.Find("gift").gameObject.SetActive(false);
+            }
+        }
+
+
+        private void SetSlotGif(Il2CppReferenceArray<giftJson> giftJsons)
+        {
+            // Old slots are cleared first so a repeated call does not pile new slots on top of the
+            // previous offer's rewards.
+            foreach (Transform child in contentPack)
+            {
+                Destroy(child.gameObject);
+            }
+            for (var j = 0; j < giftJsons.Length; j++)
+            {
+                var gift = giftJsons[j];
+                // Null entries in the gift array are skipped, so the slot count can be lower than
+                // the array length.
+                if (gift != null)
+                {
+                    var itemSlotUi = Instantiate(itemSlotUIPrefabs, contentPack);
+                    itemSlotUi.ResetAndUpdateData(itemSlotUIPrefabs.dataIsVisible);
+                
+                    itemSlotUi.SetStateSlot(4);
+                    itemSlotUi.SetupGiftWithTokenID(gift.itemID, (ulong)gift.quantity);
+                    // Replacing the whole click event drops any listeners the prefab brought with
+                    // it, so each slot opens only the item-info popup added below.
+                    itemSlotUi.GetComponent<Button>().onClick = new Button.ButtonClickedEvent();
+                    itemSlotUi.GetComponent<Button>().onClick.AddListener((UnityAction)(() =>
+                    {
+                        // Clicks are ignored until the slot has both its gift data and its icon
+                        // filled in.
+                        if (itemSlotUi.gift == null || itemSlotUi.Icon == null)
+                            return;
+                        // The item id and count are written to the blackboard before the popup
+                        // opens, so the popup can read the clicked item from there.
+                        BlackBoardManager.Instance.ValueSetBlackBoard(BlackBoardKey.ITEM_CLICK_INFO,
+                            gift.itemID);
+                        BlackBoardManager.Instance.ValueSetBlackBoard(BlackBoardKey.ITEM_CLICK_COUNT,
+                            gift.quantity);
+                        UIController.Shared.ShowSetterPopup((short)33, "{base::pop_iteminfo}", false);
+                    }));
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Il2CppEnhancedUI;
+using Il2CppEnhancedUI.EnhancedScroller;
+using Il2CppDataResponsePB;
+
+namespace Il2Cpp
+{
+	public partial class ThanhTuu : PopupBase, IEnhancedScrollerDelegate {
+		public SmallList<ThanhTuuItem_Json> _data { get; set; }
+		public EnhancedScroller scroller { get; set; }
+		public GameObject cellViewPrefab { get; set; }
+
+		public void Start()
+		{
+            this._data = new SmallList<ThanhTuuItem_Json>();
+		}
+
+		public override void Close()
+		{
+			base.Close();
+		}
+
+        public override void Dispose()
+        {
+            base.Dispose();
+        }
+
+        public override void Init(UiManager _uiManager)
+		{
+            base.Init(_uiManager);
+            this.AddEvents();
+        }
+
+        public override void Show()
+        {
+            base.Show();
+            // The list is reloaded and re-sorted on each Show, so progress order reflects current
+            // values.
+            this.LoadDataJson();
+        }
+
+        public void LoadDataJson()
+		{
+            // Sorting a copied list leaves the shared JSON array in its original order.
+            List<ThanhTuuItem_Json> ListItem = JsonReader._jsonItems.ThanhTuuJson.ToList(); // Lấy danh sách thành tựu
+
+            ListItem.Sort(delegate (ThanhTuuItem_Json x, ThanhTuuItem_Json y)
+            {
+                if (x.Type == 10 && y.Type == 1)
+                {
+                    return -1; // x < y
+                }
+                if (x.Type == 1 && y.Type == 10)
+                {
+                    return 1; // x > y
+                }
+                if (x.Type == 10 && y.Type == 10)
+                {
+                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y
+                }
+                if (x.Type == 1 && y.Type == 1)
+                {
+                    // Both values start at 0 and are filled through ref, so an entry the progress
+                    // lookup leaves untouched sorts as 0.
+                    int xvalue = 0, yvalue = 0;
+                    It.DD.GetAchievementProgress(x.ArrayValue, x.Id, ref xvalue);
+                    It.DD.GetAchievementProgress(y.ArrayValue, y.Id, ref yvalue);
+                    if (xvalue != yvalue)
+                    {
+                        // Operands are swapped for descending order: progress 5 comes before 3,
+                        // and equal progress falls through to ascending Id.
+                        return yvalue.CompareTo(xvalue); // So sánh xem giá trị nào cao hơn
+                    }
+                    // So sánh `Id` (theo thứ tự tăng dần nếu giá trị `value` bằng nhau)
+                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y thì thứ tự tăng dần
+                }
+
+                // Any pair involving a Type other than 10 or 1 compares equal, so such entries
+                // keep no fixed place relative to the rest.
+                return 0; // Các trường hợp còn lại
+            });
+            // A fresh list replaces the old one, so showing the popup again never appends
+            // duplicates.
+            this._data = new SmallList<ThanhTuuItem_Json>();
+            foreach (ThanhTuuItem_Json item in ListItem)
+            {
+                this._data.Add(item);
+            }
+            // The delegate is assigned before ReloadData so the scroller reads the cell count from
+            // this popup.
+            this.scroller.Delegate = this;
+            this.scroller.ReloadData(1f);
+        }
+
+        public void LoadDataThanhTuu(ThanhTuuPB thanhTuuPB)
+        {
+            List<ThanhTuuItem_Json> ListItem = JsonReader._jsonItems.ThanhTuuJson.ToList(); // Lấy danh sách thành tựu
+
+            ListItem.Sort(delegate (ThanhTuuItem_Json x, ThanhTuuItem_Json y)
+            {
+                if (x.Type == 10 && y.Type == 1)
+                {
+                    return -1; // x < y
+                }
+                if (x.Type == 1 && y.Type == 10)
+                {
+                    return 1; // x > y
+                }
+                if (x.Type == 10 && y.Type == 10)
+                {
+                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y
+                }
+                if (x.Type == 1 && y.Type == 1)
+                {
+                    int xvalue = 0, yvalue = 0;
+                    It.DD.GetAchievementProgress(x.ArrayValue, x.Id, ref xvalue);
+                    It.DD.GetAchievementProgress(y.ArrayValue, y.Id, ref yvalue);
+                    if (xvalue != yvalue)
+                    {
+                        return yvalue.CompareTo(xvalue); // So sánh xem giá trị nào cao hơn
+                    }
+                    // So sánh `Id` (theo thứ tự tăng dần nếu giá trị `value` bằng nhau)
+                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y thì thứ tự tăng dần
+                }
+
+                return 0; // Các trường hợp còn lại
+            });
+            this._data = new SmallList<ThanhTuuItem_Json>();
+            foreach (ThanhTuuItem_Json item in ListItem)
+            {
+                this._data.Add(item);
+            }
+            this.scroller.Delegate = this;
+            this.scroller.ReloadData(1f);
+        }
+
+        public virtual int GetNumberOfCells(EnhancedScroller scroller)
+        {
+            SmallList<ThanhTuuItem_Json> data = this._data;
+            // A null list reports 0 cells, which covers a reload that runs before Start has
+            // created the list.
+            return ((data != null) ? new int?(data.Count) : null) ?? 0;
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace Il2Cpp;
+
+public unsafe partial class UeThoVisual : global::UnityEngine.MonoBehaviour
+{
+}

@@ -1,0 +1,32 @@
+using DG.Tweening;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Triggers;
+using DG.Tweening.Core;
+using DG.Tweening.Core.Easing;
+using DG.Tweening.Core.Enums;
+using DG.Tweening.Plugins.Core;
+using DG.Tweening.Plugins.Core.PathCore;
+using com.solvofen.icons;
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+using TMPro;
+using UnityEngine.EventSystems;
+using Spine.Unity;
+using UnityEngine.Rendering.Universal;
+using CsProto;
+using Cysharp.Threading.Tasks;
+/// <summary>
+/// Event config entry for one draw tab. itemId[0] is the single-draw ticket and itemId[1] the
+/// tenfold ticket. typeVeQuay is copied into the popup's draw state.
+/// </summary>
+public class KhoBauBiThuatInfoJson
+{
+    public int id;
+    public int iconBtn;
+    public int typeVeQuay;
+    public List<int> itemId;
+    public List<int> itemValue;
+}

@@ -1,0 +1,417 @@
+using UnityEngine;
+using UnityEngine.Events;
+using System.Collections.Generic;
+using Map0001Data;
+using System;
+
+[Serializable]
+public partial class OnClickManager
+{
+    private GameManager _parent;
+
+    private PlayerManager _playerManager;
+
+    private EnemyManager _enemyManager;
+
+    private UeThoManager _ueThoManager;
+
+    private OnClickTarget _onClickCurrent;
+
+    private TargetUIInfo _infoTargetCurrent;
+
+    /// <summary>
+    /// -1 means no target; both ids return to -1 when a repeat selection clears the current one.
+    /// </summary>
+    private long _idTargetSelecting = -1;
+
+    private long _idTargetLastSelecting = -1;
+
+    private UnityAction<TargetUIInfo> _actionTargetSelect;
+
+    private UnityAction _offTargetSelect;
+
+    private float _radiusCheck = 10f;
+
+    private List<OnClickTarget> _isFocusPK;
+
+    private List<OnClickTarget> _listCheckAround;
+
+    public OnClickManager(GameManager parent, PlayerManager playerManager, EnemyManager enemyManager, UeThoManager ueThoManager, float radiusCheck)
+    {
+        _parent = parent;
+        _playerManager = playerManager;
+        _enemyManager = enemyManager;
+        _ueThoManager = ueThoManager;
+        _radiusCheck = radiusCheck;
+
+        // The focus methods return early on a null list, so it starts empty rather than null.
+        if (_isFocusPK == null) _isFocusPK = new List<OnClickTarget>();
+    }
+
+    public void AddSub_SelectTarget(UnityAction<TargetUIInfo> callback)
+    {
+        // Combine does not skip duplicates: a callback added twice runs twice, and each Remove
+        // takes out one copy.
+        _actionTargetSelect = (UnityAction<TargetUIInfo>)Delegate.Combine(_actionTargetSelect, callback);
+    }
+
+    public void RemoveSub_SelectTarget(UnityAction<TargetUIInfo> callback)
+    {
+        _actionTargetSelect = (UnityAction<TargetUIInfo>)Delegate.Remove(_actionTargetSelect, callback);
+    }
+
+    /// <summary>
+    /// Picking the id that was last picked acts as a toggle: both ids go back to -1 and the target
+    /// from FindIdTarget is reported instead. A new id is reported only if it is in
+    /// _listCheckAround. _infoTargetCurrent takes data even when the id is not found there.
+    /// </summary>
+    public void CallSub_SelectTarget(TargetUIInfo data, long id)
+    {
+
+        long newIdTarget = id;
+        _infoTargetCurrent = data;
+        if (data.TypeTarget == TypeTarget.Player)
+        {
+            if (_idTargetLastSelecting != newIdTarget)
+            {
+                // Must be non-null before this is called, because both branches iterate it.
+                foreach (var item in _listCheckAround)
+                {
+                    if (item._IdTarget == newIdTarget)
+                    {
+                        if (_idTargetLastSelecting != id)
+                        {
+                            _idTargetLastSelecting = id;
+                            _idTargetSelecting = id;
+                            OnClickSelectTarget(item.AndDataPlayer(), _idTargetSelecting);
+                        }
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                _idTargetLastSelecting = -1;
+                _idTargetSelecting = -1;
+                // If no item matches newId, _infoTargetCurrent keeps the data passed in, and that
+                // is what gets reported.
+                long newId = FindIdTarget(_listCheckAround);
+                foreach (var item in _listCheckAround)
+                {
+                    if (item._IdTarget == newId)
+                    {
+                        _infoTargetCurrent = item.AndDataPlayer();
+                        break;
+                    }
+                }
+                // Both ids stay -1 after this, so a next call with the same id takes the selection
+                // branch, not the toggle.
+                OnClickSelectTarget(_infoTargetCurrent, newId);
+            }
+        }
+        else
+        {
+            if (_idTargetLastSelecting != newIdTarget)
+            {
+                foreach (var item in _listCheckAround)
+                {
+                    if (item._IdTarget == newIdTarget)
+                    {
+                        _idTargetLastSelecting = id;
+                        _idTargetSelecting = id;
+                        OnClickSelectTarget(item.AndDataEnemy(), _idTargetSelecting);
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                _idTargetLastSelecting = -1;
+                _idTargetSelecting = -1;
+                long newId = FindIdTarget(_listCheckAround);
+                foreach (var item in _listCheckAround)
+                {
+                    if (item._IdTarget == newId)
+                    {
+                        _infoTargetCurrent = item.AndDataEnemy();
+                        break;
+                    }
+                }
+                OnClickSelectTarget(_infoTargetCurrent, newId);
+            }
+        }
+    }
+
+    public void AddSub_OffTarget(UnityAction callback)
+    {
+        _offTargetSelect = (UnityAction)Delegate.Combine(_offTargetSelect, callback);
+    }
+
+    public void RemoveSub_OffTarget(UnityAction callback)
+    {
+        _offTargetSelect = (UnityAction)Delegate.Remove(_offTargetSelect, callback);
+    }
+
+    /// <summary>
+    /// Highlights are turned off but the list keeps its entries; listeners are notified after
+    /// _onClickCurrent is cleared.
+    /// </summary>
+    public void CallSub_OffTarget()
+    {
+        if (_isFocusPK != null)
+        {
+            if (_isFocusPK.Count > 0)
+            {
+                for (int i = 0; i < _isFocusPK.Count; i++)
+                {
+                    _isFocusPK[i].FocusOff();
+                }
+
+            }
+
+        }
+        _onClickCurrent = null;
+        _offTargetSelect?.Invoke();
+    }
+
+    public bool IsNoTarget()
+    {
+        // Depends only on _onClickCurrent, not on the selected ids.
+        return _onClickCurrent == null;
+    }
+
+    public bool TargetIsPlayer()
+    {
+        return false;
+    }
+
+    public bool TargetIsEnemy()
+    {
+        return false;
+    }
+
+    public bool CoTheTanCongMucTieu()
+    {
+        if (_onClickCurrent != null)
+        {
+            switch (_onClickCurrent.TypeTargetCurrent())
+            {
+                case TypeTarget.Player:
+
+                    break;
+                case TypeTarget.Enemy:
+
+                    break;
+                case TypeTarget.UeThu:
+                case TypeTarget.UeTho:
+                case TypeTarget.Boss:
+
+                    break;
+                default:
+                    break;
+            }
+        }
+
+
+        return false;
+    }
+
+    public TypeTarget TypeTargetCurrent()
+    {
+        return default;
+    }
+
+    public bool IsTargetPlayer()
+    {
+        if (_onClickCurrent != null)
+        {
+            return false;
+        }
+
+        return false;
+    }
+
+    public long IdTargetCurrent()
+    {
+        return 0;
+    }
+
+    public string GetTargetDisplayName()
+    {
+        return null;
+    }
+
+    public TargetUIInfo GetTargetUIInfo()
+    {
+        return _infoTargetCurrent;
+    }
+
+    public Transform ReturnTransformTarget()
+    {
+        if (_onClickCurrent != null)
+        {
+            return _onClickCurrent.ReturnTransform();
+        }
+        return null;
+    }
+
+    public bool TargetIsPlayerPk()
+    {
+        if (TargetIsPlayer())
+            return false;
+
+        return false;
+    }
+
+    public bool AutoOnClickPlayerPkNear()
+    {
+        return false;
+    }
+
+    #region TIM-MUC-TIEU
+
+    public OnClickTarget UeThoGetObjAttackNearPlayer(Vector2 posMyPlayer, TypeTarget typeTarget = TypeTarget.None, float distanceCheck = 100f, bool _isTanSat = false)
+    {
+        return null;
+    }
+
+    #endregion TIM-MUC-TIEU
+
+    #region CLICK-SELECT-MUC-TIEU
+
+    public void ClickTarget(Vector2 posMyPlayer, bool clickSwitch = false, TypeTarget typeTarget = TypeTarget.None)
+    {
+
+    }
+
+    /// <summary>
+    /// CLICK VÀO NGƯỜI CHƠI XUNG QUANH
+    /// </summary>
+    /// <param name="posMyPlayer"></param>
+    public void ClickFindPlayerByButton(Vector2 posMyPlayer)
+    {
+
+    }
+
+    /// <summary>
+    /// CLICK VÀO UE THỎ HOẶC BOSS TRÊN MAP
+    /// </summary>
+    /// <param name="posMyPlayer"></param>
+    public void ClickTargetUeThoOrBoss(Vector2 posMyPlayer)
+    {
+
+    }
+
+    private void OnClickSelectTarget(TargetUIInfo data, long id)
+    {
+        // The client's own player is never reported, so listeners are not invoked for it.
+        if (data.TypeTarget == TypeTarget.Player)
+        {
+            if (_playerManager.ClientPlayerId == id)
+                return;
+        }
+        _actionTargetSelect?.Invoke(data);
+    }
+
+    #endregion CLICK-SELECT-MUC-TIEU
+
+    #region UPDATE-UE-THO
+
+    public void WhenRemoveOnePlayer(long idPlayer)
+    {
+    }
+
+    public void WhenChangeHpCurOnePlayer(long idPlayer, long newValue)
+    {
+    }
+
+    public void WhenChangeHpMaxOnePlayer(long idPlayer, long newValue)
+    {
+    }
+
+
+    public void WhenRemoveOneEnemy(int idInMap)
+    {
+    }
+
+    public void WhenChangeCurOneEnemy(long idInMap, long hp, long maxHp, long level)
+    {
+    }
+
+    public void WhenChangeHpCurOneEnemy(long idInMap, long newValue)
+    {
+    }
+
+    public void WhenChangeHpMaxOne(long id, long newValue)
+    {
+    }
+
+    public void WhenCreateSkillLocal(long myIdPlayer, int idSkill)
+    {
+    }
+
+    public void WhenCreateBiThuatLocal(long myIdPlayer, int idSkill)
+    {
+    }
+
+    #endregion UPDATE-UE-THO
+
+    #region FOCUS-TARGET-PK
+
+    /// <summary>
+    /// Old highlights go off before the swap. The caller's list is stored by reference, and a null
+    /// list makes later focus calls return early.
+    /// </summary>
+    public void SetTargetForus(List<OnClickTarget> isFocus)
+    {
+        if (_isFocusPK == null)
+        {
+            return;
+        }
+        if (_isFocusPK.Count > 0)
+        {
+            for (int i = 0; i < _isFocusPK.Count; i++)
+            {
+                _isFocusPK[i].FocusOff();
+            }
+
+        }
+        _isFocusPK = isFocus;
+    }
+
+    public void SwitchTargetFocus(OnClickTarget targetCurrent)
+    {
+        if (_isFocusPK == null)
+        {
+            return;
+        }
+        // Keeps at most one focused target: every other highlight goes off and the list is emptied
+        // before the new one is added.
+        if (_isFocusPK.Count > 0)
+        {
+            for (int i = 0; i < _isFocusPK.Count; i++)
+            {
+                _isFocusPK[i].FocusOff();
+            }
+
+            _isFocusPK.Clear();
+        }
+
+        targetCurrent.FocusIn();
+
+
+        _isFocusPK.Add(targetCurrent);
+    }
+
+    public bool IsFocus(OnClickTarget target)
+    {
+        return false;
+    }
+
+    public bool TargetCurrentIsEnemyDie()
+    {
+        return false;
+    }
+
+    #endregion
+}

@@ -1,0 +1,353 @@
+using DG.Tweening;
+using System.Collections;
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class PanelNhiemVuVaToDoi : Panelbase
+{
+    [SerializeField] private Button btnSize;
+    [SerializeField] private Transform detailObj;
+    [SerializeField] private Button btnNhiemvu;
+    [SerializeField] private Button btnNhiemvu1; // Nhiệm vụ
+    [SerializeField] private Button btnTodoi;
+    [SerializeField] private Button btnPhoBan;
+    [SerializeField] private ScrollRect scollNhiemVu;
+    Button openPopupTele;
+
+    Button openPopupToDoi;
+    int idMapNhiemVu;
+    [SerializeField] private ContentSizeFitter contenNhiemVu;
+    [SerializeField] private TMP_Text _textNvChinh;
+    [SerializeField] private Button _BtnHoanThanhNvChinh;
+    [SerializeField] private ScrollRect scrollToDoi;
+    [SerializeField] private ScrollRect scrollPhoBan;
+    [Header("PhoBan Time Count UI")]
+    public PhoBanTimeCountUI phoBanTimeCountUI;
+    [Header("PhoBan")]
+    [SerializeField] private Button btnThoatPhoBan; // Nút thoát phó bản
+    [SerializeField] private TMP_Text _textNamePhoBan; // Tên phó bản
+    [SerializeField] private TMP_Text _textLevelPhoBan; // Level phó bản
+    [SerializeField] private TMP_Text _textStatusPhoBan; // Trạng thái phó bản
+    [SerializeField] private TMP_Text _textGiaTocThanThuPhoBan; // Giá tộc thần thú phó bản
+    [SerializeField] private TMP_Text _textThanThuHp; // Thanh thú hp    
+    [SerializeField] TMP_Text _textThapPointDay; // Điểm tháp hiện tại
+    [SerializeField] TMP_Text _textThapPointAll; // Điểm tháp tổng cộng
+    [SerializeField] private TMP_Text _textPheTa; // Phe ta
+    [SerializeField] private TMP_Text _textPheDich; // Phe địch
+    [SerializeField] private List<RectTransform> rectTransforms;
+    [SerializeField] private List<ContentSizeFitter> contentSizeFitters;
+    int partycount;
+    [SerializeField] private List<ItemInfoTargetPanelNhiemVuVaToDoi> ToDoiObj;
+    private Dictionary<int, Sprite> spriteElementIcon = new();
+    Tween tweenMoving;
+
+    [SerializeField] Button btnDuyetToDoi;
+    [SerializeField] Button btnTimToDoi;
+
+    [Header("Do Sat")]
+    [SerializeField] Button btnPk;
+
+    float timePhoBan;
+    TypeBattle CurentBattleState;
+
+    string txt;
+    private bool _phoBanTimerStarted = false;
+    private bool _waitingForNewMap = false;
+    private int _currentPoint = 0;
+    protected override void Start()
+    {
+    }
+    public override void Dispose()
+    {
+
+    }
+    void OnDisable()
+    {
+
+    }
+    public override void Init()
+    {
+
+    }
+    void FixedUpdate()
+    {
+    }
+
+    void ThoatPhoBan()
+    {
+
+    }
+
+    public void CloseDataPhoBan()
+    {
+        tweenMoving?.Kill();
+
+    }
+    int lastMapId = -1;
+
+    /// <summary>
+    /// Applies one dungeon state update. lastMapId starts at -1, so the first call counts as a new
+    /// map unless idMap is itself -1.
+    /// </summary>
+    public void SetDataPhoBan(DataResponsePB.BattleStatePB battleStatePB)
+    {
+        bool newMapId = lastMapId != battleStatePB.idMap;
+        lastMapId = battleStatePB.idMap;
+        _textLevelPhoBan.text = $"Cấp: {battleStatePB.levelMap}";
+        _textPheTa.text = $"<sprite index=23 color=#7FFF00>{battleStatePB.pheTa}";
+        _textPheDich.text = $"<sprite index=22 color=#7FFF00>{battleStatePB.pheDich}";
+
+
+        // A value of 1 marks tower mode. The name is fixed, the countdown is zeroed and the level,
+        // status and faction texts are blanked, overwriting what was set above.
+        if (battleStatePB.isMonsterThapOrmonsterPB == 1)// là tháp
+        {
+            _textNamePhoBan.text = $"Trời Phạt";
+            timePhoBan = 0;
+            _textGiaTocThanThuPhoBan.text = $"";
+            _textLevelPhoBan.text = $"";
+            _textStatusPhoBan.text = $"";
+            _textPheTa.text = $"";
+            _textPheDich.text = $"";
+
+        }
+        else
+        {
+            _textNamePhoBan.text = $"{battleStatePB.nameMap}";
+            // The countdown is in seconds, plus one. For example, 2 min 30 s gives 151.
+            timePhoBan = (60 * battleStatePB.minuteCountDown) + battleStatePB.secondCountDown + 1;
+            _textGiaTocThanThuPhoBan.text = $"Chiến lực: <color=#FFFFFF>{battleStatePB.pointRequest} ({MainController.ServerInfo.playerInfo.combat})</color>";
+            _textLevelPhoBan.text = $"lv.<color=#FFFFFF>{battleStatePB.levelMap}";
+            // The timer is reset only on the first dungeon update or while _waitingForNewMap is
+            // set, and then only when the map id changed. A repeated update for the same map keeps
+            // the running timer.
+            if (_phoBanTimerStarted == false || _waitingForNewMap == true)
+            {
+                if (newMapId)
+                {
+                    phoBanTimeCountUI.ResetTimer();
+                }
+
+                _phoBanTimerStarted = true;
+            }
+        }
+        if (battleStatePB.addThanThuHp)
+        {
+            _textThanThuHp.text = $"Thần thú Máu: {battleStatePB.hpMonsterPB}";
+        }
+        else
+        {
+            _textThanThuHp.text = $"";
+        }
+
+        // Status 1 and 2 override the countdown from above with a fixed 15 * 60 = 900 seconds.
+        // Status 0 keeps the server countdown. Other values leave the status text unchanged.
+        switch (battleStatePB.status)
+        {
+            case 0: // đang trong đợt nổ
+                // Shows what remains. With all = 10 and countExplosive = 3 it reads "T/G: 7/10".
+                _textStatusPhoBan.text = $"T/G: {battleStatePB.all - battleStatePB.countExplosive}/{battleStatePB.all}";
+
+                break;
+            case 1:// đang trong đợt hồi
+                timePhoBan = (15 * 60);
+                _textStatusPhoBan.text = $"Hồi: {battleStatePB.countExplosive}/{battleStatePB.count}";
+
+                break;
+            case 2:// đang trong đợt buff máu
+                timePhoBan = (15 * 60);
+                _textStatusPhoBan.text = $"buff máu: {battleStatePB.countExplosive}/{battleStatePB.count}";
+                break;
+            default:
+                break;
+        }
+    }
+    private void LayoutPbText()
+    {
+    }
+    /// <summary>
+    /// A value of -1 shows zero and resets _currentPoint, so the next positive value is announced
+    /// in full.
+    /// </summary>
+    public void SetDataPhoBanThap(DataResponsePB.PBInt pb)
+    {
+        if (pb.value == -1)
+        {
+            _textThapPointDay.text = "Điểm:  <color=#FF0000>0</color>";
+            _textThapPointAll.text = "Tổng:  <color=#FF0000>0</color>";
+            _currentPoint = 0;
+            return;
+        }
+
+        _textThapPointDay.text = $"Điểm:  <color=#00FF00>{pb.value}</color>";
+        _textThapPointAll.text = $"Tổng:  <color=#00FF00>{pb.valueTP}</color>";
+        // Only a gain is announced and stored. For example, 40 then 55 posts "+ 15 điểm". A lower
+        // value updates the text but keeps _currentPoint.
+        int diff = pb.value - _currentPoint;
+        if (diff > 0)
+        {
+            ItemTextAlert.UseToChat($"<color=#00FF00>+ {diff} điểm</color>", true);
+            _currentPoint = pb.value;
+        }
+    }
+
+    public void SetDataPhoBan2(DataResponsePB.PBListIntInt pBListIntInt)
+    {
+    }
+
+    void Onclick_DichChuyenNhiemVu()
+    {
+    }
+    void Onclick_OpenToDoi()
+    {
+    }
+
+    public void Onclick_BtnSize()
+    {
+        this.gameObject.SetActive(false);
+    }
+    public void ActiveBtnSize(bool set)
+    {
+        btnSize.gameObject.SetActive(set);
+    }
+    public void Onclick_ShowNhiemVu()
+    {
+        // Pulses the button to 1.2 scale and back, 0.4 s in all.
+        btnNhiemvu.transform.DOScale(1.2f, 0.2f).OnComplete(() => { btnNhiemvu.transform.DOScale(1f, 0.2f); });
+
+        scollNhiemVu.gameObject.SetActive(true);
+        scrollPhoBan.gameObject.SetActive(false);
+        _textNvChinh.transform.parent.gameObject.SetActive(true);
+
+        if (contenNhiemVu.transform.childCount > 0)
+        {
+            // The dungeon button spins only when the quest list has entries.
+            btnPhoBan.transform.DORotate(new Vector3(0, 0, 360), 1f, RotateMode.FastBeyond360);
+        }
+        if (MainController.Me.tutorialStatus == TutorialController.STATUS_TUTORIAL_EXE)
+        {
+            PanelManager.inst.popUpTuyetChieu.gameObject.SetActive(false);
+        }
+
+
+    }
+    private void OnClick_ShowNhiemVuTutorial()
+    {
+        TutorialController.Instance.PopStep();
+    }
+    public void Onclick_ShowPhoBan()
+    {
+        btnPhoBan.transform.DOScale(1.2f, 0.2f).OnComplete(() => { btnPhoBan.transform.DOScale(1f, 0.2f); });
+
+        scollNhiemVu.gameObject.SetActive(false);
+        scrollPhoBan.gameObject.SetActive(true);
+        _textNvChinh.transform.parent.gameObject.SetActive(false);
+    }
+    public void Onclick_ShowToDoi()
+    {
+        btnTodoi.transform.DOScale(1.2f, 0.2f).OnComplete(() => { btnTodoi.transform.DOScale(1f, 0.2f); });
+
+        scollNhiemVu.gameObject.SetActive(false);
+        scrollPhoBan.gameObject.SetActive(false);
+        _textNvChinh.transform.parent.gameObject.SetActive(false);
+
+    }
+    public void DisBanToDoi(ToDoiGiaiTanInfo obj)
+    {
+        partycount--;
+        ToDoiObj[obj.index].gameObject.SetActive(false);
+        int currentPlayer = 0;
+        for (int i = 0; i < RoomEnterRequest.inst.partyInfo.playerInfos.Length; i++)
+        {
+            if (RoomEnterRequest.inst.partyInfo.playerInfos[i] != null)
+                currentPlayer++;
+        }
+
+        if (currentPlayer >= 2)
+            RoomEnterRequest.inst.partyInfo = null;
+    }
+
+    public void UpdateInfoToDOi(PartyInfo partyInfo, bool isMaster)
+    {
+        // Hides every slot first, so slots past the party array length stay hidden.
+        foreach (var item in ToDoiObj)
+        {
+            item.gameObject.SetActive(false);
+        }
+        partycount = 0;
+        // GetInt returns 0 when the key is missing, so index 0 of the server list must exist.
+        string currentChoseInServer = ConfigManager.ListSingleWorkInServer[PlayerPrefs.GetInt(ConfigManager.INDEX_CHOSEN_SERVER_CACHE)];
+        for (int i = 0; i < partyInfo.playerInfos.Length; i++)
+        {
+            if (partyInfo.playerInfos[i] != null)
+            {
+                rectTransforms[i].localScale = Vector3.one;
+
+                ToDoiObj[i].gameObject.SetActive(true);
+                PlayerInfoRes playerInfo = partyInfo.playerInfos[i];
+                partycount++;
+                ToDoiObj[i].imgIcon.sprite = spriteElementIcon[playerInfo.element];
+                ToDoiObj[i].textInfo.text = $"{playerInfo.username} ({playerInfo.server})";
+                // A member on this player's platform id or on the chosen server is shown as "you"
+                // with no kick button. Everyone else gets a kick button only when isMaster is
+                // true.
+                if (playerInfo.plateFormID == DataManager.inst.mePlayerInfo.plateFormID
+                    || playerInfo.server == currentChoseInServer)
+                {
+                    ToDoiObj[i].youbtn.SetActive(true);
+                    ToDoiObj[i].kickbtn.SetActive(false);
+                }
+                else
+                {
+                    ToDoiObj[i].youbtn.SetActive(false);
+                    ToDoiObj[i].kickbtn.SetActive(isMaster);
+                }
+                ToDoiObj[i].index = i;
+            }
+            else
+            {
+                // Empty slots are scaled to zero as well as hidden, so they take no visible space.
+                rectTransforms[i].localScale = Vector3.zero;
+
+                ToDoiObj[i].gameObject.SetActive(false);
+
+            }
+        }
+        // Forces a vertical relayout after slots were toggled and rescaled in the same frame.
+        foreach (var item in contentSizeFitters)
+        {
+            item.SetLayoutVertical();
+        }
+
+    }
+
+    void Add_LogNhiemVu(string log, int idMap)
+    {
+        if (PanelManager.inst.panelNhiemvuVAndToDoi.idMapNhiemVu != idMap)
+            PanelManager.inst.panelNhiemvuVAndToDoi.idMapNhiemVu = idMap;
+        else
+            return;
+    }
+    public void SetActiveBtnExit(bool _active)
+    {
+        btnThoatPhoBan.gameObject.SetActive(_active);
+    }
+    /// <summary>
+    /// Resets the timer only if _waitingForNewMap is still set one frame later.
+    /// </summary>
+    private IEnumerator WaitAndResetTimerIfNoNewMap()
+    {
+        yield return null; // chờ 1 frame
+        if (_waitingForNewMap)
+        {
+            phoBanTimeCountUI.ResetTimer();
+            _waitingForNewMap = false;
+        }
+    }
+
+    void ans()
+    {
+    }
+}

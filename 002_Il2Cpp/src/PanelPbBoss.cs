@@ -1,0 +1,64 @@
+using UnityEngine;
+using UnityEngine.UI;
+using DG.Tweening;
+using TMPro;
+
+public class PanelPbBoss : Panelbase
+{
+
+    [SerializeField] private Button btnSize;
+    [SerializeField] private Button exitPb;
+    [SerializeField] TextMeshProUGUI[] xhs;
+    [SerializeField] TextMeshProUGUI[] names;
+    [SerializeField] TextMeshProUGUI[] dames;
+    [SerializeField] TextMeshProUGUI myXh;
+    [SerializeField] TextMeshProUGUI myDame;
+    bool start;
+    Tween tweenMoving;
+    protected override void Start()
+    {
+    }
+    public override void Init()
+    {
+        // Listeners are cleared first so repeated Init calls do not stack handlers.
+        btnSize.onClick.RemoveAllListeners();
+        btnSize.onClick.AddListener(() =>
+        {
+            PanelManager.inst.Open<PanelBxh>();
+        });
+        exitPb.onClick.RemoveAllListeners();
+        exitPb.onClick.AddListener(() =>
+        {
+            // Leaving clears the shared listPBS collection.
+            DataManager.inst.listPBS.Clear();
+        });
+    }
+    public override void Dispose()
+    {
+        tweenMoving?.Kill();
+    }
+    private void OnEnable()
+    {
+        start = true;
+    }
+    private void OnDisable()
+    {
+        start = false;
+    }
+    public void SetupData(DataResponsePB.ListPBLongString listPBLongString)
+    {
+    }
+
+    
+    public void Onclick_BtnSize()
+    {
+        // start is true only while enabled, so the click is ignored otherwise.
+        if (start == false) return;
+        gameObject.SetActive(false);
+    }
+    public void ActiveBtnSize(bool set)
+    {
+        btnSize.gameObject.SetActive(set);
+    }
+
+}

@@ -1,0 +1,15 @@
+/// <summary>
+/// Stat points of one player, filled from the server's protobuf response.
+/// </summary>
+public class PlayerAttributes
+{
+	public long AttributesRemain;
+	public long Strength;
+	public long Agility;
+	public long Intelligence;
+	public long Vitality;
+	public long ChongChiu;
+	public PlayerAttributes(DataResponsePB.DiemTiemNangDataPB pbDiemTiemNang)
+	{
+	}
+}

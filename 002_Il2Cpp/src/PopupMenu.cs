@@ -1,0 +1,344 @@
+using System.Collections.Generic;
+using EnhancedUI;
+using EnhancedUI.EnhancedScroller;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class PopupMenu : PopupBase
+{
+	public override void Close()
+	{
+	}
+
+	public override void Dispose()
+	{
+	}
+
+	public override void Init(UiManager _uiManager)
+	{
+	}
+
+	public override void Show()
+	{
+	}
+
+	public PopupMenu()
+	{
+	}
+
+	public Button btnClose;
+
+	public Button btnBigClose;
+
+	public Button btnNhanVat;
+
+	public Button btnBoSuuTap;
+
+	public Button btnDeTu;
+
+	public Button btnBanBe;
+
+	public Button btnCaiDat;
+
+	public Button btnTaiKhoan;
+
+	public Button btnGiaToc;
+
+	public Button btnBanDo;
+
+	public Button btnCuaHang;
+
+	public Button btnNhiemVu;
+
+	public Button btnCuongHoa;
+
+	public Button btnToDoi;
+
+	public Button btnTinNhan;
+
+	public Button btnPk;
+
+	public Button btnBxh;
+
+	public Button btnSuKien;
+
+	public Button btnPhucLoi;
+
+	public Button btnGiftcode;
+
+	public Button btnNapTien;
+
+	public Button btnNapTienLink;
+
+	public Button btnVongQuay;
+
+	public Button btnDangXuat;
+
+	public RectTransform currentRoot;
+
+	public string linkNapTien;
+}
+
+/// <summary>
+/// One day's row in the recharge pack list. The scroller recycles these rows, so LoadData has to
+/// set every piece of shown state on each call.
+/// </summary>
+public class GoiNapTetItem : EnhancedScrollerCellView
+{
+	private void Start()
+	{
+	}
+
+	/// <summary>
+	/// Each day has one free gift but an array of premium gifts, matching the single gifFree slot
+	/// and the gifPremiums list.
+	/// </summary>
+	public void LoadData(giftJson free, giftJson[] premium, int _day, bool _isColected, int _dayCollect, bool unlockPremium)
+	{
+	}
+
+	public void InitGif(giftJson free, giftJson[] premium)
+	{
+	}
+
+	private void Onclick_Collect()
+	{
+	}
+
+	public GoiNapTetItem()
+	{
+	}
+
+	private int day;
+
+	private int dayCollect;
+
+	private bool isColected;
+
+	/// <summary>
+	/// Serialized private fields are assigned in the Inspector on the prefab, not in code.
+	/// </summary>
+	[SerializeField]
+	private TextMeshProUGUI txtNgay;
+
+	[SerializeField]
+	private GameObject collected;
+
+	[SerializeField]
+	private Button btnCollect;
+
+	[SerializeField]
+	private GameObject itemSlotUIPrefabs;
+
+	[SerializeField]
+	private ItemSlotUI gifFree;
+
+	[SerializeField]
+	private List<ItemSlotUI> gifPremiums;
+
+	[SerializeField]
+	private Transform contentListGifPremium;
+
+	[SerializeField]
+	private GameObject lockObj;
+}
+
+public class PackNapThe : MonoBehaviour
+{
+	public void Setup(PackNapJson packNapJson)
+	{
+	}
+
+	public void OnClickBuys(int id, int typeTien)
+	{
+	}
+
+	public PackNapThe()
+	{
+	}
+
+	public TextMeshProUGUI txtPrice;
+
+	public TextMeshProUGUI txtPriceNgocDo;
+
+	public TextMeshProUGUI txtPriceTien;
+
+	public TextMeshProUGUI txtValue;
+
+	public GameObject saleObj;
+
+	public TextMeshProUGUI txtSale;
+
+	public Button btnBuy;
+
+	public Button btnNgocDo;
+
+	public Button btnTien;
+}
+
+public class PopupMoney : PopupBase
+{
+	public override void Close()
+	{
+	}
+
+	public override void Dispose()
+	{
+	}
+
+	public override void Init(UiManager _uiManager)
+	{
+	}
+
+	public override void Show()
+	{
+	}
+
+	public void ActiveAllBtnTab()
+	{
+	}
+
+	public void UnActiveAllTab()
+	{
+	}
+
+	public TabNapThe GetTabNapThe()
+	{
+		return null;
+	}
+
+	public void Onclick_ShowTab(int id)
+	{
+	}
+
+	public void OnClickSelectBtn(Button button1)
+	{
+	}
+
+	public PopupMoney()
+	{
+	}
+
+	[SerializeField]
+	private Button btnCLose1;
+
+	[SerializeField]
+	private List<Button> btnTab;
+
+	[SerializeField]
+	private Transform tabContent;
+
+	private TabNapThe tabNapThe;
+}
+
+public class TabGoiNapTet : PopupBase, IEnhancedScrollerDelegate
+{
+	private void Start()
+	{
+	}
+
+	public void OnclickNap(long valueMoney, long valueNgoc, PAY_MENT_TYPE _pAY_MENT_TYPE, int _id)
+	{
+	}
+
+	public override void Init(UiManager _uiManager)
+	{
+	}
+
+	public override void Show()
+	{
+	}
+
+	public override void Close()
+	{
+	}
+
+	public override void Dispose()
+	{
+	}
+
+	public void SetupData(DataResponsePB.BattlePassPB battlePassPB)
+	{
+	}
+
+	public void LoadDataScroll(GoiNapTetJson goiNapTetJson)
+	{
+	}
+
+	/// <summary>
+	/// EnhancedScroller calls this for each cell coming into view and reuses cell views that scroll
+	/// out, so the view returned may still show another day until LoadData sets it again.
+	/// </summary>
+	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+	{
+		return null;
+	}
+
+	/// <summary>
+	/// The scroller reads this as the cell's extent along its scroll axis for the given data index.
+	/// </summary>
+	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+	{
+		return 0f;
+	}
+
+	/// <summary>
+	/// The scroller sizes its content from this count, and dataIndex in the two calls above stays
+	/// below it.
+	/// </summary>
+	public int GetNumberOfCells(EnhancedScroller scroller)
+	{
+		return 0;
+	}
+
+	public TabGoiNapTet()
+	{
+	}
+
+	private int dayCollect;
+
+	private bool isColected;
+
+	private bool unlockPremium;
+
+	private GoiNapTetJson goiNapTetJson;
+
+	private SmallList<int> _dataPlayer;
+
+	public EnhancedScroller _scroller;
+
+	[SerializeField]
+	private TextMeshProUGUI txtSoNgayDaNhan;
+
+	[SerializeField]
+	private TextMeshProUGUI txtGiaNgoc;
+
+	[SerializeField]
+	private TextMeshProUGUI txtGiaVND;
+
+	[SerializeField]
+	private Button BtnBuyGem;
+
+	[SerializeField]
+	private Button BtnBuyMOney;
+
+	private GoiNapTetItem cellViewPrefab;
+}
+
+public class GoiNapTetJson
+{
+	public GoiNapTetJson()
+	{
+	}
+
+	public int id;
+
+	public int money;
+
+	public int gem;
+
+	public listGiftByDay[] listGiftByDay;
+
+	public listGiftByDay[] listGiftByDayFree;
+}

@@ -1,0 +1,227 @@
+using System.Collections.Generic;
+using DG.Tweening;
+using Newtonsoft.Json;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Popup showing one equipment item's details and actions. Private [SerializeField] fields are
+/// wired in the inspector, so renaming one drops its saved reference in the prefab.
+/// </summary>
+public class PopupShowInfoEquip : PopupBase
+{
+	/// <summary>
+	/// Fields without [SerializeField] are runtime state only and start at their defaults on each
+	/// instance.
+	/// </summary>
+	private long id;
+
+	private EquipData equipData1;
+
+	[SerializeField]
+	private GameObject daQuyPrefabs;
+
+	[SerializeField]
+	private TextMeshProUGUI txtHSD;
+
+	[SerializeField]
+	private TextMeshProUGUI txtCoBan;
+
+	[SerializeField]
+	private TextMeshProUGUI txtChiSoDacBiet;
+
+	[SerializeField]
+	private GameObject chiSoPhuObj;
+
+	[SerializeField]
+	private TextMeshProUGUI txtChiSoThanThanh;
+
+	[SerializeField]
+	private TextMeshProUGUI txtCuongHoa;
+
+	[SerializeField]
+	private TextMeshProUGUI txtDescript;
+
+	/// <summary>
+	/// Header only groups the following fields in the inspector; it has no runtime effect.
+	/// </summary>
+	[Header("Cuong hoa UI")]
+	[SerializeField]
+	private RectTransform cuongHoaContainer;
+
+	[SerializeField]
+	private EquipCuongHoaMilestoneItem cuongHoaItemPrefab;
+
+	[SerializeField]
+	private TextMeshProUGUI txtKichSoMon;
+
+	[SerializeField]
+	private GameObject kichsomonObj;
+
+	[SerializeField]
+	private TextMeshProUGUI txtClassType;
+
+	[SerializeField]
+	private Image iconBgItem;
+
+	[SerializeField]
+	private Image iconBgSpine;
+
+	[SerializeField]
+	private Image bigIconItem;
+
+	[SerializeField]
+	private Image iconItem;
+
+	[SerializeField]
+	private GameObject lockTxt;
+
+	[SerializeField]
+	private GameObject notLockTxt;
+
+	[SerializeField]
+	private GameObject lockIcon;
+
+	[SerializeField]
+	private Image tinhAnhIcon;
+
+	[SerializeField]
+	private TextMeshProUGUI nameItem;
+
+	[SerializeField]
+	private TextMeshProUGUI levelRq;
+
+	[SerializeField]
+	private TextMeshProUGUI loaiItem;
+
+	[SerializeField]
+	private List<GameObject> listStar;
+
+	[SerializeField]
+	private GameObject NgocKhamObj;
+
+	[SerializeField]
+	private Sprite NgocKhamEmpty;
+
+	[SerializeField]
+	private List<Image> listNgocKham;
+
+	[SerializeField]
+	private List<TextMeshProUGUI> listNgocKhamNottice;
+
+	[SerializeField]
+	private Button btnBigClose;
+
+	[SerializeField]
+	private Button btnClose;
+
+	[SerializeField]
+	private Button btnUse;
+
+	[SerializeField]
+	private Button btnCancel;
+
+	[SerializeField]
+	private Button btnTradeTrangBiDeTu;
+
+	[SerializeField]
+	private Button btnGiaHan;
+
+	[SerializeField]
+	private Button btnSoSuuBraverix;
+
+	[SerializeField]
+	private Button btnDuaVaoBST;
+
+	[SerializeField]
+	private Button btnTaiChe;
+
+	[SerializeField]
+	private ContentSizeFitter[] contentSizeFitters;
+
+	[SerializeField]
+	private Sprite spriteTinhAnhc;
+
+	[SerializeField]
+	private Sprite spriteTinhAnhb;
+
+	[SerializeField]
+	private Sprite spriteTinhAnha;
+
+	[SerializeField]
+	private Sprite spriteTinhAnhs;
+
+	[SerializeField]
+	private RectTransform MidleTrans;
+
+	[SerializeField]
+	private RectTransform scrollViewTrans;
+
+	[SerializeField]
+	private RectTransform InfoContentTrans;
+
+	[SerializeField]
+	private RectTransform BgContentTrans;
+
+	[SerializeField]
+	private int maxSize;
+
+	[SerializeField]
+	private GameObject objActiveBST;
+
+	[SerializeField]
+	private Button btnActiveChiSo;
+
+	[SerializeField]
+	private Button btnUnActiveChiSo;
+
+	[SerializeField]
+	private Button btnReset;
+
+	[SerializeField]
+	private Button btnThucTinh;
+
+	[SerializeField]
+	private TextMeshProUGUI txtThucTinh;
+
+	[SerializeField]
+	private GameObject objThucTinh;
+
+	private int BacTrangBi;
+
+	[SerializeField]
+	private Button btnHuongDan;
+
+	private int currentEnhanceLevel;
+
+	private List<PopupShowInfoEquip.Json_PriceResetSkin> json_PriceResetSkins;
+
+	private int _expandedCuongHoaLevel;
+
+	/// <summary>
+	/// One enhancement level's entry: a preview line plus the full buff text and received flags for
+	/// that level.
+	/// </summary>
+	private class CuongHoaGroupData
+	{
+		public int Level;
+
+		public string PreviewText;
+
+		public List<string> AllBuffTexts;
+
+		public List<bool> IsBuffReceived;
+	}
+
+	/// <summary>
+	/// Its fields are public, so Newtonsoft.Json can fill them by name even though the class itself
+	/// is private.
+	/// </summary>
+	private class Json_PriceResetSkin
+	{
+		public int itemType;
+
+		public int number;
+	}
+}

@@ -1,0 +1,56 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class PopupShowInfoItem : PopupBase
+{
+    /// <summary>
+    /// id and value are not serialized, so they start at zero on each instance and cannot be set in
+    /// the inspector.
+    /// </summary>
+    private long id; // 0x28
+    private long value; // 0x30
+    /// <summary>
+    /// Unity stores serialized references by field name, so renaming any [SerializeField] field
+    /// below drops its inspector assignment in existing prefabs and scenes.
+    /// </summary>
+    [SerializeField]
+    private ContentSizeFitter[] Bg; // 0x38
+    [SerializeField]
+    private Image iconBgItem; // 0x40
+    [SerializeField]
+    private Image iconItem; // 0x48
+    [SerializeField]
+    private Image bigiconItem; // 0x50
+    [SerializeField]
+    private GameObject lockTxt; // 0x58
+    [SerializeField]
+    private GameObject lockIcon; // 0x60
+    [SerializeField]
+    private TextMeshProUGUI nameItem; // 0x68
+    [SerializeField]
+    private TextMeshProUGUI levelRq; // 0x70
+    [SerializeField]
+    private TextMeshProUGUI itemDescriptionTxt; // 0x78
+    [SerializeField]
+    private TextMeshProUGUI itemCount; // 0x80
+    [SerializeField]
+    private Button btnBigClose; // 0x88
+    [SerializeField]
+    private Button btnClose; // 0x90
+    [SerializeField]
+    private Button btnClose2; // 0x98
+    [SerializeField]
+    private Button btnUse; // 0xA0
+    [SerializeField]
+    private Button btnUse2; // 0xA8
+    [SerializeField]
+    private Button btnUse3; // 0xB0
+    [SerializeField]
+    private Button btnUse4; // 0xB8
+    [SerializeField]
+    private Image iconBgSpine; // 0xC0
+    [SerializeField]
+    private Button btnHuongDan; // 0xC8
+}

@@ -1,0 +1,56 @@
+using UnityEngine;
+using UnityEngine.Experimental.GlobalIllumination;
+using UnityEngine.UI;
+using TMPro;
+using PimDeWitte.UnityMainThreadDispatcher;
+using System.Numerics;
+using Cysharp.Threading.Tasks;
+using DG.Tweening;
+using DataResponsePB;
+using SimpleJSON;
+using Debug = UnityEngine.Debug;
+public class PopupTaiKhoan : PopupBase
+{
+	public Button btnClose;
+	public Button btnClose2;
+	public Image avatar;
+	public TextMeshProUGUI TaiKhoan;
+	public TextMeshProUGUI TaiKhoan2;
+	public TextMeshProUGUI MayChu;
+	public TextMeshProUGUI fakeId;
+	public Button btnDangXuat;
+	public Button btnDoiMK;
+	public Button btnXacThuc;
+	public Button btnDoiMKLv2;
+	public Button btnSetPassLv2;
+	/// <summary>
+	/// Close and Dispose only forward to PopupBase, so closing and teardown behaviour lives
+	/// entirely in the base class; keep the base calls if logic is added here.
+	/// </summary>
+	public override void Close()
+	{
+		base.Close();
+	}
+	public override void Dispose()
+	{
+		base.Dispose();
+	}
+	public override void Init(UiManager _uiManager)
+	{
+	
+	}
+	public override void Show()
+	{
+		
+	}
+	public void SetAvatar(PlayerProperties playerProperties)
+	{
+
+	}
+	public void SetPassLv2()
+	{
+	}
+	public void ChangePass(string txt)
+	{
+	}
+}

@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using DG.Tweening;
+using Newtonsoft.Json;
+using CalveVex.Controllers.UI.Canvas1.Popup.Skill;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Popup for one skill or secret technique. It shows current, next and maximum values side by side
+/// and offers upgrade and equip actions.
+/// </summary>
+public class PopupUpgradeSkill : PopupBase
+{
+    [SerializeField] private int curentSkillId;
+    [SerializeField] private int curentBiThuatId;
+    [SerializeField] private int currentIdSKill;
+
+    private List<SkillDacBiet_Json> skillDacBiet_json;
+
+    [SerializeField] private Image IconSkill;
+    [SerializeField] private TextMeshProUGUI txtLevel;
+    [SerializeField] private TextMeshProUGUI txtSkillName;
+    [SerializeField] private TextMeshProUGUI txtLevelRq;
+    [SerializeField] private TextMeshProUGUI txtCoolDown;
+    [SerializeField] private TextMeshProUGUI txtTieuHao;
+    [SerializeField] private TextMeshProUGUI txtObranex;
+    [SerializeField] private List<GameObject> listLineObranex;
+
+    [SerializeField] private GameObject[] LineValues;
+
+    [SerializeField] private GameObject LineSatThuong;
+    [SerializeField] private GameObject LineMaxTarget;
+    [SerializeField] private GameObject LineDuration;
+    [SerializeField] private Button btnClose;
+    [SerializeField] private Button btnGan;
+    [SerializeField] private Button btnUpgrade;
+    [SerializeField] private Button btnUpgradeNhanh;
+
+    private SkillProperties curkillProperties;
+
+    private string curBiThuatName;
+    private string curUpgradeCostText;
+    private bool isNhanThuat;
+    private int index;
+
+    [SerializeField] private List<RectTransform> contentSizeFitters;
+
+    private TypeCharacter currenttTypeCharacter;
+
+    private List<SkillDacBiet_Json> GetListSkillDacBietJson()
+    {
+        return null;
+    }
+
+
+    public override void Close()
+    {
+        base.Close();
+    }
+
+    public override void Dispose()
+    {
+        base.Close();
+    }
+
+    public override void Init(UiManager _uiManager)
+    {
+    }
+
+    public void Show(int _index)
+    {
+    }
+
+    public override void Show()
+    {
+    }
+
+
+    public void ShowBiThuat(int id, TypeCharacter typeCharacter)
+    {
+        gameObject.SetActive(true);
+        curentBiThuatId = id;
+        // The id must exist in biThuatInfo; otherwise Find yields null and reading name throws.
+        BiThuatInfoJson biThuatInfoJson = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuatInfo
+            .Find(x => x.id == id);
+        curBiThuatName = biThuatInfoJson.name;
+        // Base row for the technique is the level 0 entry, or level 1 with mastery 0. If none
+        // matches, Find returns null and reading skill.level throws.
+        SkillProperties skill = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
+            .Find(x => x.id == id && (x.level == 0 || (x.level == 1 && x.mastery == 0)));
+        // A level 0 row is shown as level 1, so the next-level lookup below starts from level 2.
+        if (skill.level == 0)
+        {
+            skill.level = 1;
+        }
+
+        // A passive technique compares against its own level; any other compares against the next
+        // level.
+        SkillProperties item2 = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
+            .Find(x => x.id == id && x.level == (IsPassiveBiThuat(skill) ? skill.level : skill.level + 1));
+        // When there is no next row (already at the top level), the current row is shown as the
+        // next value.
+        if (item2 == null) item2 = skill;
+        SkillProperties item3 = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
+            .Find(x => x.id == id && x.isMax);
+        // A technique with no row flagged isMax shows its current row as the maximum.
+        if (item3 == null) item3 = skill;
+        curUpgradeCostText = BuildBiThuatUpgradeCostText(skill,
+            MasterDataManager.Instance.GetUnlockBiThuatJonsById(id), biThuatInfoJson);
+        ConvertObranex(biThuatInfoJson, skill, item2, item3);
+        SetupObraNexBiThuat(skill, item2, item3, typeCharacter);
+    }
+
+    /// <summary>
+    /// Fills the description lines for a regular skill from its current, next and maximum rows.
+    /// </summary>
+    public void SetupObraNex(List<long> skills, SkillProperties skillProperties, SkillProperties skillPropertiesNext,
+        SkillProperties skillPropertiesMax)
+    {
+    }
+
+    private List<int> GetObraNexPlaceholderIndices(string obraNexText)
+    {
+        var result = new List<int>();
+        // A null or empty description yields an empty list, not null.
+        if (string.IsNullOrEmpty(obraNexText)) return result;
+
+        // Only digit-only placeholders such as "{3}" count. For "Deal {2}, then {0} and {2}" the
+        // result is [0, 2]: repeats are dropped and indices sorted ascending.
+        foreach (Match m in Regex.Matches(obraNexText, @"\{(\d+)\}"))
+        {
+            // Digit runs too large for an int fail TryParse and are skipped rather than throwing.
+            if (int.TryParse(m.Groups[1].Value, out var v) && !result.Contains(v))
+                result.Add(v);
+        }
+
+        result.Sort();
+        return result;
+    }
+
+    private float GetObraNexSlotValue(SkillProperties skillProperties, int slot)
+    {
+        // Each slot number maps to one fixed SkillProperties field, so renumbering a case changes
+        // which value a slot shows. Unknown slots return 0 instead of throwing.
+        switch (slot)
+        {
+            case 0: return skillProperties.bonusMultiplyDame;
+            case 1: return skillProperties.bonusFixDame;
+            case 2: return skillProperties.shield;
+            case 3: return skillProperties.duration;
+            case 4: return skillProperties.maxTarget;
+            case 5: return skillProperties.healPercent;
+            case 6: return skillProperties.multiHit;
+            case 7: return skillProperties.triggerRate;
+            case 8: return skillProperties.cooldown;
+            case 9: return skillProperties.bonusPlusDameEnermy;
+            case 10: return skillProperties.attributesCrit;
+            case 11: return skillProperties.percentCrit;
+            case 12: return skillProperties.percentCritDamage;
+            case 13: return skillProperties.critDamageDecrease;
+            case 14: return skillProperties.specialValue;
+            default: return 0f;
+        }
+    }
+
+    private List<float> BuildLineObraNexData(SkillProperties skillProperties, List<int> placeholderIndices,
+        int lineCount)
+    {
+        var lineData = new List<float>();
+        // Line values start at descriptions[1], so descriptions[0] is never read. For lineCount 2
+        // this reads entries 1 and 2. The array needs at least lineCount + 1 entries, and each
+        // entry must convert to a number.
+        for (int i = 0; i < lineCount; i++)
+            lineData.Add((float)Convert.ToDouble(skillProperties.descriptions[i + 1]));
+        return lineData;
+    }
+
+    public void ConvertObranex(ObranexSkillJson obraNex, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax)
+    {
+    }
+
+    public void ConvertObranex(ObranexSkillJson obraNex, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax, long ChiSoDb)
+    {
+    }
+
+    private bool IsPassiveBiThuat(SkillProperties skill)
+    {
+        return false;
+    }
+
+    private int GetNoiTaiUpgradeBookId(int quality)
+    {
+        return 0;
+    }
+
+    private bool IsBiThuatLearned(SkillProperties skill)
+    {
+        return false;
+    }
+
+    private string ResolveBiThuatUpgradeBookName(UnlockBiThuatJson unlockBiThuatJson,
+        BiThuatInfoJson biThuatInfoJson)
+    {
+        return null;
+    }
+
+
+    private string BuildBiThuatUpgradeCostText(SkillProperties skill, UnlockBiThuatJson unlockBiThuatJson,
+        BiThuatInfoJson biThuatInfoJson)
+    {
+        return null;
+    }
+
+    private long GetPassivePercentValue(SkillProperties skill)
+    {
+        return 0;
+    }
+
+
+    /// <summary>
+    /// Fills the description lines for a secret technique from its current, next and maximum rows.
+    /// The typeCharacter defaults to UNKNOW.
+    /// </summary>
+    public void SetupObraNexBiThuat(SkillProperties skillProperties, SkillProperties skillPropertiesNext,
+        SkillProperties skillPropertiesMax, TypeCharacter typeCharacter = TypeCharacter.UNKNOW)
+    {
+    }
+
+    public void ConvertObranex(BiThuatInfoJson obraNex, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax)
+    {
+    }
+
+
+    public void OnClick_UpgradeSkill()
+    {
+    }
+
+    public void OnClick_UpgradeSkillFast()
+    {
+    }
+
+    public void UpgradeSkillFast()
+    {
+    }
+
+    public void Onclick_GanSkill()
+    {
+    }
+
+    public void OnClick_UpgradBiThuat()
+    {
+    }
+
+    public void Onclick_GanBiThuat()
+    {
+    }
+
+    public void SetLineTextSkillDacBiet(int level, SkillDacBiet_Json curentSkill, SkillDacBiet_Json nextSkill,
+        SkillDacBiet_Json maxSkill, SkillProperties skillProperties, SkillProperties skillPropertiesNext,
+        SkillProperties skillPropertiesMax,
+        string[] lineTxt = default, int[] typeValue = default)
+    {
+    }
+
+    private TypeChangeValue GetLineChangeType(string lineName, int index)
+    {
+        return default;
+    }
+
+    private void HideLine(GameObject line)
+    {
+    }
+
+    private long GetSpecialSkillPropertyValue(SkillProperties skill, TypeChangeValue typeChangeValue)
+    {
+        return 0;
+    }
+
+
+    public void SetLineTextSpecialSkill(string[] lineTxt, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax,
+        int[] typeData = null)
+    {
+    }
+
+    private long GetSpecialSkillPropertyValue(SkillProperties skill, TypeChangeValue typeChangeValue, int index)
+    {
+        return 0;
+    }
+
+    public void SetLineText(string[] lineTxt, int[] typeValue, int typeSKill, SkillProperties skillProperties,
+        SkillProperties skillProperties1, SkillProperties skillPropertiesMax)
+    {
+    }
+
+    private void SetLine(GameObject line, int level, string text, long value1, long value2 = 0, long max = 0,
+        TypeChangeValue typeChangeValue = TypeChangeValue.None)
+    {
+    }
+
+    public void SetupObraNexDeTU(List<long> _listSkill, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax)
+    {
+    }
+
+    public void ShowBiThuatDeTu(long detuid, int id)
+    {
+    }
+
+    public void ShowNhanThuatDeTu(int id)
+    {
+    }
+
+    public void ShowObraNexWatchOnly(SkillProperties skillProperties)
+    {
+    }
+
+    public void OnClick_UpgradeSkillDeTu()
+    {
+    }
+
+    private string FormatSkillDescription(string description, SkillProperties skillProperties,
+        SkillProperties skillPropertiesNext, SkillProperties skillPropertiesMax)
+    {
+        return null;
+    }
+
+    private List<string> BuildPlaceholderValues(SkillProperties skillProperties)
+    {
+        return null;
+    }
+
+
+    private string ReplaceSkillPlaceholders(string description, List<string> current, List<string> next,
+        List<string> max)
+    {
+        return null;
+    }
+
+    private string GetPlaceholderValue(int index, List<string> current, List<string> next, List<string> max)
+    {
+        return null;
+    }
+
+    private string GetValueAt(List<string> values, int index)
+    {
+        return null;
+    }
+
+
+    private void SetupLayout()
+    {
+    }
+}
+
+/// <summary>
+/// Description record for a skill. Its LineObraNex entries label the value lines in the popup.
+/// </summary>
+public class ObranexSkillJson
+{
+    public int id;
+    public int index;
+    public int idCharacter;
+    public int type;
+
+    public string name;
+    public string ObraNex;
+    public string[] LineObraNex;
+}
+
+/// <summary>
+/// Display info for a secret technique. TypeData sits beside LineObraNex for its description lines.
+/// </summary>
+public class BiThuatInfoJson
+{
+    public int id;
+    public int type;
+    public string name;
+    public string ObraNex;
+    public string[] LineObraNex;
+    public int[] TypeData;
+}
+
+public class UnlockBiThuatJson
+{
+    public int biThuatId;
+    public int sachMoId;
+    public int manhSachMoId;
+    public int quality;
+    public int typeMerge;
+    public int priceMerge;
+    public int idSachNangCap;
+    public int biThuatRequire;
+}
+
+
+public class SkillDacBiet_Json
+{
+    public int id;
+
+    private string _infoBuff;
+
+    /// <summary>
+    /// Assigning this property, including through Newtonsoft.Json deserialization, rebuilds
+    /// mapBuffByLevel.
+    /// </summary>
+    public string infoBuff
+    {
+        get => _infoBuff;
+        set
+        {
+            // The backing field is stored before LoadMapBuff runs, so the rebuild sees the new
+            // text.
+            _infoBuff = value;
+
+            LoadMapBuff();
+        }
+    }
+
+    public List<InfoBuff> mapBuffByLevel;
+
+    private void LoadMapBuff()
+    {
+    }
+}

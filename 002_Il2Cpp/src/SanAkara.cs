@@ -1,0 +1,384 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataResponsePB;
+using Cysharp.Threading.Tasks;
+using Pb;
+using Spine.Unity;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Boss list popup for the Akara event. Each server row in BossWordlInfoPB becomes a button under
+/// btnContent. bossInfoUis is read by the same row position, so its order must follow the server's
+/// rows.
+/// </summary>
+public class SanAkara : PopupBase
+{
+    private Button lastbtnHeader;
+
+    [SerializeField]
+    private List<Button> listBtnHeader;
+
+    [SerializeField]
+    private List<BossInfoUi> bossInfoUis;
+
+    [SerializeField]
+    private List<ItemSlotUI> itemSlotUI;
+
+    [SerializeField]
+    private SkeletonGraphic spineMainChar;
+
+    [SerializeField]
+    private TextMeshProUGUI txtLastKill;
+
+    [SerializeField]
+    private TextMeshProUGUI txtName;
+
+    [SerializeField]
+    private TextMeshProUGUI txtTime;
+
+    [SerializeField]
+    private TextMeshProUGUI txtMap;
+
+    [SerializeField]
+    private GameObject btnPrefabs;
+
+    [SerializeField]
+    private Transform btnContent;
+
+    [SerializeField]
+    private Transform conteninfo;
+
+    /// <summary>
+    /// Seconds counted toward the 300 s refresh. UpdateInfoDataBoss sets it from the server value.
+    /// </summary>
+    private float timeRenew;
+
+    [SerializeField]
+    private TextMeshProUGUI txtTimeReNew;
+
+    [SerializeField]
+    private GameObject parentbtnJoinMapBoss;
+
+    [SerializeField]
+    private Button btnJoinMapBoss;
+
+    private BossInfoUi curentBossInfoUi;
+
+    private void FixedUpdate()
+    {
+        // Counting stops at 300. After that the label keeps its last text until new data resets
+        // timeRenew.
+        if (timeRenew < 300f)
+        {
+            // Adds one fixed step per call. This matches real seconds only while the physics
+            // timestep stays at Unity's default of 0.02 s.
+            timeRenew += 0.02f;
+            int num = (int)(timeRenew / 60f);
+            int num2 = (int)(300f - timeRenew) - num * 60;
+            txtTimeReNew.text = string.Format(LocalizationManager.GetTranslation("BOSS_RESET_TIME_AKARA"), num.ToString("0"), num2.ToString("00"));
+        }
+    }
+
+    public override void Close()
+    {
+        SoundMn.Ins.PlaySfx(SoundMn.Sfx_close);
+        Singleton<RegionManager>.Ins.ExitBossWordlRegionAsk();
+        gameObject.SetActive(value: false);
+    }
+
+    public override void Dispose()
+    {
+        // Only header listeners are removed here. Slot and row buttons keep theirs.
+        foreach (Button listBtnHeader in this.listBtnHeader)
+        {
+            listBtnHeader.onClick.RemoveAllListeners();
+        }
+    }
+
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+        // Since C# 5, each foreach iteration gets its own variable, so every listener captures its
+        // own header button.
+        foreach (Button listBtnHeader in this.listBtnHeader)
+        {
+            listBtnHeader.onClick.AddListener(delegate
+            {
+                OnClick_Header_Btn(listBtnHeader);
+            });
+        }
+        int num = 1;
+        foreach (ItemSlotUI item in itemSlotUI)
+        {
+            // A per-slot copy of num for the closure. Numbering starts at 1, so index - 1 is the
+            // position in bossInfoUis.
+            int index = num;
+            // The clickable button is the first child three levels above the slot. The prefab
+            // hierarchy must keep that shape.
+            UnityEngine.UI.Button component = item.transform.parent.parent.parent.GetChild(0).GetComponent<UnityEngine.UI.Button>();
+            component.gameObject.name = num.ToString();
+            // Clears old listeners so that calling Init again does not stack handlers.
+            component.onClick.RemoveAllListeners();
+            component.onClick.AddListener(delegate
+            {
+                BossInfoUi bossInfoUi = bossInfoUis[index - 1];
+                int bossInfoID = (int)bossInfoUi.id;
+                // This map name sends the detail view to the DataBossMaTang98 type instead of the
+                // Akara one.
+                if (bossInfoUi.mapName == "88888")
+                {
+                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossMaTang98);
+                }
+                else
+                {
+                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossAkara, new FriendType(FriendType.friendTypeAkara));
+                }
+                _uiManager.UiSelectCharInGame.ResetWidthBackGround();
+                _uiManager.UiSelectCharInGame.OpenBossWorldTab(CharInGameInfoType.DataBossAkara, __TypeForcus: new FriendType(FriendType.friendTypeAkara), BosInfoID: bossInfoID);
+            });
+            num++;
+        }
+    }
+
+    private void OnClick_JOinBoss()
+    {
+        // Puts the last header tab back in its normal look. Child 0 is the normal state and child
+        // 1 the selected state.
+        if (lastbtnHeader != null)
+        {
+            lastbtnHeader.interactable = true;
+            lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
+            lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
+        }
+        _uiManager.SetActiveUi(isActive: false);
+        RegionManager.IS_IN_BOSS_WORLD = true;
+        AvatarCamera.Ins.transform.position = GameCFG.KhuVucJoinBossWordl;
+        RegionManager.IsRegionAfk = false;
+    }
+
+    public override void Show()
+    {
+        txtName.text = GameManager.PlayerDataCurent.Name ?? "";
+        spineMainChar.Play_ANIM(AssetManager.AvatarPrefabs.AVATAR_WAITING, loop: true);
+        // When no power value is set, the time label shows a fixed message instead.
+        if (GameManager.PlayerDataCurent.Power == null)
+        {
+            txtTime.text = LocalizationManager.GetTranslation("PLAST_ACCESS_AKARA");
+        }
+        else
+        {
+            txtTime.text = Utilities.FormatHpMpCharInfo((long)GameManager.PlayerDataCurent.Power) ?? "";
+        }
+        // Hides the row template so that only its clones are visible.
+        btnPrefabs.SetActive(value: false);
+        if (GameManager.MyTranning.CountKillBossWorld != null)
+        {
+            txtLastKill.text = string.Concat(GameManager.MyTranning.CountKillBossWorld ?? "", " Boss");
+        }
+        if (GameManager.MyTranning.LastMapCurrent != null)
+        {
+            txtMap.text = GameManager.MyTranning.LastMapCurrent ?? "";
+        }
+        gameObject.SetActive(value: true);
+        SoundMn.IsInInstanList = false;
+        // This only hides the join button. Nothing in this method shows it again.
+        if (GameManager.IsForceTranning)
+        {
+            parentbtnJoinMapBoss.SetActive(value: false);
+        }
+        Singleton<UiDailyRewardPopup>.Ins.Close();
+        _uiManager.UiTopUi.RemoveEffTopui();
+        // Clears the selected boss so nothing carries over from an earlier opening.
+        curentBossInfoUi = null;
+    }
+
+    public void OnClick_Header_Btn(Button btn)
+    {
+        CloseAllTab();
+        if (lastbtnHeader != null)
+        {
+            lastbtnHeader.interactable = true;
+            lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
+            lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
+        }
+        lastbtnHeader = btn;
+        lastbtnHeader.interactable = false;
+        lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: false);
+        lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: true);
+        // A header name is either this marker or a number. The number is parsed as a child index
+        // of conteninfo, so any other name throws FormatException.
+        if (btn.name == "BOSSREVIVEICON")
+        {
+            Singleton<UiCallReportAkara>.Ins.Show();
+        }
+        else
+        {
+            conteninfo.GetChild(int.Parse(btn.name)).gameObject.SetActive(value: true);
+        }
+    }
+
+    public void CloseAllTab()
+    {
+    }
+
+    public void UpdateInfoDataBoss(BossWordlInfoPB pb)
+    {
+        // Destroy is deferred to the end of the frame, so the children can still be walked while
+        // they are being removed. The "blur" child is kept.
+        foreach (Transform item in btnContent)
+        {
+            if (!(item.name == "blur"))
+            {
+                UnityEngine.Object.Destroy(item.gameObject);
+            }
+        }
+        // Restarts the countdown from the server value. A value of 300 or more leaves the
+        // countdown idle.
+        timeRenew = pb.renewTime;
+        int num = 0;
+        // mapName, currentLvBoss, bossWorldLastKill, appearBossWorldId and bossWorldTimeAppear
+        // must each hold at least as many entries as bossWorldName.
+        for (int i = 0; i < pb.bossWorldName.Count; i++)
+        {
+            GameObject gameObject = UnityEngine.Object.Instantiate(btnPrefabs, btnContent);
+            TextMeshProUGUI component = gameObject.transform.GetChild(0).GetComponent<TextMeshProUGUI>();
+            TextMeshProUGUI component2 = gameObject.transform.GetChild(1).GetComponent<TextMeshProUGUI>();
+            gameObject.SetActive(value: true);
+            component.text = $"[{pb.mapName[i]}] {pb.bossWorldName[i]}";
+            component2.text = $"{pb.currentLvBoss[i]}";
+            // Any last-kill value other than "0" marks the boss as killed. The row turns grey and
+            // never gets the current-boss highlight.
+            if (pb.bossWorldLastKill[i] != "0")
+            {
+                component.color = Cols.GRAY_9B9B;
+            }
+            else if (pb.forcusBossWorldId == pb.appearBossWorldId[i] && pb.forcusBossWorldId != 0)
+            {
+                // Highlighted only when the focus id matches this row. A focus id of 0 means no
+                // row is highlighted.
+                component.color = Cols.RED_FF2B2B;
+                num = i;
+                component.text += "\n(Boss Hiện Tại)";
+            }
+            // The for variable is shared by all iterations. This copy gives each listener its own
+            // row.
+            int index = i;
+            gameObject.GetComponent<Button>().onClick.AddListener(delegate
+            {
+                if (lastbtnHeader != null)
+                {
+                    lastbtnHeader.interactable = true;
+                    lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
+                    lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
+                }
+                // With the "Mail_Thongbao" template, rows map three entries further into
+                // bossInfoUis. Any other template name leaves the selection unchanged.
+                switch (btnPrefabs.name)
+                {
+                    case "btn (1)":
+                        curentBossInfoUi = bossInfoUis[index];
+                        break;
+                    case "btn":
+                        curentBossInfoUi = bossInfoUis[index];
+                        break;
+                    case "Mail_Thongbao":
+                        curentBossInfoUi = bossInfoUis[index + 3];
+                        break;
+                }
+                // The argument order must match the casts in SetupThongTin.
+                SetupThongTin(component, pb.bossWorldLastKill[index], pb.bossWorldTimeAppear[index], component2, index, pb);
+            });
+        }
+    }
+
+    /// <summary>
+    /// args must come in this order: row label, last-kill string, appear-time string, level label,
+    /// row index, source message. A different order or type throws InvalidCastException.
+    /// </summary>
+    public void SetupThongTin(params object[] args)
+    {
+        TextMeshProUGUI o = (TextMeshProUGUI)args[0];
+        string text = (string)args[1];
+        string text2 = (string)args[2];
+        TextMeshProUGUI o2 = (TextMeshProUGUI)args[3];
+        int index = (int)args[4];
+        BossWordlInfoPB bossWordlInfoPB = (BossWordlInfoPB)args[5];
+        UnityEngine.Debug.LogError(text + "\n" + text2);
+        // An appear time of "0" shows the row index as the map, hides the join button and returns
+        // early.
+        if (text2 == "0")
+        {
+            txtName.text = LocalizationManager.GetTranslation("BOSS_WORDL_NAME_BOSS") + ": " + o.text;
+            txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
+            txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + index;
+            txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
+            ShowBtnJoinMapBoss(isShow: false);
+            return;
+        }
+        txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
+        txtName.text = LocalizationManager.GetTranslation("BOSS_WORDL_NAME_BOSS") + ": " + o.text;
+        // For "00:00:00", the time label shows the expected death time instead.
+        if (text == "00:00:00")
+        {
+            string text3 = (txtTime.text = Utilities.GetTimeStringFormatted(bossWordlInfoPB.bossWorldTimeDieExpected[index]));
+            txtTime.text = text3;
+        }
+        else
+        {
+            txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
+        }
+        // bossInfoUis needs an entry at this row index.
+        txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + bossInfoUis[index].mapName;
+        // Join stays available unless the row label contains the translated BOSS_WORDL_DIE_YET
+        // text.
+        if (!o.text.Contains(LocalizationManager.GetTranslation("BOSS_WORDL_DIE_YET")))
+        {
+            ShowBtnJoinMapBoss(isShow: true);
+        }
+        else
+        {
+            ShowBtnJoinMapBoss(isShow: false);
+        }
+    }
+
+    private void SetupBtnName()
+    {
+        // Needs at least four header buttons, each with text at children 0 and 1. Both states get
+        // the same text.
+        listBtnHeader[0].transform.GetChild(0).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_INFO");
+        listBtnHeader[0].transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_INFO");
+        listBtnHeader[1].transform.GetChild(0).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_MIXMAX");
+        listBtnHeader[1].transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_MIXMAX");
+        listBtnHeader[2].transform.GetChild(0).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_CELEBRATE");
+        listBtnHeader[2].transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_CELEBRATE");
+        listBtnHeader[3].transform.GetChild(0).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_SKIN");
+        listBtnHeader[3].transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = LocalizationManager.GetTranslation("BOSS_WORDL_SKIN");
+    }
+
+    private void setlaytou()
+    {
+        // Hides the fifth child of the header row's parent.
+        listBtnHeader[3].transform.parent.GetChild(4).gameObject.SetActive(value: false);
+    }
+
+    public void SetupData(int count)
+    {
+        // Data is requested only on the non-WebSocket path. The loading flags are set first, and
+        // requests go out only when count is 0.
+        if (!Protocol.IsWebSocket)
+        {
+            _uiManager.NetworkScreen.Show();
+            WebRequest.IS_LOAD_INFO_BOSS_WORDL = true;
+            WebRequest.IS_LOAD_INFO_BOSS_WORDL_98 = true;
+            if (count == 0)
+            {
+                WebRequest.Ins.RequestInfoBossWordl(this);
+                WebRequest.Ins.RequestGetMyTrainingInfo();
+                WebRequest.Ins.RequestInfoBoss98Wordl(this);
+            }
+        }
+    }
+}

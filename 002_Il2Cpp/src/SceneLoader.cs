@@ -1,0 +1,86 @@
+using System.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
+
+#pragma warning disable CS4014
+
+public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
+{
+    private const string _sceneGameplay = "Gameplay";
+
+    private string _nameServerCurrent;
+
+    private DataResponsePB.LoginInfoPB _dataLoginTemp;
+
+    private DataResponsePB.ListSkillDataPB _dataSkillTemp;
+
+    private DataResponsePB.ListSkillDataPB _dataBiThuatTemp;
+
+    private DataResponsePB.InfoMapToPlayerJoinPB _infoMapTemp;
+
+    /// <summary>
+    /// Subscribing in OnEnable and unsubscribing in OnDisable keeps a disabled loader from handling
+    /// scene loads.
+    /// </summary>
+    private void OnEnable()
+    {
+        SceneManager.sceneLoaded += OnSceneGameplayLoaded;
+    }
+
+    private void OnDisable()
+    {
+        SceneManager.sceneLoaded -= OnSceneGameplayLoaded;
+    }
+
+    public void SetNameServerCurrent(string newName)
+    {
+        _nameServerCurrent = newName;
+    }
+
+    private void OnSceneGameplayLoaded(Scene scene, LoadSceneMode mode)
+    {
+        string sceneName = scene.name;
+        // sceneLoaded fires for every scene; only Gameplay consumes the stored login data.
+        if (sceneName == _sceneGameplay)
+        {
+            // Server name, login data and skills are set before Initialize, so Initialize runs
+            // with them in place.
+            GameManager.Instance.SetServerName(_nameServerCurrent);
+            GameManager.Instance.SetDataTempFromLogin(_dataLoginTemp);
+            if (_dataSkillTemp != null)
+                GameManager.Instance.PlayerManager.LoadSkill(_dataSkillTemp);
+
+            if (_dataBiThuatTemp != null)
+                GameManager.Instance.PlayerManager.LoadBiThuat(_dataBiThuatTemp);
+
+            GameManager.Instance.Initialize();
+        }
+    }
+
+    public void LoadSkillProperties(DataResponsePB.ListSkillDataPB pb)
+    {
+        PlayerManager.Instance.LoadSkill(pb);
+    }
+
+    public void LoadBiThuatProperties(DataResponsePB.ListSkillDataPB pb)
+    {
+        PlayerManager.Instance.LoadBiThuat(pb);
+    }
+
+    //============= ASYNC - SCENE =====================
+
+    public async void LoadSceneGameplay(DataResponsePB.LoginInfoPB pb)
+    {
+        string scene = _sceneGameplay;
+        _dataLoginTemp = pb;
+        _dataSkillTemp = pb.ListSkill;
+        // Only the first entry of ListBiThuat is kept.
+        if (pb.ListBiThuat != null) _dataBiThuatTemp = pb.ListBiThuat[0];
+        else _dataBiThuatTemp = null;
+        // The stored fields must be assigned before the load starts, because OnSceneGameplayLoaded
+        // reads them.
+        AsyncOperation asyncLoad = SceneManager.LoadSceneAsync(scene);
+        await Task.Yield();
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using UnityEngine;
+using EnhancedUI.EnhancedScroller;
+using TMPro;
+using UnityEngine.UI;
+using Debug = UnityEngine.Debug;
+using Fbs;
+using Newtonsoft.Json;
+
+public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
+{
+    [SerializeField] private TMP_InputField tmp_InputField;
+    [SerializeField] private Button btnSend;
+    [SerializeField] private Button btnShowGiftCode;
+    [SerializeField] private GameObject popupCodeNow;
+    private SmallList<string> _data;
+    public EnhancedScroller _scroller;
+    [SerializeField] private ItemGiftCode objClone;
+
+    public override void Close()
+    {
+        CloseAnimation(on_completed: () => Destroy(gameObject));
+    }
+
+    public override void Dispose()
+    {
+    }
+
+    private void Start()
+    {
+        // The input text is read at click time, not when the listener is added.
+        btnSend.onClick.AddListener(() => OnClcickSend(tmp_InputField.text));
+    }
+
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+    }
+
+    public override void Show()
+    {
+        this.OpenAnimation();
+        // The delegate is assigned on every Show. SetUpData's reload relies on it.
+        _scroller.Delegate = this;
+    }
+
+    public void SetUpData(DataResponsePB.ListPBLongString pb)
+    {
+        _data = new SmallList<string>();
+        // Replaces the list with each entry's CodeUsed, in the order received.
+        foreach (var item in pb.RepeatLongString)
+        {
+            _data.Add(item.CodeUsed);
+        }
+
+        _scroller.ReloadData();
+    }
+
+    void OnClcickSend(string txt)
+    {
+        // The keyboard is hidden whatever the input is.
+        DataManager.Instance().HideKeyBoard();
+        // A code must be exactly 6 characters. Any other length shows alert string 1091.
+        if (txt.Length != 6)
+        {
+            UImanager.ShowAlert(LoadStringResource.Get(1091));
+        }
+    }
+
+    #region Enhanced Scroll
+
+    public int GetNumberOfCells(EnhancedScroller scroller)
+    {
+        return _data != null ? _data.Count : 0;
+    }
+
+    public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+    {
+        // Every row is a fixed 75 high.
+        return 75f;
+    }
+
+    public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+    {
+        ItemGiftCode cell;
+        int current_sum = scroller.NumCells;
+        // Passes true while the scroller reports fewer cells than _data holds, or none, and false
+        // otherwise. Both branches take views from the same objClone pool.
+        if (current_sum < _data.Count || current_sum <= 0)
+        {
+            cell = scroller.GetCellView(objClone) as ItemGiftCode;
+            cell.SetData(this, _data[dataIndex], true);
+            return cell;
+        }
+
+        cell = scroller.GetCellView(objClone) as ItemGiftCode;
+        cell.SetData(this, _data[dataIndex], false);
+        return cell;
+    }
+
+    #endregion
+}

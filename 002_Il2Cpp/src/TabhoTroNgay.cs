@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Cysharp.Threading.Tasks;
+using Newtonsoft.Json;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class TabhoTroNgay : PopupBase
+{
+    public float time;
+    [SerializeField] private TextMeshProUGUI txtTime;
+    [SerializeField] private List<GoiSieuKmJson> goiHoTroNgayJsons;
+    [SerializeField] private List<PackBuyItem> packBuyItems;
+    [SerializeField] private PackBuyItem packbuyitemPrefabs;
+    [SerializeField] private Transform ContenPack;
+
+    public override void Close()
+    {
+        base.Close();
+    }
+
+    public override void Dispose()
+    {
+        base.Dispose();
+    }
+
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+    }
+
+    /// <summary>
+    /// time is a countdown in seconds, and updates stop once it drops below zero. For example,
+    /// 3725.4 shows 01:02:05.
+    /// </summary>
+    void FixedUpdate()
+    {
+        if (time >= 0)
+        {
+            time -= Time.fixedDeltaTime;
+            int totalSeconds = Mathf.FloorToInt(time);
+            int hours = totalSeconds / 3600;
+            int minutes = (totalSeconds % 3600) / 60;
+            int seconds = totalSeconds % 60;
+
+            // Format theo kiểu "hh:mm:ss"
+            this.txtTime.text = $"{hours:00}:{minutes:00}:{seconds:00}";
+        }
+    }
+
+    public void SetupGif()
+    {
+        var nguonbay = ResourceManager.GetInstance.GetResource<EmbededMonoBehaviour.GoiSieuKM>();
+
+        // The bundled text stores quotes as "&qoute;", so they must be restored before parsing.
+        string jsondata = nguonbay.Data.text.Replace("&qoute;", "\"");
+
+        goiHoTroNgayJsons = JsonConvert.DeserializeObject<List<GoiSieuKmJson>>(jsondata);
+
+        // Below level 21 the serialized rows are reused. Otherwise a new list is used on every
+        // call, so rows created there are not in packBuyItems and UpdateGoiHoTro never marks them.
+        bool lv20 = MonoSingleton<Data>.GetInstance.MainUser.Level < 21;
+        List<PackBuyItem> source = lv20 ? this.packBuyItems : new List<PackBuyItem>();
+
+        for (int i = 0; i < goiHoTroNgayJsons.Count; i++)
+        {
+            PackBuyItem packBuyItem;
+            if (i >= source.Count)
+            {
+                packBuyItem = GameObject.Instantiate(packbuyitemPrefabs, ContenPack);
+                source.Add(packBuyItem);
+            }
+            else
+            {
+                packBuyItem = source[i];
+            }
+
+            packBuyItem.gameObject.SetActive(true);
+            // The background index starts at 15, so goiKmTuanBG needs at least 15 plus the pack
+            // count sprites.
+            packBuyItem.SetupHoTroNgay(i + 15, goiHoTroNgayJsons[i]);
+        }
+
+        // This subscribes again on every Show, and nothing in this class removes the subscription.
+        DataResponse.GetInstance.eventDataHandler.EegBuyFlashSaleSuccess += UpdateGoiHoTro;
+    }
+
+
+    public override void Show()
+    {
+        base.Show();
+        this.SetupGif();
+    }
+
+    /// <summary>
+    /// Rows are only ever marked as bought here, never unmarked.
+    /// </summary>
+    public void UpdateGoiHoTro(DataResponsePB.PhucLoiDataPB phucLoiDataPB)
+    {
+        foreach (var item in this.packBuyItems)
+        {
+            if (phucLoiDataPB.BoughtIndices.Any(x => x == item.id))
+            {
+                item.SetColected();
+            }
+        }
+    }
+}
+
+public class GoiSieuKmJson
+{
+    public int id;
+    public int money;
+    public int diamond;
+    public int gem;
+    public giftJson[] listGift;
+}

@@ -1,0 +1,200 @@
+using System.Collections.Generic;
+using DG.Tweening;
+using Newtonsoft.Json;
+using PB;
+using PB.Potion;
+using UnityEngine;
+using UnityEngine.UI;
+namespace Ui {
+/// <summary>
+/// Holds one component field per battle-mode tab, each with a getter and a Show method. The header
+/// buttons in listBtnHeader switch between them.
+/// </summary>
+public class PopupPhoBan : PopupBase {
+	[SerializeField]
+	private Button btnClose;
+	private Button lastbtnHeader;
+	[SerializeField]
+	private List<Button> listBtnHeader;
+	[SerializeField]
+	private Transform popupRoot;
+	/// <summary>
+	/// The tween handle is kept so a running scale can be checked or killed before a new one
+	/// starts.
+	/// </summary>
+	private Tween scalePopupTween;
+	private bool _runningScale;
+	[SerializeField]
+	private Transform tabholder;
+	private ChienDich chienDich;
+	private DtAcMong dtAcMong;
+	private DaiChien daiChien;
+	private GiaTocChien giaTocChien;
+	private Dautruong dautruong;
+	private DhvtNhiDong dhvtNhiDong;
+	private DhvtNgoaiHang dhvtNgoaiHang;
+	private SanBoss sanBoss;
+	private SanBossBroly sanBossBroly;
+	private SanBossCumber sanBossCumber;
+	private SanAkara sanBossAkara;
+	private SanDouma sanBossDouma;
+	private ThapVoTan thapVoTan;
+	/// <summary>
+	/// This uses the same ThapVoTan type as thapVoTan. The two are separate instances behind two
+	/// tabs, so changes to that type affect both.
+	/// </summary>
+	private ThapVoTan thapSuKien;
+	private TieuDoiChien tieuDoiChien;
+	private BossTg bossTg;
+	/// <summary>
+	/// BossTg also serves two tabs. GetBossTg and GetBossRong7Sao return different fields.
+	/// </summary>
+	private BossTg bossTgRong7Sao;
+	private BossTgFide bossTgFide;
+	private BossTgAdr bossTgAdr;
+	private SonThuyPK sonThuyPK;
+	private TypeBattle phoBanActionState;
+	/// <summary>
+	/// Arguments arrive untyped through params, so their count, order and types form an unchecked
+	/// contract with every caller.
+	/// </summary>
+	public void ActionHandle(params object[] args) {
+	}
+	public override void Close() {
+	}
+	private Transform GetPopupRoot() {
+		return null;
+	}
+	public override void Dispose() {
+	}
+	public override void Init(UiManager _uiManager) {
+	}
+	public override void Show() {
+	}
+	public void OnClick_Header_Btn(Button btn) {
+	}
+	public void CloseAllTab() {
+	}
+	public ChienDich GetChienDich() {
+		return null;
+	}
+	public DtAcMong Getacmong() {
+		return null;
+	}
+	public DaiChien GetDaiChien() {
+		return null;
+	}
+	public SonThuyPK GetSonThuyPK() {
+		return null;
+	}
+	public GiaTocChien GetGiaTocChien() {
+		return null;
+	}
+	public Dautruong GetDauTruong() {
+		return null;
+	}
+	public DhvtNhiDong GetDhvtNhiDong() {
+		return null;
+	}
+	public DhvtNgoaiHang GetDhvtNgoaiHang() {
+		return null;
+	}
+	public SanBoss GetSanBoss() {
+		return null;
+	}
+	public SanBossBroly GetSanBossBroly() {
+		return null;
+	}
+	public SanBossCumber GetSanBossCumber() {
+		return null;
+	}
+	public SanAkara GetSanBossAkara() {
+		return null;
+	}
+	public SanDouma GetSanBossDouma() {
+		return null;
+	}
+	public ThapVoTan GetThapVoTan() {
+		return null;
+	}
+	public ThapVoTan GetThapSuKien() {
+		return null;
+	}
+	public TieuDoiChien GetTieuDoiChien() {
+		return null;
+	}
+	public BossTg GetBossTg() {
+		return null;
+	}
+	public BossTgFide GetBossTgFide() {
+		return null;
+	}
+	public BossTgAdr GetBossTgAdr() {
+		return null;
+	}
+	public BossTg GetBossRong7Sao() {
+		return null;
+	}
+	public void ShowChienDich() {
+	}
+	public void ShowAcMong() {
+	}
+	public void ShowDauTruong() {
+	}
+	public void ShowDhvtNhiDong() {
+	}
+	public void ShowDhvtNgoaiHang() {
+	}
+	public void ShowThapVoTan() {
+	}
+	public void ShowThapSuKien() {
+	}
+	public void ShowSanBoss() {
+	}
+	public void ShowSanBossBroly() {
+	}
+	public void ShowSanBossCumber() {
+	}
+	public void ShowSanBossAkara() {
+	}
+	public void ShowSanBossDouma() {
+	}
+	public void ShowDaiChien() {
+	}
+	public void ShowSonThuyPK() {
+	}
+	public void ShowGiaTocChien() {
+	}
+	public void ShowTieuDoiChien() {
+	}
+	public void ShowRong7Sao() {
+	}
+	public void ShowBossTg(TypeBattle _phoBanActionState) {
+	}
+	public void ShowBossTgFide(TypeBattle _phoBanActionState) {
+	}
+	public void ShowBossTgAdr(TypeBattle _phoBanActionState) {
+	}
+	public void ShowBossTgRong7Sao(TypeBattle _phoBanActionState) {
+	}
+	public PopupPhoBan() {
+	}
+}
+/// <summary>
+/// Rewards for one rank, kept in separate day, week and month lists.
+/// </summary>
+public class ListPhoBanGif {
+	public int rank;
+	public List<PhoBanGif> listGiftDay;
+	public List<PhoBanGif> listGiftWeek;
+	public List<PhoBanGif> listGiftMonth;
+	public ListPhoBanGif() {
+	}
+}
+public class PhoBanGif {
+	public int infoId;
+	public int number;
+	public PhoBanGif() {
+	}
+}
+}

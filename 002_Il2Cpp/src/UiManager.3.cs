@@ -1,0 +1,431 @@
+using System;
+using System.Collections.Generic;
+using DataResponsePB;
+using DG.Tweening;
+using Network.Messages;
+using Newtonsoft.Json;
+using ScriptableObjects;
+using Spine;
+using Spine.Unity;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Networking;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public partial class UiManager : MonoBehaviour
+{
+	public void AddHandleUpdateHpUI(UnityAction<long, long> action)
+	{
+	}
+
+	public void RemoveHandleUpdateHpUI(UnityAction<long, long> action)
+	{
+	}
+
+	public void AddHandleUpdateMpUI(UnityAction<long, long> action)
+	{
+	}
+
+	public void RemoveHandleUpdateMpUI(UnityAction<long, long> action)
+	{
+	}
+
+	public void AddHandleLevelXpUI(UnityAction<Struct_UpdateExp> action)
+	{
+	}
+
+	public void RemoveHandleLevelXpUI(UnityAction<Struct_UpdateExp> action)
+	{
+	}
+
+	public void AddSubSelectTarget(UnityAction<Network.Messages.TargetUIInfo> callback)
+	{
+	}
+
+	public void RemoveSubSelectTarget(UnityAction<Network.Messages.TargetUIInfo> callback)
+	{
+	}
+
+	public void AddSubOffTarget(UnityAction callback)
+	{
+	}
+
+	public void RemoveSubOffTarget(UnityAction callback)
+	{
+	}
+
+	public void Addsub_ItemTimeUI(UnityAction<Dictionary<int, long>> action)
+	{
+	}
+
+	public void Removesub_ItemTimeUI(UnityAction<Dictionary<int, long>> action)
+	{
+	}
+
+	public void AddHandleDie(UnityAction action)
+	{
+	}
+
+	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)
+	{
+	}
+
+	public void RemoveHandleDie(UnityAction action)
+	{
+	}
+
+	public PlayerProperties GetInforTarget()
+	{
+		return default;
+	}
+
+	public void AddHandleMiniChat(UnityAction<List<ChatPB>> action)
+	{
+	}
+
+	public void RemoveHandleMiniChat(UnityAction<List<ChatPB>> action)
+	{
+	}
+
+	public void AddHandleWorldMap(UnityAction<MapInfo, PlayerProperties> action)
+	{
+	}
+
+	public void RemoveHandleWorldMap(UnityAction<MapInfo, PlayerProperties> action)
+	{
+	}
+
+	public void AddHandleLoadItemSkill(UnityAction<TreeSkilData, SkillProperties> action)
+	{
+	}
+
+	public void RemoveHandleLoadItemSkill(UnityAction<TreeSkilData, SkillProperties> action)
+	{
+	}
+
+	public void AddHandleMapsSkill(UnityAction<Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void RemoveHandleMapsSkill(UnityAction<Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void AddHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void RemoveHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void AddHandleMapsBiThuat(UnityAction<Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void RemoveHandleMapsBiThuat(UnityAction<Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void AddHandleGanBiThuat(UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void RemoveHandleGanBiThuat(UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> action)
+	{
+	}
+
+	public void AddHandleUpdateMyPos(UnityAction<Vector2Int> action)
+	{
+	}
+
+	public void RemoveHandleUpdateMyPos(UnityAction<Vector2Int> action)
+	{
+	}
+
+	public void AddHandleUpdateToDoi(UnityAction<PartyInfo, bool> action)
+	{
+	}
+
+	public void RemoveHandleUpdateToDoi(UnityAction<PartyInfo, bool> action)
+	{
+	}
+
+	public void AddHandleInviteToParty(UnityAction<long, string> action)
+	{
+	}
+
+	public void RemoveHandleInviteToParty(UnityAction<long, string> action)
+	{
+	}
+
+	public void OpenPOpupToDoi()
+	{
+	}
+
+	public void ShowPopupInviteToDoi(long id, string name)
+	{
+	}
+
+	public void AddHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)
+	{
+	}
+
+	public void RemoveHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)
+	{
+	}
+
+	public void CallHandleUpdateInfoOtherToDoi(ListToDoiShortPB pb)
+	{
+	}
+
+	public void ShowPopupInviteBangHoi(int id, string name)
+	{
+	}
+
+	public void ShowPopupInviteTrade(long id, string name)
+	{
+	}
+
+	private void AcecpGiaoDich(long id)
+	{
+	}
+
+	public void AddHandleUpdateLogMission(UnityAction<string, int> action)
+	{
+	}
+
+	public void RemoveHandleUpdateLogMission(UnityAction<string, int> action)
+	{
+	}
+
+	public void AddHandleUpdateMoneyUI(UnityAction<Struct_UpdateMoney> action)
+	{
+	}
+
+	public void RemoveHandleUpdateMoneyUI(UnityAction<Struct_UpdateMoney> action)
+	{
+	}
+
+	public void AddUpdateBagSize(UnityAction<int, int> action)
+	{
+	}
+
+	public void RemoveUpdateBagSize(UnityAction<int, int> action)
+	{
+	}
+
+	public void AddHandleUpdateBagInfo(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> action)
+	{
+	}
+
+	public void RemoveHandleUpdateBagInfo(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> action)
+	{
+	}
+
+	public void AddHanleGetInfoGiaToc(UnityAction<GuildProperties> action)
+	{
+	}
+
+	public void RemoveHanleGetInfoGiaToc(UnityAction<GuildProperties> action)
+	{
+	}
+
+	public void AddHanleGetListGiaToc(UnityAction<ListGuildInfoPB> action)
+	{
+	}
+
+	public void RemoveHanleGetListGiaToc(UnityAction<ListGuildInfoPB> action)
+	{
+	}
+
+	public void AddHanleUpdateListThanhVienGiaToc(UnityAction<ListCharacterPB> action)
+	{
+	}
+
+	public void RemoveHanleUpdateListThanhVienGiaToc(UnityAction<ListCharacterPB> action)
+	{
+	}
+
+	public void AddHanleUpdateListThanhVienGiaTocReq(UnityAction<ListCharacterPB> action)
+	{
+	}
+
+	public void RemoveHanleUpdateListThanhVienGiaTocReq(UnityAction<ListCharacterPB> action)
+	{
+	}
+
+	public void AddHandleUpdateLogGiaToc(UnityAction<ListGuildLogInfoPB> action)
+	{
+	}
+
+	public void RemoveHandleUpdateLogGiaToc(UnityAction<ListGuildLogInfoPB> action)
+	{
+	}
+
+	public void AddHandleOpenTrade(UnityAction<PlayerProperties[]> action)
+	{
+	}
+
+	public void RemoveHandleOpenTrade(UnityAction<PlayerProperties[]> action)
+	{
+	}
+
+	public void AddHandleActionTrade(UnityAction<int> callback)
+	{
+	}
+
+	public void RemoveHandleActionTrade(UnityAction<int> callback)
+	{
+	}
+
+	public void HandleActionTrade(int Step)
+	{
+	}
+
+	public void AddHandleActionItemInTrade(UnityAction<bool, long, long> action)
+	{
+	}
+
+	public void RemoveHandleActionItemInTrade(UnityAction<bool, long, long> action)
+	{
+	}
+
+	public void CallHandleActionItemInTrade(bool toBag, long id, long value)
+	{
+	}
+
+	public void AddHandleUpdateTradeItemLock(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> action)
+	{
+	}
+
+	public void RemoveHandleUpdateTradeItemLock(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> action)
+	{
+	}
+
+	public void AddHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
+	{
+	}
+
+	public void RemoveHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
+	{
+	}
+
+	public void UpdateCountRegis(int count)
+	{
+	}
+
+	public void OpenBattleUIPopup()
+	{
+	}
+
+	public void AddHandleDataVongQuay(UnityAction<VongQuayDataPB> unityAction)
+	{
+	}
+
+	public void RemoveHandleDataVongQuay(UnityAction<VongQuayDataPB> unityAction)
+	{
+	}
+
+	public void CallUpdataDataVongQuay(VongQuayDataPB pb)
+	{
+	}
+
+	public void AddHandleDiamondVongQuay(UnityAction<long> unityAction)
+	{
+	}
+
+	public void RemoveHandleDiamondVongQuay(UnityAction<long> unityAction)
+	{
+	}
+
+	public void CallUpdataDiamondVongQuay(long pb)
+	{
+	}
+
+	public void AddHandleVip(UnityAction<VipDataPB> unityAction)
+	{
+	}
+
+	public void RemoveHandleVip(UnityAction<VipDataPB> unityAction)
+	{
+	}
+
+	public void AddHandlePopupPk(long myId, PlayerProperties target, int Ryo)
+	{
+	}
+
+	private void AcecpGiaoChien(long id)
+	{
+	}
+
+	public void AddHandlePushBagToSlot(UnityAction<long, long> unityAction)
+	{
+	}
+
+	public void RemoveHandlePushBagToSlot(UnityAction<long, long> unityAction)
+	{
+	}
+
+	public void CallUpdataPushBagToSlot(long id, long value)
+	{
+	}
+
+	public void AddHandlePushSlotToBag(UnityAction<long, long> unityAction)
+	{
+	}
+
+	public void RemoveHandlePushSlotToBag(UnityAction<long, long> unityAction)
+	{
+	}
+
+	public void CallUpdataPushSlotToBag(long id, long value)
+	{
+	}
+
+	public void AddHandleUpgradeResporn(UnityAction<bool> unityAction)
+	{
+	}
+
+	public void RemoveHandleUpgradeResporn(UnityAction<bool> unityAction)
+	{
+	}
+
+	public void CallUpdataUpgradeResporn(bool Sucess)
+	{
+	}
+
+	public void AddHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)
+	{
+	}
+
+	public void RemoveHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)
+	{
+	}
+
+	public void CallUpdataUpgradeRanking(LeaderBoardPB Sucess)
+	{
+	}
+
+	public void AddHandlePhoBan(UnityAction<object[]> unityAction)
+	{
+	}
+
+	public void RemoveHandlePhoBan(UnityAction<object[]> unityAction)
+	{
+	}
+
+	public void CallUpDataPhoBan(object[] Sucess)
+	{
+	}
+
+	public void AddHandleServerNotive(UnityAction<string> unityAction)
+	{
+	}
+
+	public void RemoveHandleServerNotive(UnityAction<string> unityAction)
+	{
+	}
+}
