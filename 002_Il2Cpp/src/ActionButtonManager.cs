@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Space.GUI.JetPanel;
 
 public class ActionButtonManager
 {

@@ -17,7 +17,7 @@ public class ApiUtils
     {
         get
         {
-            return "https://api.game-backend.example/api/v1/";
+            return GameSettings.Get("GAME_API_URL");
         }
     }
     /// <summary>

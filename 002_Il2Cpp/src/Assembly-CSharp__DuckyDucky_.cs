@@ -2,17 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DG.Tweening;
-using Zenlavan;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using MG;
 using TMPro;
 using Spine;
 using Spine.Unity;
 using Cysharp.Threading.Tasks;
+using JalnoVia.ExtensionMethod;
 
 public class BtnAttackSkill : MonoBehaviour
 {
@@ -184,7 +183,7 @@ public abstract class PopupBase : MonoBehaviour
 {
 	protected virtual void OnEnable()
 	{
-		this.uiManager = Singleton<UiManager>.Instance;
+		this.uiManager = UiManager.Instance;
 		if (this.uiManager != null)
 		{
 			if (this.uiManager.popupStack.Count <= 0)
@@ -196,7 +195,7 @@ public abstract class PopupBase : MonoBehaviour
 			{
 				// With popups already open, the current top is pushed again before this popup, so
 				// the stack grows by two here and by one when it starts empty.
-				BackgroundPopup backgroundPopup = this.uiManager.popupStack.Peek();
+				PopupBase backgroundPopup = this.uiManager.popupStack.Peek();
 				if (backgroundPopup != null)
 				{
 					this.uiManager.popupStack.Push(backgroundPopup);
@@ -243,17 +242,45 @@ public abstract class PopupBase : MonoBehaviour
 		}
 	}
 
-	public abstract void Init(UiManager _uiManager);
+	public virtual void Init(UiManager _uiManager)
+	{
+		this.uiManager = _uiManager;
+	}
 
-	public abstract void Dispose();
+	public virtual void Dispose()
+	{
+	}
 
-	public abstract void Show();
+	public virtual void Show()
+	{
+		base.gameObject.SetActive(true);
+	}
 
-	public abstract void Close();
+	public virtual void Close()
+	{
+		base.gameObject.SetActive(false);
+	}
+
+	protected void OpenAnimation()
+	{
+		base.gameObject.SetActive(true);
+	}
+
+	protected void CloseAnimation(Action on_completed)
+	{
+		base.gameObject.SetActive(false);
+		on_completed?.Invoke();
+	}
+
+	public const string BACKGROUND_MUSIC = "BACKGROUND_MUSIC";
+
+	public const string EFFECT_MUSIC = "EFFECT_MUSIC";
 
 	protected PopupBase()
 	{
 	}
+
+	protected PopupBase(IntPtr pointer) : base(pointer) { }
 
 	protected UiManager uiManager;
 }
@@ -262,12 +289,16 @@ public abstract class Panelbase : MonoBehaviour
 {
 	protected virtual void Start()
 	{
-		this.uiManager = Singleton<UiManager>.Instance;
+		this.uiManager = UiManager.Instance;
 	}
 
-	public abstract void Init();
+	public virtual void Init()
+	{
+	}
 
-	public abstract void Dispose();
+	public virtual void Dispose()
+	{
+	}
 
 	protected Panelbase()
 	{

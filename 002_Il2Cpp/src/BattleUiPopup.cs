@@ -1,5 +1,6 @@
 using UnityEngine;
 using TMPro;
+using I2.Loc;
 
 public class BattleUiPopup : MonoBehaviour
 {
@@ -25,7 +26,7 @@ public class BattleUiPopup : MonoBehaviour
         }
         else if (State == 2)
         {
-            txtState.text = Res.GetInstance().GetText("NEW_BLACK_TIME");
+            txtState.text = LocalizationManager.GetTranslation("NEW_BLACK_TIME");
             _isCountTime = true;
             _timeCountDown = Time;
             DrawTime(Time);
@@ -33,7 +34,7 @@ public class BattleUiPopup : MonoBehaviour
 
             // Type 4 shows a fixed message; every other type shows the localized PvP warning.
             if (Type == 4) txtInfo.text = "Tìm kiếm tài nguyên trước khi bị tiêu diệt";
-            else txtInfo.text = Res.GetInstance().GetText("DETECT_OTHER_PLAYER_PVP");
+            else txtInfo.text = LocalizationManager.GetTranslation("DETECT_OTHER_PLAYER_PVP");
         }
         else
         {

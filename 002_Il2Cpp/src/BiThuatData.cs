@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DataResponsePB;
 using Newtonsoft.Json;
-using Service;
 using UnityEngine;
 public class BiThuatData
 {

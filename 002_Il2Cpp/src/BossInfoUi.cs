@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using Pb;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -9,7 +9,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Spine;
 using Spine.Unity;
-using Project.DungeonGaiden;
 using Input = UnityEngine.Input;
 
 /// <summary>

@@ -1,12 +1,13 @@
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using DataResponsePB;
-using GameDefine;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Ui;
 
 using Input = UnityEngine.Input;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
-using FWGems;
-using FWDev.Logging;
 using UnityEngine;
 using Spine;
 using Spine.Unity;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using JalnoVia.AdvancedDebugHelper;
-using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// Follows _player with SmoothDamp, pushes the view ahead on x while the hero walks, and runs zoom

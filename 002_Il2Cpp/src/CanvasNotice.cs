@@ -165,4 +165,23 @@ public class CanvasNotice : Singleton<CanvasNotice>
 	/// Not serialized and given no initializer, so this stays null until code assigns it.
 	/// </summary>
 	private List<Data_MessageInfo> _dataMessageInfos;
+
+	public void ShowTextNotice(string msg)
+	{
+		if (enumeratorNotice != null)
+		{
+			StopCoroutine(enumeratorNotice);
+		}
+		enumeratorNotice = Iem_ShowTextNotice(msg);
+		StartCoroutine(enumeratorNotice);
+	}
+
+	private IEnumerator Iem_ShowTextNotice(string msg)
+	{
+		textNoticeTxt.text = msg;
+		textNoticeObj.SetActive(true);
+		yield return new WaitForSeconds(2f);
+		textNoticeObj.SetActive(false);
+		enumeratorNotice = null;
+	}
 }

@@ -2,6 +2,7 @@ using DG.Tweening;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using UnityEngine.UI;
+using I2.Loc;
 
 public class CellViewSoSuuBraverix : EnhancedScrollerCellView
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DataResponsePB;
-using QuickType;
 using UnityEngine;
 using UnityEngine.Events;
 

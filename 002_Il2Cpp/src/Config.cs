@@ -18,6 +18,10 @@ public class Config
     public static bool GooglePlay = false;
     public static bool DebugSkillHitTargets = false;
     public static bool DebugHp = false;
+    /// <summary>
+    /// Name of the current GameState; PopupBase.OnDisable compares it to decide how the bars come back.
+    /// </summary>
+    public static string gameState;
 
     public static string UrlBundle;
     
@@ -108,7 +112,7 @@ public class Config
         {
             // Host and port are returned separately, with the port as a string so callers can join
             // them.
-            return "https://game-server.example";
+            return GameSettings.Get("GAME_SERVER_ADDRESS");
         }
     }
 
@@ -116,7 +120,7 @@ public class Config
     {
         get
         {
-            return "8086";
+            return GameSettings.Get("GAME_SERVER_PORT");
         }
     }
     public static int[] rangeAttackDeTu => _configJson.rangeAttackDeTu;

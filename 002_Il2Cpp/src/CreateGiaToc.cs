@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using DataGame;
-using GameData;
 using Newtonsoft.Json;
-using PacketNetServer;
-using SocialPlatforms.Impl;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

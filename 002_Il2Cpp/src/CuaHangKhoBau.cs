@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DG.Tweening;
-using DRARIMEXComponent;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

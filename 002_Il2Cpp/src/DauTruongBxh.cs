@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using TMPro;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
+using Ui;
 using static EnhancedUI.EnhancedScroller.EnhancedScroller;
 
 /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Gameplay.GameplayEnum;
 
 /// <summary>
 /// Members carry explicit, non-contiguous values. Unity serializes enum fields by their integer, so

@@ -4,10 +4,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using DataStaticPB;
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using System.Linq;
 using TMPro;
+using Ui;
 
 /// <summary>
 /// Ranking list that feeds the EnhancedScroller and marks places 1 to 3 with a gif.

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using Fbs;
-using Fbs.gallerel;
 using UnityEngine;
 using UnityEngine.Networking;
 using Debug = UnityEngine.Debug;

@@ -1,6 +1,4 @@
 using DataResponsePB;
-using GameData;
-using PacketNetServer;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,6 +1,4 @@
 using System;
-using Fbs;
-using Fbs.gallerel;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
@@ -24,8 +22,8 @@ public class DoiKimCuongItemUI : MonoBehaviour
         config = cfg;
         onClickDoi = onClick;
 
-        txtThoiVang.text = FormatNumber(cfg.Coin_pay);
-        txtKimCuong.text = "+"+cfg.diamond.ToString("N0");
+        txtThoiVang.text = FormatNumber(cfg.thoiVang);
+        txtKimCuong.text = "+"+cfg.kimCuong.ToString("N0");
         // The lambda reads config when clicked, so it passes whatever the latest Setup stored.
         // Each Setup call adds one more listener and removes none.
         btnDoi.onClick.AddListener(() => onClickDoi?.Invoke(config));
@@ -36,7 +34,7 @@ public class DoiKimCuongItemUI : MonoBehaviour
     {
         // Setup must run first, since config is only set there. A balance exactly equal to
         // Coin_pay counts as enough.
-        bool du = currentThoiVang >= config.Coin_pay;
+        bool du = currentThoiVang >= config.thoiVang;
 
         btnDoi.interactable = du;
         imgBtnDoi.color = du ? colorDu : colorThieu;

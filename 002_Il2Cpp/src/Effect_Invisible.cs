@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using Game.Logic.Units;
 using Spine.Unity;
 using UnityEngine;
 

@@ -5,14 +5,13 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using DataResponsePB;
 using DG.Tweening;
-using Scr.DI.Services.Database.Implementations;
-using Scr.Manager;
 using Spine.Unity;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
+using Gameplay.GameplayEnum;
 
 public partial class EffectsManager
 {

@@ -1,7 +1,4 @@
 using System;
-using ZBase.Foundation.Pooling;
-using ZBase.Foundation.Singletons;
-using ZBase.Management.Audio;
 using DG.Tweening;
 using DataResponsePB;
 using Spine;

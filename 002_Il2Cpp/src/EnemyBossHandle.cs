@@ -1,5 +1,4 @@
 using System;
-using ZBase.Management.Audio;
 using DG.Tweening;
 using Spine.Unity;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Spine.Unity;
-using static EnumPath;
 
 /// <summary>
 /// Resolve Spine/FX đạn mob theo skinId + bullet.

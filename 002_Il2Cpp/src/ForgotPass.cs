@@ -59,7 +59,7 @@ public partial class ForgotPass : MonoBehaviour
             {
                 panelStep1.SetActive(false);
                 panelStep2.SetActive(false);
-                UI_Manager.Instance.Panel_Login.SetActive(true);
+                StartMenuManager.Instance.ActiveLoginPanel();
             }
         );
         if(btnActivePanelRegister != null)
@@ -67,7 +67,7 @@ public partial class ForgotPass : MonoBehaviour
             {
                 panelStep1.SetActive(false);
                 panelStep2.SetActive(false);
-                UI_Manager.Instance.Panel_Register.SetActive(true);
+                StartMenuManager.Instance.ActiveRegisterPanel();
             }
         );
         btnSendOtp.onClick.AddListener(OnClickSendOtp);
@@ -105,7 +105,7 @@ public partial class ForgotPass : MonoBehaviour
 
         _pendingEmail = email;
 
-        APIManager.Post(APIConstants.API_FORGOTPASS_REQUEST, new { email }, OnSendOtpResult);
+        StartCoroutine(ApiUtils.CallPostApi(APIConstants.API_FORGOTPASS_REQUEST, new { email }, OnSendOtpResult));
     }
 
     void OnSendOtpResult(string response)
@@ -165,12 +165,12 @@ public partial class ForgotPass : MonoBehaviour
             return;
         }
 
-        APIManager.Post(APIConstants.API_FORGOTPASS_CONFIRM, new
+        StartCoroutine(ApiUtils.CallPostApi(APIConstants.API_FORGOTPASS_CONFIRM, new
         {
             email = _pendingEmail,
             otp = otp,
             newPassword = np,
-        }, OnConfirmResult);
+        }, OnConfirmResult));
     }
 
     void OnConfirmResult(string response)
@@ -192,11 +192,11 @@ public partial class ForgotPass : MonoBehaviour
         yield return new WaitForSeconds(1.5f);
         // After the wait the panels or the manager may have been destroyed, so each is checked
         // before use.
-        if (panelStep1 && panelStep2 && UI_Manager.Instance)
+        if (panelStep1 && panelStep2 && StartMenuManager.Instance)
         {
             panelStep1.SetActive(false);
             panelStep2.SetActive(false);
-            UI_Manager.Instance.Panel_Login.SetActive(true);
+            StartMenuManager.Instance.ActiveLoginPanel();
         }
     }
 }

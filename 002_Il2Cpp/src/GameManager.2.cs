@@ -1,4 +1,5 @@
 using DataResponsePB;
+using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using System;
 using System.Collections;
@@ -11,21 +12,103 @@ using Object = UnityEngine.Object;
 public partial class GameManager : Singleton<GameManager>
 {
 /// <summary>
-/// Get-only, so it can be assigned only in an initializer or a constructor of this class, never
-/// from outside.
+/// Type of the map joined last (InitMap sets it); read-only from outside.
 /// </summary>
-public TypeBattle TypeMapCurrent { get; }
+public TypeBattle TypeMapCurrent => _typeMapCurrent;
 
 public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 
 public void Logout() { }
 public void LoginOverride() { }
 
+#region Join map
+private LoginInfoPB _dataLoginTemp;
+
+public PlayerManager PlayerManager => _playerManager;
+
+public void SetServerName(string nameServer) { _nameServerCurrent = nameServer; }
+
+/// <summary>
+/// Keeps the login data until the first map join spawns the player from it.
+/// </summary>
+public void SetDataTempFromLogin(LoginInfoPB pb)
+{
+    _dataLoginTemp = pb;
+    if (pb == null) return;
+    lienKetTaiKhoan = pb.lienKetTaiKhoan;
+    timeItemUsedsTemp = pb.timeItemUseds;
+    _vipData = pb.vipData;
+    if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
+}
+
+public void Initialize()
+{
+    uiManager.Init();
+    _enemyManager = new EnemyManager(this, _enemiesHolder);
+    _itemDropManager = new ItemDropManager(this, _holderItemDrop);
+    _petManager = new PetManager(this, _petHolder);
+    _helloWorld = true;
+}
+
+public async UniTaskVoid JoinMap(InfoMapToPlayerJoinPB pb)
+{
+    await JoinMapInternal(pb);
+}
+
+private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
+{
+    if (!await InitMap(pb)) return;
+    if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
+    LoadInfoToUIWhenInitMap(pb);
+    _readyToPlay = true;
+}
+
+/// <summary>
+/// Replaces the current map with the prefab of pb.mapId. False when the map can't be loaded.
+/// </summary>
+private async UniTask<bool> InitMap(InfoMapToPlayerJoinPB pb)
+{
+    _prevTypeMapCurrent = _typeMapCurrent;
+    _typeMapCurrent = (TypeBattle)pb.typeMap;
+    _idMapCurrent = pb.mapId;
+    _channelMapCurrent = pb.idArea;
+    if (_mapManager != null)
+    {
+        _mapManager.Dispose();
+        Destroy(_mapManager.gameObject);
+        _mapManager = null;
+    }
+    var mapPrefab = Resources.Load<MapManager>("Maps/Map_" + pb.mapId);
+    if (mapPrefab == null)
+    {
+        Debug.LogError("InitMap: no map " + pb.mapId);
+        return false;
+    }
+    _mapManager = Instantiate(mapPrefab, _mapHolder);
+    _mapManager.Init(this, pb.mapId, _cameraMain, pb.dauThanData);
+    await UniTask.Yield();
+    return true;
+}
+
+private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
+{
+    uiManager.EnsureJoinMapUiPanels();
+    string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
+    CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
+    subNamePlayer?.Invoke(GetMyName());
+    CallSubUpdateMyExp();
+}
+#endregion
+
 /// <summary>
 /// Awake, OnApplicationFocus, FixedUpdate, LateUpdate and OnApplicationQuit are Unity messages
 /// found by name. Renaming one or changing its signature silently stops the engine from calling it.
 /// </summary>
-protected override void Awake() { }
+protected override void Awake()
+{
+    base.Awake();
+    _playerManager = new PlayerManager(this);
+}
 private void OnApplicationFocus(bool hasFocus) { }
 private void PubSubRegister() { }
 private void PubSubUnRegister() { }
@@ -34,6 +117,7 @@ private void LateUpdate() { }
 protected override void OnApplicationQuit() { }
 private void DebugLogTimeScale() { }
 #region FWC
+private long afb, afc, afd;
 /// <summary>
 /// The setters on these counters are private, so only this class can change them. Outside code can
 /// only read them.
@@ -67,6 +151,7 @@ public void CallSub_UpdateMyPos() { }
 #endregion Delegate Update
 
 #region Cantget input
+private int afe;
 /// <summary>
 /// This is an int rather than a bool and has a private setter. It can only be changed from inside
 /// this class, for example through the two Call methods below.
@@ -119,12 +204,22 @@ public void RemoveSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> cal
 private void CallSubUpdateMyMana(long curMana, long maxMana) { }
 #endregion
 #region Player Exp
-public void AddSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { }
-public void RemoveSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { }
+public void AddSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { _subUpdateMyEXP += callback; }
+public void RemoveSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { _subUpdateMyEXP -= callback; }
 /// <summary>
 /// Callers that omit the argument pass false for levelUp.
 /// </summary>
-public void CallSubUpdateMyExp(bool levelUp = false) { }
+public void CallSubUpdateMyExp(bool levelUp = false)
+{
+    MyPlayer myPlayer = _playerManager?.GetMyPlayer();
+    if (myPlayer == null) return;
+    MyPlayerProperties pp = myPlayer.Properties as MyPlayerProperties;
+    _subUpdateMyEXP?.Invoke(new Struct_UpdateExp
+    {
+        LevelCurrent = myPlayer.Properties.PlayerLevel,
+        ExpCurrent = pp != null ? pp.ExpCurrent : 0
+    });
+}
 public void UpdateExpPlayer(DataResponsePB.UpdateValuePB pb) { }
 #endregion
 #region Player hieu ung attack

@@ -1,17 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using DesignPattern;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using ClientEnumDefine;
-using CalreBex.Packets;
 using TMPro;
 using System.Linq;
-using RootMotion.FinalIK;
-using RootMotion.Dynamics;
-using CalreBex.GUIL.Model;
-using StbGameEntities;
 
 public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
 { 

@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _7yb.LMWordFilter;
 using Cysharp.Threading.Tasks;
 using DataResponsePB;
 using DG.Tweening;
 using JalnoVia.DesignPattern;
-using Packet.WELTALIA;
-using Packet.CalreBex.PBHelper;
 using Spine;
 using Spine.Unity;
 using Spine.Unity.Examples;
-using Telepathy;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
@@ -202,7 +198,7 @@ public partial class GameManager : Singleton<GameManager>
     /// <summary>
     /// The name comes from the session's first-login data, not from MapPlayer.
     /// </summary>
-    public string GetMyName() { return SessionData.Instance.ReadData().userInfoFisrtLogin.characterInfo.name; }
+    public string GetMyName() { return _dataLoginTemp.dataMain.Name; }
     public TypeCharacter GetMyCharacter() { return (TypeCharacter)new MapPlayer().LoadData().characterType; }
     public long GetMyFakeId() { return new MapPlayer().LoadData().fakeId; }
 
@@ -621,7 +617,14 @@ public partial class GameManager : Singleton<GameManager>
 
     public void ResultVongQuayQuaiVat(int id, int value) { }
 
-    public void SpawnPlayerFirstLogin() { }
+    /// <summary>
+    /// Spawns the local player from the character data of the login.
+    /// </summary>
+    public void SpawnPlayerFirstLogin()
+    {
+        _playerManager.AddMyPlayer(new MyPlayerProperties(_dataLoginTemp.dataMain), _playersHolder);
+        _myPlayer = _playerManager.GetMyPlayer();
+    }
 
     public void UpdateSaoDenUi(PBIntLong pb)
     {

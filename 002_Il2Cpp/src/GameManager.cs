@@ -5,6 +5,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using JalnoVia.DesignPattern;
+using Gameplay.GameplayEnum;
 
 public partial class GameManager : Singleton<GameManager>
 {
@@ -39,8 +40,6 @@ public partial class GameManager : Singleton<GameManager>
     [SerializeField] private Transform _petHolder;
     private bool _helloWorld = false;
     bool lienKetTaiKhoan = false;
-    private CheckVar _checkVar;
-    private Auto_NVHN _autoNvhn;
     private Auto_NVC _autoNvc;
     private long currentIdDeTu = 0;
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using DataGame;
 using DataResponsePB;
-using GameData;
-using PacketNetServer;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

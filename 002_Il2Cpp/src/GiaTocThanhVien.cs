@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using DataGame;
 using DataResponsePB;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using GameData;
-using PacketNetServer;
 using TMPro;
 using Unity.Jobs;
 using UnityEngine;

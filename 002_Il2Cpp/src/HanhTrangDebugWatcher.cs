@@ -30,6 +30,8 @@ public enum GameDebugCategory
     NetworkHandler,
     CombatFacing,
     AgentFileLog,
+    FullHpDebug,
+    AllMaster,
 }
 
 /// <summary>

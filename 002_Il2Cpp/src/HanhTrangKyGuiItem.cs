@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using Talleno.Fbs;
 using UnityEngine;
 using UnityEngine.UI;
 

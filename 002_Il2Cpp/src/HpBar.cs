@@ -27,6 +27,6 @@ public class HpBar : MonoBehaviour
 
 	public void SetLocalPos(Enemy enemy)
 	{
-		_.W(enemy._spine.MyAnchorHpBar, base.transform);
+		base.transform.position = enemy.GetVisualTransform().position;
 	}
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using EvtaNia.Includes;
 
 public interface IPlayerController
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EnhancedUI.EnhancedScroller;
-using Fbs;
-using Fbs.gallerel;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
@@ -27,10 +25,10 @@ public class ItemDiemDanh : EnhancedScrollerCellView
     /// </summary>
     void Start()
     {
-        if (Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id) != null)
+        if (System.Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id) != null)
         {
             btnCollect.onClick.RemoveAllListeners();
-            tipDatabase.Instance.ShowBill(Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id).ToString(),
+            tipDatabase.Instance.ShowBill(System.Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id).ToString(),
                 btnCollect);
         }
     }
@@ -56,7 +54,7 @@ public class ItemDiemDanh : EnhancedScrollerCellView
         for (int i = 0; i < slots.Count; i++)
         {
             // Same slot rules as the VIP rows: a missing gift or quantity 0 hides the slot.
-            if (_DiemDanhJson.gift.Length > i && _DiemDanhJson.gift[i].quantity > 0)
+            if (_DiemDanhJson.gift.Length > i && _DiemDanhJson.gift[i].number > 0)
             {
                 slots[i].gameObject.SetActive(true);
                 slots[i].Setup(_DiemDanhJson.gift[i]);

@@ -5,14 +5,7 @@ using TMPro;
 using System.Collections.Generic;
 using EnhancedUI.EnhancedScroller;
 using Newtonsoft.Json;
-
-/// <summary>
-/// Server gets the system prefix and icon. Every other value is laid out as a player message.
-/// </summary>
-public enum TypeMessage
-{
-    Friend, Group, Server, Notification
-}
+using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// Chat list cell for EnhancedScroller. LoadData and GetSize must build the same text, or the
@@ -42,7 +35,7 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
         string note = "";
         switch (typeMessage)
         {
-            case TypeMessage.Server:
+            case TypeMessage.HE_THONG:
                 note = "[Hệ Thống] : " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
                 Icon.sprite = UiManager.gI().itemAtlasOld.GetSprite("mm_cai_tien_ttk_tt_16");
                 break;
@@ -100,7 +93,7 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
         string note = "";
         switch (typeMessage)
         {
-            case TypeMessage.Server:
+            case TypeMessage.HE_THONG:
                 note = "[Hệ Thống] : " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
                 break;
             default:

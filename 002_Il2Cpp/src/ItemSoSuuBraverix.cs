@@ -1,10 +1,10 @@
-using DanielLochner.Assets.SimpleScrollSnap;
 using DG.Tweening;
 using Spine;
 using Spine.Unity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
 
 public class ItemSoSuuBraverix : MonoBehaviour
 {

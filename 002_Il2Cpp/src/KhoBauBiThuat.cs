@@ -3,11 +3,8 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.Networking;
-using CsProto;
-using com.solvofen.icons;
 using TMPro;
 using Spine.Unity;
-using UI.Popup;
 using Spine;
 using System.Collections;
 using DG.Tweening;
@@ -16,6 +13,7 @@ using DG.Tweening.Core.Easing;
 using DG.Tweening.Core.Enums;
 using DG.Tweening.Plugins.Core;
 using DG.Tweening.Plugins.Core.PathCore;
+using JalnoVia.ExtensionMethod;
 /// <summary>
 /// Draw screen with three tabs. The tab index is also the index into khoBauBiThuatInfoJsons, so the
 /// config entries must be listed in tab order.

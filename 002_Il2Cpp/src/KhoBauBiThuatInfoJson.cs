@@ -7,7 +7,6 @@ using DG.Tweening.Core.Easing;
 using DG.Tweening.Core.Enums;
 using DG.Tweening.Plugins.Core;
 using DG.Tweening.Plugins.Core.PathCore;
-using com.solvofen.icons;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Serialization;
@@ -16,7 +15,6 @@ using TMPro;
 using UnityEngine.EventSystems;
 using Spine.Unity;
 using UnityEngine.Rendering.Universal;
-using CsProto;
 using Cysharp.Threading.Tasks;
 /// <summary>
 /// Event config entry for one draw tab. itemId[0] is the single-draw ticket and itemId[1] the

@@ -38,155 +38,106 @@ public class MyPlayerProperties : PlayerProperties
     public long BuffExp;
 
     /// <summary>
-    /// The base constructor runs first. Then the one stat carried in the message is applied through
-    /// InitMyStats.
+    /// MainCharacterPB carries no stats; they arrive later through InitMyStats.
     /// </summary>
     public MyPlayerProperties(MainCharacterPB pb) : base(pb)
     {
-        InitMyStats((PlayerStats)pb.Stat, pb.Value);
     }
 
     /// <summary>
     /// Maps one stat id to one field, so a later call for the same id overwrites the earlier value.
-    /// Stats whose case holds only break are accepted and stored nowhere. To keep one, assign it in
-    /// its case.
     /// </summary>
     public void InitMyStats(PlayerStats stat, long value)
     {
         switch (stat)
         {
-            // The health fields are declared on PlayerProperties, so they are also visible through
-            // base-typed references.
-            case PlayerStats.Hppoint:
+            case PlayerStats.CURRENT_HP:
                 HeathPointCur = value;
                 break;
-            case PlayerStats.Hppointmax:
+            case PlayerStats.MAX_HP:
                 HeathPointMax = value;
                 break;
-            case PlayerStats.Mppoint:
+            case PlayerStats.CURRENT_MANA:
                 ManaPointCur = value;
                 break;
-            case PlayerStats.Mppointmax:
+            case PlayerStats.MAX_MANA:
                 ManaPointMax = value;
                 break;
-            case PlayerStats.Str:
+            case PlayerStats.EXP:
+                ExpCurrent = value;
                 break;
-            case PlayerStats.Int:
+            case PlayerStats.CURRENT_DAMAGE:
+                DamageCurrent = value;
                 break;
-            case PlayerStats.Def:
+            case PlayerStats.DEFEND:
                 ArmorCurrent = value;
                 break;
-            case PlayerStats.Atkpd:
-                break;
-            case PlayerStats.Atkspeed:
-                AttackSpeed = value;
-                break;
-            case PlayerStats.Atkpv:
-                break;
-            case PlayerStats.Precision:
+            case PlayerStats.CHINH_XAC:
                 AccurateCurrent = value;
                 break;
-            case PlayerStats.AtkspeedReduction:
-                CooldownNormalAttack = value;
+            case PlayerStats.AVOID:
+                EvasionCurrent = value;
                 break;
-            case PlayerStats.SkillCoolDown:
-                CooldownReduction = value;
-                break;
-            case PlayerStats.Critrate:
+            case PlayerStats.PERCENT_CRIT:
                 CritRate = value;
                 break;
-            case PlayerStats.CritrateReduction:
+            case PlayerStats.CRIT:
+                CritDamage = value;
                 break;
-            case PlayerStats.ResCrit:
+            case PlayerStats.ATTACK_SPEED:
+                AttackSpeed = value;
                 break;
-            case PlayerStats.IgnoreatkspeedReduction:
+            case PlayerStats.FORCE_JUMP:
+                JumpForce = value;
                 break;
-            case PlayerStats.IgnoreSkillCooldown:
-                break;
-            case PlayerStats.WindRes:
-                WindResistance = value;
-                break;
-            // Element stats land in fields named differently from the stat: WindUltimate in
-            // XuyenGiap, WindPenetrate in PhanDon. Go by this switch to find where a stat is kept.
-            case PlayerStats.WindUltimate:
-                XuyenGiap = value;
-                break;
-            case PlayerStats.WindPenetrate:
-                PhanDon = value;
-                break;
-            case PlayerStats.FireRes:
-                FireResistance = value;
-                break;
-            case PlayerStats.FireUltimate:
-                // FireUltimate is stored in DamageReduction.
-                DamageReduction = value;
-                break;
-            case PlayerStats.FirePenetrate:
-                NeHieuUng = value;
-                break;
-            case PlayerStats.WaterRes:
-                WaterResistance = value;
-                break;
-            case PlayerStats.WaterUltimate:
-                HutMau = value;
-                break;
-            case PlayerStats.WaterPenetrate:
-                BaoKich = value;
-                break;
-            case PlayerStats.ThunderRes:
-                LightningResistance = value;
-                break;
-            case PlayerStats.ThunderUltimate:
-                break;
-            case PlayerStats.ThunderPenetrate:
-                break;
-            case PlayerStats.EarthRes:
-                EarthResistance = value;
-                break;
-            case PlayerStats.EarthUltimate:
-                break;
-            case PlayerStats.EarthPenetrate:
-                break;
-            case PlayerStats.Heal:
-                break;
-            case PlayerStats.Def2LvUp:
-                break;
-            case PlayerStats.Sd2LvUp:
-                break;
-            case PlayerStats.TeamAtkspeedReduction:
-                break;
-            case PlayerStats.BuffDamageAttackEnemy:
-                BuffDamageAttackEnemy = value;
-                break;
-            // The Exp stat goes to BuffExp. This method does not set ExpCurrent.
-            case PlayerStats.Exp:
-                BuffExp = value;
-                break;
-            case PlayerStats.Tempo:
-                break;
-            case PlayerStats.BuffAllResist:
-                break;
-            case PlayerStats.BuffAllDamageReduction:
-                break;
-            case PlayerStats.SkillAvailableSlots:
-                break;
-            case PlayerStats.AreaAtk:
-                break;
-            case PlayerStats.Area:
-                break;
-            case PlayerStats.TotalCp:
+            case PlayerStats.POWER:
                 TotalCombatPower = value;
                 break;
-            case PlayerStats.Atkpvmax:
+            case PlayerStats.GIAM_HOI_CHIEU:
+                CooldownReduction = value;
                 break;
-            case PlayerStats.AffectedBuffEffect:
+            case PlayerStats.KHANG_PHONG:
+                WindResistance = value;
                 break;
-            case PlayerStats.Atkpdmax:
+            case PlayerStats.KHANG_LOI:
+                LightningResistance = value;
                 break;
-            case PlayerStats.BuffPoint:
+            case PlayerStats.KHANG_THUY:
+                WaterResistance = value;
                 break;
-            // The constructor casts any int to PlayerStats, so ids outside the listed values end
-            // here and change nothing.
+            case PlayerStats.KHANG_HOA:
+                FireResistance = value;
+                break;
+            case PlayerStats.BUFF_EXP:
+                BuffExp = value;
+                break;
+            case PlayerStats.COOLDOWN_NORMAL_ATTACK:
+                CooldownNormalAttack = value;
+                break;
+            case PlayerStats.MOVE_SPEED:
+                MoveSpeed = value;
+                break;
+            case PlayerStats.GIAM_SAT_THUONG:
+                DamageReduction = value;
+                break;
+            case PlayerStats.XUYEN_GIAP:
+                XuyenGiap = value;
+                break;
+            case PlayerStats.PHAN_SAT_THUONG:
+                PhanDon = value;
+                break;
+            case PlayerStats.NE_HIEU_UNG:
+                NeHieuUng = value;
+                break;
+            case PlayerStats.HUT_MAU:
+                HutMau = value;
+                break;
+            case PlayerStats.BAO_KICH:
+                BaoKich = value;
+                break;
+            case PlayerStats.BUFF_DAMAGE_ATTACK_ENEMY:
+                BuffDamageAttackEnemy = value;
+                break;
             default:
                 break;
         }

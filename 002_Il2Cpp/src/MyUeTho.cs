@@ -6,8 +6,6 @@ using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
-using Services.DataNetWork;
-using Services.DataNetWork.Manager;
 using UnityEngine;
 using Logger = Services.Utilities.Logger;
 

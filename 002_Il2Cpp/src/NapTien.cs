@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DG.Tweening;
-using Fbs;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Networking;

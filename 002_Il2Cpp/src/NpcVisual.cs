@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Common.Constant;
-using Core.Props;
 using DataResponsePB;
-using Services;
 using Spine;
 using Spine.Unity;
 using TMPro;

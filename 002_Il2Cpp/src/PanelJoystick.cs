@@ -1,6 +1,4 @@
 using System;
-using Com.Clone;
-using Game.Network.Packet.VisualPacket.Client;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -128,7 +126,7 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 		TargetUIInfo targetUIInfo = new TargetUIInfo
 		{
 			gameobject = gameObject,
-			typeUI = (TargetUIInfo.TypeUI)Enum.Parse(typeof(TargetUIInfo.TypeUI), gameObject.tag),
+			typeUI = (TargetUIInfo.TypeUI)System.Enum.Parse(typeof(TargetUIInfo.TypeUI), gameObject.tag),
 			RealWorldPos = new Vector(array[0].point.x, array[0].point.y)
 		};
 		EventManager.OnHitCollider(targetUIInfo);
@@ -181,7 +179,7 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 				TargetUIInfo targetUIInfo = new TargetUIInfo
 				{
 					gameobject = gameObject,
-					typeUI = (TargetUIInfo.TypeUI)Enum.Parse(typeof(TargetUIInfo.TypeUI), gameObject.tag),
+					typeUI = (TargetUIInfo.TypeUI)System.Enum.Parse(typeof(TargetUIInfo.TypeUI), gameObject.tag),
 					RealWorldPos = new Vector(array[0].point.x, array[0].point.y)
 				};
 				EventManager.OnHitCollider(targetUIInfo);

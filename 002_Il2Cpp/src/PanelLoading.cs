@@ -1,4 +1,3 @@
-using HeThongTrangBi;
 using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;

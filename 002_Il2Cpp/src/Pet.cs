@@ -1,7 +1,5 @@
 using System;
-using Core.Props;
 using UnityEngine;
-using Services;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 

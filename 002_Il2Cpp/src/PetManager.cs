@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PlayerModel;
 using UnityEngine;
 
 /// <summary>

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
+using EvtaNia.Includes;
 
 /// <summary>
 /// RequireComponent makes Unity add a Rigidbody2D and a Collider2D when this script is attached,

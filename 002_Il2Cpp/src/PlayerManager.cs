@@ -21,9 +21,25 @@ public class PlayerManager : List<Player>
 
     public PlayerAttributes MyAttributes => _myAttributes;
 
+    /// <summary>
+    /// The PlayerManager of the current GameManager (the last one constructed).
+    /// </summary>
+    public static PlayerManager Instance { get; private set; }
+    private ListSkillDataPB _listSkill;
+    private ListSkillDataPB _listBiThuat;
+    public ListSkillDataPB ListSkill => _listSkill;
+    public ListSkillDataPB ListBiThuat => _listBiThuat;
+
+    /// <summary>
+    /// Skills and secret arts of the login, kept until the skill screens read them.
+    /// </summary>
+    public void LoadSkill(ListSkillDataPB pb) { _listSkill = pb; }
+    public void LoadBiThuat(ListSkillDataPB pb) { _listBiThuat = pb; }
+
     public PlayerManager(GameManager parent)
     {
         _parent = parent;
+        Instance = this;
         this._listPk = new Dictionary<int, HashSet<long>>
         {
             [(int)GameManager.FlagPlayer.KhoChien] = new HashSet<long>(),

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DataResponsePB;
-using NetWork;
 using UnityEngine;
 
 /// <summary>
@@ -85,12 +84,46 @@ public class PlayerProperties
 
     bool Init(OtherCharacterPB pb)
     {
+        PlayerID = pb.Id;
+        PlayerName = pb.Name;
+        TypeCharacter = (TypeCharacter)pb.Type;
+        SkinID = pb.idSkin;
+        PlayerLevel = pb.Level;
+        State = pb.State;
+        HeathPointCur = pb.currentHp;
+        HeathPointMax = pb.maxHp;
+        ListEffect = pb.listHieuUngs;
+        DanhHieu = pb.currentDanhHieuId;
+        FlagID = pb.flagId;
+        CooldownAtkBasic = pb.timeCooldownDanhThuong;
+        GuildName = pb.guildName;
+        PetId = pb.petId;
+        MoveSpeed = pb.currentSpeed;
+        FlyID = pb.thamBayId;
+        FlagIdGuild = pb.guildFlagId;
+        TypeHopThe = (TypeCharacter)pb.hopTheType;
+        idSaoDen = pb.nroDen;
+        idAura = pb.idHaoQuang;
+        idBangTen = pb.idBangTen;
+        idKiem = pb.idKiem;
+        idAo = pb.idAo;
+        HeType = pb.heType;
+        IdCaiTrang = pb.idCaiTrang;
         return true;
     }
 
     protected PlayerProperties(MainCharacterPB pb)
     {
-        
+        PlayerID = pb.Id;
+        PlayerName = pb.Name;
+        TypeCharacter = (TypeCharacter)pb.Type;
+        PlayerLevel = pb.Level;
+        SkinID = pb.idSkin;
+        GuildName = pb.guildName;
+        DiemTanAc = pb.diemTanAc;
+        fakeIdPlayer = pb.idShow;
+        idSkinBST = pb.idSkinGallery;
+        HeType = pb.heType;
     }
 
     public long GetPlayerID()
@@ -101,6 +134,6 @@ public class PlayerProperties
 
     public bool SetProperties(OtherCharacterPB pb)
     {
-        return true;
+        return Init(pb);
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Spine.Unity;
 using UnityEngine;
+using EvtaNia.Includes;
 
 public static class PlayerSkillVisualRegistry
 {

@@ -1,4 +1,3 @@
-using DataProtos;
 using Newtonsoft.Json;
 using Spine.Unity;
 using System.Collections.Generic;

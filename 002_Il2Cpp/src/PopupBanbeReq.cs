@@ -43,12 +43,12 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
     {
         if (this.btnClose != null)
         {
-            this.btnClose.onClick.AddListener(this.HiddenPopUp);
+            this.btnClose.onClick.AddListener(this.Close);
         }
 
         if (this.btnClose2 != null)
         {
-            this.btnClose2.onClick.AddListener(this.HiddenPopUp);
+            this.btnClose2.onClick.AddListener(this.Close);
         }
     }
 
@@ -107,7 +107,6 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
         }
 
         this.uiManager = null;
-        this.UI = null;
         this._dataPlayer = null;
         this.cellViewPrefab = null;
         this.actionAccecp = null;
@@ -118,7 +117,7 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
     {
         base.Init(_uiManager);
 
-        this.btnClose.onClick.AddListener(this.HiddenPopUp);
+        this.btnClose.onClick.AddListener(this.Close);
     }
 
     public void LoadDataFriend(ListCharacterPB myFriendPB)

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using DataResponsePB;
 using DG.Tweening;
-using Enhance;
 using Newtonsoft.Json;
 using Spine.Unity;
 using TMPro;

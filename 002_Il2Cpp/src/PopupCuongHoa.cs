@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
-using static ItemsMenuPacket;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Linq;

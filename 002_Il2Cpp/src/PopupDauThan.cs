@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DarkTonic.MasterAudio;
 using DG.Tweening;
-using Game.LocalData;
-using Game.Networking;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;

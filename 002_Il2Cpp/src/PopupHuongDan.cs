@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Talleno.Fbs;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;

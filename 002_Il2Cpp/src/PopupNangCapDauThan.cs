@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DarkTonic.MasterAudio;
-using Game.LocalData;
-using Game.Networking;
 using I2.Loc;
 using Newtonsoft.Json;
 using TMPro;

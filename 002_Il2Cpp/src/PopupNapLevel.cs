@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Data.config.json;
 using DataResponsePB;
 using TMPro;
 using UnityEngine;

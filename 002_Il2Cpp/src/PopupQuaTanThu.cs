@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using TMPro;
 using DG.Tweening;
 using DataResponsePB;
-using Unity.VisualScripting;
 using UnityEngine.U2D;
 using Spine.Unity;
 

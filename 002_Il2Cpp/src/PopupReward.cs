@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Coffee.UIExtensions;
 using Cysharp.Threading.Tasks;
 using Spine;
 using Spine.Unity;

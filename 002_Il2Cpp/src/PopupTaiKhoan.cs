@@ -2,12 +2,10 @@ using UnityEngine;
 using UnityEngine.Experimental.GlobalIllumination;
 using UnityEngine.UI;
 using TMPro;
-using PimDeWitte.UnityMainThreadDispatcher;
 using System.Numerics;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using DataResponsePB;
-using SimpleJSON;
 using Debug = UnityEngine.Debug;
 public class PopupTaiKhoan : PopupBase
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using Talleno.Fbs;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TMPro;
-using UI.Tap_Chua;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using DG.Tweening;
 using Newtonsoft.Json;
-using CalveVex.Controllers.UI.Canvas1.Popup.Skill;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using DataResponsePB;
-using Networking.Packets.All.Raw;
-using Networking.Packets.All.Raw.Serializables;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

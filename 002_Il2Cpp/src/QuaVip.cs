@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DG.Tweening;
 using DG.Tweening.Core;
-using Fbs;
 using Spine;
 using UnityEngine;
 using UnityEngine.UI;

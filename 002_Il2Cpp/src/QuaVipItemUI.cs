@@ -46,7 +46,7 @@ public class QuaVipItemUI : MonoBehaviour
         {
             // Slots past the end of gifts, or with quantity 0, are hidden. Gifts beyond the slot
             // count are not shown.
-            if (data.gifts.Length > i && data.gifts[i].quantity > 0)
+            if (data.gifts.Length > i && data.gifts[i].number > 0)
             {
                 itemSlotUis[i].gameObject.SetActive(true);
                 itemSlotUis[i].Setup(data.gifts[i]);

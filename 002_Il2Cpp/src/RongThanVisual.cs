@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Common.Constant;
 using Spine.Unity;
 using UnityEngine;
 

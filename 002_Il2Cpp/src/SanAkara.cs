@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using DataResponsePB;
 using Cysharp.Threading.Tasks;
-using Pb;
 using Spine.Unity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
+using I2.Loc;
 
 /// <summary>
 /// Boss list popup for the Akara event. Each server row in BossWordlInfoPB becomes a button under

@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using DataResponsePB;
 using Cysharp.Threading.Tasks;
-using Pb;
 using Spine.Unity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
+using I2.Loc;
 
 /// <summary>
 /// World-boss list popup. Each server row becomes a button under btnContent, and bossInfoUis is

@@ -1,6 +1,5 @@
 using System;
 using DataResponsePB;
-using GameData.Common;
 using TMPro;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using ConcurrentTask;
 using UnityEngine;
 using DataResponsePB;
-using GameData.Common;
 using Spine.Unity;
 using TMPro;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
 using Object = UnityEngine.Object;
 
 /// <summary>

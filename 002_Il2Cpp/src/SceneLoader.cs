@@ -55,17 +55,25 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
                 GameManager.Instance.PlayerManager.LoadBiThuat(_dataBiThuatTemp);
 
             GameManager.Instance.Initialize();
+            if (_infoMapTemp != null)
+                GameManager.Instance.JoinMap(_infoMapTemp);
+            _infoMapTemp = null;
         }
+    }
+
+    public void SetInfoMapTemp(DataResponsePB.InfoMapToPlayerJoinPB pb)
+    {
+        _infoMapTemp = pb;
     }
 
     public void LoadSkillProperties(DataResponsePB.ListSkillDataPB pb)
     {
-        PlayerManager.Instance.LoadSkill(pb);
+        GameManager.Instance.PlayerManager.LoadSkill(pb);
     }
 
     public void LoadBiThuatProperties(DataResponsePB.ListSkillDataPB pb)
     {
-        PlayerManager.Instance.LoadBiThuat(pb);
+        GameManager.Instance.PlayerManager.LoadBiThuat(pb);
     }
 
     //============= ASYNC - SCENE =====================
@@ -74,10 +82,7 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
     {
         string scene = _sceneGameplay;
         _dataLoginTemp = pb;
-        _dataSkillTemp = pb.ListSkill;
-        // Only the first entry of ListBiThuat is kept.
-        if (pb.ListBiThuat != null) _dataBiThuatTemp = pb.ListBiThuat[0];
-        else _dataBiThuatTemp = null;
+        // The skill lists come in their own messages (DATA_SKILL_INFO, DATA_BI_THUAT_INFO), not in LoginInfoPB.
         // The stored fields must be assigned before the load starts, because OnSceneGameplayLoaded
         // reads them.
         AsyncOperation asyncLoad = SceneManager.LoadSceneAsync(scene);

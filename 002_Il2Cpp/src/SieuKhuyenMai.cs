@@ -101,8 +101,6 @@ public class SieuKhuyenMai : PopupBase
             b.onClick.AddListener((() => this.Onclick_ShowTab(i)));
         }
 
-        // Opening resets timeTaiKhuInstance to NGAY, and UnActiveAllTab does the same on close.
-        DataResponse.GetInstance.timeTaiKhuInstance = DataResponse.TimeTaiKhu.NGAY;
 
         this.tabNapTuan.Init(_uiManager);
         this.tabNapHoanTra.Init(_uiManager);
@@ -112,7 +110,6 @@ public class SieuKhuyenMai : PopupBase
 
     public void UnActiveAllTab()
     {
-        DataResponse.GetInstance.timeTaiKhuInstance = DataResponse.TimeTaiKhu.NGAY;
         tabNapTuan.Close();
         tabNapHoanTra.Close();
         tabhoTroNgay.Close();

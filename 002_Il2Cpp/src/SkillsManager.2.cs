@@ -4,13 +4,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using DataResponsePB;
 using Newtonsoft.Json;
-using RuntimeHierarchy;
 using Spine.Unity;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
-using Utils;
 using Random = UnityEngine.Random;
 
 public partial class SkillsManager

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DataResponsePB;
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using UnityEngine;
 

@@ -12,7 +12,7 @@ public class SocketPackageManager : Singleton<SocketPackageManager>
 
 	public byte[] GeneratePackage(int target, int type, byte[] data)
 	{
-		byte[] array = new byte[1024];
+		byte[] array = new byte[12 + (data != null ? data.Length : 0)];
 		MemoryStream memoryStream = new MemoryStream();
 		memoryStream.Position = 4L;
 		IEnumerable<byte> second = new byte[1]
@@ -58,6 +58,7 @@ public class SocketPackageManager : Singleton<SocketPackageManager>
 		{
 			memoryStream.WriteByte(item3);
 		}
+		Buffer.BlockCopy(memoryStream.ToArray(), 4, array, 4, 8);
 		int num = 0;
 		foreach (byte item4 in second3)
 		{

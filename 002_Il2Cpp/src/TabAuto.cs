@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using com.elroria.CastleVideo;
-using com.elroria.commands;
-using com.elroria.config;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;

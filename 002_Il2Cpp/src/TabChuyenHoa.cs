@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using TMPro;
-using UI.Layout.Grid;
 using UnityEngine;
 using UnityEngine.UI;
 

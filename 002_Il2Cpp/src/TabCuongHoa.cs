@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using System.Collections.Generic;
-using Protocol;
 using System.Linq;
 using System.Collections;
 using Cysharp.Threading.Tasks;

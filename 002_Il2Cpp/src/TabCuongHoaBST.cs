@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using DataResponsePB;
 using Newtonsoft.Json;
-using Pbtc2Com;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,10 +1,8 @@
-using IxteRel;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-using static BackpackItemControl;
 
 public class TabGhepNgoc : PopupBase
 {

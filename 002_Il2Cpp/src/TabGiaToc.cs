@@ -1,8 +1,6 @@
 using UnityEngine;
-using Proto;
 using TMPro;
 
-using com.valmelin.proto;
 using UnityEngine.UI;
 using System.Collections.Generic;
 /// <summary>

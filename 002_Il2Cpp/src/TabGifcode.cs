@@ -1,10 +1,10 @@
 using System;
 using UnityEngine;
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using TMPro;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
-using Fbs;
 using Newtonsoft.Json;
 
 public class TabGifcode : PopupBase, IEnhancedScrollerDelegate

@@ -9,7 +9,6 @@ using DG.Tweening.Core.Easing;
 using DG.Tweening.Core.Enums;
 using DG.Tweening.Plugins.Core;
 using DG.Tweening.Plugins.Core.PathCore;
-using com.solvofen.icons;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Serialization;

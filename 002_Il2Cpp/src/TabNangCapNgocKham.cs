@@ -1,22 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using Game.UI.InfoObject.BlackSmith;
-using Game.UI.Popup;
-using GDataDB.Gameplay.Model.Item;
-using GDataDB.ProtoType.Items.Msg;
-using GDataDB.ProtoType.Items_Decoration;
-using GDataDB.ProtoType.Items_Decoration.Action;
-using GDataDB.ProtoType.Services;
-using GDataDB.ProtoType.Services.Gameplay;
-using GDataDB.ProtoType.Services.Gameplay.Model.Msgs;
-using GDataDB.Utils;
-using ResComponent;
 using TMPro;
-using UI.Popup;
-using UiManagers;
 using UnityEngine;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
+using I2.Loc;
 
 /// <summary>
 /// Merge tab. Up to three gems from the _ngocKhamSlot inputs are merged into the grade that

@@ -2,20 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using GDataDB.Gameplay.Model.Item;
-using GDataDB.ProtoType.Items.Msg;
-using GDataDB.ProtoType.Items.Msg.ActionResult;
-using GDataDB.ProtoType.Items_Decoration;
-using GDataDB.ProtoType.Items_Decoration.Action;
-using GDataDB.ProtoType.Services;
-using GDataDB.ProtoType.Services.Gameplay;
-using GDataDB.ProtoType.Services.Gameplay.Model.Msgs;
-using QuatavioGameEngine;
 using TMPro;
-using UI.Popup;
-using UiManagers;
 using UnityEngine;
 using UnityEngine.UI;
+using I2.Loc;
 
 /// <summary>
 /// Recycle tab. One piece of equipment sits in equipSlot, and the item produced appears in

@@ -1,8 +1,6 @@
 using System.Numerics;
 using Cysharp.Threading.Tasks;
 using DataResponsePB;
-using DataRequestPB;
-using ServerRequestClient;
 using TMPro;
 using UnityEngine;
 using Debug = UnityEngine.Debug;

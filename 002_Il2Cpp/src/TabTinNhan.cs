@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using ClientConfig.Derived.Shared.Constants;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using DG.Tweening.Core;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Framework.Extensition;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;

@@ -2,10 +2,11 @@ using System;
 using DataResponsePB;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using Framework.Extensition;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Ui;
+using JalnoVia.ExtensionMethod;
 
 public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 {

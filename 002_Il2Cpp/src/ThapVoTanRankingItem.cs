@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using DataResponsePB;
 using EnhancedUI.EnhancedScroller;
-using Framework;
-using GameHelpers;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Ui;
+using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// One leaderboard row. sprites needs at least four entries: indices 0 to 2 for ranks 1 to 3, and

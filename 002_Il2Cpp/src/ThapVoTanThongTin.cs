@@ -1,8 +1,6 @@
 using System;
 using DataResponsePB;
 using EnhancedUI.EnhancedScroller;
-using Framework.Extensition;
-using GameHelpers;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using Spine.Unity;
 using TMPro;
-using UI;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Framework.Extensition;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using DataResponsePB;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using Framework.Extensition;
-using GameHelpers;
 using TMPro;
 using UnityEngine;
+using Ui;
+using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// Weekly TIEU_DOI_CHIEN leaderboard. Row rewards come from the same bundled gift file as the daily

@@ -24,9 +24,9 @@ public class ToTarget
 
 	public ToTarget(DataResponsePB.ToTargetPB pb)
 	{
-		LocationX = pb.LocationX;
-		LocationY = pb.LocationY;
-		ArrivalTime = pb.ArrivalTime;
+		LocationX = pb.Cx;
+		LocationY = pb.Cy;
+		ArrivalTime = pb.Time;
 		Type = pb.Type;
 	}
 }

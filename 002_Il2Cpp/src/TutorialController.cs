@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Demo.Data;
-using Editor;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

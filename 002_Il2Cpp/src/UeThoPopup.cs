@@ -1,7 +1,5 @@
 using System;
 using DG.Tweening;
-using Extensions;
-using TooltipSystem;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Localization.Settings;

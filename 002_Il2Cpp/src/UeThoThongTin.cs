@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using Proto;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

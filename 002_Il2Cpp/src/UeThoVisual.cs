@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using ConfigCombatSkillSp;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using System.Linq;
 using TMPro;
 using Unity.Mathematics;
-using HPBarUiType;
 
 /// <summary>
 /// Two icon lists. skillType 0 or 2 goes under contentChuDong and 1 under contentBiDong. Ids with

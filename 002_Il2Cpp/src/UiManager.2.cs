@@ -1,11 +1,10 @@
 using System;
 using UnityEngine;
-using Game.Ui;
 using System.Collections.Generic;
 using DG.Tweening.Core.Easing;
 using DataResponsePB;
-using Game.VirtualList;
 using UnityEngine.Events;
+using EvtaNia.Includes;
 
 public partial class UiManager : MonoBehaviour
 {

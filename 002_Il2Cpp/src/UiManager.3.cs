@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using DataResponsePB;
 using DG.Tweening;
-using Network.Messages;
 using Newtonsoft.Json;
-using ScriptableObjects;
 using Spine;
 using Spine.Unity;
 using TMPro;
@@ -40,11 +38,11 @@ public partial class UiManager : MonoBehaviour
 	{
 	}
 
-	public void AddSubSelectTarget(UnityAction<Network.Messages.TargetUIInfo> callback)
+	public void AddSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
 	}
 
-	public void RemoveSubSelectTarget(UnityAction<Network.Messages.TargetUIInfo> callback)
+	public void RemoveSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
 	}
 

@@ -1,5 +1,37 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 public partial class UiManager : MonoBehaviour
 {
+    /// <summary>
+    /// The UiManager of the loaded Gameplay scene; popups and panels read it when they are enabled.
+    /// </summary>
+    public static UiManager Instance { get; private set; }
+
+    public static UiManager gI() { return Instance; }
+
+    /// <summary>
+    /// Popups push themselves here when enabled (PopupBase.OnEnable); the bars hide while any is open.
+    /// </summary>
+    public Stack<PopupBase> popupStack = new Stack<PopupBase>();
+    public GameObject panelBot;
+    public GameObject panelTop;
+
+    private void Awake()
+    {
+        Instance = this;
+    }
+
+    /// <summary>
+    /// Called by GameManager.Initialize once the Gameplay scene is loaded: readies the in-game panels.
+    /// </summary>
+    public void Init()
+    {
+        Instance = this;
+        Panelbase[] panels = { panelInfoCharacter, panelBtnFunction, nhiemVuVaToDoi, panelPbBoss, panelActionBtn, panelUiInGame, canvasInfo, panelCanvasInfoFreze };
+        foreach (Panelbase panel in panels)
+        {
+            if (panel != null) panel.Init();
+        }
+    }
 }

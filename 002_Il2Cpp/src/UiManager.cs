@@ -10,6 +10,8 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using EvtaNia.Includes;
+using Ui;
 using Text = UnityEngine.UI.Text;
 
 public partial class UiManager : MonoBehaviour

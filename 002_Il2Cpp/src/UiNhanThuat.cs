@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Obranex.Bibliography;
-using MyCode.DataJson;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

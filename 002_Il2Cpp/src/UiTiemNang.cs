@@ -1,5 +1,3 @@
-using Obranex.Bibliography;
-using MyCode.DataJson;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

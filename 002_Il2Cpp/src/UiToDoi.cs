@@ -2,7 +2,6 @@ using UnityEngine;
 using Spine.Unity;
 using Spine;
 using Cysharp.Threading.Tasks;
-using com.valmelin.proto;
 using UnityEngine.UI;
 using System.Collections.Generic;
 

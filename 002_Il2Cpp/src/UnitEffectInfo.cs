@@ -1,5 +1,4 @@
 using DataResponsePB;
-using Scr.DI.Services.Database.Implementations;
 using Spine.Unity;
 using UnityEngine;
 

@@ -4,6 +4,7 @@ using TMPro;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.UI;
+using JalnoVia.ExtensionMethod;
 
 public abstract class UnitRenderer : MonoBehaviour
 {

@@ -11,6 +11,7 @@ using DataResponsePB;
 using Cysharp.Threading.Tasks;
 using Debug = UnityEngine.Debug;
 using TMPro;
+using EvtaNia.Includes;
 using AnimationState = Spine.AnimationState;
 using TrackEntry = Spine.TrackEntry;
 using Skin = Spine.Skin;
@@ -65,10 +66,19 @@ public static class UtilityCode
 
     public static bool CheckValidStringPass(string input, int lenghtMin, int lenghtMax) { return false; }
 	public static bool IsValidEmail(string email) {return false;}
-    public static bool CheckValidStringName(string input, int lenghtMin, int lenghtMax) { return false; }
+    public static bool CheckValidStringName(string input, int lenghtMin, int lenghtMax) { return CheckLengthString(input, lenghtMin, lenghtMax) && input.All(char.IsLetterOrDigit); }
     public static bool CheckNameDisplay(string input, int lengthMin, int lengthMax) { return false; }
-    public static string ValidatePlayerDisplayName(string input, int lengthMin, int lengthMax, string entityName = "nhân vật") { return null; }
-    public static bool CheckLengthString(string input, int lenghtMin, int lenghtMax) { return false; }
+    /// <summary>
+    /// Why a name is refused, or null when it is allowed.
+    /// </summary>
+    public static string ValidatePlayerDisplayName(string input, int lengthMin, int lengthMax, string entityName = "nhân vật")
+    {
+        if (string.IsNullOrWhiteSpace(input)) return "Vui lòng không để trống tên " + entityName;
+        if (!CheckLengthString(input, lengthMin, lengthMax)) return "Độ dài tên " + entityName + " nằm trong khoảng " + lengthMin + "-" + lengthMax + " ký tự";
+        if (!CheckValidStringName(input, lengthMin, lengthMax)) return "Tên " + entityName + " không được chứa khoảng trắng hoặc ký tự đặc biệt";
+        return null;
+    }
+    public static bool CheckLengthString(string input, int lenghtMin, int lenghtMax) { return input != null && input.Length >= lenghtMin && input.Length <= lenghtMax; }
     public static Transform GetTransformByName(string findName, Transform transformPartent) { return null; }
     public static string ConvertNumberToString(string number) { return null; }
 

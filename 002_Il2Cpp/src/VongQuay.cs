@@ -1,14 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Data;
-using Velrivik_Framework;
 using DG.Tweening;
-using FenvoVan.Config.SlotMatch;
 using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using I2.Loc;
 
 /// <summary>
 /// Lucky-wheel popup. It sends spin requests, shows prices, the counter and the jackpot, places

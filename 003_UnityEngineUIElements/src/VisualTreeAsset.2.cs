@@ -6,6 +6,8 @@ namespace UnityEngine.UIElements
     {
         public sealed partial class AssetEntry : Il2CppSystem.ValueType
         {
+            private static readonly nint NativeFieldInfoPtr_m_InstanceID;
+            private static readonly nint NativeFieldInfoPtr_m_CachedType;
             /// <summary>
             /// Reads and writes go to the native instance, so changes are visible to native code at
             /// once.

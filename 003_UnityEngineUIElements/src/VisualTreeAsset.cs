@@ -13,7 +13,7 @@ namespace UnityEngine.UIElements;
 /// used for a read or a call.
 /// </summary>
 [Serializable]
-public class VisualTreeAsset : ScriptableObject
+public partial class VisualTreeAsset : ScriptableObject
 {
     /// <summary>
     /// Field handles come first and method handles after them. Every handle is readonly, so it can

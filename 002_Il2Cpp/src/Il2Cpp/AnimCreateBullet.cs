@@ -296,15 +296,32 @@ public sealed partial class AnimCreateBullet : Il2CppSystem.ValueType
     /// The enum is read straight from native memory, so a stored value outside the declared
     /// SkillCastKind members comes back unchanged.
     /// </summary>
-    public unsafe global::Il2Cpp.SkillCastKind CastKind
+    public unsafe global::SkillCastKind CastKind
     {
         get
         {
-            return *(global::Il2Cpp.SkillCastKind*)((global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.AnimCreateBullet.NativeFieldInfoPtr_CastKind))));
+            return *(global::SkillCastKind*)((global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.AnimCreateBullet.NativeFieldInfoPtr_CastKind))));
         }
         set
         {
-            *(global::Il2Cpp.SkillCastKind*)((global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.AnimCreateBullet.NativeFieldInfoPtr_CastKind)))) = value;
+            *(global::SkillCastKind*)((global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.AnimCreateBullet.NativeFieldInfoPtr_CastKind)))) = value;
         }
     }
+    private static readonly nint NativeFieldInfoPtr_HoldAnim;
+    private static readonly nint NativeFieldInfoPtr_LockPos;
+    private static readonly nint NativeFieldInfoPtr_AllowMoveDuringSkill;
+    private static readonly nint NativeFieldInfoPtr_DelayTimeToRunActionBegin;
+    private static readonly nint NativeFieldInfoPtr_ActionBegin;
+    private static readonly nint NativeFieldInfoPtr_ActionOnCreateBullet;
+    private static readonly nint NativeFieldInfoPtr_ActionEnd;
+    private static readonly nint NativeFieldInfoPtr_NameAnim;
+    private static readonly nint NativeFieldInfoPtr_BodyReference;
+    private static readonly nint NativeFieldInfoPtr_TimeScale;
+    private static readonly nint NativeFieldInfoPtr_TargetAnimDurationSec;
+    private static readonly nint NativeFieldInfoPtr_ComboFxScaledDurationSec;
+    private static readonly nint NativeFieldInfoPtr_TimeCreateBullet;
+    private static readonly nint NativeFieldInfoPtr_SkipProjectileRequest;
+    private static readonly nint NativeFieldInfoPtr_TypeHe;
+    private static readonly nint NativeFieldInfoPtr_IndexSkill;
+    private static readonly nint NativeFieldInfoPtr_CastKind;
 }

@@ -141,4 +141,10 @@ public sealed partial class AutoMove : Il2CppSystem.ValueType
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Action)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_Auto;
+	private static readonly nint NativeFieldInfoPtr_RangeCast;
+	private static readonly nint NativeFieldInfoPtr_IsMeele;
+	private static readonly nint NativeFieldInfoPtr_VectorToTarget;
+	private static readonly nint NativeFieldInfoPtr_Target;
+	private static readonly nint NativeFieldInfoPtr_Action;
 }

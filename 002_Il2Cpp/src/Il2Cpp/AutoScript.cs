@@ -286,4 +286,32 @@ public abstract partial class AutoScript : Il2CppSystem.Object
 			return result;
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_AutoLogin;
+	private static readonly nint NativeFieldInfoPtr_AutoAfterLogin;
+	private static readonly nint NativeFieldInfoPtr_AutoLoginIdMap;
+	private static readonly nint NativeFieldInfoPtr_AutoLoginChannelMap;
+	private static readonly nint NativeFieldInfoPtr_OnAutoChangingMap;
+	private static readonly nint NativeFieldInfoPtr_AutoFarm;
+	private static readonly nint NativeFieldInfoPtr_FightBack;
+	private static readonly nint NativeFieldInfoPtr_AutoUseHp;
+	private static readonly nint NativeFieldInfoPtr_AutoUseChakra;
+	private static readonly nint NativeFieldInfoPtr_AutoHoiSinh;
+	private static readonly nint NativeFieldInfoPtr_ThreshUseHp;
+	private static readonly nint NativeFieldInfoPtr_ThreshUeThoUseHp;
+	private static readonly nint NativeFieldInfoPtr_FrameUseHp;
+	private static readonly nint NativeFieldInfoPtr_FrameUseHpUeTHo;
+	private static readonly nint NativeFieldInfoPtr_ThreshUseChakra;
+	private static readonly nint NativeFieldInfoPtr_AutoHoiSinhUeTho;
+	private static readonly nint NativeFieldInfoPtr_AutoUseHpUeTHo;
+	private static readonly nint NativeFieldInfoPtr_DelayUseSkill;
+	private static readonly nint NativeFieldInfoPtr_CooldownUseHp;
+	private static readonly nint NativeFieldInfoPtr_AutoPickUpType;
+	private static readonly nint NativeFieldInfoPtr_AutoPickUpFromQuality;
+	private static readonly nint NativeFieldInfoPtr_AutoUsePotions;
+	private static readonly nint NativeFieldInfoPtr_AutoAttackEnemyId;
+	private static readonly nint NativeFieldInfoPtr_AutoUsePotionsUeTho;
+	private static readonly nint NativeMethodInfoPtr_LoadSetting_Public_Static_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_SaveSetting_Public_Static_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_TurnOffAutoFarm_Public_Static_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_NormalizeBinhHoiPhuc_Public_Static_ItemType_ItemType_0;
 }

@@ -1,3 +1,4 @@
+using DataResponsePB;
 #pragma warning disable CS0108, CS0114
 using global::System;
 using global::System.Runtime.InteropServices;
@@ -384,4 +385,30 @@ public partial class Auto_NVC : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__coAutoMissionMain)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_TryNhapHocStep_Private_Void_ChildMissionInfo_0;
+	private static readonly nint NativeMethodInfoPtr_TryUseComNamStep_Private_Void_ChildMissionInfo_0;
+	private static readonly nint NativeMethodInfoPtr_TryUiGuideStep_Private_Void_ChildMissionInfo_0;
+	private static readonly nint NativeMethodInfoPtr_ApplyEnemyLock_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ResolveNpcIdByDes_Private_Int32_String_0;
+	private static readonly nint NativeMethodInfoPtr_ResolveEnemyIdForChild_Private_Int32_ChildMissionInfo_0;
+	private static readonly nint NativeMethodInfoPtr_EnemyNameMatches_Private_Static_Boolean_String_String_0;
+	private static readonly nint NativeMethodInfoPtr_ExtractEnemyNameFromMissionDes_Private_Static_String_String_0;
+	private static readonly nint NativeMethodInfoPtr_Stop_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnLevelUp_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnJoinedMap_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnJoinMapFail_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnMissionDataUpdated_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnMissionIdChanged_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnChildMissionUpdated_Public_Void_PBIntInt_0;
+	private static readonly nint NativeFieldInfoPtr__gm;
+	private static readonly nint NativeFieldInfoPtr__IsRunning_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__PendingAutoFarmAfterJoin_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__sentCompleteMain;
+	private static readonly nint NativeFieldInfoPtr__sentNpcTalkMain;
+	private static readonly nint NativeFieldInfoPtr__sentAutoMainSpecial;
+	private static readonly nint NativeFieldInfoPtr__autoMainWaitingLevel;
+	private static readonly nint NativeFieldInfoPtr__autoMainUsedComNam;
+	private static readonly nint NativeFieldInfoPtr__autoMainUiGuideChildKey;
+	private static readonly nint NativeFieldInfoPtr__autoLoginIdMapBeforeMain;
+	private static readonly nint NativeFieldInfoPtr__coAutoMissionMain;
 }

@@ -56,7 +56,7 @@ namespace Il2Cpp
         /// <summary>
         /// Player list shown by the scroller, one RankPB per row.
         /// </summary>
-        public unsafe global::Il2CppEnhancedUI.SmallList<global::Il2CppDataResponsePB.RankPB> _dataPlayer
+        public unsafe global::Il2CppEnhancedUI.SmallList<global::DataResponsePB.RankPB> _dataPlayer
         {
             get
             {
@@ -109,7 +109,7 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe global::Il2Cpp.ThapVoTanRankingItem cellViewPrefab
+        public unsafe global::ThapVoTanRankingItem cellViewPrefab
         {
             get
             {
@@ -136,7 +136,7 @@ namespace Il2Cpp
         /// <summary>
         /// Enum stored inline in the object, read and written at its native size.
         /// </summary>
-        public unsafe global::Il2Cpp.RankingState currentRankingState
+        public unsafe global::EvtaNia.Includes.RankingState currentRankingState
         {
             get
             {
@@ -153,7 +153,7 @@ namespace Il2Cpp
         /// The three lists share one layout and differ only in which native field they reach; each
         /// has a matching DataTimesRankFide value.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> rankPBFide1
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> rankPBFide1
         {
             get
             {
@@ -177,7 +177,7 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> rankPBFide2
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> rankPBFide2
         {
             get
             {
@@ -201,7 +201,7 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> rankPBFide3
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> rankPBFide3
         {
             get
             {
@@ -347,7 +347,7 @@ namespace Il2Cpp
 
         [CallerCount(8)]
         [CachedScanResults(RefRangeStart = 62063, RefRangeEnd = 62071, XrefRangeStart = 62063, XrefRangeEnd = 62071, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Init(global::Il2Cpp.UiManager _uiManager)
+        public override unsafe void Init(global::UiManager _uiManager)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Native arguments are passed as an array of object pointers; a null manager is passed
@@ -381,7 +381,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136027, XrefRangeEnd = 136051, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetupDataRank(global::Il2CppDataResponsePB.LeaderBoardPB leaderBoardPB)
+        public unsafe void SetupDataRank(global::DataResponsePB.LeaderBoardPB leaderBoardPB)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
@@ -456,7 +456,7 @@ namespace Il2Cpp
             }
 
             [CallerCount(0)]
-            public unsafe bool _GetGiff_b__0(global::Il2Cpp.ListPhoBanGif t)
+            public unsafe bool _GetGiff_b__0(global::Ui.ListPhoBanGif t)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];

@@ -140,7 +140,7 @@ public unsafe class BossTgThongTin : PopupBase
         InvokeNative(VirtualMethod(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), null);
     }
 
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cpp.ItemSlotUI> itemSlotUI
+    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::ItemSlotUI> itemSlotUI
     {
         get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cpp.ItemSlotUI>>(NativeFieldInfoPtr_itemSlotUI);
         set => SetObjectField(NativeFieldInfoPtr_itemSlotUI, value);
@@ -148,7 +148,7 @@ public unsafe class BossTgThongTin : PopupBase
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 136100, XrefRangeEnd = 136124)]
-    public override void Init(global::Il2Cpp.UiManager _uiManager)
+    public override void Init(global::UiManager _uiManager)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One slot per native parameter; object arguments are passed as raw object pointers.
@@ -195,7 +195,7 @@ public unsafe class BossTgThongTin : PopupBase
         InvokeNative(NativeMethodInfoPtr_Onclick_JoinSanBoss_Private_Void_0, null);
     }
 
-    public global::Il2Cpp.TypeBattle curentPhoBanActionState
+    public global::TypeBattle curentPhoBanActionState
     {
         // Value-type fields are read and written in place at their offset with no barrier, since
         // they hold no references.

@@ -109,4 +109,7 @@ public sealed partial class CacheLookAtButton : global::Il2CppSystem.ValueType
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Layout)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+    private static readonly nint NativeFieldInfoPtr_SiblingIndex;
+    private static readonly nint NativeFieldInfoPtr_TransformParent;
+    private static readonly nint NativeFieldInfoPtr_Layout;
 }

@@ -366,4 +366,21 @@ public partial class ChienDichInfo : PopupBase
     public ChienDichInfo(IntPtr pointer) : base(pointer)
     {
     }
+    private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+    private static readonly nint NativeFieldInfoPtr_txtSolanThamGia;
+    private static readonly nint NativeFieldInfoPtr_txtTime;
+    private static readonly nint NativeFieldInfoPtr_txtLevelReq;
+    private static readonly nint NativeFieldInfoPtr_btnJoin;
+    private static readonly nint NativeFieldInfoPtr_timeCount;
+    private static readonly nint NativeFieldInfoPtr_isBaoDanh;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetMasterLevel_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Il2CppReferenceArray_1_Object_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Init_b__10_0_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Init_b__10_1_Private_Void_0;
 }

@@ -65,7 +65,7 @@ namespace Il2Cpp
         {
         }
 
-        unsafe public global::Il2Cpp.CreateCharacterController createCharacterController
+        unsafe public global::CreateCharacterController createCharacterController
         {
             get
             {
@@ -227,6 +227,19 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__thisPointer, (IntPtr)((byte*)__thisPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_index;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
         }
+        private static readonly nint NativeFieldInfoPtr_createCharacterController;
+        private static readonly nint NativeFieldInfoPtr_ListBtnSelectCharacter;
+        private static readonly nint NativeFieldInfoPtr_listSelectCharacter;
+        private static readonly nint NativeFieldInfoPtr_characterIds;
+        private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Onclick_CreateCharacter_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_OnSelectButton_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

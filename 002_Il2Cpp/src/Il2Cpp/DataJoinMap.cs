@@ -93,7 +93,7 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 	{
 	}
 
-	public unsafe Il2CppDataResponsePB.InfoMapToPlayerJoinPB DataPb
+	public unsafe DataResponsePB.InfoMapToPlayerJoinPB DataPb
 	{
 		get
 		{
@@ -102,7 +102,7 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 			// rather than reading address zero.
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataPb));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppDataResponsePB.InfoMapToPlayerJoinPB result;
+			DataResponsePB.InfoMapToPlayerJoinPB result;
 			// A zero slot means the field holds no object, so the getter returns null rather than
 			// asking the pool to wrap a null pointer.
 			if (intPtr == IntPtr.Zero)
@@ -114,7 +114,7 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 				// The pool returns a managed wrapper for the native pointer; wrappers are not
 				// cached in this class, so every read goes back to the native field and sees
 				// changes made from native code.
-				result = Il2CppObjectPool.Get<Il2CppDataResponsePB.InfoMapToPlayerJoinPB>(intPtr);
+				result = Il2CppObjectPool.Get<DataResponsePB.InfoMapToPlayerJoinPB>(intPtr);
 			}
 			return result;
 		}
@@ -186,20 +186,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 	/// Takes the join data and completes with a flag; a null getter result means no loader was set,
 	/// which callers must check before invoking.
 	/// </summary>
-	public unsafe Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> ActionLoadAssetEnemies
+	public unsafe Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> ActionLoadAssetEnemies
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionLoadAssetEnemies));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> result;
+			Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>>>(intPtr);
 			}
 			return result;
 		}
@@ -213,20 +213,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 	/// <summary>
 	/// Same shape as the enemy loader: join data in, awaitable flag out.
 	/// </summary>
-	public unsafe Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> ActionInitMapObj
+	public unsafe Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> ActionInitMapObj
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionInitMapObj));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> result;
+			Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, UniTask<bool>>>(intPtr);
 			}
 			return result;
 		}
@@ -240,20 +240,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 	/// <summary>
 	/// Takes only the list of dropped items rather than the whole join data.
 	/// </summary>
-	public unsafe Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.BattleDropItemPB>> ActionInitItemsDrop
+	public unsafe Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<DataResponsePB.BattleDropItemPB>> ActionInitItemsDrop
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionInitItemsDrop));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.BattleDropItemPB>> result;
+			Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<DataResponsePB.BattleDropItemPB>> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.BattleDropItemPB>>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<DataResponsePB.BattleDropItemPB>>>(intPtr);
 			}
 			return result;
 		}
@@ -264,20 +264,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> ActionInitPlayers
+	public unsafe Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> ActionInitPlayers
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionInitPlayers));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> result;
+			Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
 			}
 			return result;
 		}
@@ -288,20 +288,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> ActionInitEnemies
+	public unsafe Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> ActionInitEnemies
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionInitEnemies));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> result;
+			Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
 			}
 			return result;
 		}
@@ -312,20 +312,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> ActionLoadUI
+	public unsafe Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> ActionLoadUI
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionLoadUI));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB> result;
+			Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppDataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<DataResponsePB.InfoMapToPlayerJoinPB>>(intPtr);
 			}
 			return result;
 		}
@@ -339,20 +339,20 @@ public sealed class DataJoinMap : Il2CppSystem.ValueType
 	/// <summary>
 	/// Synchronous check on the join data that returns a flag, unlike the awaitable loaders.
 	/// </summary>
-	public unsafe Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, bool> ActionReadyIntoMap
+	public unsafe Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, bool> ActionReadyIntoMap
 	{
 		get
 		{
 			IntPtr num = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionReadyIntoMap));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, bool> result;
+			Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, bool> result;
 			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppDataResponsePB.InfoMapToPlayerJoinPB, bool>>(intPtr);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataResponsePB.InfoMapToPlayerJoinPB, bool>>(intPtr);
 			}
 			return result;
 		}

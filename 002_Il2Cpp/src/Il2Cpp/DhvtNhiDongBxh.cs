@@ -16,6 +16,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
+using EvtaNia.Includes;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

@@ -379,6 +379,10 @@ namespace Il2Cpp
                 __c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672582);
                 __c.NativeMethodInfoPtr__Init_b__10_0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100672583);
             }
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__10_0_Internal_Void_0;
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__10_0;
         }
         
         static DtAcMongInfo()
@@ -408,5 +412,20 @@ namespace Il2Cpp
             DtAcMongInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DtAcMongInfo>.NativeClassPtr, 100672579);
             DtAcMongInfo.NativeMethodInfoPtr__Init_b__10_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DtAcMongInfo>.NativeClassPtr, 100672580);
         }
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Il2CppReferenceArray_1_Object_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__10_1_Private_Void_0;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+        private static readonly nint NativeFieldInfoPtr_txtSolanThamGia;
+        private static readonly nint NativeFieldInfoPtr_txtTime;
+        private static readonly nint NativeFieldInfoPtr_txtLevelReq;
+        private static readonly nint NativeFieldInfoPtr_btnJoin;
+        private static readonly nint NativeFieldInfoPtr_timeCount;
+        private static readonly nint NativeFieldInfoPtr_isBaoDanh;
     }
 }

@@ -355,4 +355,21 @@ public partial class EquipCuongHoaMilestoneItem : MonoBehaviour
 			*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EquipCuongHoaMilestoneItem.NativeFieldInfoPtr_expanded))) = value;
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_button;
+	private static readonly nint NativeFieldInfoPtr_txtTitle;
+	private static readonly nint NativeFieldInfoPtr_txtPreview;
+	private static readonly nint NativeFieldInfoPtr_arrowImage;
+	private static readonly nint NativeFieldInfoPtr_expandContent;
+	private static readonly nint NativeFieldInfoPtr_buffListRoot;
+	private static readonly nint NativeFieldInfoPtr_buffLinePrefab;
+	private static readonly nint NativeFieldInfoPtr_spawnedLines;
+	private static readonly nint NativeFieldInfoPtr_onToggle;
+	private static readonly nint NativeFieldInfoPtr_level;
+	private static readonly nint NativeFieldInfoPtr_expanded;
+	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Bind_Public_Void_Int32_String_List_1_String_List_1_Boolean_Boolean_Action_1_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetExpanded_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_RebuildBuffLines_Private_Void_List_1_String_List_1_Boolean_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Awake_b__11_0_Private_Void_0;
 }

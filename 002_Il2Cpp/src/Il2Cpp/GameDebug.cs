@@ -344,6 +344,10 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_field_static_set_value(GameDebug.__c.NativeFieldInfoPtr___9__13_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__13_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__LogSlotItemDesync_b__13_0_Internal_Boolean_KeyValuePair_2_Int64_Struct_InfoItemSlot_0;
         }
         
         [ObfuscatedName("GameDebug+<>c__DisplayClass14_0")]
@@ -413,6 +417,26 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherSet)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_otherSet;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__LogMissingKeys_b__0_Internal_Boolean_Int64_0;
         }
+        private static readonly nint NativeFieldInfoPtr_Tag;
+        private static readonly nint NativeFieldInfoPtr_FileSessionId;
+        private static readonly nint NativeFieldInfoPtr_FileLogPath;
+        private static readonly nint NativeFieldInfoPtr__settings;
+        private static readonly nint NativeMethodInfoPtr_get_Settings_Public_Static_get_GameDebugSettings_0;
+        private static readonly nint NativeMethodInfoPtr_SetSettings_Public_Static_Void_GameDebugSettings_0;
+        private static readonly nint NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_GameDebugCategory_0;
+        private static readonly nint NativeMethodInfoPtr_Log_Public_Static_Void_GameDebugCategory_String_String_0;
+        private static readonly nint NativeMethodInfoPtr_Warn_Public_Static_Void_GameDebugCategory_String_String_0;
+        private static readonly nint NativeMethodInfoPtr_Error_Public_Static_Void_GameDebugCategory_String_String_0;
+        private static readonly nint NativeMethodInfoPtr_SkinFlow_Public_Static_Void_String_String_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_FileLog_Public_Static_Void_GameDebugCategory_String_String_String_Dictionary_2_String_Object_String_0;
+        private static readonly nint NativeMethodInfoPtr_LogSlotItemDesync_Public_Static_Void_Dictionary_2_ItemState_Dictionary_2_Int64_EquipData_Dictionary_2_ItemState_Dictionary_2_Int64_Struct_InfoItemSlot_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_LogMissingKeys_Private_Static_Void_String_IEnumerable_1_Int64_IEnumerable_1_Int64_0;
+        private static readonly nint NativeMethodInfoPtr_Escape_Private_Static_String_String_0;
+        private static readonly nint NativeMethodInfoPtr_SerializeData_Private_Static_String_Dictionary_2_String_Object_0;
+        private static readonly nint NativeMethodInfoPtr_SerializeValue_Private_Static_String_Object_0;
     }
 }

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using Ui;
 namespace Il2Cpp;
 public partial class GiaTocChien : PopupBase
 {
@@ -301,4 +302,21 @@ public partial class GiaTocChien : PopupBase
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__7_3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
+	private static readonly nint NativeFieldInfoPtr_lastbtnHeader;
+	private static readonly nint NativeFieldInfoPtr_listBtnHeader;
+	private static readonly nint NativeFieldInfoPtr_GiaTocChienThongTin;
+	private static readonly nint NativeFieldInfoPtr_GiaTocChienHuongDan;
+	private static readonly nint NativeFieldInfoPtr_GiaTocChienBxh;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_Header_Btn_Public_Void_Button_0;
+	private static readonly nint NativeMethodInfoPtr_CloseAllTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetupThongTin_Public_Void_Il2CppReferenceArray_1_Object_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__7_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__7_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__7_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__7_3_Private_Void_0;
 }

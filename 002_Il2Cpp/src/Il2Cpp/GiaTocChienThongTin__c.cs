@@ -110,5 +110,9 @@ public partial class GiaTocChienThongTin
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__12_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__12_0_Internal_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

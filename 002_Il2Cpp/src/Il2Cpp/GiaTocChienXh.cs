@@ -12,6 +12,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;
 using UnityEngine;
 using ValueType = Il2CppSystem.ValueType;
+using DataResponsePB;
 
 namespace Il2Cpp
 {
@@ -211,7 +212,7 @@ namespace Il2Cpp
         /// <summary>
         /// Holds the daily ranking list; null until native code assigns it.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.RankPB> rankPBDay
+        public unsafe Il2CppSystem.Collections.Generic.List<DataResponsePB.RankPB> rankPBDay
         {
             get
             {
@@ -230,7 +231,7 @@ namespace Il2Cpp
         /// <summary>
         /// Holds the monthly ranking list; same null rule as the daily list.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.RankPB> rankPBMonth
+        public unsafe Il2CppSystem.Collections.Generic.List<DataResponsePB.RankPB> rankPBMonth
         {
             get
             {
@@ -309,7 +310,7 @@ namespace Il2Cpp
         /// Rank rows for the scroller; GetNumberOfCells and the cell callbacks are expected to read
         /// from this list natively.
         /// </summary>
-        public unsafe Il2CppEnhancedUI.SmallList<Il2CppDataResponsePB.RankPB> _dataPlayer
+        public unsafe Il2CppEnhancedUI.SmallList<DataResponsePB.RankPB> _dataPlayer
         {
             get
             {
@@ -349,7 +350,7 @@ namespace Il2Cpp
         /// Prefab for each rank row; the scroller creates cell views from it, so it must be set
         /// before rows load.
         /// </summary>
-        public unsafe Il2Cpp.ThapVoTanRankingItem cellViewPrefab
+        public unsafe global::ThapVoTanRankingItem cellViewPrefab
         {
             get
             {
@@ -365,5 +366,27 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_gc_wbarrier_set_field(@ptr, (IntPtr)((byte*)(@ptr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_TextTitle;
+        private static readonly nint NativeFieldInfoPtr_rankPBDay;
+        private static readonly nint NativeFieldInfoPtr_rankPBMonth;
+        private static readonly nint NativeFieldInfoPtr_currentRankingState;
+        private static readonly nint NativeFieldInfoPtr_DataTimesRankMonth;
+        private static readonly nint NativeFieldInfoPtr_DataTimesRankWeek;
+        private static readonly nint NativeFieldInfoPtr__dataPlayer;
+        private static readonly nint NativeFieldInfoPtr__scroller;
+        private static readonly nint NativeFieldInfoPtr_cellViewPrefab;
+        private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Void_RankingState_0;
+        private static readonly nint NativeMethodInfoPtr_SetupDataRank_Public_Void_LeaderBoardPB_0;
+        private static readonly nint NativeMethodInfoPtr_LoadScrollView_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_GetCellView_Public_Virtual_Final_New_EnhancedScrollerCellView_EnhancedScroller_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetGiff_Public_ListPhoBanGif_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetCellViewSize_Public_Virtual_Final_New_Single_EnhancedScroller_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetNumberOfCells_Public_Virtual_Final_New_Int32_EnhancedScroller_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -101,5 +101,9 @@ public partial class GiaTocChien
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__4_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
+		private static readonly nint NativeFieldInfoPtr_btn;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__4_Internal_Void_0;
 	}
 }

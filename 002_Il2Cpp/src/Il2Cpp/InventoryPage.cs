@@ -39,7 +39,7 @@ public partial class InventoryPage : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83421, XrefRangeEnd = 83441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> GetListItemChild()
+	public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> GetListItemChild()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -53,7 +53,7 @@ public partial class InventoryPage : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83441, XrefRangeEnd = 83463, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> GetListItemChildActive()
+	public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> GetListItemChildActive()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -66,7 +66,7 @@ public partial class InventoryPage : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83463, XrefRangeEnd = 83485, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> GetListItemChildUnActive()
+	public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> GetListItemChildUnActive()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -112,4 +112,11 @@ public partial class InventoryPage : MonoBehaviour
 		NativeMethodInfoPtr_GetListItemChildUnActive_Public_List_1_ItemSlotUI_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InventoryPage>.NativeClassPtr, 100668451u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InventoryPage>.NativeClassPtr, 100668452u);
 	}
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetPageSize_Public_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetListItemChild_Public_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_GetListItemChildActive_Public_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_GetListItemChildUnActive_Public_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetSizeHolder_Public_Void_Int32_0;
 }

@@ -131,4 +131,11 @@ public partial class ItemGiftCode : EnhancedScrollerCellView
 		NativeMethodInfoPtr_CopyCode_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemGiftCode>.NativeClassPtr, 100668455u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemGiftCode>.NativeClassPtr, 100668456u);
 	}
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_CopyCode_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr_btnCopy;
+	private static readonly nint NativeFieldInfoPtr_code;
+	private static readonly nint NativeFieldInfoPtr__gift;
 }

@@ -180,5 +180,12 @@ namespace Il2Cpp
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ItemHoaHongGioiThieu.NativeFieldInfoPtr_img))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_txtSTT;
+		private static readonly nint NativeFieldInfoPtr_txtName;
+		private static readonly nint NativeFieldInfoPtr_txtValueKC;
+		private static readonly nint NativeFieldInfoPtr_bg;
+		private static readonly nint NativeFieldInfoPtr_img;
+		private static readonly nint NativeMethodInfoPtr_Init_Public_Void_Int32_HoaHongChildPB_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

@@ -351,4 +351,23 @@ public partial class ItemIconBiThuatUi : MonoBehaviour
         : base(pointer)
     {
     }
+    private static readonly nint NativeFieldInfoPtr_uiManager;
+    private static readonly nint NativeFieldInfoPtr_id;
+    private static readonly nint NativeFieldInfoPtr_index;
+    private static readonly nint NativeFieldInfoPtr_nameSkill;
+    private static readonly nint NativeFieldInfoPtr_level;
+    private static readonly nint NativeFieldInfoPtr_LevelBg;
+    private static readonly nint NativeFieldInfoPtr_icon;
+    private static readonly nint NativeFieldInfoPtr_LevelBgOff;
+    private static readonly nint NativeFieldInfoPtr_BtnClick;
+    private static readonly nint NativeFieldInfoPtr_LevelBgOn;
+    private static readonly nint NativeFieldInfoPtr_biThuatInfoJson;
+    private static readonly nint NativeFieldInfoPtr_isUnlocked;
+    private static readonly nint NativeFieldInfoPtr_curentTypeCharacter;
+    private static readonly nint NativeMethodInfoPtr_GetSpriteLevelBgOn_Public_Sprite_0;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnClickShowUI_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_UiManager_Int32_Int32_BiThuatInfoJson_TypeCharacter_0;
+    private static readonly nint NativeMethodInfoPtr_SetupUnActive_Public_Void_UiManager_Int32_Int32_BiThuatInfoJson_TypeCharacter_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -452,6 +452,10 @@ public partial class ItemIconNhanThuatDeTuUI : MonoBehaviour
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (nint)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillProperties)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_skillProperties;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Setup_b__0_Internal_Boolean_ObranexSkillJson_0;
+        private static readonly nint NativeMethodInfoPtr__Setup_b__1_Internal_Boolean_ObranexSkillJson_0;
     }
 
     [ObfuscatedName("ItemIconNhanThuatDeTuUI+<>c__DisplayClass20_0")]
@@ -566,5 +570,35 @@ public partial class ItemIconNhanThuatDeTuUI : MonoBehaviour
                 *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idChar)) = value;
             }
         }
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_idChar;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__SetupIcon_b__0_Internal_Boolean_ObranexSkillJson_0;
+        private static readonly nint NativeMethodInfoPtr__SetupIcon_b__1_Internal_Boolean_ObranexSkillJson_0;
+        private static readonly nint NativeMethodInfoPtr__SetupIcon_b__2_Internal_Boolean_ObranexSkillJson_0;
     }
+    private static readonly nint NativeFieldInfoPtr_uiManager;
+    private static readonly nint NativeFieldInfoPtr_id;
+    private static readonly nint NativeFieldInfoPtr_nameSkill;
+    private static readonly nint NativeFieldInfoPtr_level;
+    private static readonly nint NativeFieldInfoPtr_LevelBg;
+    private static readonly nint NativeFieldInfoPtr_icon;
+    private static readonly nint NativeFieldInfoPtr_iconSprite;
+    private static readonly nint NativeFieldInfoPtr_nameDefault;
+    private static readonly nint NativeFieldInfoPtr_LevelBgOff;
+    private static readonly nint NativeFieldInfoPtr_LevelBgOn;
+    private static readonly nint NativeFieldInfoPtr_BtnClick;
+    private static readonly nint NativeFieldInfoPtr_index;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetSpriteLevelBgOn_Public_Sprite_0;
+    private static readonly nint NativeMethodInfoPtr_ResolveSkillIcon_Private_Static_Sprite_Int32_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_FormatLevelText_Private_Static_String_SkillProperties_0;
+    private static readonly nint NativeMethodInfoPtr_FormatLockedLevelText_Private_Static_String_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_UiManager_SkillProperties_0;
+    private static readonly nint NativeMethodInfoPtr_SetupIcon_Public_Void_UiManager_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetupIcon_Public_Void_UiManager_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnClickShowUI_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -470,6 +470,11 @@ public partial class ItemIconNhanThuatUI : UnityEngine.MonoBehaviour
 				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ItemIconNhanThuatUI.__c__DisplayClass17_0.NativeFieldInfoPtr_idchar)) = value;
 			}
 		}
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SetupIcon_b__0_Internal_Boolean_ObranexSkillJson_0;
+		private static readonly nint NativeMethodInfoPtr__SetupIcon_b__1_Internal_Boolean_ObranexSkillJson_0;
+		private static readonly nint NativeFieldInfoPtr__index;
+		private static readonly nint NativeFieldInfoPtr_idchar;
 	}
 
 	[ObfuscatedName("ItemIconNhanThuatUI+<>c__DisplayClass18_0")]
@@ -554,5 +559,31 @@ public partial class ItemIconNhanThuatUI : UnityEngine.MonoBehaviour
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ItemIconNhanThuatUI.__c__DisplayClass18_0.NativeFieldInfoPtr_skillProperties)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SetupWatchOnly_b__0_Internal_Boolean_ObranexSkillJson_0;
+		private static readonly nint NativeMethodInfoPtr__SetupWatchOnly_b__1_Internal_Boolean_ObranexSkillJson_0;
+		private static readonly nint NativeFieldInfoPtr_skillProperties;
 	}
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetSpriteLevelBgOn_Public_Sprite_0;
+	private static readonly nint NativeMethodInfoPtr_SetupWatchOnly_Public_Void_UiManager_SkillProperties_0;
+	private static readonly nint NativeMethodInfoPtr_ClearWatchOnly_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickShowUI_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr_uiManager;
+	private static readonly nint NativeFieldInfoPtr_id;
+	private static readonly nint NativeFieldInfoPtr_nameSkill;
+	private static readonly nint NativeFieldInfoPtr_level;
+	private static readonly nint NativeFieldInfoPtr_LevelBg;
+	private static readonly nint NativeFieldInfoPtr_icon;
+	private static readonly nint NativeFieldInfoPtr_LevelBgOff;
+	private static readonly nint NativeFieldInfoPtr_IsBiDongObj;
+	private static readonly nint NativeFieldInfoPtr_LevelBgOn;
+	private static readonly nint NativeFieldInfoPtr_BtnClick;
+	private static readonly nint NativeFieldInfoPtr_index;
+	private static readonly nint NativeFieldInfoPtr__watchOnly;
+	private static readonly nint NativeFieldInfoPtr__watchSkill;
+	private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Int32_Int32_SkillProperties_0;
+	private static readonly nint NativeMethodInfoPtr_SetupLockedSkill_Public_Void_Int32_Int32_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetupIcon_Public_Void_UiManager_Int32_Int32_0;
 }

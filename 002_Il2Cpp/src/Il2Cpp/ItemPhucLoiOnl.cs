@@ -176,4 +176,16 @@ public partial class ItemPhucLoiOnl : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_time;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+	private static readonly nint NativeFieldInfoPtr_txtTime;
+	private static readonly nint NativeFieldInfoPtr_btnNhanQua;
+	private static readonly nint NativeFieldInfoPtr_ObjNhanQua;
+	private static readonly nint NativeFieldInfoPtr_ObjDaNhanQua;
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Int32_Int64_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetCollect_Public_Void_Il2CppStructArray_1_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetTime_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Start_b__6_0_Private_Void_0;
 }

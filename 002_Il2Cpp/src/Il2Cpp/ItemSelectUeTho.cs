@@ -40,7 +40,7 @@ namespace Il2Cpp
         
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 120954, RefRangeEnd = 120955, XrefRangeStart = 120936, XrefRangeEnd = 120954, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Init(Il2Cpp.DeTuData deTuData, UnityEngine.Events.UnityAction action)
+        public unsafe void Init(global::DeTuData deTuData, UnityEngine.Events.UnityAction action)
         {
             // Throws early if this wrapper has no native object behind it, before any arguments
             // are marshalled.
@@ -236,6 +236,9 @@ namespace Il2Cpp
                     *(Int64*) __pointer = value;
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_idDetu;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__InitXemThongTin_b__0_Internal_Void_0;
         }
         
         [ObfuscatedName("ItemSelectUeTho+<>c__DisplayClass7_0")]
@@ -285,6 +288,21 @@ namespace Il2Cpp
                     *(Int64*) __pointer = value;
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_idDetu;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__InitXemThongTin_b__0_Internal_Void_0;
         }
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeFieldInfoPtr_iconChar;
+        private static readonly nint NativeFieldInfoPtr_iconChar2;
+        private static readonly nint NativeFieldInfoPtr_Select;
+        private static readonly nint NativeFieldInfoPtr_btnSelect;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Void_DeTuData_UnityAction_0;
+        private static readonly nint NativeMethodInfoPtr_InitXemThongTin_Public_Void_Int32_Int64_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_InitXemThongTin_Public_Void_Int32_Int64_0;
+        private static readonly nint NativeMethodInfoPtr_SetupStar_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_SetupSelect_Public_Void_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_Click_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

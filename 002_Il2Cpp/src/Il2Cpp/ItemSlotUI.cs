@@ -435,4 +435,38 @@ public partial class ItemSlotUI : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_IdItem;
+	private static readonly nint NativeFieldInfoPtr_idInfoItem;
+	private static readonly nint NativeFieldInfoPtr_BgItem;
+	private static readonly nint NativeFieldInfoPtr_IconItem;
+	private static readonly nint NativeFieldInfoPtr_BigIconItem;
+	private static readonly nint NativeFieldInfoPtr_Number;
+	private static readonly nint NativeFieldInfoPtr_bgSpine;
+	private static readonly nint NativeFieldInfoPtr_thisBtn;
+	private static readonly nint NativeFieldInfoPtr_itemState;
+	private static readonly nint NativeFieldInfoPtr__bgItemNew;
+	private static readonly nint NativeFieldInfoPtr__collected;
+	private static readonly nint NativeFieldInfoPtr_valueCount;
+	private static readonly nint NativeFieldInfoPtr__struct_InfoItemSlot;
+	private static readonly nint NativeFieldInfoPtr_fakeCuongHoa;
+	private static readonly nint NativeFieldInfoPtr_fakeDesScipt;
+	private static readonly nint NativeMethodInfoPtr_get_IsEquip_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsNgocKham_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsThanThanh_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_GetState_Public_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_SetQuality_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_onBtnClick_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetState_Public_Void_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_Struct_InfoItemSlot_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_DeactiveVongQuayDacBiet_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_EquipPB_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_InitShowSmallInfo_Public_Void_Int32_Int64_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_InitShowSmallInfo_Public_Void_Int32_Int64_Int32_String_ItemState_0;
+	private static readonly nint NativeMethodInfoPtr_InitShowSmallInfo_Public_Void_Int32_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_InitShowSmallInfo_Public_Void_Int32_Int64_Int32_String_0;
+	private static readonly nint NativeMethodInfoPtr_SetRequireCountText_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_SetQualityEquip_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ActiveBgItemNew_Public_Void_Boolean_0;
 }

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -235,7 +236,7 @@ public partial class ItemThanhTuu : EnhancedScrollerCellView
 	/// <summary>
 	/// The reward slot list; its entries are read and written in native memory, not copied.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> slots
+	public unsafe Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> slots
 	{
 		get
 		{
@@ -349,4 +350,21 @@ public partial class ItemThanhTuu : EnhancedScrollerCellView
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objBarTT), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LoadDataThanhTuu_Public_Void_ThanhTuuPB_0;
+	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_UiManager_ThanhTuuItem_Json_0;
+	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_ThanhTuuItem_Json_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Start_b__11_0_Private_Void_0;
+	private static readonly nint NativeFieldInfoPtr_uiManager;
+	private static readonly nint NativeFieldInfoPtr_icon;
+	private static readonly nint NativeFieldInfoPtr_title;
+	private static readonly nint NativeFieldInfoPtr_valueContent;
+	private static readonly nint NativeFieldInfoPtr_fillImg;
+	private static readonly nint NativeFieldInfoPtr_slots;
+	private static readonly nint NativeFieldInfoPtr_btnCollect;
+	private static readonly nint NativeFieldInfoPtr_colectedObj;
+	private static readonly nint NativeFieldInfoPtr_id;
+	private static readonly nint NativeFieldInfoPtr_thanhTuuItem_Json;
+	private static readonly nint NativeFieldInfoPtr_objBarTT;
 }

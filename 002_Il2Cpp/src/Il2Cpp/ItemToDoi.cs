@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -233,4 +234,14 @@ public partial class ItemToDoi : MonoBehaviour
         NativeMethodInfoPtr_Setup_Public_Void_ToDoiShortPB_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemToDoi>.NativeClassPtr, 100668513);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemToDoi>.NativeClassPtr, 100668514);
     }
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnclickReqJoin_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_ToDoiShortPB_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_MemberValue;
+    private static readonly nint NativeFieldInfoPtr_txtXinVao;
+    private static readonly nint NativeFieldInfoPtr_btnReqJoin;
+    private static readonly nint NativeFieldInfoPtr__maxMember;
+    private static readonly nint NativeFieldInfoPtr_idToDoi;
 }

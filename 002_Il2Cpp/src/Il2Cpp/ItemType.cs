@@ -1,5 +1,3 @@
-namespace Il2Cpp
-{
     /// <summary>
     /// Several members share a value, for example TIEN_NAP and THOI_VANG are both 4, so a switch
     /// cannot list both and converting 4 back to a name gives just one of them.
@@ -480,4 +478,3 @@ namespace Il2Cpp
         E_BANGTEN = 40000,
         VAT_PHAM_DE_TU = 51000
     }
-}

@@ -313,4 +313,20 @@ public partial class JoystickOffline : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_joystickBackground;
+	private static readonly nint NativeFieldInfoPtr_handle;
+	private static readonly nint NativeFieldInfoPtr_inputVector;
+	private static readonly nint NativeFieldInfoPtr_JoyStickDirectorInt;
+	private static readonly nint NativeFieldInfoPtr__playerOffline;
+	private static readonly nint NativeMethodInfoPtr_OnBeginDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnEndDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_CheckHitTarget_Private_Boolean_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_HandleDrag_Private_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -251,7 +251,7 @@ namespace Il2Cpp
             /// Returns the yielded value typed as Il2CppSystem.Object. A null yield comes back as
             /// null, so check before casting.
             /// </summary>
-            public Object System_Collections_Generic_IEnumerator_System_Object__Current
+            public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
             {
                 [CallerCount(14)]
                 [CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -291,7 +291,7 @@ namespace Il2Cpp
             /// <summary>
             /// Same null handling as the generic Current above.
             /// </summary>
-            public Object System_Collections_IEnumerator_Current
+            public unsafe Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(14)]
                 [CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -521,7 +521,7 @@ namespace Il2Cpp
             /// <summary>
             /// A null yield comes back as null, not as an empty wrapper.
             /// </summary>
-            public Object System_Collections_Generic_IEnumerator_System_Object__Current
+            public unsafe Object System_Collections_Generic_IEnumerator_System_Object__Current
             {
                 [CallerCount(14)]
                 [CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -558,7 +558,7 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            public Object System_Collections_IEnumerator_Current
+            public unsafe Object System_Collections_IEnumerator_Current
             {
                 [CallerCount(14)]
                 [CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

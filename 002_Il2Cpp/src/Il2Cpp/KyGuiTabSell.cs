@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -396,5 +397,30 @@ public unsafe partial class KyGuiTabSell : PopupBase
                 *(long*) num = value;
             }
         }
+        private static readonly nint NativeFieldInfoPtr__id;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__SetStateItemKYGui_b__0_Internal_Boolean_KyGuiSaleItem_0;
+        private static readonly nint NativeMethodInfoPtr__SetStateItemKYGui_b__1_Internal_Boolean_KyGuiSaleItem_0;
     }
+    private static readonly nint NativeMethodInfoPtr_get_typeShow_Public_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClearTab_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateData_Public_Void_InfoShopKiGuiPB_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_popupKyGui;
+    private static readonly nint NativeFieldInfoPtr_selectPage;
+    private static readonly nint NativeFieldInfoPtr_hanhTrangKyGuiItem;
+    private static readonly nint NativeFieldInfoPtr_itemKyGuiTrans;
+    private static readonly nint NativeFieldInfoPtr_itemKyGuiSalePrefabs;
+    private static readonly nint NativeFieldInfoPtr_itemKyGui;
+    private static readonly nint NativeFieldInfoPtr_totalPage;
+    private static readonly nint NativeFieldInfoPtr__typeShow;
+    private static readonly nint NativeMethodInfoPtr_set_typeShow_Public_set_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_LoadDataHomDo_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_calldataPage_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetStateItemKYGui_Public_Void_KyGuiState_Int64_0;
 }

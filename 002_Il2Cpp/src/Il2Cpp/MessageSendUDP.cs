@@ -33,4 +33,5 @@ public partial class MessageSendUDP : global::Il2CppSystem.Object
     public MessageSendUDP(IntPtr pointer) : base(pointer)
     {
     }
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

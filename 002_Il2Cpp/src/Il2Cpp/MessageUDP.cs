@@ -400,4 +400,32 @@ public partial class MessageUDP : Il2CppSystem.Object
 		MessageUDP.NativeMethodInfoPtr_writeBoolean_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageUDP>.NativeClassPtr, 100667953);
 		MessageUDP.NativeMethodInfoPtr_write_Public_Void_Il2CppStructArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MessageUDP>.NativeClassPtr, 100667954);
 	}
+	private static readonly nint NativeFieldInfoPtr_code;
+	private static readonly nint NativeFieldInfoPtr_iss;
+	private static readonly nint NativeFieldInfoPtr_os;
+	private static readonly nint NativeFieldInfoPtr_dos;
+	private static readonly nint NativeFieldInfoPtr_dis;
+	private static readonly nint NativeFieldInfoPtr_ms;
+	private static readonly nint NativeMethodInfoPtr_toByteArray_Public_Il2CppStructArray_1_Byte_0;
+	private static readonly nint NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+	private static readonly nint NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_readUTF_Public_String_0;
+	private static readonly nint NativeMethodInfoPtr_readInt_Public_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_readFloat_Public_Single_0;
+	private static readonly nint NativeMethodInfoPtr_readLong_Public_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_readByte_Public_SByte_0;
+	private static readonly nint NativeMethodInfoPtr_readShort_Public_Int16_0;
+	private static readonly nint NativeMethodInfoPtr_readBoolean_Public_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_readUnsignedShort_Public_UInt16_0;
+	private static readonly nint NativeMethodInfoPtr_writeUTF_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_SByte_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_SByte_Il2CppStructArray_1_Byte_0;
+	private static readonly nint NativeMethodInfoPtr_read_Public_Void_Il2CppStructArray_1_Byte_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_writeInt_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_writeFloat_Public_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_writeLong_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_writeByte_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_writeShort_Public_Void_Int16_0;
+	private static readonly nint NativeMethodInfoPtr_writeBoolean_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_write_Public_Void_Il2CppStructArray_1_Byte_Int32_Int32_0;
 }

@@ -131,4 +131,10 @@ public partial class MessageUDPReceived : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_code;
+	private static readonly nint NativeFieldInfoPtr_param1;
+	private static readonly nint NativeFieldInfoPtr_param2;
+	private static readonly nint NativeFieldInfoPtr_param3;
+	private static readonly nint NativeFieldInfoPtr_param4;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_0;
 }

@@ -61,5 +61,8 @@ namespace Il2Cpp
             PhoBanGif.NativeFieldInfoPtr_number = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PhoBanGif>.NativeClassPtr, "number");
             PhoBanGif.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PhoBanGif>.NativeClassPtr, 100672690);
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_infoId;
+        private static readonly nint NativeFieldInfoPtr_number;
     }
 }

@@ -139,4 +139,12 @@ public partial class PhoBanTimeCountUI : MonoBehaviour
 		NativeMethodInfoPtr_SetupTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PhoBanTimeCountUI>.NativeClassPtr, 100672626);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PhoBanTimeCountUI>.NativeClassPtr, 100672627);
 	}
+	private static readonly nint NativeFieldInfoPtr_time1Obj;
+	private static readonly nint NativeFieldInfoPtr_time2Obj;
+	private static readonly nint NativeFieldInfoPtr_time;
+	private static readonly nint NativeFieldInfoPtr_txtTime1;
+	private static readonly nint NativeFieldInfoPtr_txtTime2;
+	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetupTime_Public_Void_Single_0;
 }

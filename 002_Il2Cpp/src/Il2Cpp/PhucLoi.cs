@@ -480,7 +480,7 @@ public class PhucLoi : PopupBase
 		}
 	}
 
-	public unsafe Il2Cpp.ThanhTuu thanhTuu
+	public unsafe global::Il2Cpp.ThanhTuu thanhTuu
 	{
 		get
 		{
@@ -516,7 +516,7 @@ public class PhucLoi : PopupBase
 		}
 	}
 
-	public unsafe Il2Cpp.DiemDanh diemDanh
+	public unsafe global::DiemDanh diemDanh
 	{
 		get
 		{
@@ -534,7 +534,7 @@ public class PhucLoi : PopupBase
 		}
 	}
 
-	public unsafe Il2Cpp.TabGifcode gifcode
+	public unsafe global::TabGifcode gifcode
 	{
 		get
 		{

@@ -234,7 +234,7 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 148580, XrefRangeEnd = 148586, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void Data(Il2CppDataResponsePB.PhucLoiDataPB phucLoiDataPB)
+        public unsafe void Data(DataResponsePB.PhucLoiDataPB phucLoiDataPB)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
@@ -265,5 +265,20 @@ namespace Il2Cpp
             : base(pointer)
         {
         }
+        private static readonly nint NativeFieldInfoPtr_itemPhucLoiOnls;
+        private static readonly nint NativeFieldInfoPtr_phucLoiOnl_Jsons;
+        private static readonly nint NativeFieldInfoPtr_txtTime;
+        private static readonly nint NativeFieldInfoPtr_currentTime1;
+        private static readonly nint NativeFieldInfoPtr_timeOnl;
+        private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetCooldownTimeResert_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Data_Public_Void_PhucLoiDataPB_0;
+        private static readonly nint NativeMethodInfoPtr_updateTime_Private_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

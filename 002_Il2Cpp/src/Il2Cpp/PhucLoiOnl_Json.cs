@@ -95,5 +95,9 @@ namespace Il2Cpp
             : base(pointer)
         {
         }
+        private static readonly nint NativeFieldInfoPtr_time;
+        private static readonly nint NativeFieldInfoPtr_idItem;
+        private static readonly nint NativeFieldInfoPtr_valueItem;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -210,6 +210,13 @@ public partial class Player : Il2CppSystem.Object
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, intPtr));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___t__builder;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_duration;
+		private static readonly nint NativeFieldInfoPtr___u__1;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	/// <summary>
@@ -219,7 +226,7 @@ public partial class Player : Il2CppSystem.Object
 	[SpecialName]
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 37436, RefRangeEnd = 37437, XrefRangeStart = 37431, XrefRangeEnd = 37436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void add__PlayerAttacked(Il2CppSystem.Action<Il2Cpp.Struct_OnPlayerAttacked> value)
+	public unsafe void add__PlayerAttacked(Il2CppSystem.Action<global::Struct_OnPlayerAttacked> value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -242,7 +249,7 @@ public partial class Player : Il2CppSystem.Object
 	[SpecialName]
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 37442, RefRangeEnd = 37443, XrefRangeStart = 37437, XrefRangeEnd = 37442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void remove__PlayerAttacked(Il2CppSystem.Action<Il2Cpp.Struct_OnPlayerAttacked> value)
+	public unsafe void remove__PlayerAttacked(Il2CppSystem.Action<global::Struct_OnPlayerAttacked> value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -261,7 +268,7 @@ public partial class Player : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(9)]
 	[CachedScanResults(RefRangeStart = 4443, RefRangeEnd = 4452, XrefRangeStart = 4443, XrefRangeEnd = 4452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2Cpp.PlayerProperties GetProperties()
+	public unsafe global::PlayerProperties GetProperties()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -462,7 +469,7 @@ public partial class Player : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 37436, RefRangeEnd = 37437, XrefRangeStart = 37436, XrefRangeEnd = 37437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void AddSubPlayerAttack(Il2CppSystem.Action<Il2Cpp.Struct_OnPlayerAttacked> callback)
+	public unsafe void AddSubPlayerAttack(Il2CppSystem.Action<global::Struct_OnPlayerAttacked> callback)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -481,7 +488,7 @@ public partial class Player : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 37442, RefRangeEnd = 37443, XrefRangeStart = 37442, XrefRangeEnd = 37443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void RemoveSubPlayerAttack(Il2CppSystem.Action<Il2Cpp.Struct_OnPlayerAttacked> callback)
+	public unsafe void RemoveSubPlayerAttack(Il2CppSystem.Action<global::Struct_OnPlayerAttacked> callback)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -500,7 +507,7 @@ public partial class Player : Il2CppSystem.Object
 	/// the call, because Il2CppObjectBaseToPtrNotNull rejects it.
 	/// </summary>
 	[CallerCount(0)]
-	public unsafe void CallSubPlayerAttack(Il2Cpp.Struct_OnPlayerAttacked data)
+	public unsafe void CallSubPlayerAttack(global::Struct_OnPlayerAttacked data)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -566,7 +573,7 @@ public partial class Player : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37734, XrefRangeEnd = 37742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void HandlePoints(Il2CppSystem.Collections.Generic.List<Il2Cpp.ToTarget> listToTargets)
+	public unsafe void HandlePoints(Il2CppSystem.Collections.Generic.List<global::ToTarget> listToTargets)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -1067,7 +1074,7 @@ public partial class Player : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 38111, RefRangeEnd = 38112, XrefRangeStart = 38104, XrefRangeEnd = 38111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2Cpp.OnClickTarget GetOnClickTarget()
+	public unsafe global::OnClickTarget GetOnClickTarget()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -1186,7 +1193,7 @@ public partial class Player : Il2CppSystem.Object
 	/// <summary>
 	/// This reads the backing field directly and skips GetProperties. Zero becomes null.
 	/// </summary>
-	public unsafe Il2Cpp.PlayerProperties _PlayerProperties
+	public unsafe global::PlayerProperties _PlayerProperties
 	{
 		get
 		{
@@ -1209,7 +1216,7 @@ public partial class Player : Il2CppSystem.Object
 	/// This is a raw field accessor. Setting it does not run any initialisation that
 	/// InitPlayerHandler would.
 	/// </summary>
-	public unsafe Il2Cpp.PlayerHandler _PlayerHandler
+	public unsafe global::PlayerHandler _PlayerHandler
 	{
 		get
 		{
@@ -1228,7 +1235,7 @@ public partial class Player : Il2CppSystem.Object
 	/// This is a raw field accessor. Replacing it does not dispose the old visual;
 	/// DisposePlayerVisual is separate.
 	/// </summary>
-	public unsafe Il2Cpp.PlayerVisual _PlayerVisual
+	public unsafe global::PlayerVisual _PlayerVisual
 	{
 		get
 		{
@@ -1247,7 +1254,7 @@ public partial class Player : Il2CppSystem.Object
 	/// This is the event's backing delegate field. Assigning it replaces every subscriber at once,
 	/// unlike add__PlayerAttacked and remove__PlayerAttacked.
 	/// </summary>
-	public unsafe Il2CppSystem.Action<Il2Cpp.Struct_OnPlayerAttacked> _PlayerAttacked
+	public unsafe Il2CppSystem.Action<global::Struct_OnPlayerAttacked> _PlayerAttacked
 	{
 		get
 		{
@@ -1285,7 +1292,7 @@ public partial class Player : Il2CppSystem.Object
 	/// This is a reference to the owning manager, stored with the write barrier. Zero reads as
 	/// null.
 	/// </summary>
-	public unsafe Il2Cpp.PlayerManager _Parent
+	public unsafe global::PlayerManager _Parent
 	{
 		get
 		{
@@ -1464,4 +1471,97 @@ public partial class Player : Il2CppSystem.Object
 		// JumpTeleport_Instance_Broly that owns it.
 		NativeMethodInfoPtr__JumpTeleport_Instance_Broly_b__64_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100665329);
 	}
+	private static readonly nint NativeMethodInfoPtr_add__PlayerAttacked_Protected_add_Void_Action_1_Struct_OnPlayerAttacked_0;
+	private static readonly nint NativeMethodInfoPtr_remove__PlayerAttacked_Protected_rem_Void_Action_1_Struct_OnPlayerAttacked_0;
+	private static readonly nint NativeMethodInfoPtr_GetProperties_Public_PlayerProperties_0;
+	private static readonly nint NativeMethodInfoPtr_get_MaxHp_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_CurHp_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsDie_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_GetPlayerID_Public_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_HeType_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_InitPlayerVisual_Protected_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_DisposePlayerVisual_Protected_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_InitPlayerHandler_Protected_Virtual_New_Void_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_AddSubPlayerAttack_Public_Void_Action_1_Struct_OnPlayerAttacked_0;
+	private static readonly nint NativeMethodInfoPtr_RemoveSubPlayerAttack_Public_Void_Action_1_Struct_OnPlayerAttacked_0;
+	private static readonly nint NativeMethodInfoPtr_CallSubPlayerAttack_Public_Void_Struct_OnPlayerAttacked_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Il2CppReferenceArray_1_Object_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HandlePoints_Public_Void_List_1_ToTarget_0;
+	private static readonly nint NativeMethodInfoPtr_TakeawayPlayerControl_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReturnPlayerControl_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CancelAutoMoveChase_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPlayerSelected_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OffSelected_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetTransform_Public_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_GetVisualTransform_Public_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_GetTransformTitle_Public_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_IsVisualFacingLeft_Public_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsComboResetWindowActive_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_HandleDie_Public_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HandlePlayerHitAnim_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HandleReborn_Public_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_JumpTeleport_Instance_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_JumpTeleport_Instance_Broly_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ResetUsingSkill_Public_Virtual_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HandleChatKhuVuc_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_UpdatePlayerHandleLogic_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CheckMove_Public_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsAutoChasing_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsNormalAttackLerpActive_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IsNormalAttackAnimPlaying_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_HandleShowNameGuild_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_GetIdFlag_Public_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateColorDisplayName_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetOnClickTarget_Public_OnClickTarget_0;
+	private static readonly nint NativeMethodInfoPtr_IEffect_Troi_UnActiveEffect_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetPosBullet_Public_Vector2_0;
+	private static readonly nint NativeMethodInfoPtr_PlayerDoiTen_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr__JumpTeleport_Instance_Broly_b__64_0_Private_Void_0;
+	private static readonly nint NativeFieldInfoPtr_DebugFacingLogs;
+	private static readonly nint NativeFieldInfoPtr__PlayerProperties;
+	private static readonly nint NativeFieldInfoPtr__PlayerHandler;
+	private static readonly nint NativeFieldInfoPtr__PlayerVisual;
+	private static readonly nint NativeFieldInfoPtr__PlayerAttacked;
+	private static readonly nint NativeFieldInfoPtr_cooldownFrame;
+	private static readonly nint NativeFieldInfoPtr__Parent;
+	private static readonly nint NativeFieldInfoPtr_TrangTraiKhongTheTanCong;
+	private static readonly nint NativeFieldInfoPtr__numberIndex;
+	private static readonly nint NativeFieldInfoPtr__IsDie_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_set_IsDie_Protected_set_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_PlayerManager_PlayerProperties_Transform_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_InitVisual_Public_Virtual_New_Void_Transform_Vector3_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeHpCurrent_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeHpMax_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeColorDisplayName_Public_Void_TypeDisplayName_0;
+	private static readonly nint NativeMethodInfoPtr_HandleIdle_Public_Void_Vector2_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_HandleInput_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_FreezeControl_Public_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_PrepareSkillFxCast_Public_Void_Transform_Int32_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_PrepareSkillLv15Impacts_Public_Void_Transform_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_PrepareSkillLv20Impacts_Public_Void_Transform_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_FlipVisual_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_FlipVisual_Public_Void_Boolean_FacingUpdateSource_Nullable_1_Vector2_String_Nullable_1_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_JumpToTarget_Private_Void_Vector2_Int32_UnityAction_UnityAction_0;
+	private static readonly nint NativeMethodInfoPtr_JumpToTargetCurrent_Public_Virtual_New_Void_Int32_UnityAction_UnityAction_0;
+	private static readonly nint NativeMethodInfoPtr_JumpTeleport_Public_Void_Vector2_0;
+	private static readonly nint NativeMethodInfoPtr_SetSkin_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateEquipVisual_Public_Void_Int32_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateHeFx_Public_Void_Int32_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_SetSkinFly_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetFlag_Public_Void_Int32_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_HandleShowDanhHieu_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_HandleShowAura_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_HandleShowBangTen_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ShowBieuTuongGiaToc_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ShowBangten_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ShowAura_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ShowDanhHieu_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeSpeed_Public_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateFlagGuild_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateSaoDenUi_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateCooldownDanhThuong_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_HandleTeleport_Public_Void_Vector2_0;
+	private static readonly nint NativeMethodInfoPtr_IEffect_Fusion_ActiveEffect_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetTrangThaiKhongTheTanCong_Public_Void_Boolean_0;
 }

@@ -150,7 +150,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// Reads the current frame input through the native getter. The struct is copied out, so
     /// changing the returned value does not affect the component.
     /// </summary>
-    public unsafe Il2Cpp.FrameInput FrameInput
+    public unsafe global::FrameInput FrameInput
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         get
@@ -539,7 +539,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31647, XrefRangeEnd = 31648, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void SetupMapSkill(Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties> mapSkill)
+    public unsafe void SetupMapSkill(Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> mapSkill)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exceptionPtr;
@@ -612,7 +612,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 31785, RefRangeEnd = 31787, XrefRangeStart = 31752, XrefRangeEnd = 31785, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2Cpp.FrameInput GetInput()
+    public unsafe global::FrameInput GetInput()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exceptionPtr;
@@ -766,7 +766,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// Field accessors read native memory at the field's offset and bypass any native property
     /// logic.
     /// </summary>
-    public unsafe Il2Cpp.MyPlayer _myPlayer
+    public unsafe global::MyPlayer _myPlayer
     {
         get
         {
@@ -799,7 +799,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// Value-type fields are copied directly in and out of native memory. No write barrier is
     /// needed because no object reference is stored.
     /// </summary>
-    public unsafe Il2Cpp.FrameInput _FrameInput_k__BackingField
+    public unsafe global::FrameInput _FrameInput_k__BackingField
     {
         get
         {
@@ -831,7 +831,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
         }
     }
     
-    public unsafe Il2Cpp.FrameInput _lastFrameInput
+    public unsafe global::FrameInput _lastFrameInput
     {
         get
         {
@@ -1372,7 +1372,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
     /// <summary>
     /// Same map that SetupMapSkill receives. Assigning it here bypasses that method.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties> _mapSkill
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> _mapSkill
     {
         get
         {
@@ -1665,6 +1665,16 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (nint)((byte*)instancePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput._AssignKey_d__139.NativeFieldInfoPtr_keyName)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_keyName;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
     }
     
     [Il2CppInterop.Common.Attributes.ObfuscatedName("PlayerInput+<WaitForKey>d__140")]
@@ -1843,5 +1853,138 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (nint)((byte*)instancePtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput._WaitForKey_d__140.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
     }
+    private static readonly nint NativeFieldInfoPtr__myPlayer;
+    private static readonly nint NativeFieldInfoPtr__FrameInput_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__jumpToConsume;
+    private static readonly nint NativeFieldInfoPtr__lastFrameInput;
+    private static readonly nint NativeFieldInfoPtr_waitingForKey;
+    private static readonly nint NativeFieldInfoPtr_keyEvent;
+    private static readonly nint NativeFieldInfoPtr_newKey;
+    private static readonly nint NativeFieldInfoPtr_IsOpenMyStats;
+    private static readonly nint NativeFieldInfoPtr_IsOpenAuto;
+    private static readonly nint NativeFieldInfoPtr_IsOpenCuongHoa;
+    private static readonly nint NativeFieldInfoPtr_IsOpenCuaHang;
+    private static readonly nint NativeFieldInfoPtr_IsOpenSuKien;
+    private static readonly nint NativeFieldInfoPtr_IsOpenNapTien;
+    private static readonly nint NativeFieldInfoPtr_IsOpenPhoBan;
+    private static readonly nint NativeFieldInfoPtr_CalbackToggle;
+    private static readonly nint NativeFieldInfoPtr_CalbackActions;
+    private static readonly nint NativeFieldInfoPtr__joystickHandler;
+    private static readonly nint NativeFieldInfoPtr__Atk1_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk2_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk3_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk4_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk5_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk6_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk7_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk8_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk9_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Atk10_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Jump_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Dash_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__VectorUp_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__VectorDown_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__VectorLeft_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__VectorRight_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenMyStats_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenAuto_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenCuongHoa_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenCuaHang_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenSuKien_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenPhoBan_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__KeyOpenNapTien_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__mapSkill;
+    private static readonly nint NativeFieldInfoPtr_jumpTemp;
+    private static readonly nint NativeFieldInfoPtr__lastMove;
+    private static readonly nint NativeFieldInfoPtr__lastJump;
+    private static readonly nint NativeFieldInfoPtr__lastJumpHeld;
+    private static readonly nint NativeMethodInfoPtr_get_FrameInput_Public_get_FrameInput_0;
+    private static readonly nint NativeMethodInfoPtr_set_FrameInput_Private_set_Void_FrameInput_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk1_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk1_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk2_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk2_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk3_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk3_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk4_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk4_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk5_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk5_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk6_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk6_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk7_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk7_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk8_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk8_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk9_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk9_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Atk10_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Atk10_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Jump_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Jump_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_Dash_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_Dash_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_VectorUp_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_VectorUp_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_VectorDown_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_VectorDown_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_VectorLeft_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_VectorLeft_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_VectorRight_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_VectorRight_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenMyStats_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenMyStats_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenAuto_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenAuto_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenCuongHoa_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenCuongHoa_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenCuaHang_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenCuaHang_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenSuKien_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenSuKien_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenPhoBan_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenPhoBan_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_get_KeyOpenNapTien_Public_get_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_set_KeyOpenNapTien_Public_set_Void_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Il2CppReferenceArray_1_Object_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenMyStats_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenAuto_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenCuongHoa_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenCuaHang_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenSuKien_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenNapTien_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ToggleOpenPhoBan_Private_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetupMapSkill_Public_Void_Dictionary_2_Int32_SkillProperties_0;
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_JoystickInput_Public_Void_Vector2_0;
+    private static readonly nint NativeMethodInfoPtr_OnClickJump_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetInputChanged_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckInputMoveChange_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_FuncAction_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_FuncToggle_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetInput_Private_FrameInput_0;
+    private static readonly nint NativeMethodInfoPtr_RegisterCallbackToggle_Public_Void_Int32_UnityAction_1_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_RegisterCallbackAction_Public_Void_Int32_UnityAction_0;
+    private static readonly nint NativeMethodInfoPtr_ClearCallbackAction_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetNameKey_Public_String_KeyCode_0;
+    private static readonly nint NativeMethodInfoPtr_OnGUI_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_StartAssignment_Public_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr_AssignKey_Private_IEnumerator_String_0;
+    private static readonly nint NativeMethodInfoPtr_WaitForKey_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr_ResetInput_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyHeldInput_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Method_Private_Void_Int32_0;
 }

@@ -151,4 +151,15 @@ public partial class PlayerOffline : MonoBehaviour
     public PlayerOffline(IntPtr pointer) : base(pointer)
     {
     }
+    private static readonly nint NativeFieldInfoPtr_speed;
+    private static readonly nint NativeFieldInfoPtr__spine;
+    private static readonly nint NativeFieldInfoPtr__spineParent;
+    private static readonly nint NativeFieldInfoPtr__state;
+    private static readonly nint NativeFieldInfoPtr__move;
+    private static readonly nint NativeFieldInfoPtr__timeAtk;
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Input_Public_Void_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateAnim_Private_Void_AnimState_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_Atk_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

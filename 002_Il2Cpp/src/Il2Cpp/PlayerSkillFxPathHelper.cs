@@ -30,4 +30,8 @@ public abstract unsafe partial class PlayerSkillFxPathHelper : Il2CppSystem.Obje
 	{
 	}
 
+	private static readonly nint NativeMethodInfoPtr_TryGetFxLevel_Public_Static_Boolean_Int32_byref_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetHeName_Public_Static_String_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_BuildFxSkeletonPath_Public_Static_String_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_BuildFxAnimName_Public_Static_String_Int32_Int32_0;
 }

@@ -38,4 +38,5 @@ public abstract unsafe partial class PlayerSkillVisualSpineHelper : Il2CppSystem
 	public PlayerSkillVisualSpineHelper(nint pointer) : base(pointer)
 	{
 	}
+	private static readonly nint NativeMethodInfoPtr_ApplySkeleton_Public_Static_Void_SkeletonAnimation_SkeletonDataAsset_String_0;
 }

@@ -1,16 +1,14 @@
 using UnityEngine;
 
-namespace Il2Cpp
-{
     /// <summary>
     /// This class only declares state on top of UnitRenderer. Every field except the four static
     /// defaults is a per-instance auto-property.
     /// </summary>
-    public class PlayerVisual : UnitRenderer
+    public partial class PlayerVisual : UnitRenderer
     {
         public SpriteRenderer _spriteSaoDen { get; set; }
 
-        public Il2CppSpine.Unity.BoneFollower _saoDenFollower { get; set; }
+        public Spine.Unity.BoneFollower _saoDenFollower { get; set; }
 
         public int _idFlagGiaToc { get; set; }
 
@@ -75,4 +73,3 @@ namespace Il2Cpp
         
         public SpriteRenderer _bgChat { get; set; }
     }
-}

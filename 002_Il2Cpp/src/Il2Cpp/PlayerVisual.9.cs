@@ -1,15 +1,13 @@
-namespace Il2Cpp
-{
     /// <summary>
     /// Player-character view layered on UnitRenderer. Its fields record combo, dash, teleport and
     /// skill-effect state between frames, so flags set by one step stay in effect until cleared
     /// elsewhere.
     /// </summary>
-    public class PlayerVisual : global::Il2Cpp.UnitRenderer
+    public partial class PlayerVisual : UnitRenderer
     {
         public global::UnityEngine.U2D.SpriteAtlas spriteAtlas { get; set; }
         
-        public global::Il2Cpp.SkillCastKind _activeCastKind { get; set; }
+        public SkillCastKind _activeCastKind { get; set; }
         
         public int _attackComboStep { get; set; }
         
@@ -31,9 +29,9 @@ namespace Il2Cpp
         
         public bool _dragonWaterWaitingFxComplete { get; set; }
         
-        public global::Il2CppSpine.Unity.SkeletonAnimation _bodyHideWaitingFxSpine { get; set; }
+        public global::Spine.Unity.SkeletonAnimation _bodyHideWaitingFxSpine { get; set; }
         
-        public global::Il2CppSystem.Action _pendingSkillActionEnd { get; set; }
+        public global::System.Action _pendingSkillActionEnd { get; set; }
         
         public bool _skillVisualCleanupDone { get; set; }
         
@@ -46,7 +44,7 @@ namespace Il2Cpp
         
         public global::UnityEngine.Vector2 _lastTeleportDashDir { get; set; }
         
-        public global::Il2CppSystem.Threading.CancellationTokenSource _teleportDashHideCts { get; set; }
+        public global::System.Threading.CancellationTokenSource _teleportDashHideCts { get; set; }
         
         public bool _teleportDashHiding { get; set; }
         
@@ -54,14 +52,13 @@ namespace Il2Cpp
         
         public bool _normalAttackApproachDashActive { get; set; }
         
-        public global::Il2Cpp.TypeCharacter currentType { get; set; }
+        public TypeCharacter currentType { get; set; }
         
-        public global::Il2Cpp.SkillFxCastContext _skillFxCastContext { get; set; }
+        public SkillFxCastContext _skillFxCastContext { get; set; }
         
         /// <summary>
         /// Keyed by skeleton, so each effect animation has at most one stored event delegate; a
         /// second entry for the same skeleton needs the old one removed first.
         /// </summary>
-        public global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2CppSpine.Unity.SkeletonAnimation, global::Il2CppSystem.ValueTuple<int, global::Il2CppSpine.AnimationState.TrackEntryEventDelegate>> _skillFxHandlers { get; set; }
+        public global::System.Collections.Generic.Dictionary<global::Spine.Unity.SkeletonAnimation, global::System.ValueTuple<int, global::Spine.AnimationState.TrackEntryEventDelegate>> _skillFxHandlers { get; set; }
     }
-}

@@ -86,5 +86,9 @@ public partial class PopupNapTien
         }
 
         public __c__DisplayClass19_0(nint pointer) : base(pointer) { }
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_url;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ShowQuaVip_b__0_Internal_Void_0;
     }
 }

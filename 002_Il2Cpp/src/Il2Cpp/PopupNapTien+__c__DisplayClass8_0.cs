@@ -93,5 +93,10 @@ public partial class PopupNapTien
         }
 
         public __c__DisplayClass8_0(nint pointer) : base(pointer) { }
+        private static readonly nint NativeFieldInfoPtr_a;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
     }
 }

@@ -128,7 +128,7 @@ public partial class PopupNapTien : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.DoiKimCuong doiKimCuong
+    public unsafe global::DoiKimCuong doiKimCuong
     {
         get
         {
@@ -152,7 +152,7 @@ public partial class PopupNapTien : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.DoiXu doiXu
+    public unsafe global::DoiXu doiXu
     {
         get
         {
@@ -176,7 +176,7 @@ public partial class PopupNapTien : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.QuaVip quaVip
+    public unsafe global::QuaVip quaVip
     {
         get
         {
@@ -232,7 +232,7 @@ public partial class PopupNapTien : PopupBase
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 149252, XrefRangeEnd = 149283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Init(global::Il2Cpp.UiManager _uiManager)
+    public override unsafe void Init(global::UiManager _uiManager)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;
@@ -364,4 +364,25 @@ public partial class PopupNapTien : PopupBase
     /// Wraps an existing native object without running any constructor on it.
     /// </summary>
     public PopupNapTien(nint pointer) : base(pointer) { }
+    private static readonly nint NativeFieldInfoPtr_btnCLose1;
+    private static readonly nint NativeFieldInfoPtr_btnTab;
+    private static readonly nint NativeFieldInfoPtr_tabContent;
+    private static readonly nint NativeFieldInfoPtr_doiKimCuong;
+    private static readonly nint NativeFieldInfoPtr_doiXu;
+    private static readonly nint NativeFieldInfoPtr_quaVip;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTab_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UnActiveAllTab_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowPopupPhucLoi_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_ShowTab_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_OnClickSelectBtn_Public_Void_Button_0;
+    private static readonly nint NativeMethodInfoPtr_FailLoadBundle_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowDoiKimCuong_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowDoiXu_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowQuaVip_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

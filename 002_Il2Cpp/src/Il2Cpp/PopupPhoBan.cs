@@ -1314,7 +1314,7 @@ public class PopupPhoBan : PopupBase
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 138399, XrefRangeEnd = 138603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-  public override unsafe void Init(global::Il2Cpp.UiManager _uiManager)
+  public override unsafe void Init(global::UiManager _uiManager)
   {
     var intPtr4 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     var intPtr5 = IL2CPP.Il2CppObjectBaseToPtr(_uiManager);

@@ -307,5 +307,25 @@ namespace Il2Cpp
 		public PopupPk(IntPtr pointer) : base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_flagId;
+		private static readonly nint NativeFieldInfoPtr_btnAction;
+		private static readonly nint NativeFieldInfoPtr_btnClose;
+		private static readonly nint NativeFieldInfoPtr_txtTrangThai;
+		private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+		private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+		private static readonly nint NativeMethodInfoPtr_SetupBtn_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Onclick_SetFlag_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_0_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_1_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_2_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_3_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_4_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_5_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_6_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_7_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__6_8_Private_Void_0;
 	}
 }

@@ -533,4 +533,46 @@ public partial class ResourceManager : MonoBehaviour
         // parameterless constructor depends on it being set before any instance is created.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourceManager>.NativeClassPtr, 100663722);
     }
+    private static readonly nint NativeMethodInfoPtr_PoupTaiKhoan_Public_Static_GameObject_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_PoupSetting_Public_Static_GameObject_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetPanelLogin_Public_Static_Login_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetForgotPass_Public_Static_ForgotPass_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetPanelRigister_Public_Static_Rigister_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetPanelSelectServer_Public_Static_PanelSelectServer_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetPanelSelectLogin_Public_Static_SelectLogin_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetPanelCreateCharacter_Public_Static_CreateCharacterController_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_InitObjDefault_Private_Static_GameObject_GameObject_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_BulletMera_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_BulletDoku_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_BulletNami_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_ItemPickup_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_ShadowObj_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_CharacterPrefab_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_HpUpPrefabs_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_HpUpUIPrefabs_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_HitPrefabs_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_PetPrefabs_Public_Static_GameObject_0;
+    private static readonly nint NativeMethodInfoPtr_IconItem_Public_Static_Sprite_String_0;
+    private static readonly nint NativeMethodInfoPtr_IconSkill_Public_Static_Sprite_String_0;
+    private static readonly nint NativeMethodInfoPtr_IconTrangBi_Public_Static_Sprite_String_0;
+    private static readonly nint NativeMethodInfoPtr_IconPet_Public_Static_Sprite_String_0;
+    private static readonly nint NativeMethodInfoPtr_PopupCommandTutorial_Public_Static_GameObject_Transform_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr__popupTaiKhoan;
+    private static readonly nint NativeFieldInfoPtr__popupSetting;
+    private static readonly nint NativeFieldInfoPtr__bulletMera;
+    private static readonly nint NativeFieldInfoPtr__bulletDoku;
+    private static readonly nint NativeFieldInfoPtr__bulletNami;
+    private static readonly nint NativeFieldInfoPtr__itemPickup;
+    private static readonly nint NativeFieldInfoPtr__shadowObj;
+    private static readonly nint NativeFieldInfoPtr__characterPrefab;
+    private static readonly nint NativeFieldInfoPtr__hpUpPrefabs;
+    private static readonly nint NativeFieldInfoPtr__hpUpUIPrefabs;
+    private static readonly nint NativeFieldInfoPtr__hitPrefabs;
+    private static readonly nint NativeFieldInfoPtr__petPrefabs;
+    private static readonly nint NativeFieldInfoPtr__imageItem;
+    private static readonly nint NativeFieldInfoPtr__iconSkill;
+    private static readonly nint NativeFieldInfoPtr__imageTrangBi;
+    private static readonly nint NativeFieldInfoPtr__imagePet;
+    private static readonly nint NativeFieldInfoPtr__popupCommandTutorial;
 }

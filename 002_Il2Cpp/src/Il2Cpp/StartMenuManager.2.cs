@@ -1,17 +1,11 @@
 using System.Collections;
 using DG.Tweening;
 using JalnoVia;
-using JalnoVia.Builder;
-using JalnoVia.Config;
 using JalnoVia.DesignPattern;
-using JalnoVia.Interface;
-using JalnoVia.Network.Api.Auth;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using JalnoVia.Network.Api;
 using Application = UnityEngine.Application;
-using JalnoVia.Network.Api.Other;
 
 namespace Il2Cpp {
     public class StartMenuManager : Singleton<StartMenuManager> {

@@ -177,6 +177,15 @@ public partial class SwipeScollView : MonoBehaviour
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 	}
 
 	/// <summary>
@@ -569,4 +578,33 @@ public partial class SwipeScollView : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_scrollbar;
+	private static readonly nint NativeFieldInfoPtr_imageContent;
+	private static readonly nint NativeFieldInfoPtr_scroll_pos;
+	private static readonly nint NativeFieldInfoPtr_pos;
+	private static readonly nint NativeFieldInfoPtr_runIt;
+	private static readonly nint NativeFieldInfoPtr_time;
+	private static readonly nint NativeFieldInfoPtr_takeTheBtn;
+	private static readonly nint NativeFieldInfoPtr_btnNumber;
+	private static readonly nint NativeFieldInfoPtr_btnPageParent;
+	private static readonly nint NativeFieldInfoPtr_LastbtnPage;
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FirstSetup_Private_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GecisiDuzenle_Private_Void_Single_Il2CppStructArray_1_Single_Button_0;
+	private static readonly nint NativeMethodInfoPtr_WhichBtnClicked_Public_Void_Button_0;
+	private static readonly nint NativeMethodInfoPtr_SetLastBtnActive_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_AddPage_Public_GameObject_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_AddPage_Public_List_1_GameObject_GameObject_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetAllSlot_Public_List_1_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_CountActiveSlots_Public_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_AddSlot_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetAllPage_Public_List_1_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_GetPage_Public_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_GetPage_Public_GameObject_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetLastPage_Public_GameObject_0;
+	private static readonly nint NativeMethodInfoPtr_GetPageCount_Public_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_NextDot_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PrepDot_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -10,6 +10,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -110,6 +111,10 @@ public partial class TabGioiThieu : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__26_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SetUpListHoaHong_b__26_0_Internal_Int64_HoaHongChildPB_0;
 	}
 
 	/// <summary>
@@ -546,4 +551,36 @@ public partial class TabGioiThieu : PopupBase
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr)((byte*)objPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__data)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_codeInput;
+	private static readonly nint NativeFieldInfoPtr_btnCopy;
+	private static readonly nint NativeFieldInfoPtr_btnGift;
+	private static readonly nint NativeFieldInfoPtr_fakeIDPlayer;
+	private static readonly nint NativeFieldInfoPtr_soduHienTai;
+	private static readonly nint NativeFieldInfoPtr_tongHoaHong;
+	private static readonly nint NativeFieldInfoPtr_rutKC;
+	private static readonly nint NativeFieldInfoPtr_chuaNhapMa;
+	private static readonly nint NativeFieldInfoPtr_daNhapMa;
+	private static readonly nint NativeFieldInfoPtr_maDaNhap;
+	private static readonly nint NativeFieldInfoPtr_fakeId;
+	private static readonly nint NativeFieldInfoPtr_content;
+	private static readonly nint NativeFieldInfoPtr_objClone;
+	private static readonly nint NativeFieldInfoPtr_listClone;
+	private static readonly nint NativeFieldInfoPtr__scroller;
+	private static readonly nint NativeFieldInfoPtr__data;
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_CheckIdPlayer_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPlayerName_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_CopyfakeId_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_RutKCHoaHong_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnCLick_NhanKCNhapMa_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetUpListHoaHong_Public_Void_HoaHongDataPB_0;
+	private static readonly nint NativeMethodInfoPtr_SetUpCurHoaHong_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_GetNumberOfCells_Public_Virtual_Final_New_Int32_EnhancedScroller_0;
+	private static readonly nint NativeMethodInfoPtr_GetCellViewSize_Public_Virtual_Final_New_Single_EnhancedScroller_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetCellView_Public_Virtual_Final_New_EnhancedScrollerCellView_EnhancedScroller_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

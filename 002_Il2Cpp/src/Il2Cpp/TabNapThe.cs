@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -304,4 +305,22 @@ public partial class TabNapThe : PopupBase
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(TabNapThe.NativeFieldInfoPtr_listDaNhan), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_packNapJsons;
+	private static readonly nint NativeFieldInfoPtr_packNapThes;
+	private static readonly nint NativeFieldInfoPtr_quaVipJsons;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUis;
+	private static readonly nint NativeFieldInfoPtr_txtMocThoiVang;
+	private static readonly nint NativeFieldInfoPtr_txtProgress;
+	private static readonly nint NativeFieldInfoPtr_fillBarValue;
+	private static readonly nint NativeFieldInfoPtr_panelNextMoc;
+	private static readonly nint NativeFieldInfoPtr_txtThoiVangHienTai;
+	private static readonly nint NativeFieldInfoPtr_currentThoiVang;
+	private static readonly nint NativeFieldInfoPtr_listDaNhan;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetupPackNap_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetupShopData_Public_Void_VipDataPB_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

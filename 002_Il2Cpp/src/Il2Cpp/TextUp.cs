@@ -239,4 +239,22 @@ public partial class TextUp : MonoBehaviour
 		NativeMethodInfoPtr_ApplySpawnOffset_Private_Static_Void_byref_Vector2_EffectType_TypeTarget_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.TextUp>.NativeClassPtr, 100663958);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.TextUp>.NativeClassPtr, 100663959);
 	}
+	private static readonly nint NativeFieldInfoPtr__parent;
+	private static readonly nint NativeFieldInfoPtr__text;
+	private static readonly nint NativeFieldInfoPtr__text_outline;
+	private static readonly nint NativeFieldInfoPtr__sprite;
+	private static readonly nint NativeFieldInfoPtr_Timer;
+	private static readonly nint NativeFieldInfoPtr__SpawnAnchor_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_get_SpawnAnchor_Public_get_Vector2_0;
+	private static readonly nint NativeFieldInfoPtr_SortOrderPerGroup;
+	private static readonly nint NativeMethodInfoPtr_ApplyMaterials_Private_Void_Material_Material_0;
+	private static readonly nint NativeMethodInfoPtr_ApplyMaterials_Private_Static_Void_TMP_Text_TMP_Text_Material_Material_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_set_SpawnAnchor_Private_set_Void_Vector2_0;
+	private static readonly nint NativeMethodInfoPtr_FormatSignedContent_Private_Static_String_Char_String_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_TextUpManager_Vector2_String_EffectType_Int32_TypeTarget_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ApplySortingOrder_Private_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdatePosition_Public_Void_Vector3_Vector3_Single_0;
+	private static readonly nint NativeMethodInfoPtr_ApplySpawnOffset_Private_Static_Void_byref_Vector2_EffectType_TypeTarget_Int32_0;
 }

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Il2CppEnhancedUI;
-using Il2CppEnhancedUI.EnhancedScroller;
-using Il2CppDataResponsePB;
+using EnhancedUI;
+using EnhancedUI.EnhancedScroller;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

@@ -169,4 +169,13 @@ public partial class ThanhTuuItem_Json : Il2CppSystem.Object
 			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isColected)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_id;
+	private static readonly nint NativeFieldInfoPtr_iconId;
+	private static readonly nint NativeFieldInfoPtr_des;
+	private static readonly nint NativeFieldInfoPtr_numberValue;
+	private static readonly nint NativeFieldInfoPtr_typeThanhTuu;
+	private static readonly nint NativeFieldInfoPtr_numberRequire;
+	private static readonly nint NativeFieldInfoPtr_gift;
+	private static readonly nint NativeFieldInfoPtr_isColected;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using SRF;
 using UnityEngine;
 
 
-namespace Il2Cpp;
+
 
 public partial class UeThoManager : List<UeTho>
 {

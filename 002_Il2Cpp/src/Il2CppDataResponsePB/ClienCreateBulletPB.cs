@@ -257,4 +257,22 @@ public unsafe partial class ClienCreateBulletPB : global::Il2CppSystem.Object
 			*(long*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppDataResponsePB.ClienCreateBulletPB.NativeFieldInfoPtr__deTuId_k__BackingField)) = value;
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_get_playerId_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_idSkill_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_enemyId_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_characterId_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_deTuId_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+	private static readonly nint NativeFieldInfoPtr__playerId_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__idSkill_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__enemyId_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__characterId_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__deTuId_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_set_playerId_Public_set_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_idSkill_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_enemyId_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_characterId_Public_set_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_deTuId_Public_set_Void_Int64_0;
 }

@@ -288,4 +288,22 @@ public partial class ClienSendAttackPB : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+	private static readonly nint NativeFieldInfoPtr__idSkill_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__targetMainId_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__listEnemies_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__listCharacters_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__listDeTus_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_idSkill_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_idSkill_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_targetMainId_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_targetMainId_Public_set_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_listEnemies_Public_get_Il2CppStructArray_1_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_listEnemies_Public_set_Void_Il2CppStructArray_1_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_listCharacters_Public_get_Il2CppStructArray_1_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_listCharacters_Public_set_Void_Il2CppStructArray_1_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_listDeTus_Public_get_Il2CppStructArray_1_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_listDeTus_Public_set_Void_Il2CppStructArray_1_Int64_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -6,7 +6,7 @@ public unsafe partial class DataMovePB : global::Il2CppSystem.Object
 	/// Reads the list through the game's own getter, so any logic in that native method runs. When
 	/// the native call returns a null pointer, this gives null rather than an empty list.
 	/// </summary>
-	public global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.ToTargetPB> Datas
+	public global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.ToTargetPB> Datas
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(14)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -87,7 +87,7 @@ public unsafe partial class DataMovePB : global::Il2CppSystem.Object
 		}
 	}
 
-	public global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.ToTargetPB> _Datas_k__BackingField
+	public global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.ToTargetPB> _Datas_k__BackingField
 	{
 		get
 		{
@@ -104,4 +104,9 @@ public unsafe partial class DataMovePB : global::Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppDataResponsePB.DataMovePB.NativeFieldInfoPtr__Datas_k__BackingField), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_get_Datas_Public_get_List_1_ToTargetPB_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+	private static readonly nint NativeFieldInfoPtr__Datas_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
 }

@@ -222,6 +222,21 @@ namespace Il2CppDataResponsePB
 				*(int*)((void*)ptr) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+		private static readonly nint NativeFieldInfoPtr__playerId_k__BackingField;
+		private static readonly nint NativeFieldInfoPtr__State_k__BackingField;
+		private static readonly nint NativeFieldInfoPtr__Cx_k__BackingField;
+		private static readonly nint NativeFieldInfoPtr__Cy_k__BackingField;
+		private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_get_playerId_Public_get_Int64_0;
+		private static readonly nint NativeMethodInfoPtr_set_playerId_Public_set_Void_Int64_0;
+		private static readonly nint NativeMethodInfoPtr_get_State_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_set_State_Public_set_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_Cx_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_set_Cx_Public_set_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_Cy_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_set_Cy_Public_set_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 	public partial class DataMoveToClientPB : Il2CppSystem.Object
@@ -343,5 +358,10 @@ namespace Il2CppDataResponsePB
 				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)((void*)value2) + (int)IL2CPP.il2cpp_field_get_offset(DataMoveToClientPB.NativeFieldInfoPtr__mapDataMoves_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+		private static readonly nint NativeFieldInfoPtr__mapDataMoves_k__BackingField;
+		private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_get_mapDataMoves_Public_get_Dictionary_2_Int64_DataMovePB_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

@@ -106,4 +106,9 @@ public partial class MapIntIntPB : Il2CppSystem.Object
         MapIntIntPB.NativeMethodInfoPtr_get_Maps_Public_get_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapIntIntPB>.NativeClassPtr, 100674149);
         MapIntIntPB.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapIntIntPB>.NativeClassPtr, 100674150);
     }
+    private static readonly nint NativeMethodInfoPtr_get_Maps_Public_get_Dictionary_2_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+    private static readonly nint NativeFieldInfoPtr__Maps_k__BackingField;
+    private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
 }

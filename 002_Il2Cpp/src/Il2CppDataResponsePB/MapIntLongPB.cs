@@ -110,4 +110,9 @@ public partial class MapIntLongPB : Il2CppSystem.Object
         MapIntLongPB.NativeMethodInfoPtr_get_Maps_Public_get_Dictionary_2_Int32_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapIntLongPB>.NativeClassPtr, 100674146);
         MapIntLongPB.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapIntLongPB>.NativeClassPtr, 100674147);
     }
+    private static readonly nint NativeMethodInfoPtr_get_Maps_Public_get_Dictionary_2_Int32_Int64_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+    private static readonly nint NativeFieldInfoPtr__Maps_k__BackingField;
+    private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
 }

@@ -119,4 +119,9 @@ public partial class MapLongIntPB : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Maps_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_get_Maps_Public_get_Dictionary_2_Int64_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+	private static readonly nint NativeFieldInfoPtr__Maps_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
 }

@@ -180,4 +180,19 @@ public partial class ToTargetPB : Il2CppSystem.Object
 			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField)) = value;
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_get_Cx_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_Cy_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_Time_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_get_Type_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr___pbn__extensionData;
+	private static readonly nint NativeFieldInfoPtr__Cx_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__Cy_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__Time_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__Type_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IExtension_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_set_Cx_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_Cy_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_Time_Public_set_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_Type_Public_set_Void_Int32_0;
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using DataResponsePB;
+using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
-using PB;
 using TMPro;
 using UnityEngine;
 namespace Ui {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using DG.Tweening;
 using Newtonsoft.Json;
-using PB;
-using PB.Potion;
 using UnityEngine;
 using UnityEngine.UI;
 namespace Ui {

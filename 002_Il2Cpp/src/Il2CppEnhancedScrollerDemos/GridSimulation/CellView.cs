@@ -59,4 +59,7 @@ public partial class CellView : global::Il2CppEnhancedUI.EnhancedScroller.Enhanc
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppEnhancedScrollerDemos.GridSimulation.CellView.NativeFieldInfoPtr_rowCellViews), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_rowCellViews;
+	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_byref_SmallList_1_Data_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

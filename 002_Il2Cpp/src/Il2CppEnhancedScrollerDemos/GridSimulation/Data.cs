@@ -54,4 +54,6 @@ public partial class Data : global::Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Il2CppEnhancedScrollerDemos.GridSimulation.Data.NativeFieldInfoPtr_someText), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_someText;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -107,4 +107,8 @@ public partial class RowCellView : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_container;
+	private static readonly nint NativeFieldInfoPtr_text;
+	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_Data_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

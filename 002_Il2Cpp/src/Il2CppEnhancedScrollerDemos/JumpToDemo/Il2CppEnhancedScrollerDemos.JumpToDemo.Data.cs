@@ -52,4 +52,6 @@ public partial class Data : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_cellText;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

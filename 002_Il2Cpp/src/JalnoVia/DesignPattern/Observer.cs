@@ -60,7 +60,7 @@ namespace JalnoVia.DesignPattern
                 // during foreach throws.
                 foreach (ISubject s in _observers[key])
                 {
-                    s.Notify();
+                    s.OnNotify();
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace JalnoVia.DesignPattern
             {
                 if (x.Value.Contains(sub))
                 {
-                    sub.Notify();
+                    sub.OnNotify();
                     break;
                 }
             }

@@ -67,7 +67,7 @@ namespace JalnoVia.DesignPattern
             subs.ForEach(subscriber =>
             {
                 // Listeners get the event name as the message and a null payload.
-                subscriber.OnReceivedMessage(key, null);
+                subscriber.OnNotify(key, null);
             });
             sw.Stop();
         }
@@ -75,7 +75,7 @@ namespace JalnoVia.DesignPattern
         public void NotifySub(ISubject sub)
         {
             // Calls one listener directly, passing the interface type name as the key.
-            sub.OnReceivedMessage(typeof(ISubject).Name, null);
+            sub.OnNotify(typeof(ISubject).Name, null);
         }
     }
 }

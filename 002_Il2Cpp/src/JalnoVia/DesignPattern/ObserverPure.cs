@@ -53,13 +53,13 @@ namespace JalnoVia.DesignPattern
             observers.ForEach(sub =>
             {
                 // Each listener gets the event name and a null payload.
-                sub.OnReceivedMessage(key, null);
+                sub.OnNotify(key, null);
             });
         }
 
         public void NotifySub(ISubject sub)
         {
-            sub.OnReceivedMessage(typeof(ISubject).Name, null);
+            sub.OnNotify(typeof(ISubject).Name, null);
         }
     }
 }

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using DataResponsePB;
+using JalnoVia.DesignPattern;
+using ProtoBuf;
+using UnityEngine;
+
+/// <summary>
+/// Reads whole packages from the game socket each frame, parses each body by its command id
+/// (CMDClient) and hands it to the GameSocketHandler method registered for that id.
+/// </summary>
+public class MessageCenter : Singleton<MessageCenter>
+{
+	private Dictionary<int, Action<object>> _netMessage_EventList = new Dictionary<int, Action<object>>();
+
+	public Queue<NetResponse> _netMessageDataQueue = new Queue<NetResponse>();
+
+	protected override void Awake()
+	{
+		base.Awake();
+		if (Instance == this)
+		{
+			Init();
+		}
+	}
+
+	public void Init()
+	{
+		_netMessage_EventList.Clear();
+		RegisterHandler();
+	}
+
+	public void RegisterHandler()
+	{
+		GameSocketHandler handler = GameSocketHandler.Instance;
+		AddHandler(CMDClient.LOGIN_SUCCESS, handler.InfoMainPlayer);
+		AddHandler(CMDClient.LOGIN_FAIL, handler.LoginFail);
+		AddHandler(CMDClient.NEED_CREATE_CHARACTER, handler.OpenCreateCharacter);
+		AddHandler(CMDClient.CREATE_CHAR_FAIL, handler.CreateCharacterFail);
+		AddHandler(CMDClient.INFOR_ROOM, handler.InfoRoom);
+	}
+
+	public void AddHandler(int id, Action<object> handler)
+	{
+		_netMessage_EventList.TryGetValue(id, out Action<object> action);
+		_netMessage_EventList[id] = action + handler;
+	}
+
+	private static void LogIncomingPacket(int id, object data)
+	{
+		Debug.Log("[MessageCenter] receive " + id + " " + (data != null ? data.GetType().Name : "null"));
+	}
+
+	private void Update()
+	{
+		while (NetworkManager.Connection.Update())
+		{
+		}
+		while (_netMessageDataQueue.Count > 0)
+		{
+			NetResponse netResponse = _netMessageDataQueue.Dequeue();
+			LogIncomingPacket(netResponse.id, netResponse.response);
+			if (_netMessage_EventList.TryGetValue(netResponse.id, out Action<object> action))
+			{
+				action(netResponse.response);
+			}
+			NetResponse.Despawn(netResponse);
+		}
+	}
+
+	/// <summary>
+	/// Turns a package body into the protobuf message its id carries; a body of an id with no
+	/// message stays as its bytes.
+	/// </summary>
+	public static object Parse(int id, object data)
+	{
+		Type type = null;
+		switch (id)
+		{
+		case CMDClient.LOGIN_SUCCESS:
+			type = typeof(LoginInfoPB);
+			break;
+		case CMDClient.LOGIN_FAIL:
+		case CMDClient.CREATE_CHAR_FAIL:
+			type = typeof(PBString);
+			break;
+		case CMDClient.INFOR_ROOM:
+			type = typeof(InfoMapToPlayerJoinPB);
+			break;
+		}
+		if (type == null)
+		{
+			return data;
+		}
+		using MemoryStream stream = new MemoryStream((byte[])data);
+		return Serializer.NonGeneric.Deserialize(type, stream);
+	}
+}

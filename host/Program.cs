@@ -1,0 +1,187 @@
+// The host: does the engine's part and no more. It builds each scene's root objects from the game's
+// classes, runs the frame loop at a steady rate and hands typed lines to the UI:
+//   click <path>          click a button (or flip a toggle) by its object path, e.g. Canvas/panelLogin/btnLogin
+//   type <path> <text>    fill an input field
+//   screen                print the active objects with their texts (buttons, toggles, texts, inputs)
+//   wait <seconds>        run frames before the next line (for piped input)
+//   quit                  (also at the end of the input)
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.Threading;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+static partial class Program
+{
+    const float FrameTime = 1f / 30f;
+    static readonly ConcurrentQueue<string> lines = new ConcurrentQueue<string>();
+    static double waitUntil;
+
+    static void Main()
+    {
+        SceneManager.RegisterSceneBuilder("MainMenu", MainMenuScene.Build);
+        RegisterScenes();
+        new Thread(() =>
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                lines.Enqueue(line);
+            }
+            lines.Enqueue("quit");
+        }) { IsBackground = true }.Start();
+        SceneManager.LoadScene("MainMenu");
+        Stopwatch clock = Stopwatch.StartNew();
+        long frame = 0;
+        waitUntil = 0.2;
+        while (true)
+        {
+            PlayerLoopRunner.Step(FrameTime);
+            frame++;
+            string line;
+            // One line a frame, as a player's input comes: what it opens has started before the next.
+            if (clock.Elapsed.TotalSeconds >= waitUntil && lines.TryDequeue(out line))
+            {
+                if (line.Trim() == "quit")
+                {
+                    return;
+                }
+                Run(line.Trim(), clock.Elapsed.TotalSeconds);
+            }
+            int sleep = (int)(frame * FrameTime * 1000 - clock.ElapsedMilliseconds);
+            if (sleep > 0)
+            {
+                Thread.Sleep(sleep);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The other scenes (Gameplay: host/GameplayScene.cs).
+    /// </summary>
+    static partial void RegisterScenes();
+
+    static void Run(string line, double now)
+    {
+        string[] parts = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        if (parts.Length == 0)
+        {
+            return;
+        }
+        GameObject target = parts.Length > 1 ? FindByPath(parts[1]) : null;
+        switch (parts[0])
+        {
+            case "screen":
+                foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
+                {
+                    Print(root.transform, root.name);
+                }
+                return;
+            case "wait":
+                waitUntil = now + double.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture);
+                return;
+            case "click":
+                Button button = target != null ? target.GetComponent<Button>() : null;
+                Toggle toggle = target != null ? target.GetComponent<Toggle>() : null;
+                if (button != null && button.interactable)
+                {
+                    button.onClick.Invoke();
+                }
+                else if (toggle != null && toggle.interactable)
+                {
+                    toggle.isOn = !toggle.isOn;
+                }
+                else
+                {
+                    Console.WriteLine("no active button at " + parts[1]);
+                }
+                return;
+            case "type":
+                TMP_InputField tmpInput = target != null ? target.GetComponent<TMP_InputField>() : null;
+                InputField input = target != null ? target.GetComponent<InputField>() : null;
+                string text = parts.Length > 2 ? parts[2] : "";
+                if (tmpInput != null && tmpInput.interactable)
+                {
+                    tmpInput.text = text;
+                }
+                else if (input != null && input.interactable)
+                {
+                    input.text = text;
+                }
+                else
+                {
+                    Console.WriteLine("no active input at " + parts[1]);
+                }
+                return;
+        }
+        Console.WriteLine("commands: click <path> | type <path> <text> | screen | wait <seconds> | quit");
+    }
+
+    /// <summary>
+    /// An active object by its path from a root object of the active scene.
+    /// </summary>
+    static GameObject FindByPath(string path)
+    {
+        string[] names = path.Split('/', 2);
+        foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
+        {
+            if (root.name == names[0])
+            {
+                Transform found = names.Length == 1 ? root.transform : root.transform.Find(names[1]);
+                if (found != null && found.gameObject.activeInHierarchy)
+                {
+                    return found.gameObject;
+                }
+            }
+        }
+        return null;
+    }
+
+    static void Print(Transform node, string path)
+    {
+        if (!node.gameObject.activeInHierarchy)
+        {
+            return;
+        }
+        string shown = Describe(node.gameObject);
+        if (shown != null)
+        {
+            Console.WriteLine(path + shown);
+        }
+        for (int i = 0; i < node.childCount; i++)
+        {
+            Transform child = node.GetChild(i);
+            Print(child, path + "/" + child.name);
+        }
+    }
+
+    static string Describe(GameObject obj)
+    {
+        TMP_InputField tmpInput = obj.GetComponent<TMP_InputField>();
+        if (tmpInput != null)
+        {
+            return " [input] " + (tmpInput.contentType == TMP_InputField.ContentType.Password ? new string('*', tmpInput.text.Length) : tmpInput.text);
+        }
+        InputField input = obj.GetComponent<InputField>();
+        if (input != null)
+        {
+            return " [input] " + input.text;
+        }
+        if (obj.GetComponent<Button>() != null)
+        {
+            return obj.GetComponent<Button>().interactable ? " [button]" : " [button, off]";
+        }
+        Toggle toggle = obj.GetComponent<Toggle>();
+        if (toggle != null)
+        {
+            return toggle.isOn ? " [toggle, on]" : " [toggle, off]";
+        }
+        TMP_Text tmpText = obj.GetComponent<TMP_Text>();
+        Text text = obj.GetComponent<Text>();
+        string shown = tmpText != null ? tmpText.text : text != null ? text.text : null;
+        return string.IsNullOrEmpty(shown) ? null : ": " + shown;
+    }
+}

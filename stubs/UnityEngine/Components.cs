@@ -1,0 +1,514 @@
+// Stand-in for UnityEngine's built-in components kept as plain state: renderers, particles, Animator, audio, Camera,
+// Canvas, CanvasGroup, 2D physics bodies and colliders (Physics2D queries find nothing), Input (nothing pressed).
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public enum SpriteMaskInteraction { None, VisibleInsideMask, VisibleOutsideMask }
+
+	public class Renderer : Component
+	{
+		[SerializeField] bool m_Enabled = true;
+		[SerializeField] Material m_Material;
+		public Renderer() { }
+		public Renderer(IntPtr pointer) : base(pointer) { }
+		public bool enabled { get => m_Enabled; set => m_Enabled = value; }
+		public bool isVisible => m_Enabled && gameObject.activeInHierarchy;
+		public int sortingOrder { get; set; }
+		public string sortingLayerName { get; set; } = "Default";
+		public Material material { get => m_Material ??= new Material(); set => m_Material = value; }
+		public Material sharedMaterial { get => material; set => m_Material = value; }
+		public Material[] materials { get => new[] { material }; set => m_Material = value != null && value.Length > 0 ? value[0] : null; }
+		public Bounds bounds => new Bounds(transform.position, lossySize);
+		internal virtual Vector3 lossySize => transform.lossyScale;
+	}
+
+	public sealed class SpriteRenderer : Renderer
+	{
+		[SerializeField] Sprite m_Sprite;
+		[SerializeField] Color m_Color = Color.white;
+		[SerializeField] Vector2 m_Size = Vector2.one;
+		public SpriteRenderer() { }
+		public SpriteRenderer(IntPtr pointer) : base(pointer) { }
+		public Sprite sprite { get => m_Sprite; set => m_Sprite = value; }
+		public Color color { get => m_Color; set => m_Color = value; }
+		public Vector2 size { get => m_Size; set => m_Size = value; }
+		public bool flipX { get; set; }
+		public SpriteMaskInteraction maskInteraction { get; set; }
+		internal override Vector3 lossySize => Vector3.Scale(transform.lossyScale, m_Sprite != null ? m_Sprite.bounds.size : (Vector3)m_Size);
+	}
+
+	public class MeshRenderer : Renderer { }
+
+	public class LineRenderer : Renderer
+	{
+		Vector3[] m_Positions = new Vector3[2];
+		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
+		public Color endColor { get; set; } = Color.white;
+		public bool loop { get; set; }
+	}
+
+	public class TrailRenderer : Renderer
+	{
+		public float time { get; set; } = 5f;
+		public void Clear() { }
+	}
+
+	public sealed class SpriteMask : Renderer
+	{
+		public Sprite sprite { get; set; }
+	}
+
+	public enum ParticleSystemStopBehavior { StopEmittingAndClear, StopEmitting }
+
+	public sealed class ParticleSystem : Component
+	{
+		bool m_Playing;
+		MainModule m_Main;
+		public ParticleSystem() { m_Main = new MainModule(this); }
+
+		public bool isPlaying => m_Playing;
+		public bool isPaused { get; private set; }
+		public float time { get; set; }
+		public MainModule main => m_Main;
+
+		public void Play() => Play(true);
+		public void Play(bool withChildren)
+		{
+			m_Playing = true;
+			isPaused = false;
+			if (withChildren)
+				foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>(true))
+					if (p != this)
+						p.Play(false);
+		}
+		public void Stop() => Stop(true, ParticleSystemStopBehavior.StopEmitting);
+		public void Stop(bool withChildren) => Stop(withChildren, ParticleSystemStopBehavior.StopEmitting);
+		public void Stop(bool withChildren, ParticleSystemStopBehavior stopBehavior)
+		{
+			m_Playing = false;
+			if (withChildren)
+				foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>(true))
+					if (p != this)
+						p.Stop(false, stopBehavior);
+		}
+		public void Clear() { }
+		public void Clear(bool withChildren) { }
+		public void Simulate(float t) { }
+
+		public struct MinMaxCurve
+		{
+			public float constant;
+			public float constantMin, constantMax;
+			public MinMaxCurve(float constant) { this.constant = constant; constantMin = constantMax = constant; }
+			public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
+		}
+
+		public struct MinMaxGradient
+		{
+			public Color color;
+			public MinMaxGradient(Color color) { this.color = color; }
+			public static implicit operator MinMaxGradient(Color color) => new MinMaxGradient(color);
+		}
+
+		public struct MainModule
+		{
+			readonly ParticleSystem m_System;
+			internal MainModule(ParticleSystem system) { m_System = system; }
+			public bool loop { get => m_System.m_Loop; set => m_System.m_Loop = value; }
+			public float duration { get => m_System.m_Duration; set => m_System.m_Duration = value; }
+		}
+
+		public struct EmissionModule
+		{
+			public bool enabled { get; set; }
+		}
+
+		[SerializeField] internal bool m_Loop = true;
+		[SerializeField] internal float m_Duration = 5f;
+		[SerializeField] internal MinMaxGradient m_StartColor = Color.white;
+		[SerializeField] internal MinMaxCurve m_StartLifetime = 5f;
+		[SerializeField] internal MinMaxCurve m_StartSize = 1f;
+		[SerializeField] internal MinMaxCurve m_StartSpeed = 5f;
+		[SerializeField] internal float m_SimulationSpeed = 1f;
+		[SerializeField] internal bool m_PlayOnAwake = true;
+	}
+
+
+	public struct AnimatorStateInfo
+	{
+		internal int m_Hash;
+		internal float m_Time;
+		public float length => 1f;
+		public float speed => 1f;
+		public bool loop => false;
+	}
+
+
+	// Keeps the state the game sets: parameters and the state last played.
+	public class Animator : Behaviour
+	{
+		readonly Dictionary<int, object> m_Params = new Dictionary<int, object>();
+		int m_State;
+		float m_StateStart;
+
+		public float speed { get; set; } = 1f;
+		public bool isInitialized => true;
+
+		public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
+
+		public void Play(string stateName) => Play(StringToHash(stateName), -1, 0f);
+		public void Play(string stateName, int layer) => Play(StringToHash(stateName), layer, 0f);
+		public void Play(string stateName, int layer, float normalizedTime) => Play(StringToHash(stateName), layer, normalizedTime);
+		public void Play(int stateNameHash) => Play(stateNameHash, -1, 0f);
+		public void Play(int stateNameHash, int layer) => Play(stateNameHash, layer, 0f);
+		public void Play(int stateNameHash, int layer, float normalizedTime)
+		{
+			m_State = stateNameHash;
+			m_StateStart = Time.time - normalizedTime;
+		}
+
+		T Get<T>(int id) => m_Params.TryGetValue(id, out object v) && v is T t ? t : default;
+		public void SetBool(string name, bool value) => m_Params[StringToHash(name)] = value;
+		public void SetBool(int id, bool value) => m_Params[id] = value;
+		public void SetInteger(string name, int value) => m_Params[StringToHash(name)] = value;
+		public void SetInteger(int id, int value) => m_Params[id] = value;
+		public void SetFloat(string name, float value) => m_Params[StringToHash(name)] = value;
+		public void SetFloat(int id, float value) => m_Params[id] = value;
+		public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
+		public float GetFloat(string name) => Get<float>(StringToHash(name));
+		public float GetFloat(int id) => Get<float>(id);
+		public void Update(float deltaTime) { }
+	}
+
+	public class Animation : Behaviour
+	{
+		public AnimationClip clip { get; set; }
+		public bool isPlaying { get; private set; }
+		public bool Play() { isPlaying = true; return true; }
+		public bool Play(string animation) { isPlaying = true; return true; }
+		public void Stop() => isPlaying = false;
+		public void Stop(string name) => isPlaying = false;
+		public bool IsPlaying(string name) => isPlaying;
+	}
+
+	public class AudioSource : Behaviour
+	{
+		[SerializeField] AudioClip m_Clip;
+		float m_PlayStart = -1f;
+
+		public AudioSource() { }
+		public AudioSource(IntPtr pointer) : base(pointer) { }
+
+		public AudioClip clip { get => m_Clip; set => m_Clip = value; }
+		public float volume { get; set; } = 1f;
+		public bool loop { get; set; }
+		public bool mute { get; set; }
+		public float spatialBlend { get; set; }
+		public int priority { get; set; } = 128;
+		public float time { get; set; }
+		public bool isPlaying => m_PlayStart >= 0f && (loop || m_Clip == null || Time.time - m_PlayStart < m_Clip.length);
+
+		public void Play() => m_PlayStart = Time.time;
+		public void Play(ulong delay) => Play();
+		public void Stop() => m_PlayStart = -1f;
+	}
+
+	public class AudioListener : Behaviour
+	{
+		public static float volume { get; set; } = 1f;
+	}
+
+
+	public class Camera : Behaviour
+	{
+		public Camera() { }
+		public Camera(IntPtr pointer) : base(pointer) { }
+
+		public static Camera main
+		{
+			get
+			{
+				foreach (GameObject go in Engine.AllGameObjects(false))
+					if (go.CompareTag("MainCamera"))
+					{
+						var c = go.GetComponent<Camera>();
+						if (c != null && c.enabled)
+							return c;
+					}
+				return null;
+			}
+		}
+		public static Camera current => main;
+
+		public float orthographicSize { get; set; } = 5f;
+		public float depth { get; set; }
+		public int pixelWidth => Screen.width;
+		public int pixelHeight => Screen.height;
+		public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
+
+		float UnitsPerPixel => orthographicSize * 2f / pixelHeight;
+
+		public Vector3 ScreenToWorldPoint(Vector3 position)
+		{
+			Vector3 c = transform.position;
+			return new Vector3(c.x + (position.x - pixelWidth / 2f) * UnitsPerPixel, c.y + (position.y - pixelHeight / 2f) * UnitsPerPixel, c.z + position.z);
+		}
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			Vector3 c = transform.position;
+			return new Vector3((position.x - c.x) / UnitsPerPixel + pixelWidth / 2f, (position.y - c.y) / UnitsPerPixel + pixelHeight / 2f, position.z - c.z);
+		}
+		public Ray ScreenPointToRay(Vector3 pos) => new Ray(ScreenToWorldPoint(pos), transform.forward);
+	}
+
+
+	public sealed class Canvas : Behaviour
+	{
+		public int sortingOrder { get; set; }
+		public string sortingLayerName { get; set; } = "Default";
+		public static void ForceUpdateCanvases() { }
+	}
+
+	public sealed class CanvasGroup : Behaviour
+	{
+		[SerializeField] float m_Alpha = 1f;
+		[SerializeField] bool m_Interactable = true;
+		[SerializeField] bool m_BlocksRaycasts = true;
+		public float alpha { get => m_Alpha; set => m_Alpha = Mathf.Clamp01(value); }
+		public bool interactable { get => m_Interactable; set => m_Interactable = value; }
+		public bool blocksRaycasts { get => m_BlocksRaycasts; set => m_BlocksRaycasts = value; }
+		public bool ignoreParentGroups { get; set; }
+	}
+
+	public sealed class CanvasRenderer : Component
+	{
+		public void SetColor(Color color) { }
+	}
+
+	public static class RectTransformUtility
+	{
+		public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint) => RectangleContainsScreenPoint(rect, screenPoint, null);
+		public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
+		{
+			ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out Vector2 local);
+			return rect.rect.Contains(local);
+		}
+		public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+		{
+			localPoint = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
+			return true;
+		}
+		public static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
+		{
+			worldPoint = new Vector3(screenPoint.x, screenPoint.y, rect.position.z);
+			return true;
+		}
+	}
+
+	// ---- 2D physics ----
+
+	public enum RigidbodyType2D { Dynamic, Kinematic, Static }
+
+	public sealed class Rigidbody2D : Component
+	{
+		public RigidbodyType2D bodyType { get; set; }
+		public bool isKinematic { get => bodyType == RigidbodyType2D.Kinematic; set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic; }
+		public Vector2 velocity { get; set; }
+		public Vector2 linearVelocity { get => velocity; set => velocity = value; }
+		public float linearVelocityY { get => velocity.y; set => velocity = new Vector2(velocity.x, value); }
+		public float gravityScale { get; set; } = 1f;
+		public float drag { get; set; }
+		public bool simulated { get; set; } = true;
+		public bool freezeRotation { get; set; }
+		public Vector2 position { get => transform.position; set => transform.position = value; }
+		public float rotation { get => transform.eulerAngles.z; set => transform.eulerAngles = new Vector3(0f, 0f, value); }
+		public void SetRotation(float angle) => rotation = angle;
+		public void SetRotation(Quaternion rotation) => transform.rotation = rotation;
+		public void Sleep() { }
+	}
+
+	public class Collider2D : Behaviour
+	{
+		public Collider2D() { }
+		public Collider2D(IntPtr pointer) : base(pointer) { }
+		public bool isTrigger { get; set; }
+		public Vector2 offset { get; set; }
+		public virtual Bounds bounds => new Bounds(transform.position + (Vector3)offset, transform.lossyScale);
+	}
+
+	public sealed class BoxCollider2D : Collider2D
+	{
+		public Vector2 size { get; set; } = Vector2.one;
+		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
+	}
+
+	public sealed class CircleCollider2D : Collider2D
+	{
+		public float radius { get; set; } = 0.5f;
+		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, transform.lossyScale * radius * 2f);
+	}
+
+	public enum CapsuleDirection2D { Vertical, Horizontal }
+
+	public sealed class CapsuleCollider2D : Collider2D
+	{
+		public Vector2 size { get; set; } = Vector2.one;
+		public CapsuleDirection2D direction { get; set; }
+		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
+	}
+
+	public sealed class PolygonCollider2D : Collider2D
+	{
+		public Vector2[] points { get; set; } = new Vector2[0];
+	}
+
+	public sealed class EdgeCollider2D : Collider2D
+	{
+		public Vector2[] points { get; set; } = new Vector2[0];
+	}
+
+	public class Collision2D
+	{
+		public Collider2D collider { get; internal set; }
+		public GameObject gameObject => collider?.gameObject;
+		public Transform transform => collider?.transform;
+	}
+
+	public struct RaycastHit2D
+	{
+		Vector2 m_Point, m_Normal;
+		float m_Distance, m_Fraction;
+		int m_ColliderId;
+		internal Collider2D m_Collider => m_ColliderId == 0 ? null : s_Colliders.TryGetValue(m_ColliderId, out Collider2D c) ? c : null;
+		internal static readonly Dictionary<int, Collider2D> s_Colliders = new Dictionary<int, Collider2D>();
+		internal RaycastHit2D(Collider2D c, Vector2 point, float distance)
+		{
+			m_ColliderId = c.GetInstanceID();
+			s_Colliders[m_ColliderId] = c;
+			m_Point = point;
+			m_Normal = Vector2.zero;
+			m_Distance = distance;
+			m_Fraction = 0f;
+		}
+		public Collider2D collider => m_Collider;
+		public Transform transform => collider?.transform;
+		public Vector2 point { get => m_Point; set => m_Point = value; }
+		public Vector2 normal { get => m_Normal; set => m_Normal = value; }
+		public float distance { get => m_Distance; set => m_Distance = value; }
+		public float fraction { get => m_Fraction; set => m_Fraction = value; }
+		public static implicit operator bool(RaycastHit2D hit) => hit.collider != null;
+	}
+
+	public struct ContactFilter2D
+	{
+		public LayerMask layerMask;
+	}
+
+	public struct LayerMask
+	{
+		int m_Mask;
+		public int value { get => m_Mask; set => m_Mask = value; }
+		public static implicit operator int(LayerMask mask) => mask.m_Mask;
+		public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+
+		static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+		public static int NameToLayer(string layerName) => Array.IndexOf(s_Names, layerName) is int i && i >= 0 && layerName != "" ? i : -1;
+		public static int GetMask(params string[] layerNames)
+		{
+			int mask = 0;
+			foreach (string n in layerNames)
+			{
+				int l = NameToLayer(n);
+				if (l >= 0)
+					mask |= 1 << l;
+			}
+			return mask;
+		}
+	}
+
+	public struct SortingLayer
+	{
+		public int id { get; private set; }
+		public string name { get; private set; }
+		public int value => id;
+		public static SortingLayer[] layers => new[] { new SortingLayer { id = 0, name = "Default" } };
+		public static int NameToID(string name) => name == "Default" ? 0 : (name ?? "").GetHashCode();
+		public static int GetLayerValueFromID(int id) => id == 0 ? 0 : 0;
+	}
+
+	// No physics world runs here: queries find no colliders.
+	public static class Physics2D
+	{
+		public static Vector2 gravity { get; set; } = new Vector2(0f, -9.81f);
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) => default;
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) => default;
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) => default;
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask, float minDepth) => default;
+		public static int Raycast(Vector2 origin, Vector2 direction, ContactFilter2D contactFilter, RaycastHit2D[] results) => 0;
+		public static int Raycast(Vector2 origin, Vector2 direction, ContactFilter2D contactFilter, RaycastHit2D[] results, float distance) => 0;
+		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction) => new RaycastHit2D[0];
+		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance) => new RaycastHit2D[0];
+		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask) => new RaycastHit2D[0];
+		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray) => new RaycastHit2D[0];
+		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance) => new RaycastHit2D[0];
+		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance, int layerMask) => new RaycastHit2D[0];
+		public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle) => new Collider2D[0];
+		public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask) => new Collider2D[0];
+	}
+
+	public static class Physics
+	{
+		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { hitInfo = default; return false; }
+		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { hitInfo = default; return false; }
+		public static RaycastHit[] RaycastAll(Ray ray) => new RaycastHit[0];
+	}
+
+	public struct RaycastHit
+	{
+		public Vector3 point { get; set; }
+		public float distance { get; set; }
+		public Transform transform => null;
+	}
+
+	// ---- input ----
+
+	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+
+	public struct Touch
+	{
+		public Vector2 position { get; set; }
+		public TouchPhase phase { get; set; }
+	}
+
+	public enum KeyCode
+	{
+		None = 0, Backspace = 8, Tab = 9, Clear = 12, Return = 13, Pause = 19, Escape = 27, Space = 32,
+		Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
+		A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+		Delete = 127, Keypad0 = 256, Keypad1, Keypad2, Keypad3, Keypad4, Keypad5, Keypad6, Keypad7, Keypad8, Keypad9,
+		KeypadEnter = 271, UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276,
+		F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
+		RightShift = 303, LeftShift = 304, RightControl = 305, LeftControl = 306, RightAlt = 307, LeftAlt = 308,
+		Mouse0 = 323, Mouse1, Mouse2
+	}
+
+	// Headless: no key, button or touch is ever down.
+	public static class Input
+	{
+		public static Touch[] touches => new Touch[0];
+		public static bool GetKey(KeyCode key) => false;
+		public static bool GetKey(string name) => false;
+		public static bool GetKeyDown(KeyCode key) => false;
+		public static bool GetKeyDown(string name) => false;
+	}
+
+	public enum EventType { MouseDown, MouseUp, MouseMove, MouseDrag, KeyDown, KeyUp, ScrollWheel, Repaint, Layout }
+
+	public class Event
+	{
+		public static Event current => null;
+		public EventType type { get; set; }
+	}
+}
