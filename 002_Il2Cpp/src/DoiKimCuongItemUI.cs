@@ -33,7 +33,7 @@ public class DoiKimCuongItemUI : MonoBehaviour
     public void UpdateState(long currentThoiVang)
     {
         // Setup must run first, since config is only set there. A balance exactly equal to
-        // Coin_pay counts as enough.
+        // thoiVang counts as enough.
         bool du = currentThoiVang >= config.thoiVang;
 
         btnDoi.interactable = du;

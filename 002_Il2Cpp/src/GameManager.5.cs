@@ -14,6 +14,20 @@ public partial class GameManager : Singleton<GameManager>
 	/// <summary>
 	/// A struct, so a copy read from a collection must be stored back for any change to persist.
 	/// </summary>
+	/// <summary>
+	/// The flags a player can carry; PlayerManager keeps one id set per flag and uses the value as a
+	/// bit position (1 << flag).
+	/// </summary>
+	public enum FlagPlayer
+	{
+		KhoChien,
+		Pk,
+		KhiCong,
+		GiaTocTrucDiep,
+		GiaToc,
+		ChienTran
+	}
+
 	private struct OutboundSkillRecordHint
 	{
 		public int RecordId;

@@ -11,8 +11,6 @@ public class ItemSlotUI : MonoBehaviour
 {
 	public long IdItem;
 
-	public long idInfoItem;
-
 	public Image BgItem;
 
 	public Image IconItem;
@@ -23,21 +21,7 @@ public class ItemSlotUI : MonoBehaviour
 
 	public SkeletonGraphic bgSpine;
 
-	public Button thisBtn;
-
-	public ItemState itemState;
-
-	public GameObject _bgItemNew;
-
-	public GameObject _collected;
-
 	public long valueCount;
-
-	public Struct_InfoItemSlot _struct_InfoItemSlot;
-
-	public int fakeCuongHoa;
-
-	public string fakeDesScipt;
 
 	/// <summary>
 	/// Shows one gift of a reward list: its item id and, above one, its count.

@@ -61,7 +61,6 @@ public class Login : MonoBehaviour
     /// </summary>
     public void LoginFail(string msg)
     {
-        Debug.Log("Login fail: " + msg);
         CanvasNotice.Instance.ShowTextNotice(msg);
         ActiveInput();
     }

@@ -1,3 +1,4 @@
+using DataResponsePB;
 using UnityEngine;
 
 /// <summary>
@@ -5,4 +6,13 @@ using UnityEngine;
 /// </summary>
 public class MyPlayer : Player
 {
+    public MyPlayerProperties PropertiesMore => _PlayerProperties as MyPlayerProperties;
+
+    /// <summary>
+    /// Takes the basic data the server sends again for this player (name, level, look).
+    /// </summary>
+    public bool UpdatePropertiesBasic(OtherCharacterPB pb)
+    {
+        return _PlayerProperties.SetProperties(pb);
+    }
 }

@@ -139,6 +139,25 @@ public partial class PanelButtonInput : MonoBehaviour, IPointerDownHandler, IPoi
     }
 
     /// <summary>
+    /// Shows the button pressed: smaller and in the pressed color.
+    /// </summary>
+    private void Highlight(RectTransform btn, Image img)
+    {
+        btn.localScale = Vector3.one * PRESS_SCALE;
+        img.color = pressedColor;
+    }
+
+    /// <summary>
+    /// Gives the button back its normal size and color.
+    /// </summary>
+    private void resetUI(RectTransform btn)
+    {
+        btn.localScale = Vector3.one * NORMAL_SCALE;
+        Image img = btn == btnLeft ? imgLeft : btn == btnRight ? imgRight : imgUp;
+        img.color = normalColor;
+    }
+
+    /// <summary>
     /// Only left and right are handled; other directions leave the buttons as they are.
     /// </summary>
     private void ResetDiagonal(Vector3Int dir)

@@ -154,7 +154,7 @@ public class PlayerManager : List<Player>
                 var pPos = p.PositionVisual;
                 pPos.y = 0;
                 float dist = Mathf.Abs(Vector3.Distance(myPos, pPos));
-                Debug.Log("Player id:" + p.Properties.playerId + " -> dist:" + dist);
+                Debug.Log("Player id:" + p.Properties.PlayerID + " -> dist:" + dist);
                 if (dist < dis)
                 {
                     player = p;
@@ -193,34 +193,34 @@ public class PlayerManager : List<Player>
 
     private void ShowBieuTuongGiaToc(bool arg0)
     {
-        var player = this.GetPlayerById(GamePlayController.Instance.MyCamp.Id);
+        var player = this.GetPlayerById(_parent.GetMyId());
         if (player != null)
         {
-            player.SetIconGiaToc(arg0);
+            player.ShowBieuTuongGiaToc(arg0);
         }
     }
 
     private void ShowBangTen(bool arg0)
     {
-        var player = this.GetPlayerById(GamePlayController.Instance.MyCamp.Id);
+        var player = this.GetPlayerById(_parent.GetMyId());
         if (player != null)
         {
-            player.SetNameVisible(arg0);
+            player.ShowBangten(arg0);
         }
     }
 
     private void ShowAura(bool arg0)
     {
-        var player = this.GetPlayerById(GamePlayController.Instance.MyCamp.Id);
+        var player = this.GetPlayerById(_parent.GetMyId());
         if (player != null)
         {
             if (arg0)
             {
-                player.SetEffGiaToc();
+                player.ShowAura(true);
             }
             else
             {
-                player.RemoveEffGiaToc();
+                player.ShowAura(false);
             }
         }
     }
@@ -230,28 +230,23 @@ public class PlayerManager : List<Player>
     /// </summary>
     private void ShowDanhHieu(bool arg0)
     {
-        var player = this.GetPlayerById(GamePlayController.Instance.MyCamp.Id) as MyPlayer;
+        var player = this.GetPlayerById(_parent.GetMyId()) as MyPlayer;
         if (player != null)
         {
             if (arg0)
             {
-                player.SetEffDanhHieu();
+                player.ShowDanhHieu(true);
             }
             else
             {
-                player.RemoveEffDanhHieu();
+                player.ShowDanhHieu(false);
             }
         }
     }
 
     public void InitMyAttributes(DiemTiemNangDataPB pbDiemTiemNang)
     {
-        if (_myAttributes == null)
-        {
-            _myAttributes = new PlayerAttributes();
-        }
-
-        _myAttributes.InitAttribute(pbDiemTiemNang);
+        _myAttributes = new PlayerAttributes(pbDiemTiemNang);
     }
 
     /// <summary>
@@ -260,16 +255,16 @@ public class PlayerManager : List<Player>
     /// </summary>
     public bool AddPlayer(PlayerProperties pp, Transform holder)
     {
-        if (GetPlayerById(pp.playerId) != null)
+        if (GetPlayerById(pp.PlayerID) != null)
         {
             return false;
         }
         else
         {
-            var playerBase = Resources.Load<Player>("Prefabs/Characters/Player_State_" + pp.characterId);
+            var playerBase = Resources.Load<Player>("Prefabs/Characters/Player_State_" + (int)pp.TypeCharacter);
             Player player = UnityEngine.Object.Instantiate(playerBase, holder);
             // The server's 2D position maps X to world X and Y to world Z, with height fixed at 0.
-            player.transform.position = new Vector3(pp.pos.X, 0, pp.pos.Y);
+            player.transform.position = new Vector3(pp.PosSpawn.x, 0, pp.PosSpawn.y);
 
             player.Init(pp, this);
 
@@ -287,9 +282,9 @@ public class PlayerManager : List<Player>
         }
         else
         {
-            var playerBase = Resources.Load<MyPlayer>("Prefabs/Characters/Player_State_" + pp.characterId);
+            var playerBase = Resources.Load<MyPlayer>("Prefabs/Characters/Player_State_" + (int)pp.TypeCharacter);
             _myPlayer = UnityEngine.Object.Instantiate(playerBase, holder);
-            _myPlayer.transform.position = new Vector3(pp.pos.X, 0, pp.pos.Y);
+            _myPlayer.transform.position = new Vector3(pp.PosSpawn.x, 0, pp.PosSpawn.y);
             _myPlayer.Init(pp, this);
 
             Add(_myPlayer);
@@ -307,13 +302,13 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            if (player.Properties.hangdoiId == GamePlayController.Instance.MyCamp.HangdoiId)
+            if (_parent.GetPartyInfo().Friends.Exists(f => f.PlayerId == player.Properties.PlayerID))
             {
                 Debug.LogWarning("======================== Warning remove team member!");
             }
 
             Remove(player);
-            RemoveFlagPlayer(player.Properties.playerId);
+            RemoveFlagPlayer(player.Properties.PlayerID);
             if (player is MyPlayer)
             {
                 _myPlayer = null;
@@ -340,7 +335,7 @@ public class PlayerManager : List<Player>
     {
         Player finder = null;
         finder = this.Find(player =>
-        player.Properties.playerId == playerId
+        player.Properties.PlayerID == playerId
         );
 
         return finder;
@@ -362,7 +357,7 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            player.PartyMove(listToTargets);
+            player.HandlePoints(listToTargets);
         }
     }
 
@@ -371,7 +366,7 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            player.State = state;
+            player.HandleInput(state);
         }
     }
 
@@ -380,7 +375,7 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            player.IdleAt(pos, state);
+            player.HandleIdle(pos, state);
         }
     }
 
@@ -392,7 +387,8 @@ public class PlayerManager : List<Player>
     {
         foreach (var p in this)
         {
-            p.Selected = id == p.Properties.playerId;
+            if (id == p.Properties.PlayerID) p.OnPlayerSelected();
+            else p.OffSelected();
         }
     }
 
@@ -448,7 +444,7 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            player.ModelVisual.SetFlip(left);
+            player.FlipVisual(left);
         }
     }
 
@@ -458,12 +454,12 @@ public class PlayerManager : List<Player>
     /// </summary>
     public void FlipMyVisual(bool left)
     {
-        _myPlayer.ModelVisual.SetFlip(left);
+        _myPlayer.FlipVisual(left);
     }
 
     public void RemoveMyPlayerVisual()
     {
-        GamePlayController.Instance.ShowPositionIndicatorPlayer(false, _myPlayer.PropertiesMore, _myPlayer);
+        _myPlayer.DisposePlayerVisual();
     }
 
     public Transform GetTransformMyPlayer()
@@ -491,20 +487,20 @@ public class PlayerManager : List<Player>
         var p = GetPlayerById(id);
         if (p != null)
         {
-            p.ShowChatBubble(content, out var status);
+            p.HandleChatKhuVuc(content);
         }
     }
 
     public long GetMyCharaterType()
     {
-        return _myPlayer.Properties.characterId;
+        return (long)_myPlayer.Properties.TypeCharacter;
     }
 
     public void UpdatePlayerHandleLogic()
     {
         foreach (var p in this)
         {
-            p.HandleLogic();
+            p.UpdatePlayerHandleLogic();
         }
     }
 
@@ -516,7 +512,7 @@ public class PlayerManager : List<Player>
         foreach (var p in removes)
         {
             Remove(p);
-            RemoveFlagPlayer(p.Properties.playerId);
+            RemoveFlagPlayer(p.Properties.PlayerID);
             if (p is MyPlayer)
             {
                 _myPlayer = null;

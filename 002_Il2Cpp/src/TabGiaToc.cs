@@ -25,7 +25,7 @@ public class TabGiaToc : PopupBase
 
     public override void Close()
     {
-        UiManager.Instance.PopupStack.RemoveLastPopup(this.gameObject);
+        UiManager.Instance.popupStack.Pop();
         Destroy(gameObject);
     }
 
@@ -35,7 +35,7 @@ public class TabGiaToc : PopupBase
     /// </summary>
     public override void Dispose()
     {
-        UiManager.Instance.PopupStack.RemoveLastPopup(this.gameObject);
+        UiManager.Instance.popupStack.Pop();
     }
 
     public override void Init(UiManager _uiManager)
@@ -48,7 +48,7 @@ public class TabGiaToc : PopupBase
         // Selection restarts at the first header. Tabs change only when GetListGiaToc or
         // GetGiaTocInfo is called.
         lastbtnHeader = listBtnHeader[0];
-        GuildManager.SendGuildRequest();
+        Network.SendMsgUtils.GetMyGuild();
     }
 
     public void OnClick_Header_Btn(Button btn)
@@ -211,7 +211,7 @@ public class TabGiaToc : PopupBase
         chuaCoGiaToc = GetChuaCoGiaTocTab();
         if (chuaCoGiaToc != null)
         {
-            chuaCoGiaToc.UpdateDisplay(listGuildInfoPB);
+            chuaCoGiaToc.Show(listGuildInfoPB);
             chuaCoGiaToc.gameObject.SetActive(true);
         }
     }
@@ -231,7 +231,7 @@ public class TabGiaToc : PopupBase
         giaTocThongTin = GetGiaTocThongTin();
         if (giaTocThongTin != null)
         {
-            giaTocThongTin.ShowInfo(guildInfoPBResponse);
+            giaTocThongTin.Show(guildInfoPBResponse);
             giaTocThongTin.gameObject.SetActive(true);
         }
     }
@@ -249,7 +249,7 @@ public class TabGiaToc : PopupBase
         giaTocThanhVien = GetGiaTocThanhVien();
         if (giaTocThanhVien != null)
         {
-            giaTocThanhVien.ShowInfo(guildInfoPBResponse);
+            giaTocThanhVien.Show(guildInfoPBResponse);
             giaTocThanhVien.gameObject.SetActive(true);
         }
     }
@@ -268,9 +268,9 @@ public class TabGiaToc : PopupBase
         giaTocNhanThuat = GetGiaTocNhanThuat();
         if (giaTocNhanThuat != null)
         {
-            // This tab is activated before ShowInfo, the reverse of the info and member tabs.
+            // This tab is activated before Show, the reverse of the info and member tabs.
             giaTocNhanThuat.gameObject.SetActive(true);
-            giaTocNhanThuat.ShowInfo(guildInfoPBResponse);
+            giaTocNhanThuat.Show(guildInfoPBResponse);
 
         }
 

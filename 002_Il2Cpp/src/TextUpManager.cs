@@ -1,4 +1,5 @@
 using UnityEngine;
+using Gameplay.GameplayEnum;
 
 public class TextUpManager
 {

@@ -13,17 +13,16 @@ public partial class UiManager : MonoBehaviour
 {
     public void CallUpDataServerNotive(string note)
     {
-        // Unlike the other calls, this fires the notice event on UI_SV_Base, and this file has no
+        // Unlike the other calls, this fires UiManager's own serverNotiveAction, and this file has no
         // way to add or remove its listeners.
-        UI_SV_Base._UpdateDataNotice?.Invoke(note);
+        serverNotiveAction?.Invoke(note);
     }
 
     public void AddHandleArea(UnityAction<ListAreaInfoPB> unityAction)
     {
-        // The handler joins the event only if one is already registered; when the event is null,
-        // this call only records it as the current handler. Every Add method below follows the
-        // same pattern.
-        if(UiDefaultLoad._UpdateDataArea != null) UiDefaultLoad._UpdateDataArea += unityAction;
+        // The handler joins the event and is recorded as the current handler. Every Add method
+        // below follows the same pattern.
+        UiDefaultLoad._UpdateDataArea += unityAction;
         
         // Overwritten on every call and not cleared by RemoveHandleArea, so it keeps the last
         // handler added even after that handler is removed.
@@ -32,8 +31,7 @@ public partial class UiManager : MonoBehaviour
 
     public void RemoveHandleArea(UnityAction<ListAreaInfoPB> unityAction)
     {
-        // Removing a handler that was never added leaves the event unchanged. Removing the last
-        // one makes the event null, and later Add calls then no longer append.
+        // Removing a handler that was never added leaves the event unchanged.
         if (UiDefaultLoad._UpdateDataArea != null) UiDefaultLoad._UpdateDataArea -= unityAction;
     }
     public void CallUpDataArea(ListAreaInfoPB note)
@@ -46,7 +44,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleListCode(UnityAction<ListPBLongString> unityAction)
     {
-        if (UiDefaultLoad._UpdateListCode != null) UiDefaultLoad._UpdateListCode += unityAction;
+        UiDefaultLoad._UpdateListCode += unityAction;
         UiDefaultLoad._CurrentUpdateListCode = unityAction;
     }
 
@@ -67,7 +65,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandlePhucLoiOnl(UnityAction<PhucLoiDataPB> unityAction)
     {
-        if (UiDefaultLoad._UpdatePhucLoiOnl != null) UiDefaultLoad._UpdatePhucLoiOnl += unityAction;
+        UiDefaultLoad._UpdatePhucLoiOnl += unityAction;
 
         UiDefaultLoad._CurrentUpdatePhucLoiOnl = unityAction;
     }
@@ -83,7 +81,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleThanhTuuData(UnityAction<ThanhTuuPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateThanhTuuData != null) UiDefaultLoad._UpdateThanhTuuData += unityAction;
+        UiDefaultLoad._UpdateThanhTuuData += unityAction;
 
         UiDefaultLoad._CurrentUpdateThanhTuuData = unityAction;
     }
@@ -101,7 +99,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleInfoBossData(UnityAction<BossWordlInfoPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateInfoBossData != null) UiDefaultLoad._UpdateInfoBossData += unityAction;
+        UiDefaultLoad._UpdateInfoBossData += unityAction;
 
         UiDefaultLoad._CurrentUpdateInfoBossData = unityAction;
     }
@@ -117,7 +115,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleInfodiemdanh(UnityAction<PBIntBool> unityAction)
     {
-        if (UiDefaultLoad._UpdateInfodiemdanh != null) UiDefaultLoad._UpdateInfodiemdanh += unityAction;
+        UiDefaultLoad._UpdateInfodiemdanh += unityAction;
 
         UiDefaultLoad._CurrentUpdateInfodiemdanh = unityAction;
     }
@@ -135,7 +133,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleSoLuongPLayerVoDai(UnityAction<PBInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateSoLuongPLayerVoDai != null) UiDefaultLoad._UpdateSoLuongPLayerVoDai += unityAction;
+        UiDefaultLoad._UpdateSoLuongPLayerVoDai += unityAction;
 
         UiDefaultLoad._CurrentUpdateSoLuongPLayerVoDai = unityAction;
     }
@@ -156,7 +154,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleSoLuongPLayerGiaTocChien(UnityAction<PBInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateSoLuongPLayerGiaTocChien != null) UiDefaultLoad._UpdateSoLuongPLayerGiaTocChien += unityAction;
+        UiDefaultLoad._UpdateSoLuongPLayerGiaTocChien += unityAction;
 
         UiDefaultLoad._CurrentUpdateSoLuongPLayerGiaTocChien = unityAction;
     }
@@ -173,7 +171,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateUiSoLuongVp(UnityAction unityAction)
     {
-        if (UiDefaultLoad._UpdateUiSoLuongVp != null) UiDefaultLoad._UpdateUiSoLuongVp += unityAction;
+        UiDefaultLoad._UpdateUiSoLuongVp += unityAction;
 
         UiDefaultLoad._CurrentUpdateUiSoLuongVp = unityAction;
     }
@@ -196,7 +194,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateUiNapTuan(UnityAction<PBListIntInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateUiNapTuan != null) UiDefaultLoad._UpdateUiNapTuan += unityAction;
+        UiDefaultLoad._UpdateUiNapTuan += unityAction;
 
         UiDefaultLoad._CurrentUpdateUiNapTuan = unityAction;
     }
@@ -220,7 +218,7 @@ public partial class UiManager : MonoBehaviour
     /// </summary>
     public void AddHandleUpdateGoiHoTro(UnityAction<PhucLoiDataPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateGoiHoTro != null) UiDefaultLoad._UpdateGoiHoTro += unityAction;
+        UiDefaultLoad._UpdateGoiHoTro += unityAction;
 
         UiDefaultLoad._CurrentUpdateGoiHoTro = unityAction;
     }
@@ -240,7 +238,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateKmTuan(UnityAction<PhucLoiDataPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateKmTuan != null) UiDefaultLoad._UpdateKmTuan += unityAction;
+        UiDefaultLoad._UpdateKmTuan += unityAction;
 
         UiDefaultLoad._CurrentUpdateKmTuan = unityAction;
     }
@@ -257,7 +255,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateGoiNangDong(UnityAction<PhucLoiDataPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateGoiNangDong != null) UiDefaultLoad._UpdateGoiNangDong += unityAction;
+        UiDefaultLoad._UpdateGoiNangDong += unityAction;
 
         UiDefaultLoad._CurrentUpdateGoiNangDong = unityAction;
     }
@@ -275,7 +273,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateGoiGoiNapTet(UnityAction<BattlePassPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateGoiGoiNapTet != null) UiDefaultLoad._UpdateGoiGoiNapTet += unityAction;
+        UiDefaultLoad._UpdateGoiGoiNapTet += unityAction;
 
         UiDefaultLoad._CurrentUpdateGoiGoiNapTet = unityAction;
     }
@@ -294,7 +292,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateGoiHoanTra(UnityAction<PBIntInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateGoiHoanTra != null) UiDefaultLoad._UpdateGoiHoanTra += unityAction;
+        UiDefaultLoad._UpdateGoiHoanTra += unityAction;
 
         UiDefaultLoad._CurrentUpdateGoiHoanTra = unityAction;
     }
@@ -314,7 +312,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateInfoNapLevel(UnityAction<PhucLoiDataPB> unityAction)
     {
-        if (UiDefaultLoad._UpdateInfoNapLevel != null) UiDefaultLoad._UpdateInfoNapLevel += unityAction;
+        UiDefaultLoad._UpdateInfoNapLevel += unityAction;
 
         UiDefaultLoad._CurrentUpdateInfoNapLevel = unityAction;
     }
@@ -336,7 +334,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdateChucvugiatoc(UnityAction<PBIntLong> unityAction)
     {
-        if (UiDefaultLoad._UpdateChucvugiatoc != null) UiDefaultLoad._UpdateChucvugiatoc += unityAction;
+        UiDefaultLoad._UpdateChucvugiatoc += unityAction;
 
         UiDefaultLoad._CurrentUpdateChucvugiatoc = unityAction;
     }
@@ -355,7 +353,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleUpdatetopBossTg(UnityAction<ListPBLongString> unityAction)
     {
-        if (UiDefaultLoad._UpdatetopBossTg != null) UiDefaultLoad._UpdatetopBossTg += unityAction;
+        UiDefaultLoad._UpdatetopBossTg += unityAction;
 
         UiDefaultLoad._CurrentUpdatetopBossTg = unityAction;
     }
@@ -379,7 +377,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandlePhoBanPanel(UnityAction<BattleStatePB> unityAction)
     {
-        if (UiDefaultLoad._UpdatePhoBanPanel != null) UiDefaultLoad._UpdatePhoBanPanel += unityAction;
+        UiDefaultLoad._UpdatePhoBanPanel += unityAction;
 
         UiDefaultLoad._CurrentUpdatePhoBanPanel = unityAction;
     }
@@ -395,7 +393,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleDataGiaTocChienPanel(UnityAction<PBListIntInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateDataGiaTocChienPanel != null) UiDefaultLoad._UpdateDataGiaTocChienPanel += unityAction;
+        UiDefaultLoad._UpdateDataGiaTocChienPanel += unityAction;
 
         UiDefaultLoad._CurrentUpdateDataGiaTocChienPanel = unityAction;
     }
@@ -412,7 +410,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleDataThapPanel(UnityAction<PBInt> unityAction)
     {
-        if (UiDefaultLoad._UpdateDataThapPanel != null) UiDefaultLoad._UpdateDataThapPanel += unityAction;
+        UiDefaultLoad._UpdateDataThapPanel += unityAction;
 
         UiDefaultLoad._CurrentUpdateDataThapPanel = unityAction;
     }
@@ -428,7 +426,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleDataPartyReq(UnityAction<ListCharacterPB> unityAction)
     {
-        if (UiDefaultLoad._UpdatePartyReq != null) UiDefaultLoad._UpdatePartyReq += unityAction;
+        UiDefaultLoad._UpdatePartyReq += unityAction;
 
         UiDefaultLoad._CurrentUpdatePartyReq = unityAction;
     }
@@ -445,7 +443,7 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleLockParty(UnityAction<PBBool> unityAction)
     {
-        if (UiDefaultLoad._UpdateLockParty != null) UiDefaultLoad._UpdateLockParty += unityAction;
+        UiDefaultLoad._UpdateLockParty += unityAction;
 
         UiDefaultLoad._CurrentUpdateLockParty = unityAction;
     }
@@ -614,8 +612,8 @@ public partial class UiManager : MonoBehaviour
         };
     }
 
-    public void SetStateBST(TypeBST type) => stateBST = type;
-    public TypeBST GetStateBST() => stateBST;
+    public void SetStateBST(TypeBST type) => _stateBST = type;
+    public TypeBST GetStateBST() => _stateBST;
     public void ShowPopupOtherDeTu(DataResponsePB.DeTuOtherInfoPB otherCharacterPB)
     {
     }

@@ -144,26 +144,6 @@ namespace DG.Tweening
 	{
 	}
 
-	// A tween of one value read by a getter and written by a setter.
-	public class TweenerCore<T1, T2, TPlugOptions> : Tweener where TPlugOptions : struct
-	{
-		internal DOGetter<T1> getter;
-		internal DOSetter<T1> setter;
-		internal T1 startValue;
-		internal T2 endValue;
-		internal Func<T1, T2, float, T1> lerp;
-
-		internal override void Startup()
-		{
-			startValue = getter();
-		}
-
-		internal override void Apply(float easedProgress)
-		{
-			setter(lerp(startValue, endValue, easedProgress));
-		}
-	}
-
 	public sealed class Sequence : Tween
 	{
 		private sealed class Item
@@ -238,6 +218,26 @@ namespace DG.Tweening
 
 namespace DG.Tweening.Core
 {
+	// A tween of one value read by a getter and written by a setter.
+	public class TweenerCore<T1, T2, TPlugOptions> : Tweener where TPlugOptions : struct
+	{
+		internal DOGetter<T1> getter;
+		internal DOSetter<T1> setter;
+		internal T1 startValue;
+		internal T2 endValue;
+		internal Func<T1, T2, float, T1> lerp;
+
+		internal override void Startup()
+		{
+			startValue = getter();
+		}
+
+		internal override void Apply(float easedProgress)
+		{
+			setter(lerp(startValue, endValue, easedProgress));
+		}
+	}
+
 	public delegate T DOGetter<out T>();
 
 	public delegate void DOSetter<in T>(T pNewValue);

@@ -37,12 +37,6 @@ namespace UnityEngine
 		public bool LoadImage(byte[] data, bool markNonReadable) => LoadImage(data);
 	}
 
-	public class RenderTexture : Texture
-	{
-		public static RenderTexture active { get; set; }
-		public bool Create() => true;
-	}
-
 	public sealed class Sprite : Object
 	{
 		Texture2D m_Texture;
@@ -131,11 +125,6 @@ namespace UnityEngine
 	{
 	}
 
-	public class AnimatorOverrideController : RuntimeAnimatorController
-	{
-		public AnimationClip this[string name] { get => null; set { } }
-	}
-
 	public class Motion : Object { }
 
 	public sealed class AnimationClip : Motion
@@ -160,13 +149,6 @@ namespace UnityEngine
 		public AnimationCurve(params Keyframe[] keys) { this.keys = keys ?? new Keyframe[0]; }
 		public int length => keys.Length;
 		public Keyframe this[int index] => keys[index];
-		public int AddKey(float time, float value)
-		{
-			var list = new List<Keyframe>(keys) { new Keyframe(time, value) };
-			list.Sort((a, b) => a.time.CompareTo(b.time));
-			keys = list.ToArray();
-			return list.FindIndex(k => k.time == time);
-		}
 		// Piecewise linear between keys.
 		public float Evaluate(float time)
 		{
@@ -298,19 +280,6 @@ namespace UnityEngine
 
 		public static AssetBundle LoadFromMemory(byte[] binary) => binary == null ? null : new AssetBundle { name = "bundle" };
 		public static AssetBundle LoadFromMemory(byte[] binary, uint crc) => LoadFromMemory(binary);
-		public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
-		{
-			var r = new AssetBundleCreateRequest { m_Bundle = LoadFromMemory(binary) };
-			r.Schedule(null);
-			return r;
-		}
-		public static AssetBundle LoadFromFile(string path) => File.Exists(path) ? new AssetBundle { name = Path.GetFileNameWithoutExtension(path) } : null;
-		public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-		{
-			var r = new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path) };
-			r.Schedule(null);
-			return r;
-		}
 
 		public Object LoadAsset(string name) => LoadAsset(name, typeof(Object));
 		public T LoadAsset<T>(string name) where T : Object => (T)LoadAsset(name, typeof(T));
@@ -330,12 +299,6 @@ namespace UnityEngine
 			return r;
 		}
 		public bool Contains(string name) => true;
-	}
-
-	public class AssetBundleCreateRequest : AsyncOperation
-	{
-		internal AssetBundle m_Bundle;
-		public AssetBundle assetBundle => m_Bundle;
 	}
 
 	public class AssetBundleRequest : ResourceRequest

@@ -14,7 +14,6 @@ namespace UnityEngine
 		public Renderer() { }
 		public Renderer(IntPtr pointer) : base(pointer) { }
 		public bool enabled { get => m_Enabled; set => m_Enabled = value; }
-		public bool isVisible => m_Enabled && gameObject.activeInHierarchy;
 		public int sortingOrder { get; set; }
 		public string sortingLayerName { get; set; } = "Default";
 		public Material material { get => m_Material ??= new Material(); set => m_Material = value; }
@@ -47,17 +46,6 @@ namespace UnityEngine
 		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
 		public Color endColor { get; set; } = Color.white;
 		public bool loop { get; set; }
-	}
-
-	public class TrailRenderer : Renderer
-	{
-		public float time { get; set; } = 5f;
-		public void Clear() { }
-	}
-
-	public sealed class SpriteMask : Renderer
-	{
-		public Sprite sprite { get; set; }
 	}
 
 	public enum ParticleSystemStopBehavior { StopEmittingAndClear, StopEmitting }
@@ -120,11 +108,6 @@ namespace UnityEngine
 			public float duration { get => m_System.m_Duration; set => m_System.m_Duration = value; }
 		}
 
-		public struct EmissionModule
-		{
-			public bool enabled { get; set; }
-		}
-
 		[SerializeField] internal bool m_Loop = true;
 		[SerializeField] internal float m_Duration = 5f;
 		[SerializeField] internal MinMaxGradient m_StartColor = Color.white;
@@ -135,15 +118,6 @@ namespace UnityEngine
 		[SerializeField] internal bool m_PlayOnAwake = true;
 	}
 
-
-	public struct AnimatorStateInfo
-	{
-		internal int m_Hash;
-		internal float m_Time;
-		public float length => 1f;
-		public float speed => 1f;
-		public bool loop => false;
-	}
 
 
 	// Keeps the state the game sets: parameters and the state last played.
@@ -215,11 +189,6 @@ namespace UnityEngine
 		public void Stop() => m_PlayStart = -1f;
 	}
 
-	public class AudioListener : Behaviour
-	{
-		public static float volume { get; set; } = 1f;
-	}
-
 
 	public class Camera : Behaviour
 	{
@@ -244,23 +213,15 @@ namespace UnityEngine
 
 		public float orthographicSize { get; set; } = 5f;
 		public float depth { get; set; }
-		public int pixelWidth => Screen.width;
-		public int pixelHeight => Screen.height;
 		public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
 
-		float UnitsPerPixel => orthographicSize * 2f / pixelHeight;
-
-		public Vector3 ScreenToWorldPoint(Vector3 position)
+		// An orthographic view centred on the camera, orthographicSize units to half the screen height.
+		public Ray ScreenPointToRay(Vector3 pos)
 		{
+			float unitsPerPixel = orthographicSize * 2f / Screen.height;
 			Vector3 c = transform.position;
-			return new Vector3(c.x + (position.x - pixelWidth / 2f) * UnitsPerPixel, c.y + (position.y - pixelHeight / 2f) * UnitsPerPixel, c.z + position.z);
+			return new Ray(new Vector3(c.x + (pos.x - Screen.width / 2f) * unitsPerPixel, c.y + (pos.y - Screen.height / 2f) * unitsPerPixel, c.z), transform.forward);
 		}
-		public Vector3 WorldToScreenPoint(Vector3 position)
-		{
-			Vector3 c = transform.position;
-			return new Vector3((position.x - c.x) / UnitsPerPixel + pixelWidth / 2f, (position.y - c.y) / UnitsPerPixel + pixelHeight / 2f, position.z - c.z);
-		}
-		public Ray ScreenPointToRay(Vector3 pos) => new Ray(ScreenToWorldPoint(pos), transform.forward);
 	}
 
 
@@ -298,11 +259,6 @@ namespace UnityEngine
 		public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
 		{
 			localPoint = rect.InverseTransformPoint(new Vector3(screenPoint.x, screenPoint.y, 0f));
-			return true;
-		}
-		public static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
-		{
-			worldPoint = new Vector3(screenPoint.x, screenPoint.y, rect.position.z);
 			return true;
 		}
 	}
@@ -344,12 +300,6 @@ namespace UnityEngine
 		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
 	}
 
-	public sealed class CircleCollider2D : Collider2D
-	{
-		public float radius { get; set; } = 0.5f;
-		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, transform.lossyScale * radius * 2f);
-	}
-
 	public enum CapsuleDirection2D { Vertical, Horizontal }
 
 	public sealed class CapsuleCollider2D : Collider2D
@@ -359,45 +309,13 @@ namespace UnityEngine
 		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
 	}
 
-	public sealed class PolygonCollider2D : Collider2D
-	{
-		public Vector2[] points { get; set; } = new Vector2[0];
-	}
-
-	public sealed class EdgeCollider2D : Collider2D
-	{
-		public Vector2[] points { get; set; } = new Vector2[0];
-	}
-
-	public class Collision2D
-	{
-		public Collider2D collider { get; internal set; }
-		public GameObject gameObject => collider?.gameObject;
-		public Transform transform => collider?.transform;
-	}
-
 	public struct RaycastHit2D
 	{
-		Vector2 m_Point, m_Normal;
-		float m_Distance, m_Fraction;
+		Vector2 m_Point;
 		int m_ColliderId;
-		internal Collider2D m_Collider => m_ColliderId == 0 ? null : s_Colliders.TryGetValue(m_ColliderId, out Collider2D c) ? c : null;
 		internal static readonly Dictionary<int, Collider2D> s_Colliders = new Dictionary<int, Collider2D>();
-		internal RaycastHit2D(Collider2D c, Vector2 point, float distance)
-		{
-			m_ColliderId = c.GetInstanceID();
-			s_Colliders[m_ColliderId] = c;
-			m_Point = point;
-			m_Normal = Vector2.zero;
-			m_Distance = distance;
-			m_Fraction = 0f;
-		}
-		public Collider2D collider => m_Collider;
-		public Transform transform => collider?.transform;
+		public Collider2D collider => m_ColliderId != 0 && s_Colliders.TryGetValue(m_ColliderId, out Collider2D c) ? c : null;
 		public Vector2 point { get => m_Point; set => m_Point = value; }
-		public Vector2 normal { get => m_Normal; set => m_Normal = value; }
-		public float distance { get => m_Distance; set => m_Distance = value; }
-		public float fraction { get => m_Fraction; set => m_Fraction = value; }
 		public static implicit operator bool(RaycastHit2D hit) => hit.collider != null;
 	}
 
@@ -415,17 +333,6 @@ namespace UnityEngine
 
 		static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
 		public static int NameToLayer(string layerName) => Array.IndexOf(s_Names, layerName) is int i && i >= 0 && layerName != "" ? i : -1;
-		public static int GetMask(params string[] layerNames)
-		{
-			int mask = 0;
-			foreach (string n in layerNames)
-			{
-				int l = NameToLayer(n);
-				if (l >= 0)
-					mask |= 1 << l;
-			}
-			return mask;
-		}
 	}
 
 	public struct SortingLayer
@@ -441,45 +348,10 @@ namespace UnityEngine
 	// No physics world runs here: queries find no colliders.
 	public static class Physics2D
 	{
-		public static Vector2 gravity { get; set; } = new Vector2(0f, -9.81f);
-		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) => default;
-		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) => default;
 		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) => default;
-		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask, float minDepth) => default;
-		public static int Raycast(Vector2 origin, Vector2 direction, ContactFilter2D contactFilter, RaycastHit2D[] results) => 0;
-		public static int Raycast(Vector2 origin, Vector2 direction, ContactFilter2D contactFilter, RaycastHit2D[] results, float distance) => 0;
-		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction) => new RaycastHit2D[0];
 		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance) => new RaycastHit2D[0];
-		public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask) => new RaycastHit2D[0];
-		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray) => new RaycastHit2D[0];
-		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance) => new RaycastHit2D[0];
 		public static RaycastHit2D[] GetRayIntersectionAll(Ray ray, float distance, int layerMask) => new RaycastHit2D[0];
-		public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle) => new Collider2D[0];
 		public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask) => new Collider2D[0];
-	}
-
-	public static class Physics
-	{
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { hitInfo = default; return false; }
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { hitInfo = default; return false; }
-		public static RaycastHit[] RaycastAll(Ray ray) => new RaycastHit[0];
-	}
-
-	public struct RaycastHit
-	{
-		public Vector3 point { get; set; }
-		public float distance { get; set; }
-		public Transform transform => null;
-	}
-
-	// ---- input ----
-
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
-
-	public struct Touch
-	{
-		public Vector2 position { get; set; }
-		public TouchPhase phase { get; set; }
 	}
 
 	public enum KeyCode
@@ -494,21 +366,14 @@ namespace UnityEngine
 		Mouse0 = 323, Mouse1, Mouse2
 	}
 
-	// Headless: no key, button or touch is ever down.
+	// Headless: no key is ever down.
 	public static class Input
 	{
-		public static Touch[] touches => new Touch[0];
 		public static bool GetKey(KeyCode key) => false;
 		public static bool GetKey(string name) => false;
 		public static bool GetKeyDown(KeyCode key) => false;
 		public static bool GetKeyDown(string name) => false;
 	}
 
-	public enum EventType { MouseDown, MouseUp, MouseMove, MouseDrag, KeyDown, KeyUp, ScrollWheel, Repaint, Layout }
-
-	public class Event
-	{
-		public static Event current => null;
-		public EventType type { get; set; }
-	}
+	public class Event { }
 }

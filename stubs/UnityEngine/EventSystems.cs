@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.EventSystems: pointer event data, handler interfaces, EventSystem, EventTrigger and
-// ExecuteEvents (how the host's typed input reaches the UI: ExecuteEvents.Execute(go, data, pointerClickHandler)).
+// Stand-in for UnityEngine.EventSystems: pointer event data, the handler interfaces, UIBehaviour, raycasters and
+// EventTrigger (its entries fire when its handler methods are called, e.g. by the host for a click).
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -15,40 +15,10 @@ namespace UnityEngine.EventSystems
 	public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
 	public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
 	public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
-	public interface IInitializePotentialDragHandler : IEventSystemHandler { void OnInitializePotentialDrag(PointerEventData eventData); }
-	public interface IDropHandler : IEventSystemHandler { void OnDrop(PointerEventData eventData); }
-	public interface IScrollHandler : IEventSystemHandler { void OnScroll(PointerEventData eventData); }
-	public interface ISelectHandler : IEventSystemHandler { void OnSelect(BaseEventData eventData); }
-	public interface IDeselectHandler : IEventSystemHandler { void OnDeselect(BaseEventData eventData); }
-	public interface ISubmitHandler : IEventSystemHandler { void OnSubmit(BaseEventData eventData); }
-	public interface ICancelHandler : IEventSystemHandler { void OnCancel(BaseEventData eventData); }
 
-
-	public abstract class AbstractEventData
+	public class BaseEventData
 	{
-		protected bool m_Used;
-		public virtual bool used => m_Used;
-		public virtual void Use() => m_Used = true;
-		public virtual void Reset() => m_Used = false;
-	}
-
-	public class BaseEventData : AbstractEventData
-	{
-		public BaseEventData(EventSystem eventSystem) { currentInputModule = eventSystem?.currentInputModule; }
-		public BaseInputModule currentInputModule { get; }
-	}
-
-
-	public struct RaycastResult
-	{
-		GameObject m_GameObject;
-		public GameObject gameObject { get => m_GameObject; set => m_GameObject = value; }
-		public float distance;
-		public int index;
-		public int depth;
-		public int sortingOrder;
-		public bool isValid => m_GameObject != null;
-		public void Clear() => this = default;
+		public BaseEventData(EventSystem eventSystem) { }
 	}
 
 	public class PointerEventData : BaseEventData
@@ -57,9 +27,7 @@ namespace UnityEngine.EventSystems
 
 		public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
 
-		public List<GameObject> hovered = new List<GameObject>();
 		public Vector2 position { get; set; }
-		public Vector2 delta { get; set; }
 		public InputButton button { get; set; }
 	}
 
@@ -68,56 +36,9 @@ namespace UnityEngine.EventSystems
 		public virtual bool IsActive() => isActiveAndEnabled;
 	}
 
-	public abstract class BaseInputModule : UIBehaviour { }
+	public class EventSystem : UIBehaviour { }
 
-	public class EventSystem : UIBehaviour
-	{
-		static readonly List<EventSystem> s_Systems = new List<EventSystem>();
-		GameObject m_Selected;
-
-		public static EventSystem current
-		{
-			get
-			{
-				s_Systems.RemoveAll(s => s == null);
-				return s_Systems.Count > 0 ? s_Systems[0] : null;
-			}
-			set
-			{
-				s_Systems.Remove(value);
-				s_Systems.Insert(0, value);
-			}
-		}
-
-		protected virtual void OnEnable()
-		{
-			if (!s_Systems.Contains(this))
-				s_Systems.Add(this);
-		}
-		protected virtual void OnDisable() => s_Systems.Remove(this);
-
-		public BaseInputModule currentInputModule => GetComponent<BaseInputModule>();
-
-		public void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
-		public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
-		{
-			if (m_Selected == selected)
-				return;
-			GameObject old = m_Selected;
-			m_Selected = selected;
-			if (old != null)
-				ExecuteEvents.Execute(old, pointer, ExecuteEvents.deselectHandler);
-			if (selected != null)
-				ExecuteEvents.Execute(selected, pointer, ExecuteEvents.selectHandler);
-		}
-		public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults) => raycastResults.Clear();
-	}
-
-	public abstract class BaseRaycaster : UIBehaviour
-	{
-		public virtual void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
-	}
-
+	public abstract class BaseRaycaster : UIBehaviour { }
 	public class PhysicsRaycaster : BaseRaycaster { }
 	public class Physics2DRaycaster : PhysicsRaycaster { }
 
@@ -128,8 +49,7 @@ namespace UnityEngine.EventSystems
 	}
 
 	public class EventTrigger : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler, IPointerDownHandler, IPointerUpHandler,
-		IPointerClickHandler, IBeginDragHandler, IDragHandler, IEndDragHandler, IDropHandler, IScrollHandler, ISelectHandler,
-		IDeselectHandler, ISubmitHandler, ICancelHandler
+		IPointerClickHandler, IBeginDragHandler, IDragHandler, IEndDragHandler
 	{
 		[Serializable]
 		public class TriggerEvent : UnityEvent<BaseEventData> { }
@@ -144,7 +64,6 @@ namespace UnityEngine.EventSystems
 		[SerializeField] List<Entry> m_Delegates = new List<Entry>();
 
 		public List<Entry> triggers { get => m_Delegates; set => m_Delegates = value; }
-		[Obsolete] public List<Entry> delegates { get => m_Delegates; set => m_Delegates = value; }
 
 		void Fire(EventTriggerType id, BaseEventData data)
 		{
@@ -161,60 +80,5 @@ namespace UnityEngine.EventSystems
 		public virtual void OnBeginDrag(PointerEventData eventData) => Fire(EventTriggerType.BeginDrag, eventData);
 		public virtual void OnDrag(PointerEventData eventData) => Fire(EventTriggerType.Drag, eventData);
 		public virtual void OnEndDrag(PointerEventData eventData) => Fire(EventTriggerType.EndDrag, eventData);
-		public virtual void OnDrop(PointerEventData eventData) => Fire(EventTriggerType.Drop, eventData);
-		public virtual void OnScroll(PointerEventData eventData) => Fire(EventTriggerType.Scroll, eventData);
-		public virtual void OnSelect(BaseEventData eventData) => Fire(EventTriggerType.Select, eventData);
-		public virtual void OnDeselect(BaseEventData eventData) => Fire(EventTriggerType.Deselect, eventData);
-		public virtual void OnSubmit(BaseEventData eventData) => Fire(EventTriggerType.Submit, eventData);
-		public virtual void OnCancel(BaseEventData eventData) => Fire(EventTriggerType.Cancel, eventData);
-	}
-
-	public static class ExecuteEvents
-	{
-		public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
-
-
-		public static EventFunction<ISelectHandler> selectHandler { get; } = (h, d) => h.OnSelect(d);
-		public static EventFunction<IDeselectHandler> deselectHandler { get; } = (h, d) => h.OnDeselect(d);
-
-		// Calls the handler on every enabled component of target that implements T; true if any did.
-		public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
-		{
-			if (target == null || !target.activeInHierarchy)
-				return false;
-			bool handled = false;
-			foreach (Component c in target.m_Components.ToArray())
-				if (c is T h && (!(c is Behaviour b) || b.isActiveAndEnabled))
-				{
-					handled = true;
-					try
-					{
-						functor(h, eventData);
-					}
-					catch (Exception ex)
-					{
-						Debug.LogException(ex);
-					}
-				}
-			return handled;
-		}
-
-		public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> callbackFunction) where T : IEventSystemHandler
-		{
-			for (Transform t = root != null ? root.transform : null; t != null; t = t.parent)
-				if (Execute(t.gameObject, eventData, callbackFunction))
-					return t.gameObject;
-			return null;
-		}
-
-		public static bool CanHandleEvent<T>(GameObject go) where T : IEventSystemHandler => go != null && go.GetComponent<T>() != null;
-
-		public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
-		{
-			for (Transform t = root != null ? root.transform : null; t != null; t = t.parent)
-				if (CanHandleEvent<T>(t.gameObject))
-					return t.gameObject;
-			return null;
-		}
 	}
 }

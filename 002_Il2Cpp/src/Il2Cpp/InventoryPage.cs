@@ -48,7 +48,7 @@ public partial class InventoryPage : MonoBehaviour
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer means the native method returned null; otherwise the pool supplies a
 		// wrapper for the native list.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -61,7 +61,7 @@ public partial class InventoryPage : MonoBehaviour
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer becomes null; anything else is wrapped through the object pool.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -74,7 +74,7 @@ public partial class InventoryPage : MonoBehaviour
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer becomes null; anything else is wrapped through the object pool.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(intPtr2);
 	}
 
 	[CallerCount(317)]

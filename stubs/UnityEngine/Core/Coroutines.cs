@@ -65,12 +65,6 @@ namespace UnityEngine
 		public override bool keepWaiting => !m_Predicate();
 	}
 
-	public sealed class WaitWhile : CustomYieldInstruction
-	{
-		readonly Func<bool> m_Predicate;
-		public override bool keepWaiting => m_Predicate();
-	}
-
 	public class AsyncOperation : YieldInstruction
 	{
 		Action<AsyncOperation> m_Completed;
@@ -134,14 +128,6 @@ namespace UnityEngine
 		{
 			var a = new Awaitable();
 			a.m_Op.Schedule(null);
-			return a;
-		}
-
-		public static Awaitable WaitForSecondsAsync(float seconds, CancellationToken cancellationToken = default)
-		{
-			var a = new Awaitable();
-			float until = Time.time + seconds;
-			a.m_Op.Schedule(() => Time.time >= until);
 			return a;
 		}
 

@@ -111,11 +111,6 @@ namespace UnityEngine
 		public void SendMessage(string methodName, object value) => Engine.SendMessage(this, methodName, value, true, SendMessageOptions.RequireReceiver);
 		public void SendMessage(string methodName, object value, SendMessageOptions options) => Engine.SendMessage(this, methodName, value, true, options);
 		public void SendMessage(string methodName, SendMessageOptions options) => Engine.SendMessage(this, methodName, null, false, options);
-		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-		{
-			foreach (Transform t in Engine.Subtree(m_Transform, false))
-				Engine.SendMessage(t.m_GameObject, methodName, parameter, parameter != null, SendMessageOptions.DontRequireReceiver);
-		}
 
 		public static GameObject Find(string name) => Engine.FindGameObject(name);
 		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
@@ -125,14 +120,6 @@ namespace UnityEngine
 				if (go.tag == tag)
 					return go;
 			return null;
-		}
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			var list = new List<GameObject>();
-			foreach (GameObject go in Engine.AllGameObjects(false))
-				if (go.tag == tag)
-					list.Add(go);
-			return list.ToArray();
 		}
 	}
 }

@@ -368,11 +368,6 @@ namespace UnityEngine
 			float d = Math.Min(MathF.Abs(Dot(a, b)), 1f);
 			return d > 0.999999f ? 0f : MathF.Acos(d) * 2f * Mathf.Rad2Deg;
 		}
-		public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
-		{
-			float angle = Angle(from, to);
-			return angle == 0f ? to : SlerpUnclamped(from, to, Math.Min(1f, maxDegreesDelta / angle));
-		}
 
 		public bool Equals(Quaternion o) => x == o.x && y == o.y && z == o.z && w == o.w;
 		public override bool Equals(object other) => other is Quaternion q && Equals(q);
@@ -419,20 +414,6 @@ namespace UnityEngine
 				default: return new Color(V, p, q);
 			}
 		}
-		public static void RGBToHSV(Color rgbColor, out float H, out float S, out float V)
-		{
-			float max = rgbColor.maxColorComponent, min = Math.Min(Math.Min(rgbColor.r, rgbColor.g), rgbColor.b), d = max - min;
-			V = max;
-			S = max > 0f ? d / max : 0f;
-			if (d == 0f)
-				H = 0f;
-			else if (max == rgbColor.r)
-				H = ((rgbColor.g - rgbColor.b) / d + 6f) % 6f / 6f;
-			else if (max == rgbColor.g)
-				H = ((rgbColor.b - rgbColor.r) / d + 2f) / 6f;
-			else
-				H = ((rgbColor.r - rgbColor.g) / d + 4f) / 6f;
-		}
 
 		public static Color operator +(Color x, Color y) => new Color(x.r + y.r, x.g + y.g, x.b + y.b, x.a + y.a);
 		public static Color operator -(Color x, Color y) => new Color(x.r - y.r, x.g - y.g, x.b - y.b, x.a - y.a);
@@ -462,30 +443,6 @@ namespace UnityEngine
 		public override bool Equals(object other) => other is Color32 c && Equals(c);
 		public override int GetHashCode() => HashCode.Combine(r, g, b, a);
 		public override string ToString() => "RGBA(" + r + ", " + g + ", " + b + ", " + a + ")";
-	}
-
-	public static class ColorUtility
-	{
-		public static bool TryParseHtmlString(string htmlString, out Color color)
-		{
-			color = default;
-			if (string.IsNullOrEmpty(htmlString))
-				return false;
-			string s = htmlString.TrimStart('#');
-			if (s.Length == 3 || s.Length == 4)
-			{
-				var expanded = new System.Text.StringBuilder();
-				foreach (char ch in s)
-					expanded.Append(ch).Append(ch);
-				s = expanded.ToString();
-			}
-			if ((s.Length != 6 && s.Length != 8) || !uint.TryParse(s, System.Globalization.NumberStyles.HexNumber, null, out uint v))
-				return false;
-			if (s.Length == 6)
-				v = (v << 8) | 0xFF;
-			color = new Color32((byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v);
-			return true;
-		}
 	}
 
 	public struct Rect : IEquatable<Rect>
@@ -545,14 +502,6 @@ namespace UnityEngine
 		public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
 	}
 
-	public struct Ray2D
-	{
-		Vector2 m_Origin, m_Direction;
-		public Vector2 origin { get => m_Origin; set => m_Origin = value; }
-		public Vector2 direction { get => m_Direction; set => m_Direction = value.normalized; }
-		public Vector2 GetPoint(float distance) => m_Origin + m_Direction * distance;
-	}
-
 	public struct Matrix4x4
 	{
 		public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
@@ -560,58 +509,6 @@ namespace UnityEngine
 		public static Matrix4x4 identity => new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
 		public static Matrix4x4 zero => new Matrix4x4();
 
-		public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
-		{
-			Vector3 x = q * new Vector3(s.x, 0f, 0f), y = q * new Vector3(0f, s.y, 0f), z = q * new Vector3(0f, 0f, s.z);
-			return new Matrix4x4 { m00 = x.x, m10 = x.y, m20 = x.z, m01 = y.x, m11 = y.y, m21 = y.z, m02 = z.x, m12 = z.y, m22 = z.z, m03 = pos.x, m13 = pos.y, m23 = pos.z, m33 = 1f };
-		}
-
-		public Vector3 MultiplyPoint3x4(Vector3 p) => new Vector3(
-			m00 * p.x + m01 * p.y + m02 * p.z + m03, m10 * p.x + m11 * p.y + m12 * p.z + m13, m20 * p.x + m21 * p.y + m22 * p.z + m23);
-		public Vector3 MultiplyPoint(Vector3 p)
-		{
-			Vector3 v = MultiplyPoint3x4(p);
-			float w = m30 * p.x + m31 * p.y + m32 * p.z + m33;
-			return w == 0f || w == 1f ? v : v / w;
-		}
-
-		public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
-		{
-			var r = new Matrix4x4();
-			for (int i = 0; i < 4; i++)
-				for (int j = 0; j < 4; j++)
-				{
-					float sum = 0f;
-					for (int k = 0; k < 4; k++)
-						sum += a[i, k] * b[k, j];
-					r[i, j] = sum;
-				}
-			return r;
-		}
-
-		public float this[int row, int column]
-		{
-			get
-			{
-				switch (row + column * 4)
-				{
-					case 0: return m00; case 1: return m10; case 2: return m20; case 3: return m30;
-					case 4: return m01; case 5: return m11; case 6: return m21; case 7: return m31;
-					case 8: return m02; case 9: return m12; case 10: return m22; case 11: return m32;
-					case 12: return m03; case 13: return m13; case 14: return m23; default: return m33;
-				}
-			}
-			set
-			{
-				switch (row + column * 4)
-				{
-					case 0: m00 = value; break; case 1: m10 = value; break; case 2: m20 = value; break; case 3: m30 = value; break;
-					case 4: m01 = value; break; case 5: m11 = value; break; case 6: m21 = value; break; case 7: m31 = value; break;
-					case 8: m02 = value; break; case 9: m12 = value; break; case 10: m22 = value; break; case 11: m32 = value; break;
-					case 12: m03 = value; break; case 13: m13 = value; break; case 14: m23 = value; break; default: m33 = value; break;
-				}
-			}
-		}
 	}
 
 	public struct Mathf
@@ -648,27 +545,7 @@ namespace UnityEngine
 		public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 		public static float LerpUnclamped(float a, float b, float t) => a + (b - a) * t;
 		public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;
-		public static float LerpAngle(float a, float b, float t)
-		{
-			float d = Repeat(b - a, 360f);
-			if (d > 180f)
-				d -= 360f;
-			return a + d * Clamp01(t);
-		}
 		public static float MoveTowards(float current, float target, float maxDelta) => Math.Abs(target - current) <= maxDelta ? target : current + Sign(target - current) * maxDelta;
-		public static float MoveTowardsAngle(float current, float target, float maxDelta)
-		{
-			float d = DeltaAngle(current, target);
-			if (-maxDelta < d && d < maxDelta)
-				return target;
-			return MoveTowards(current, current + d, maxDelta);
-		}
-		public static float SmoothStep(float from, float to, float t)
-		{
-			t = Clamp01(t);
-			t = -2f * t * t * t + 3f * t * t;
-			return to * t + from * (1f - t);
-		}
 		public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime) => SmoothDamp(current, target, ref currentVelocity, smoothTime, float.PositiveInfinity, Time.deltaTime);
 		public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed) => SmoothDamp(current, target, ref currentVelocity, smoothTime, maxSpeed, Time.deltaTime);
 		public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
@@ -692,11 +569,6 @@ namespace UnityEngine
 			return output;
 		}
 		public static float Repeat(float t, float length) => Clamp(t - MathF.Floor(t / length) * length, 0f, length);
-		public static float DeltaAngle(float current, float target)
-		{
-			float d = Repeat(target - current, 360f);
-			return d > 180f ? d - 360f : d;
-		}
 		public static bool Approximately(float a, float b) => Math.Abs(b - a) < Max(1E-06f * Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8f);
 	}
 
@@ -707,14 +579,6 @@ namespace UnityEngine
 		public static float value => (float)s_Random.NextDouble();
 		public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)s_Random.NextDouble() * (maxInclusive - minInclusive);
 		public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : s_Random.Next(minInclusive, maxExclusive);
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				float a = value * 2f * MathF.PI, r = MathF.Sqrt(value);
-				return new Vector2(MathF.Cos(a) * r, MathF.Sin(a) * r);
-			}
-		}
 		public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
 		public static Color ColorHSV() => ColorHSV(0f, 1f, 0f, 1f, 0f, 1f, 1f, 1f);
 		public static Color ColorHSV(float hueMin, float hueMax) => ColorHSV(hueMin, hueMax, 0f, 1f, 0f, 1f, 1f, 1f);

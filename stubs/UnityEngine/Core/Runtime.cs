@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's runtime services: Time, Debug, PlayerPrefs (kept in a file), Application, Screen, Input, attributes, exceptions.
+// Stand-in for UnityEngine's runtime services: Time, Debug (console), PlayerPrefs (kept in a file), Application, Screen, attributes, exceptions.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -50,32 +50,15 @@ namespace UnityEngine
 
 	public enum LogType { Error, Assert, Warning, Log, Exception }
 
-	public interface ILogger
-	{
-		bool logEnabled { get; set; }
-		void Log(object message);
-	}
-
-	sealed class ConsoleLogger : ILogger
-	{
-		public bool logEnabled { get; set; } = true;
-		public void Log(object message) => Debug.Log(message);
-	}
-
 	public static class Debug
 	{
-		public static ILogger unityLogger { get; } = new ConsoleLogger();
-
-		internal static void Write(LogType type, object message, Exception ex = null)
+		static void Write(LogType type, object message)
 		{
-			if (!unityLogger.logEnabled)
-				return;
 			string text = message?.ToString() ?? "Null";
 			if (type == LogType.Log)
 				Console.Out.WriteLine(text);
 			else
 				Console.Error.WriteLine("[" + type + "] " + text);
-			Application.RaiseLog(text, ex?.StackTrace ?? "", type);
 		}
 
 		public static void Log(object message) => Write(LogType.Log, message);
@@ -84,11 +67,8 @@ namespace UnityEngine
 		public static void LogWarning(object message, Object context) => Write(LogType.Warning, message);
 		public static void LogError(object message) => Write(LogType.Error, message);
 		public static void LogError(object message, Object context) => Write(LogType.Error, message);
-		public static void LogException(Exception exception) => Write(LogType.Exception, exception?.GetType().Name + ": " + exception?.Message + "\n" + exception?.StackTrace, exception);
+		public static void LogException(Exception exception) => Write(LogType.Exception, exception?.GetType().Name + ": " + exception?.Message + "\n" + exception?.StackTrace);
 		public static void LogException(Exception exception, Object context) => LogException(exception);
-		public static void Assert(bool condition) { if (!condition) Write(LogType.Assert, "Assertion failed"); }
-		public static void Assert(bool condition, object message) { if (!condition) Write(LogType.Assert, message); }
-		public static void Assert(bool condition, string message) { if (!condition) Write(LogType.Assert, message); }
 	}
 
 	// PlayerPrefs kept in a JSON file: $UNITY_PLAYERPREFS, else ~/.unity-standin/playerprefs.json.
@@ -146,11 +126,6 @@ namespace UnityEngine
 		public static string GetString(string key, string defaultValue) => Data[key] is JValue v && v.Type == JTokenType.String ? (string)v : defaultValue;
 
 		public static bool HasKey(string key) => Data.ContainsKey(key);
-		public static void DeleteKey(string key)
-		{
-			if (Data.Remove(key))
-				Save();
-		}
 		public static void DeleteAll()
 		{
 			Data.RemoveAll();
@@ -174,88 +149,32 @@ namespace UnityEngine
 		}
 	}
 
-	public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17 }
-
-
-
-
 	public static class Application
 	{
-		public delegate void LogCallback(string condition, string stackTrace, LogType type);
-
-		public static event LogCallback logMessageReceived;
-		public static event LogCallback logMessageReceivedThreaded;
-		public static event Action quitting;
-
-		internal static void RaiseLog(string condition, string stackTrace, LogType type)
+		public static string streamingAssetsPath
 		{
-			logMessageReceived?.Invoke(condition, stackTrace, type);
-			logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
+			get
+			{
+				string v = Environment.GetEnvironmentVariable("UNITY_STREAMING_ASSETS");
+				return string.IsNullOrEmpty(v) ? Path.Combine(AppContext.BaseDirectory, "StreamingAssets") : v;
+			}
 		}
-
-		static string Env(string name, string fallback)
-		{
-			string v = Environment.GetEnvironmentVariable(name);
-			return string.IsNullOrEmpty(v) ? fallback : v;
-		}
-
-		public static bool isPlaying => true;
-		public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
-		public static string dataPath => Env("UNITY_DATA_PATH", AppContext.BaseDirectory);
-		public static string streamingAssetsPath => Env("UNITY_STREAMING_ASSETS", Path.Combine(dataPath, "StreamingAssets"));
-		public static string version => Env("UNITY_APP_VERSION", "1.0");
-		public static string identifier => "";
-
-		public static void Quit(int exitCode)
-		{
-			if (PlayerLoopRunner.QuitRequested)
-				return;
-			PlayerLoopRunner.QuitRequested = true;
-			quitting?.Invoke();
-			Engine.BroadcastAll("OnApplicationQuit", null);
-		}
-
 	}
-
-
-	public enum FullScreenMode { ExclusiveFullScreen, FullScreenWindow, MaximizedWindow, Windowed }
 
 	public struct Resolution
 	{
 		public int width { get; set; }
 		public int height { get; set; }
-		public int refreshRate { get; set; }
-		public override string ToString() => width + " x " + height;
 	}
 
 	public static class Screen
 	{
-		public static int width { get; private set; } = 1280;
-		public static int height { get; private set; } = 720;
-		public static bool fullScreen { get; set; }
-		public static FullScreenMode fullScreenMode { get; set; } = FullScreenMode.Windowed;
-		public static Resolution currentResolution => new Resolution { width = width, height = height, refreshRate = 60 };
-		public static Resolution[] resolutions => new[] { currentResolution };
-		public static void SetResolution(int width, int height, bool fullscreen)
-		{
-			Screen.width = width;
-			Screen.height = height;
-			fullScreen = fullscreen;
-		}
-		public static void SetResolution(int width, int height, FullScreenMode fullscreenMode)
-		{
-			SetResolution(width, height, fullscreenMode != FullScreenMode.Windowed);
-			fullScreenMode = fullscreenMode;
-		}
+		public static int width => 1280;
+		public static int height => 720;
+		public static Resolution currentResolution => new Resolution { width = width, height = height };
 	}
 
-	public static class SleepTimeout
-	{
-	}
-
-	public static class QualitySettings
-	{
-	}
+	public static class QualitySettings { }
 
 	public static class GUIUtility
 	{
@@ -267,10 +186,6 @@ namespace UnityEngine
 		public string text { get; set; } = "";
 		public void SelectAll() { }
 		public void Copy() => GUIUtility.systemCopyBuffer = text;
-	}
-
-	public static class SystemInfo
-	{
 	}
 
 	public class UnityException : Exception
@@ -285,14 +200,6 @@ namespace UnityEngine
 		public MissingReferenceException(string message) : base(message) { }
 	}
 
-	public class MissingComponentException : Exception
-	{
-	}
-
-	public class UnassignedReferenceException : Exception
-	{
-	}
-
 	// ---- attributes ----
 	[AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
@@ -300,9 +207,7 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)] public class HeaderAttribute : PropertyAttribute { public readonly string header; public HeaderAttribute(string header) { this.header = header; } }
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)] public class TooltipAttribute : PropertyAttribute { public readonly string tooltip; public TooltipAttribute(string tooltip) { this.tooltip = tooltip; } }
 	[AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : PropertyAttribute { public readonly float min, max; public RangeAttribute(float min, float max) { this.min = min; this.max = max; } }
-	[AttributeUsage(AttributeTargets.Field)] public sealed class MinAttribute : PropertyAttribute { public readonly float min; public MinAttribute(float min) { this.min = min; } }
-	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = true)] public class SpaceAttribute : PropertyAttribute { public readonly float height; public SpaceAttribute() { height = 8f; } public SpaceAttribute(float height) { this.height = height; } }
-	[AttributeUsage(AttributeTargets.Field)] public sealed class DelayedAttribute : PropertyAttribute { }
+	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)] public class SpaceAttribute : PropertyAttribute { public SpaceAttribute(float height) { } }
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class RequireComponent : Attribute
 	{
@@ -312,7 +217,7 @@ namespace UnityEngine
 		public RequireComponent(Type requiredComponent, Type requiredComponent2, Type requiredComponent3) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; m_Type2 = requiredComponent3; }
 	}
 	[AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
-	[AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } public AddComponentMenu(string menuName, int order) { } }
+	[AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 	[AttributeUsage(AttributeTargets.Class)] public sealed class CreateAssetMenuAttribute : Attribute { public string menuName { get; set; } public string fileName { get; set; } public int order { get; set; } }
 }
 

@@ -105,20 +105,6 @@ namespace UnityEngine
 			list.Insert(Math.Clamp(index, 0, list.Count), this);
 		}
 
-		public bool IsChildOf(Transform parent)
-		{
-			for (Transform t = this; t != null; t = t.m_Parent)
-				if (t == parent)
-					return true;
-			return false;
-		}
-
-		public void DetachChildren()
-		{
-			foreach (Transform c in m_Children.ToArray())
-				c.SetParent(null);
-		}
-
 		public IEnumerator GetEnumerator() => m_Children.ToArray().GetEnumerator();
 
 		// placement
@@ -156,17 +142,6 @@ namespace UnityEngine
 			return new Vector3(Div(v.x, s.x), Div(v.y, s.y), Div(v.z, s.z));
 		}
 
-		public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-		{
-			this.position = position;
-			this.rotation = rotation;
-		}
-		public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
-		{
-			this.localPosition = localPosition;
-			this.localRotation = localRotation;
-		}
-
 
 		public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
 		public void Rotate(Vector3 eulers, Space relativeTo)
@@ -188,12 +163,6 @@ namespace UnityEngine
 			else
 				rotation = q * rotation;
 		}
-		public void RotateAround(Vector3 point, Vector3 axis, float angle)
-		{
-			Quaternion q = Quaternion.AngleAxis(angle, axis);
-			position = point + q * (position - point);
-			rotation = q * rotation;
-		}
 	}
 
 	public sealed class RectTransform : Transform
@@ -203,7 +172,6 @@ namespace UnityEngine
 		[SerializeField] Vector2 m_SizeDelta = new Vector2(100f, 100f);
 		[SerializeField] Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
 
-		public enum Edge { Left, Right, Top, Bottom }
 		public enum Axis { Horizontal, Vertical }
 
 		public RectTransform() { }
@@ -248,22 +216,6 @@ namespace UnityEngine
 			else
 				m_SizeDelta.y = size;
 		}
-		public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size) =>
-			SetSizeWithCurrentAnchors(edge == Edge.Left || edge == Edge.Right ? Axis.Horizontal : Axis.Vertical, size);
 
-		public void GetLocalCorners(Vector3[] fourCornersArray)
-		{
-			Rect r = rect;
-			fourCornersArray[0] = new Vector3(r.xMin, r.yMin);
-			fourCornersArray[1] = new Vector3(r.xMin, r.yMax);
-			fourCornersArray[2] = new Vector3(r.xMax, r.yMax);
-			fourCornersArray[3] = new Vector3(r.xMax, r.yMin);
-		}
-		public void GetWorldCorners(Vector3[] fourCornersArray)
-		{
-			GetLocalCorners(fourCornersArray);
-			for (int i = 0; i < 4; i++)
-				fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
-		}
 	}
 }
