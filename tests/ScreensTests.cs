@@ -1,6 +1,7 @@
 using System.Reflection;
 using TMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -12,10 +13,12 @@ public class ScreensTests
 	[Fact]
 	public void TextNoticeShowsMessageThenHides()
 	{
-		var notice = new GameObject("CanvasNotice").AddComponent<CanvasNotice>();
+		// A scene loaded by an earlier test may hold the notice already; the singleton keeps the first one.
+		GameObject own = CanvasNotice.Instance == null ? new GameObject("CanvasNotice", typeof(CanvasNotice)) : null;
 		PlayerLoopRunner.Step(0.1f);
+		var notice = CanvasNotice.Instance;
 
-		CanvasNotice.Instance.ShowTextNotice("Sai mật khẩu");
+		notice.ShowTextNotice("Sai mật khẩu");
 		PlayerLoopRunner.Step(0.1f);
 		Assert.True(notice.textNoticeObj.activeSelf);
 		Assert.Equal("Sai mật khẩu", notice.textNoticeTxt.text);
@@ -24,7 +27,8 @@ public class ScreensTests
 			PlayerLoopRunner.Step(0.1f);
 		Assert.False(notice.textNoticeObj.activeSelf);
 
-		Object.Destroy(notice.gameObject);
+		if (own != null)
+			Object.Destroy(own);
 		PlayerLoopRunner.Step(0.1f);
 	}
 
@@ -84,6 +88,36 @@ public class ScreensTests
 		Assert.False(btn.gameObject.activeSelf);
 		Assert.True(Field<GameObject>(row, "objDaNhan").activeSelf);
 		Object.Destroy(row.gameObject);
+	}
+
+	// The jump pad splits the screen by touch x (left of 42 %, right of 58 %, forward between), shows the
+	// touched button pressed, and on release restores the buttons and clears the direction after its buffer.
+	[Fact]
+	public void JumpPadTurnsTouchIntoDirection()
+	{
+		var pad = new GameObject("PanelButtonInput").AddComponent<PanelButtonInput>();
+		PlayerLoopRunner.Step(0.02f);
+		var touch = new PointerEventData(null);
+
+		touch.position = new Vector2(Screen.width * 0.2f, 10);
+		pad.OnPointerDown(touch);
+		Assert.Equal(Vector3Int.left, pad.direction);
+		Assert.Equal(0.9f, Field<RectTransform>(pad, "btnLeft").localScale.x, 3);
+
+		touch.position = new Vector2(Screen.width * 0.5f, 10);
+		pad.OnPointerDown(touch);
+		Assert.Equal(Vector3Int.forward, pad.direction);
+
+		touch.position = new Vector2(Screen.width * 0.9f, 10);
+		pad.OnPointerDown(touch);
+		Assert.Equal(Vector3Int.right, pad.direction);
+
+		pad.OnPointerUp(touch);
+		Assert.Equal(1f, Field<RectTransform>(pad, "btnRight").localScale.x, 3);
+		for (int i = 0; i < 5; i++)
+			PlayerLoopRunner.Step(0.02f);
+		Assert.Equal(Vector3Int.zero, pad.direction);
+		Object.Destroy(pad.gameObject);
 	}
 
 	static T Field<T>(object owner, string name) =>

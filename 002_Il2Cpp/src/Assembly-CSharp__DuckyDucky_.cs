@@ -283,6 +283,11 @@ public abstract class PopupBase : MonoBehaviour
 	protected PopupBase(IntPtr pointer) : base(pointer) { }
 
 	protected UiManager uiManager;
+
+	/// <summary>
+	/// Set by popups that wait for an answer (Register, SetPassLv2): false while shown and waiting.
+	/// </summary>
+	protected bool isDone;
 }
 
 public abstract class Panelbase : MonoBehaviour

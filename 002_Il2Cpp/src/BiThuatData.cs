@@ -9,10 +9,10 @@ public class BiThuatData
     public BiThuatData(ListSkillDataPB pb)
     {
         _listData = new Dictionary<int, SkillInfoPB>();
-        foreach (var bt in pb.BthuatInfos)
+        foreach (var bt in pb.listSkills)
         {
             // A repeated id makes Add throw, so the server list must not repeat ids.
-            _listData.Add(bt.id, bt);
+            _listData.Add(bt.Id, bt);
         }
     }
 

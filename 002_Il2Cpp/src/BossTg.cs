@@ -22,7 +22,6 @@ public class BossTg : PopupBase
 
 	public override void Close()
 	{
-		IsShowing = false;
 	}
 
 	public override void Dispose()
@@ -44,13 +43,9 @@ public class BossTg : PopupBase
 
 	public override void Show()
 	{
-		// Moved to the front even when the USERID check below returns early.
 		transform.SetAsLastSibling();
 
-		if (string.IsNullOrEmpty(Util.USERID))
-			return;
 		this.gameObject.SetActive(true);
-		IsShowing = true;
 	}
 
 	public void Show(TypeBattle phoBanActionState)

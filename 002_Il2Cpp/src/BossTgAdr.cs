@@ -20,7 +20,6 @@ public class BossTgAdr : PopupBase
 
 	public override void Close()
 	{
-		IsShowing = false;
 	}
 
 	public override void Dispose()
@@ -42,14 +41,9 @@ public class BossTgAdr : PopupBase
 
 	public override void Show()
 	{
-		// Brought to the front before the USERID check, so this happens even when nothing is
-		// shown.
 		transform.SetAsLastSibling();
 
-		if (string.IsNullOrEmpty(Util.USERID))
-			return;
 		this.gameObject.SetActive(true);
-		IsShowing = true;
 	}
 
 	public void Show(TypeBattle phoBanActionState)

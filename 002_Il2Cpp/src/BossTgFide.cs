@@ -19,7 +19,6 @@ public class BossTgFide : PopupBase
 
 	public override void Close()
 	{
-		IsShowing = false;
 	}
 
 	public override void Dispose()
@@ -40,13 +39,9 @@ public class BossTgFide : PopupBase
 
 	public override void Show()
 	{
-		// Reordered before the USERID check, so the reorder happens even when showing is refused.
 		transform.SetAsLastSibling();
 
-		if (string.IsNullOrEmpty(Util.USERID))
-			return;
 		this.gameObject.SetActive(true);
-		IsShowing = true;
 	}
 
 	public void Show(TypeBattle phoBanActionState)

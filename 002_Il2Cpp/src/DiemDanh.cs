@@ -5,6 +5,7 @@ using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using UnityEngine;
 using UnityEngine.Networking;
+using Newtonsoft.Json;
 using Debug = UnityEngine.Debug;
 
 public class DiemDanh : PopupBase, IEnhancedScrollerDelegate
@@ -53,7 +54,7 @@ public class DiemDanh : PopupBase, IEnhancedScrollerDelegate
         {
             string jsonString = textAsset.text;
             Debug.Log(jsonString);
-            List<DiemDanhJson> test = JsonList.FromJson<DiemDanhJson>(jsonString);
+            List<DiemDanhJson> test = JsonConvert.DeserializeObject<List<DiemDanhJson>>(jsonString);
             _data = new SmallList<DiemDanhJson>();
             foreach (var item in test)
             {
@@ -106,8 +107,8 @@ public class DiemDanh : PopupBase, IEnhancedScrollerDelegate
     /// </summary>
     public void Setupdate(DataResponsePB.PBIntBool pBIntBool)
     {
-        daylogin = pBIntBool.Number;
-        collected = pBIntBool.Bool;
+        daylogin = pBIntBool.Value1;
+        collected = pBIntBool.Value2;
         Debug.Log("sodaylog "+daylogin + "collect "+ collected);
 
         scroller.ReloadData(daylogin);

@@ -14,20 +14,14 @@ using UnityEngine;
 
         public EnemyData(DataResponsePB.EnemyDataPB pb)
         {
-            idInMap = pb.id;
+            idInMap = pb.idInMap;
             enemyId = (int) pb.enemyId;
             
-            cx = pb.cx;
-            cy = pb.cy;
-            currentHP = pb.currentHp;
+            cx = pb.Cx;
+            cy = pb.Cy;
+            currentHP = pb.currentHP;
             Debug.Log("hp: " + currentHP);
-            ListEffect = new Dictionary<int, int>();
-            // Effects arrive as alternating effect id and value pairs; an odd count or a repeated
-            // id throws. Unlike guild techs, id 0 is kept.
-            for (int i = 0; i < pb.listEffect.Data.Count; i+=2)
-            {
-                ListEffect.Add((int)pb.listEffect.Data[i].val, (int)pb.listEffect.Data[i+1].val);
-            }
+            ListEffect = new Dictionary<int, int>(pb.mapHieuUngs);
         }
     }
 

@@ -45,65 +45,46 @@ public class EquipData
         try
         {
             id = pb.Id;
-            infoId = pb.InfoId;
+            infoId = pb.infoId;
             type = (TypeEquip)pb.Type;
-            timeRemove = pb.TimeRemove;
-            timeRemoveNoCount = pb.TimeRemoveNoCount;
+            timeRemove = pb.timeRemain;
+            timeRemoveNoCount = pb.timeRemainNoCount;
             expired = pb.Expired;
             level = pb.Level;
             state = (ItemState)pb.State;
-            playerId = pb.PlayerId;
+            playerId = pb.playerId;
             star = pb.Star;
-            tinhAnh = pb.Tinhanh;
-            PropertiesClass = pb.PropertiesClass;
-            typeSpecial = pb.TypeSpecialEquip;
-            CanGiaHan = pb.CanGiaHan;
-            HetHan = pb.HetHan;
-            coHanSuDung = pb.CoHanSuDung;
-            canTrade = pb.CanTrade;
+            CanGiaHan = pb.canGiaHan;
+            canTrade = pb.canTrade;
             propsKichAn = new Dictionary<int, int>();
-            var dicKichAn = pb.PropsKichAn;
-            foreach (var d in dicKichAn)
-            {
-                propsKichAn[d.Key] = d.Value;
-            }
             propsMain = new Dictionary<int, int>();
-            var dicMain = pb.PropsMain;
+            var dicMain = pb.propsMains;
             foreach (var d in dicMain)
             {
                 propsMain[d.Key] = d.Value;
             }
             propsSub = new Dictionary<int, int>();
-            var dicSub = pb.PropsSub;
+            var dicSub = pb.propsSubs;
             foreach (var d in dicSub)
             {
                 propsSub[d.Key] = d.Value;
             }
             propsThanThanh = new Dictionary<int, int>();
-            var dicThanThanh = pb.PropsThanThanh;
+            var dicThanThanh = pb.propsThanThanhs;
             foreach (var d in dicThanThanh)
             {
                 propsThanThanh[d.Key] = d.Value;
             }
             propsThucTinh = new Dictionary<int, InfoBuff>();
-            var dicPropsThucTinh = pb.PropsThucTinh;
+            var dicPropsThucTinh = pb.propsThucTinhs;
             foreach (var d in dicPropsThucTinh)
             {
-                // ValueBonus wins when positive; otherwise ValueBonusLevel is used. For example,
-                // ValueBonus 0 and ValueBonusLevel 5 give a bonus of 5.
-                var infoBuff = new InfoBuff(d.Value.TypeBuff, d.Value.ValueBuff, d.Value.ValueBonus > 0 ? d.Value.ValueBonus : d.Value.ValueBonusLevel);
+                var infoBuff = new InfoBuff(d.Value.Key, d.Value.Value);
                 propsThucTinh[d.Key] = infoBuff;
             }
-            // The dictionary indexer throws if infoId is absent. The catch then leaves EquipInfo,
-            // ListNgocKham, ItemInfo and typeCharUse unset.
-            EquipInfo = Constants.dataEquipInfo[infoId];
-            ListNgocKham = new long[pb.ListNgocKham.Count];
-            for (int i = 0; i < pb.ListNgocKham.Count; i++)
-            {
-                ListNgocKham[i] = pb.ListNgocKham[i];
-            }
-            ItemInfo = DataManager.Instance.GetItemInfo(infoId);
-            typeCharUse = pb.TypeCharUseEqipment;
+            ListNgocKham = pb.listNgocKhams == null ? new long[0] : (long[])pb.listNgocKhams.Clone();
+            ItemInfo = UtilityCode.GetItemInfoJson(infoId);
+            typeCharUse = pb.typeUse;
         }
         catch
         {
@@ -164,12 +145,10 @@ public class EquipData
                 propsThucTinh[d.Key] = infoBuff;
             }
         }
-        // This is looked up again by infoId rather than copied. There is no catch here, so a
-        // missing id throws to the caller.
-        EquipInfo = Constants.dataEquipInfo[infoId];
+        EquipInfo = newData.EquipInfo;
         // The array is shared with newData, so writing an element shows in both objects.
         ListNgocKham = newData.ListNgocKham;
-        ItemInfo = DataManager.Instance.GetItemInfo(infoId);
+        ItemInfo = UtilityCode.GetItemInfoJson(infoId);
         canTrade = newData.canTrade;
         typeCharUse = newData.typeCharUse;
     }

@@ -32,35 +32,24 @@ public class GuildProperties
 
     public GuildProperties(DataResponsePB.GuildInfoPBResponse pb)
     {
-        Id = (int)pb.id;
+        Id = pb.Id;
         flagId = pb.flagId;
-        Name = pb.name;
+        Name = pb.Name;
         masterId = pb.masterId;
         masterName = pb.masterName;
-        Slogan = pb.slogan;
-        Level = pb.level;
-        Exp = pb.exp;
+        Slogan = pb.Slogan;
+        Level = pb.Level;
+        Exp = pb.Exp;
         guildGold = pb.guildGold;
         numberThamGiaPhoBan = pb.numberThamGiaPhoBan;
         timeCreate = pb.timeCreate;
         currentMember = pb.currentMember;
         maxMember = pb.maxMember;
-        Power = pb.power;
+        Power = pb.Power;
         numberWaitJoin = pb.numberWaitJoin;
-        typeMember = pb.type;
-        Rank = pb.rank;
-        guildTechMaps = new Dictionary<int, int>();
-        var _data = pb.listTech.Data;
-        // listTech is a flat list of alternating tech id and level, so it is read in pairs; an odd
-        // count makes the i + 1 read throw.
-        for (int i = 0; i < _data.Count; i+=2)
-        {
-            var keyTech = (int)_data[i].val;
-            var valueTech = (int)_data[i + 1].val;
-            // Id 0 is skipped; a repeated nonzero id makes Add throw.
-            if(keyTech != 0)
-                guildTechMaps.Add(keyTech, valueTech);
-        }
+        typeMember = pb.typeMember;
+        Rank = pb.Rank;
+        guildTechMaps = new Dictionary<int, int>(pb.guildTechMaps);
     }
 
     /// <summary>
@@ -105,8 +94,8 @@ public class GuildProperties
 
     public void GuildUpLevel(DataResponsePB.PBIntIntLong pb)
     {
-        Level = (int)pb.ByInt2;
-        Exp = (int)pb.ByInt3;
-        guildGold = pb.ByLong1;
+        Level = pb.Value1;
+        Exp = pb.Value2;
+        guildGold = pb.Value3;
     }
 }

@@ -11,7 +11,7 @@ public class NpcData
     {
         try
         {
-            npcId = pb.NpcId;
+            npcId = pb.npcId;
             cx = pb.Cx;
             cy = pb.Cy;
         }

@@ -17,12 +17,12 @@ public class PartyInfo
     {
         Lock = pb.Lock;
         Friends = new List<PartyInfoCharacter>();
-        foreach (var o in pb.ListProperty)
+        foreach (var o in pb.Friends)
         {
-            var p = new PartyInfoCharacter(o, pb.IdCaptain, myId);
+            var p = new PartyInfoCharacter(o, pb.masterId, myId);
             // The captain is matched on idShow, not PlayerId. MasterId stays 0 when no member
             // matches.
-            if (p.idShow == pb.IdCaptain)
+            if (p.idShow == pb.masterId)
             {
                 MasterId = p.idShow;
             }

@@ -29,36 +29,32 @@ public class PartyInfoCharacter
     public PartyInfoCharacter(InfoCharacterPB pb)
     {
         IsLocalPlayer = false;
-        PlayerId = pb.General.Id;
-        PlayerClass = pb.General.ClassType;
-        PlayerName = pb.General.Name;
-        PlayerLevel = pb.General.Level;
-        PlayerSkinId = (int)pb.General.SkinID;
-        PlayerIsOnline = pb.IsOnline;
-        GuildName = pb.NameGuild;
+        PlayerId = pb.playerId;
+        PlayerCharacter = pb.Character;
+        PlayerName = pb.Name;
+        PlayerLevel = pb.Level;
+        PlayerSkinId = pb.skinId;
+        PlayerIsOnline = pb.Online;
+        GuildName = pb.guildName;
         PlayerIsMaster = false;
-        CurrentHp = pb.CurrentHp;
-        MaxHp = pb.MaxHp;
     }
 
     /// <summary>
-    /// Master and local flags compare against General.Id. PartyInfo matches the captain on IdShow
-    /// instead.
+    /// Master and local flags compare against playerId; the message carries no separate idShow, so
+    /// idShow is the player id too.
     /// </summary>
     public PartyInfoCharacter(InfoCharacterPB pb, long masterId, long myId)
     {
-        PlayerId = pb.General.Id;
-        PlayerClass = pb.General.ClassType;
-        PlayerName = pb.General.Name;
-        PlayerLevel = pb.General.Level;
-        PlayerSkinId = (int)pb.General.SkinID;
-        PlayerIsOnline = pb.IsOnline;
-        GuildName = pb.NameGuild;
-        PlayerIsMaster = masterId == pb.General.Id;
-        IsLocalPlayer = myId == pb.General.Id;
-        idShow = pb.IdShow;
-        CurrentHp = pb.CurrentHp;
-        MaxHp = pb.MaxHp;
+        PlayerId = pb.playerId;
+        PlayerCharacter = pb.Character;
+        PlayerName = pb.Name;
+        PlayerLevel = pb.Level;
+        PlayerSkinId = pb.skinId;
+        PlayerIsOnline = pb.Online;
+        GuildName = pb.guildName;
+        PlayerIsMaster = masterId == pb.playerId;
+        IsLocalPlayer = myId == pb.playerId;
+        idShow = pb.playerId;
     }
 
     /// <summary>
@@ -67,11 +63,11 @@ public class PartyInfoCharacter
     /// </summary>
     public PartyInfoCharacter(MyPlayerProperties myProperties)
     {
-        PlayerId = (long)myProperties.Id;
-        PlayerClass = myProperties.Class;
-        PlayerName = myProperties.Name;
-        PlayerLevel = myProperties.Level;
-        PlayerSkinId = (int)myProperties.SkinId;
+        PlayerId = myProperties.PlayerID;
+        PlayerClass = myProperties.TypeClassCharacter;
+        PlayerName = myProperties.PlayerName;
+        PlayerLevel = (int)myProperties.PlayerLevel;
+        PlayerSkinId = (int)myProperties.SkinID;
         PlayerIsOnline = true;
         GuildName = "guildName";
         PlayerIsMaster = false;

@@ -40,29 +40,27 @@ public class SkillProperties
     /// </summary>
     public SkillProperties(DataResponsePB.SkillInfoPB skillInfoPb)
     {
-        IdSkill            = skillInfoPb.IDSkill;
-        IdCharacter        = skillInfoPb.IDCharacter;
-        IndexSkill         = skillInfoPb.IndexSkill;
-        TypeSkill          = skillInfoPb.TypeSkill;
-        LevelSkill         = skillInfoPb.LevelSkill;
+        IdSkill            = skillInfoPb.idSkill;
+        IdCharacter        = skillInfoPb.idCharacter;
+        IndexSkill         = skillInfoPb.Id;
+        TypeSkill          = skillInfoPb.Type;
+        LevelSkill         = skillInfoPb.Level;
         Cooldown           = skillInfoPb.Cooldown;
-        RangeCast          = skillInfoPb.RangeCast;
-        ManaCost           = skillInfoPb.ManaCost;
-        NameSkill          = skillInfoPb.NameSkill;
-        LevelRequire       = skillInfoPb.LevelRequire;
-        MaxNumberTarget    = skillInfoPb.MaxNumberTarget;
-        RadiusSkill        = skillInfoPb.RadiusSkill;
-        TypeAttack         = skillInfoPb.TypeAttack;
-        DamageSkill        = skillInfoPb.DamageSkill;
+        RangeCast          = skillInfoPb.Range;
+        ManaCost           = skillInfoPb.Mana;
+        NameSkill          = skillInfoPb.Name;
+        LevelRequire       = skillInfoPb.levelRequire;
+        MaxNumberTarget    = skillInfoPb.numberInfluence;
+        RadiusSkill        = skillInfoPb.rangeInfluence;
+        TypeAttack         = skillInfoPb.typeRange;
+        DamageSkill        = skillInfoPb.Damage;
         Value1             = skillInfoPb.Value1;
         Value2             = skillInfoPb.Value2;
         Value3             = skillInfoPb.Value3;
-        DurationTime       = skillInfoPb.DurationTime;
+        DurationTime       = skillInfoPb.duringTime;
         
-        numberItemUpgrade  = skillInfoPb.numberItemUpgrade;
-        // The names differ from the message: itemUpgrade2 takes SkillUpgrade2ItemID and
-        // numberUpgrade2 takes SkillUpgrade2NumberItem.
-        itemUpgrade2 = skillInfoPb.SkillUpgrade2ItemID;
-        numberUpgrade2 = skillInfoPb.SkillUpgrade2NumberItem;
+        numberItemUpgrade  = skillInfoPb.itemUpgrade;
+        itemUpgrade2 = skillInfoPb.itemUpgrade2;
+        numberUpgrade2 = skillInfoPb.numberUpgrade2;
     }
 }

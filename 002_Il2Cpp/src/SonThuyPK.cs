@@ -16,7 +16,6 @@ public class SonThuyPK : PopupBase
     public override void Close()
     {
         base.Close();
-        MonoManager.Instance.BackAbleAction -= Close;
     }
 
     public override void Dispose()
@@ -40,7 +39,6 @@ public class SonThuyPK : PopupBase
     public override void Show()
     {
         base.Show();
-        MonoManager.Instance.BackAbleAction += Close;
         // Opens the first self-active header. If none is active, no tab opens and the panels keep
         // their state.
         for (int i = 0; i < this.listBtnHeader.Count; i++)

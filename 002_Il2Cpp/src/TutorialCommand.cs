@@ -39,6 +39,6 @@ public class TutorialCommand : MonoBehaviour
 
     private void Skip()
     {
-        DollController.Instance.SkipCommand();
+        TutorialController.Instance.Skip();
     }
 }

@@ -522,10 +522,10 @@ public partial class UiManager : MonoBehaviour
 
     public void AddHandleReddotNotice(UnityAction<List<int>> unityAction)
     {
-        // The handler is added only when a listener already exists and the first persistent
-        // listener has a different method name. The match is by method name alone, so a handler
-        // from another object whose method has the same name is also skipped.
-        if (UiDefaultLoad.ReddotNoticeAction != null && !UiDefaultLoad.ReddotNoticeAction.GetPersistentMethodName(0).Equals(unityAction.Method.Name))
+        // The handler is added unless the first listener has the same method name. The match is
+        // by method name alone, so a handler from another object whose method has the same name
+        // is also skipped.
+        if (UiDefaultLoad.ReddotNoticeAction == null || !UiDefaultLoad.ReddotNoticeAction.GetInvocationList()[0].Method.Name.Equals(unityAction.Method.Name))
         {
             UiDefaultLoad.ReddotNoticeAction += unityAction;
         }

@@ -48,56 +48,19 @@ namespace UnityEngine
 		public bool loop { get; set; }
 	}
 
-	public enum ParticleSystemStopBehavior { StopEmittingAndClear, StopEmitting }
-
 	public sealed class ParticleSystem : Component
 	{
-		bool m_Playing;
-		MainModule m_Main;
-		public ParticleSystem() { m_Main = new MainModule(this); }
+		[SerializeField] internal bool m_Loop = true;
 
-		public bool isPlaying => m_Playing;
-		public bool isPaused { get; private set; }
-		public float time { get; set; }
-		public MainModule main => m_Main;
+		public bool isPlaying { get; private set; }
+		public MainModule main => new MainModule(this);
 
-		public void Play() => Play(true);
-		public void Play(bool withChildren)
-		{
-			m_Playing = true;
-			isPaused = false;
-			if (withChildren)
-				foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>(true))
-					if (p != this)
-						p.Play(false);
-		}
-		public void Stop() => Stop(true, ParticleSystemStopBehavior.StopEmitting);
-		public void Stop(bool withChildren) => Stop(withChildren, ParticleSystemStopBehavior.StopEmitting);
-		public void Stop(bool withChildren, ParticleSystemStopBehavior stopBehavior)
-		{
-			m_Playing = false;
-			if (withChildren)
-				foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>(true))
-					if (p != this)
-						p.Stop(false, stopBehavior);
-		}
-		public void Clear() { }
-		public void Clear(bool withChildren) { }
-		public void Simulate(float t) { }
-
-		public struct MinMaxCurve
-		{
-			public float constant;
-			public float constantMin, constantMax;
-			public MinMaxCurve(float constant) { this.constant = constant; constantMin = constantMax = constant; }
-			public static implicit operator MinMaxCurve(float constant) => new MinMaxCurve(constant);
-		}
+		public void Play() => isPlaying = true;
+		public void Stop() => isPlaying = false;
 
 		public struct MinMaxGradient
 		{
 			public Color color;
-			public MinMaxGradient(Color color) { this.color = color; }
-			public static implicit operator MinMaxGradient(Color color) => new MinMaxGradient(color);
 		}
 
 		public struct MainModule
@@ -105,20 +68,8 @@ namespace UnityEngine
 			readonly ParticleSystem m_System;
 			internal MainModule(ParticleSystem system) { m_System = system; }
 			public bool loop { get => m_System.m_Loop; set => m_System.m_Loop = value; }
-			public float duration { get => m_System.m_Duration; set => m_System.m_Duration = value; }
 		}
-
-		[SerializeField] internal bool m_Loop = true;
-		[SerializeField] internal float m_Duration = 5f;
-		[SerializeField] internal MinMaxGradient m_StartColor = Color.white;
-		[SerializeField] internal MinMaxCurve m_StartLifetime = 5f;
-		[SerializeField] internal MinMaxCurve m_StartSize = 1f;
-		[SerializeField] internal MinMaxCurve m_StartSpeed = 5f;
-		[SerializeField] internal float m_SimulationSpeed = 1f;
-		[SerializeField] internal bool m_PlayOnAwake = true;
 	}
-
-
 
 	// Keeps the state the game sets: parameters and the state last played.
 	public class Animator : Behaviour
@@ -130,16 +81,12 @@ namespace UnityEngine
 		public float speed { get; set; } = 1f;
 		public bool isInitialized => true;
 
-		public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
+		static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
 
-		public void Play(string stateName) => Play(StringToHash(stateName), -1, 0f);
-		public void Play(string stateName, int layer) => Play(StringToHash(stateName), layer, 0f);
-		public void Play(string stateName, int layer, float normalizedTime) => Play(StringToHash(stateName), layer, normalizedTime);
-		public void Play(int stateNameHash) => Play(stateNameHash, -1, 0f);
-		public void Play(int stateNameHash, int layer) => Play(stateNameHash, layer, 0f);
-		public void Play(int stateNameHash, int layer, float normalizedTime)
+		public void Play(string stateName) => Play(stateName, -1, 0f);
+		public void Play(string stateName, int layer, float normalizedTime)
 		{
-			m_State = stateNameHash;
+			m_State = StringToHash(stateName);
 			m_StateStart = Time.time - normalizedTime;
 		}
 
@@ -150,45 +97,25 @@ namespace UnityEngine
 		public void SetInteger(int id, int value) => m_Params[id] = value;
 		public void SetFloat(string name, float value) => m_Params[StringToHash(name)] = value;
 		public void SetFloat(int id, float value) => m_Params[id] = value;
-		public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
 		public float GetFloat(string name) => Get<float>(StringToHash(name));
 		public float GetFloat(int id) => Get<float>(id);
-		public void Update(float deltaTime) { }
-	}
-
-	public class Animation : Behaviour
-	{
-		public AnimationClip clip { get; set; }
-		public bool isPlaying { get; private set; }
-		public bool Play() { isPlaying = true; return true; }
-		public bool Play(string animation) { isPlaying = true; return true; }
-		public void Stop() => isPlaying = false;
-		public void Stop(string name) => isPlaying = false;
-		public bool IsPlaying(string name) => isPlaying;
 	}
 
 	public class AudioSource : Behaviour
 	{
 		[SerializeField] AudioClip m_Clip;
-		float m_PlayStart = -1f;
 
 		public AudioSource() { }
 		public AudioSource(IntPtr pointer) : base(pointer) { }
 
 		public AudioClip clip { get => m_Clip; set => m_Clip = value; }
-		public float volume { get; set; } = 1f;
 		public bool loop { get; set; }
 		public bool mute { get; set; }
 		public float spatialBlend { get; set; }
-		public int priority { get; set; } = 128;
-		public float time { get; set; }
-		public bool isPlaying => m_PlayStart >= 0f && (loop || m_Clip == null || Time.time - m_PlayStart < m_Clip.length);
-
-		public void Play() => m_PlayStart = Time.time;
-		public void Play(ulong delay) => Play();
-		public void Stop() => m_PlayStart = -1f;
+		public bool isPlaying { get; private set; }
+		public void Play() => isPlaying = true;
+		public void Stop() => isPlaying = false;
 	}
-
 
 	public class Camera : Behaviour
 	{
@@ -223,7 +150,6 @@ namespace UnityEngine
 			return new Ray(new Vector3(c.x + (pos.x - Screen.width / 2f) * unitsPerPixel, c.y + (pos.y - Screen.height / 2f) * unitsPerPixel, c.z), transform.forward);
 		}
 	}
-
 
 	public sealed class Canvas : Behaviour
 	{

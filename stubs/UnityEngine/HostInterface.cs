@@ -79,7 +79,6 @@ namespace UnityEngine
 
 			public override void Send(SendOrPostCallback d, object state) => d(state);
 
-
 			public void RunPending()
 			{
 				int n = m_Queue.Count;
@@ -109,18 +108,9 @@ namespace UnityEngine.SceneManagement
 
 		internal Scene(int handle) { m_Handle = handle; }
 
-		public int handle => m_Handle;
 		public string name => SceneManager.Data(m_Handle)?.name;
-		public string path => name;
-		public int buildIndex => SceneManager.Data(m_Handle)?.buildIndex ?? -1;
-		public bool IsValid() => SceneManager.Data(m_Handle) != null;
 
 		public GameObject[] GetRootGameObjects() => SceneManager.Data(m_Handle)?.roots.ToArray() ?? new GameObject[0];
-		public void GetRootGameObjects(List<GameObject> rootGameObjects)
-		{
-			rootGameObjects.Clear();
-			rootGameObjects.AddRange(GetRootGameObjects());
-		}
 
 		public bool Equals(Scene other) => m_Handle == other.m_Handle;
 		public override bool Equals(object obj) => obj is Scene s && Equals(s);
@@ -134,7 +124,6 @@ namespace UnityEngine.SceneManagement
 		internal sealed class SceneData
 		{
 			public string name;
-			public int buildIndex = -1;
 			public readonly List<GameObject> roots = new List<GameObject>();
 		}
 
@@ -145,15 +134,11 @@ namespace UnityEngine.SceneManagement
 			{ DontDestroyOnLoadHandle, new SceneData { name = "DontDestroyOnLoad" } },
 		};
 		static readonly Dictionary<string, Action> s_Builders = new Dictionary<string, Action>();
-		static readonly List<string> s_BuildOrder = new List<string>();
 		static readonly List<(string name, AsyncOperation op)> s_PendingLoads = new List<(string, AsyncOperation)>();
 		static int s_NextHandle = 2;
 		internal static int s_ActiveScene = 1;
 
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
-		public static event UnityAction<Scene> sceneUnloaded;
-		public static event UnityAction<Scene, Scene> activeSceneChanged;
-
 
 		internal static SceneData Data(int handle) => s_Scenes.TryGetValue(handle, out SceneData d) ? d : null;
 
@@ -167,30 +152,13 @@ namespace UnityEngine.SceneManagement
 		// Host: registers the code that builds a scene's root objects; LoadScene(sceneName) runs it.
 		public static void RegisterSceneBuilder(string sceneName, Action build)
 		{
-			if (!s_Builders.ContainsKey(sceneName))
-				s_BuildOrder.Add(sceneName);
 			s_Builders[sceneName] = build;
 		}
 
 		public static Scene GetActiveScene() => new Scene(s_ActiveScene);
-		public static bool SetActiveScene(Scene scene)
-		{
-			if (!scene.IsValid())
-				return false;
-			s_ActiveScene = scene.handle;
-			return true;
-		}
-		public static Scene GetSceneByName(string name)
-		{
-			foreach (var p in s_Scenes)
-				if (p.Key != DontDestroyOnLoadHandle && p.Value.name == name)
-					return new Scene(p.Key);
-			return default;
-		}
 
 		// Outside a frame the load happens at once; inside a frame, at the start of the next one (as in Unity).
-		public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
-		public static void LoadScene(string sceneName, LoadSceneMode mode)
+		public static void LoadScene(string sceneName)
 		{
 			if (!s_Builders.ContainsKey(sceneName))
 			{
@@ -202,10 +170,8 @@ namespace UnityEngine.SceneManagement
 			else
 				Load(sceneName);
 		}
-		public static void LoadScene(int sceneBuildIndex) => LoadScene(sceneBuildIndex >= 0 && sceneBuildIndex < s_BuildOrder.Count ? s_BuildOrder[sceneBuildIndex] : "#" + sceneBuildIndex);
 
-		public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
-		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+		public static AsyncOperation LoadSceneAsync(string sceneName)
 		{
 			if (!s_Builders.ContainsKey(sceneName))
 			{
@@ -216,7 +182,6 @@ namespace UnityEngine.SceneManagement
 			s_PendingLoads.Add((sceneName, op));
 			return op;
 		}
-		public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => LoadSceneAsync(sceneBuildIndex >= 0 && sceneBuildIndex < s_BuildOrder.Count ? s_BuildOrder[sceneBuildIndex] : "#" + sceneBuildIndex);
 
 		internal static void ProcessPending()
 		{
@@ -226,11 +191,6 @@ namespace UnityEngine.SceneManagement
 			s_PendingLoads.Clear();
 			foreach (var (name, op) in loads)
 			{
-				if (op != null && !op.allowSceneActivation)
-				{
-					s_PendingLoads.Add((name, op));
-					continue;
-				}
 				Load(name);
 				op?.Complete();
 			}
@@ -238,25 +198,15 @@ namespace UnityEngine.SceneManagement
 
 		static void Load(string sceneName)
 		{
-			Scene old = GetActiveScene();
 			SceneData oldData = Data(s_ActiveScene);
 			foreach (GameObject go in oldData.roots.ToArray())
 				Engine.DestroyNow(go);
 			s_Scenes.Remove(s_ActiveScene);
-			sceneUnloaded?.Invoke(old);
 			int handle = s_NextHandle++;
-			s_Scenes[handle] = new SceneData { name = sceneName, buildIndex = s_BuildOrder.IndexOf(sceneName) };
+			s_Scenes[handle] = new SceneData { name = sceneName };
 			s_ActiveScene = handle;
-			activeSceneChanged?.Invoke(old, new Scene(handle));
 			s_Builders[sceneName]();
 			sceneLoaded?.Invoke(new Scene(handle), LoadSceneMode.Single);
-		}
-
-		public static AsyncOperation UnloadSceneAsync(string sceneName)
-		{
-			var op = new AsyncOperation();
-			op.Schedule(null);
-			return op;
 		}
 	}
 }

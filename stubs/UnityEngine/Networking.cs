@@ -28,18 +28,8 @@ namespace UnityEngine.Networking
 	{
 	}
 
-	public sealed class DownloadHandlerTexture : DownloadHandler
-	{
-		Texture2D m_Texture;
-		// No image decoder here: a blank texture stands for the downloaded image.
-		public Texture2D texture => m_Texture;
-		internal override void Receive(byte[] bytes)
-		{
-			base.Receive(bytes);
-			m_Texture = new Texture2D(2, 2);
-			m_Texture.LoadImage(bytes);
-		}
-	}
+	// No image decoder here: the image's bytes are kept and stand for the texture.
+	public sealed class DownloadHandlerTexture : DownloadHandler { }
 
 	public sealed class DownloadHandlerAssetBundle : DownloadHandler
 	{
@@ -52,11 +42,6 @@ namespace UnityEngine.Networking
 			base.Receive(bytes);
 			m_Bundle = AssetBundle.LoadFromMemory(bytes);
 		}
-	}
-
-	public sealed class DownloadHandlerAudioClip : DownloadHandler
-	{
-		public AudioClip audioClip => new AudioClip();
 	}
 
 	public class UploadHandler : IDisposable
@@ -82,9 +67,7 @@ namespace UnityEngine.Networking
 		public enum Result { InProgress, Success, ConnectionError, ProtocolError, DataProcessingError }
 
 		public const string kHttpVerbGET = "GET";
-		public const string kHttpVerbHEAD = "HEAD";
 		public const string kHttpVerbPOST = "POST";
-		public const string kHttpVerbDELETE = "DELETE";
 
 		static readonly HttpClient s_Client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = true }) { Timeout = Timeout.InfiniteTimeSpan };
 
@@ -95,11 +78,7 @@ namespace UnityEngine.Networking
 		UnityWebRequestAsyncOperation m_Op;
 		bool m_Sent;
 
-		public UnityWebRequest() { }
-		public UnityWebRequest(string url) { this.url = url; }
-		public UnityWebRequest(Uri uri) { url = uri.ToString(); }
 		public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
-		public UnityWebRequest(Uri uri, string method) : this(uri.ToString(), method) { }
 		public UnityWebRequest(string url, string method, DownloadHandler downloadHandler, UploadHandler uploadHandler)
 		{
 			this.url = url;
@@ -113,8 +92,6 @@ namespace UnityEngine.Networking
 		public DownloadHandler downloadHandler { get; set; }
 		public UploadHandler uploadHandler { get; set; }
 		public int timeout { get; set; }
-		public bool disposeDownloadHandlerOnDispose { get; set; } = true;
-		public bool disposeUploadHandlerOnDispose { get; set; } = true;
 		public Result result { get; private set; } = Result.InProgress;
 		public string error { get; private set; }
 		public long responseCode { get; private set; } = -1;
@@ -238,84 +215,21 @@ namespace UnityEngine.Networking
 		{
 			if (!isDone)
 				Abort();
-			if (disposeDownloadHandlerOnDispose)
-				downloadHandler?.Dispose();
-			if (disposeUploadHandlerOnDispose)
-				uploadHandler?.Dispose();
+			downloadHandler?.Dispose();
+			uploadHandler?.Dispose();
 		}
 
 		public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, kHttpVerbGET, new DownloadHandlerBuffer(), null);
-		public static UnityWebRequest Get(Uri uri) => Get(uri.ToString());
-		public static UnityWebRequest Delete(string uri) => new UnityWebRequest(uri, kHttpVerbDELETE);
-		public static UnityWebRequest Head(string uri) => new UnityWebRequest(uri, kHttpVerbHEAD);
-
-		// Post with a string body sends it form-encoded, as Unity does.
-		public static UnityWebRequest Post(string uri, string postData)
-		{
-			var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(EscapeURL(postData ?? ""))));
-			r.uploadHandler.contentType = "application/x-www-form-urlencoded";
-			return r;
-		}
-		public static UnityWebRequest Post(string uri, string postData, string contentType)
-		{
-			var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")));
-			r.uploadHandler.contentType = contentType;
-			return r;
-		}
-		public static UnityWebRequest Post(string uri, WWWForm formData)
-		{
-			var r = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(formData.data));
-			r.uploadHandler.contentType = "application/x-www-form-urlencoded";
-			return r;
-		}
-		public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)
-		{
-			var form = new WWWForm();
-			foreach (var f in formFields)
-				form.AddField(f.Key, f.Value);
-			return Post(uri, form);
-		}
-
-		public static string EscapeURL(string s) => Uri.EscapeDataString(s ?? "");
-	}
-
-	public class CertificateHandler : IDisposable
-	{
-		protected virtual bool ValidateCertificate(byte[] certificateData) => false;
-		public void Dispose() { }
 	}
 
 	public static class UnityWebRequestTexture
 	{
 		public static UnityWebRequest GetTexture(string uri) => new UnityWebRequest(uri, UnityWebRequest.kHttpVerbGET, new DownloadHandlerTexture(), null);
-		public static UnityWebRequest GetTexture(string uri, bool nonReadable) => GetTexture(uri);
-	}
-
-	public static class UnityWebRequestAssetBundle
-	{
-	}
-
-	public static class UnityWebRequestMultimedia
-	{
 	}
 }
 
 namespace UnityEngine
 {
-
-	public class WWWForm
-	{
-		readonly StringBuilder m_Body = new StringBuilder();
-		public void AddField(string fieldName, string value)
-		{
-			if (m_Body.Length > 0)
-				m_Body.Append('&');
-			m_Body.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value ?? ""));
-		}
-		public byte[] data => Encoding.UTF8.GetBytes(m_Body.ToString());
-		public Dictionary<string, string> headers => new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } };
-	}
-
 	public static class JsonUtility
 	{
 		sealed class UnityContractResolver : DefaultContractResolver
@@ -372,11 +286,6 @@ namespace UnityEngine
 			if (string.IsNullOrEmpty(json))
 				return type.IsValueType ? Activator.CreateInstance(type) : null;
 			return JsonConvert.DeserializeObject(json, type, s_Settings);
-		}
-		public static void FromJsonOverwrite(string json, object objectToOverwrite)
-		{
-			if (!string.IsNullOrEmpty(json))
-				JsonConvert.PopulateObject(json, objectToOverwrite, s_Settings);
 		}
 	}
 }

@@ -20,8 +20,4 @@ namespace UnityEngine.UIElements
 		public SlotUsageEntry() { }
 		public SlotUsageEntry(IntPtr pointer) : base(pointer) { }
 	}
-
-	public class VisualElement : Il2CppSystem.Object
-	{
-	}
 }

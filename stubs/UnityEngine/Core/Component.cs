@@ -70,27 +70,14 @@ namespace UnityEngine
 	{
 		// lifecycle state (Engine drives it)
 		internal bool m_Awoken, m_EnableCalled, m_StartQueued, m_Started;
-		CancellationTokenSource m_DestroyCts;
 
 		public MonoBehaviour() { }
 		public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 
-
-		internal void CancelDestroyToken() => m_DestroyCts?.Cancel();
-
-		public Coroutine StartCoroutine(IEnumerator routine) => Coroutines.Start(this, routine, null);
-		public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
-		public Coroutine StartCoroutine(string methodName, object value)
-		{
-			object r = Engine.CallByName(this, methodName, value, value != null);
-			return r is IEnumerator e ? Coroutines.Start(this, e, methodName) : null;
-		}
+		public Coroutine StartCoroutine(IEnumerator routine) => Coroutines.Start(this, routine);
 		public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
 		public void StopCoroutine(Coroutine routine) => Coroutines.Stop(this, routine);
-		public void StopCoroutine(string methodName) => Coroutines.Stop(this, methodName);
 		public void StopAllCoroutines() => Coroutines.StopAll(this);
-
-		public void Invoke(string methodName, float time) => Coroutines.AddInvoke(this, methodName, time, -1f);
 
 		public static void print(object message) => Debug.Log(message);
 	}

@@ -1,4 +1,4 @@
-// Stand-in for Unity's coroutine scheduler, yield instructions, Invoke/InvokeRepeating and AsyncOperation.
+// Stand-in for Unity's coroutine scheduler, yield instructions, AsyncOperation and Awaitable.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +13,6 @@ namespace UnityEngine
 	{
 		internal MonoBehaviour m_Owner;
 		internal IEnumerator m_Routine;
-		internal string m_MethodName;
 		internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
 		internal bool m_Done;
 		internal object m_Wait;
@@ -28,7 +27,6 @@ namespace UnityEngine
 	}
 
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
-
 
 	public abstract class CustomYieldInstruction : IEnumerator
 	{
@@ -74,7 +72,6 @@ namespace UnityEngine
 		public bool isDone => m_IsDone;
 		public float progress => m_IsDone ? 1f : 0f;
 		public int priority { get; set; }
-		public bool allowSceneActivation { get; set; } = true;
 
 		public event Action<AsyncOperation> completed
 		{
@@ -146,19 +143,10 @@ namespace UnityEngine
 	internal static class Coroutines
 	{
 		static readonly List<Coroutine> s_Running = new List<Coroutine>();
-		static readonly List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
 		internal static readonly List<AsyncOperation> s_Pending = new List<AsyncOperation>();
 		static bool s_InEndOfFrame;
 
-		sealed class InvokeEntry
-		{
-			public MonoBehaviour owner;
-			public string method;
-			public float time;
-			public float repeat;
-		}
-
-		internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine, string methodName)
+		internal static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
 		{
 			if (routine == null)
 				throw new NullReferenceException("routine is null");
@@ -167,7 +155,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
 				return null;
 			}
-			var c = new Coroutine { m_Owner = owner, m_Routine = routine, m_MethodName = methodName };
+			var c = new Coroutine { m_Owner = owner, m_Routine = routine };
 			c.m_Stack.Push(routine);
 			s_Running.Add(c);
 			Advance(c);
@@ -276,22 +264,6 @@ namespace UnityEngine
 				if (!(c.m_Wait is WaitForEndOfFrame) && Ready(c))
 					Advance(c);
 			}
-			foreach (InvokeEntry e in s_Invokes.ToArray())
-			{
-				if (e.owner.m_Destroyed)
-				{
-					s_Invokes.Remove(e);
-					continue;
-				}
-				if (Time.time < e.time || !s_Invokes.Contains(e))
-					continue;
-				if (e.repeat > 0f)
-					e.time += e.repeat;
-				else
-					s_Invokes.Remove(e);
-				if (Engine.LifecycleActive(e.owner.m_GameObject) || e.repeat <= 0f)
-					Engine.CallByName(e.owner, e.method, null, false);
-			}
 		}
 
 		internal static void RunEndOfFrame()
@@ -332,34 +304,11 @@ namespace UnityEngine
 				Finish(routine);
 		}
 
-		internal static void Stop(MonoBehaviour owner, string methodName)
-		{
-			foreach (Coroutine c in s_Running.ToArray())
-				if (c.m_Owner == owner && c.m_MethodName == methodName)
-					Finish(c);
-		}
-
 		internal static void StopAll(MonoBehaviour owner)
 		{
 			foreach (Coroutine c in s_Running.ToArray())
 				if (ReferenceEquals(c.m_Owner, owner))
 					Finish(c);
 		}
-
-		internal static void AddInvoke(MonoBehaviour owner, string method, float time, float repeat)
-		{
-			if (repeat == 0f)
-			{
-				Debug.LogError("Invoke repeat rate has to be larger than 0.00001F)");
-				return;
-			}
-			s_Invokes.Add(new InvokeEntry { owner = owner, method = method, time = Time.time + time, repeat = repeat });
-		}
-
-		internal static void CancelInvoke(MonoBehaviour owner, string method) =>
-			s_Invokes.RemoveAll(e => ReferenceEquals(e.owner, owner) && (method == null || e.method == method));
-
-		internal static bool IsInvoking(MonoBehaviour owner, string method) =>
-			s_Invokes.Exists(e => ReferenceEquals(e.owner, owner) && (method == null || e.method == method));
 	}
 }

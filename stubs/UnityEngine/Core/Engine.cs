@@ -142,17 +142,6 @@ namespace UnityEngine
 				}
 		}
 
-		internal static void BroadcastAll(string method, object arg)
-		{
-			foreach (MonoBehaviour b in s_Behaviours.ToArray())
-				if (!b.m_Destroyed && b.m_Awoken)
-				{
-					MethodInfo m = FindMethod(b.GetType(), method, arg == null ? 0 : 1);
-					if (m != null)
-						Call(b, m, arg == null ? null : new[] { arg });
-				}
-		}
-
 		internal static void Compact() => s_Behaviours.RemoveAll(b => b.m_Destroyed);
 
 		internal static void CallLifecycle(Object target, string method)
@@ -209,17 +198,6 @@ namespace UnityEngine
 			}
 			s_Methods[key] = found;
 			return found;
-		}
-
-		internal static object CallByName(MonoBehaviour b, string name, object value, bool hasValue)
-		{
-			MethodInfo m = FindMethod(b.GetType(), name, hasValue ? 1 : 0) ?? (hasValue ? null : FindMethod(b.GetType(), name, 1));
-			if (m == null)
-			{
-				Debug.LogError("Trying to Invoke method: " + b.GetType().Name + "." + name + " couldn't be called.");
-				return null;
-			}
-			return Call(b, m, m.GetParameters().Length == 1 ? new[] { value } : null);
 		}
 
 		internal static void SendMessage(GameObject go, string methodName, object value, bool hasValue, SendMessageOptions options)
@@ -551,8 +529,6 @@ namespace UnityEngine
 				SceneManager.Data(go.m_SceneHandle)?.roots.Remove(go);
 		}
 
-		internal static int RootSiblingIndex(Transform t) => SceneManager.Data(t.m_GameObject.m_SceneHandle)?.roots.IndexOf(t.m_GameObject) ?? 0;
-
 		internal static void Reparent(Transform t, Transform parent)
 		{
 			GameObject go = t.m_GameObject;
@@ -637,22 +613,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		internal static List<Object> FindObjectsOfType(Type type, bool includeInactive)
-		{
-			var list = new List<Object>();
-			foreach (GameObject go in AllGameObjects(includeInactive))
-			{
-				if (type.IsInstanceOfType(go))
-					list.Add(go);
-				foreach (Component c in go.m_Components)
-					if (type.IsInstanceOfType(c))
-						list.Add(c);
-			}
-			return list;
-		}
-
-		internal static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => FindObjectsOfType(typeof(T), includeInactive).Cast<T>().ToArray();
-
 		internal static Type FindType(string name)
 		{
 			if (name == null)
@@ -736,10 +696,7 @@ namespace UnityEngine
 			foreach (Transform t in nodes)
 				foreach (Component c in t.m_GameObject.m_Components.ToArray())
 					if (c is MonoBehaviour b && !b.m_Destroyed)
-					{
 						Deactivate(b, true);
-						CancelInvoke(b);
-					}
 			foreach (Transform t in nodes)
 				foreach (Component c in t.m_GameObject.m_Components.ToArray())
 					if (c is MonoBehaviour b && b.m_Awoken && !b.m_Destroyed)
@@ -752,10 +709,7 @@ namespace UnityEngine
 			foreach (Transform t in nodes)
 			{
 				foreach (Component c in t.m_GameObject.m_Components)
-				{
 					c.m_Destroyed = true;
-					(c as MonoBehaviour)?.CancelDestroyToken();
-				}
 				t.m_GameObject.m_Destroyed = true;
 			}
 		}
@@ -765,16 +719,12 @@ namespace UnityEngine
 			if (c is MonoBehaviour b)
 			{
 				Deactivate(b, true);
-				CancelInvoke(b);
 				if (b.m_Awoken)
 					CallLifecycle(b, "OnDestroy");
-				b.CancelDestroyToken();
 			}
 			c.m_GameObject?.m_Components.Remove(c);
 			c.m_Destroyed = true;
 		}
-
-		static void CancelInvoke(MonoBehaviour b) => Coroutines.CancelInvoke(b, null);
 
 		// ---- instantiate ----
 

@@ -7,7 +7,6 @@ namespace UnityEngine
 {
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
-
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> m_Components = new List<Component>();

@@ -152,27 +152,6 @@ namespace UnityEngine
 		public string ToString(string format) => "(" + x.ToString(format) + ", " + y.ToString(format) + ", " + z.ToString(format) + ")";
 	}
 
-	public struct Vector4 : IEquatable<Vector4>
-	{
-		public float x, y, z, w;
-		public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-		public Vector4(float x, float y, float z) : this(x, y, z, 0f) { }
-		public static Vector4 zero => new Vector4();
-		public static Vector4 one => new Vector4(1f, 1f, 1f, 1f);
-		public static implicit operator Vector4(Vector3 v) => new Vector4(v.x, v.y, v.z, 0f);
-		public static implicit operator Vector3(Vector4 v) => new Vector3(v.x, v.y, v.z);
-		public static implicit operator Vector4(Vector2 v) => new Vector4(v.x, v.y, 0f, 0f);
-		public static implicit operator Vector2(Vector4 v) => new Vector2(v.x, v.y);
-		public static Vector4 operator +(Vector4 a, Vector4 b) => new Vector4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
-		public static Vector4 operator -(Vector4 a, Vector4 b) => new Vector4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
-		public static Vector4 operator *(Vector4 a, float d) => new Vector4(a.x * d, a.y * d, a.z * d, a.w * d);
-		public static bool operator ==(Vector4 a, Vector4 b) => a.Equals(b);
-		public static bool operator !=(Vector4 a, Vector4 b) => !a.Equals(b);
-		public bool Equals(Vector4 o) => x == o.x && y == o.y && z == o.z && w == o.w;
-		public override bool Equals(object other) => other is Vector4 v && Equals(v);
-		public override int GetHashCode() => HashCode.Combine(x, y, z, w);
-	}
-
 	public struct Vector2Int : IEquatable<Vector2Int>
 	{
 		public int x, y;
@@ -421,10 +400,8 @@ namespace UnityEngine
 		public static Color operator *(Color x, float d) => new Color(x.r * d, x.g * d, x.b * d, x.a * d);
 		public static Color operator *(float d, Color x) => new Color(x.r * d, x.g * d, x.b * d, x.a * d);
 		public static Color operator /(Color x, float d) => new Color(x.r / d, x.g / d, x.b / d, x.a / d);
-		public static bool operator ==(Color x, Color y) => ((Vector4)x) == ((Vector4)y);
+		public static bool operator ==(Color x, Color y) => x.Equals(y);
 		public static bool operator !=(Color x, Color y) => !(x == y);
-		public static implicit operator Vector4(Color c) => new Vector4(c.r, c.g, c.b, c.a);
-		public static implicit operator Color(Vector4 v) => new Color(v.x, v.y, v.z, v.w);
 		public bool Equals(Color o) => r == o.r && g == o.g && b == o.b && a == o.a;
 		public override bool Equals(object other) => other is Color c && Equals(c);
 		public override int GetHashCode() => HashCode.Combine(r, g, b, a);
@@ -508,7 +485,6 @@ namespace UnityEngine
 
 		public static Matrix4x4 identity => new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
 		public static Matrix4x4 zero => new Matrix4x4();
-
 	}
 
 	public struct Mathf

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-
-
-
 	public class Object : Il2CppSystem.Object
 	{
 		static int s_NextInstanceID;
@@ -23,7 +20,6 @@ namespace UnityEngine
 			get => m_Name;
 			set => m_Name = value ?? "";
 		}
-
 
 		public int GetInstanceID() => m_InstanceID;
 

@@ -151,6 +151,8 @@ namespace UnityEngine
 
 	public static class Application
 	{
+		public static void Quit() => PlayerLoopRunner.QuitRequested = true;
+
 		public static string streamingAssetsPath
 		{
 			get

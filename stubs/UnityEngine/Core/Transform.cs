@@ -142,7 +142,6 @@ namespace UnityEngine
 			return new Vector3(Div(v.x, s.x), Div(v.y, s.y), Div(v.z, s.z));
 		}
 
-
 		public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
 		public void Rotate(Vector3 eulers, Space relativeTo)
 		{
@@ -216,6 +215,5 @@ namespace UnityEngine
 			else
 				m_SizeDelta.y = size;
 		}
-
 	}
 }
