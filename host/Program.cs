@@ -37,7 +37,7 @@ static partial class Program
         Stopwatch clock = Stopwatch.StartNew();
         long frame = 0;
         waitUntil = 0.2;
-        while (true)
+        while (!PlayerLoopRunner.QuitRequested)
         {
             PlayerLoopRunner.Step(FrameTime);
             frame++;

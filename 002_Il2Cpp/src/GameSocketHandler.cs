@@ -4,7 +4,7 @@ using DataResponsePB;
 /// The handlers of the server's messages, one per command id (MessageCenter.RegisterHandler);
 /// each takes the body that MessageCenter.Parse read for that id.
 /// </summary>
-public class GameSocketHandler : BaseClassLog
+public partial class GameSocketHandler : BaseClassLog
 {
 	private static GameSocketHandler instance;
 
@@ -37,18 +37,18 @@ public class GameSocketHandler : BaseClassLog
 
 	public void InfoMainPlayer(object data)
 	{
-		SceneLoader.Instance.LoadSceneGameplay((LoginInfoPB)data);
+		LoadSceneGameplay((LoginInfoPB)data);
 	}
 
 	public void InfoRoom(object data)
 	{
-		InfoMapToPlayerJoinPB pb = (InfoMapToPlayerJoinPB)data;
-		// The join can come before "Gameplay" has loaded; SceneLoader then keeps it until it has.
-		if (GameManager.Instance == null)
-		{
-			SceneLoader.Instance.SetInfoMapTemp(pb);
-			return;
-		}
-		GameManager.Instance.JoinMap(pb);
+		JoinMap((InfoMapToPlayerJoinPB)data);
 	}
+
+	/// <summary>
+	/// The "Gameplay" side (GameSocketHandler.Gameplay.cs).
+	/// </summary>
+	partial void LoadSceneGameplay(LoginInfoPB pb);
+
+	partial void JoinMap(InfoMapToPlayerJoinPB pb);
 }

@@ -21,12 +21,15 @@ public class PanelMoney : MonoBehaviour
 
     public void Init(UiManager parent)
     {
-        
+        _parent = parent;
+        btnPlus.onClick.RemoveAllListeners();
+        btnPlus.onClick.AddListener(Onclick_BtnPlus);
     }
 
     private void OnDisable()
     {
-        
+        if (_parent != null)
+            _parent.RemoveHandleUpdateMoneyUI(UpdateMoney);
     }
 
     /// <summary>
@@ -38,21 +41,28 @@ public class PanelMoney : MonoBehaviour
     }
     private void SetupPanel(Transform master)
     {
-      
+        transform.SetParent(master, false);
+        gameObject.SetActive(true);
+        if (_parent != null)
+            _parent.AddHandleUpdateMoneyUI(UpdateMoney);
     }
 
     private void Close()
     {
-        
+        gameObject.SetActive(false);
     }
 
     private void UpdateMoney(Struct_UpdateMoney data)
     {
-       
+        txtGold.text = data.Gold.ToString();
+        txtSilver.text = data.Silver.ToString();
+        txtDiamond.text = data.Diamond.ToString();
+        txtHoatDong.text = data.Operation.ToString();
+        txtNgoc.text = data.Ruby.ToString();
     }
 
     private void Onclick_BtnPlus()
     {
-        
+        _parent.ShowPopupNapTien();
     }
 }

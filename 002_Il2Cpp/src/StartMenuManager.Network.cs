@@ -26,7 +26,6 @@ public partial class StartMenuManager
 
 	public void ConnectServerSuccess()
 	{
-		SceneLoader.Instance.SetNameServerCurrent(_serverInfo.serverName);
 		SendMsgUtils.Validate(dataRequire);
 	}
 

@@ -6,6 +6,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using I2.Loc;
 
 /// <summary>
 /// Runs StepData in order, indexed by _curentStepId. Each step's Action string picks how the step

@@ -5,6 +5,7 @@ using DG.Tweening.Core.Easing;
 using DataResponsePB;
 using UnityEngine.Events;
 using EvtaNia.Includes;
+using I2.Loc;
 
 public partial class UiManager : MonoBehaviour
 {

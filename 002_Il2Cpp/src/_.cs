@@ -72,6 +72,11 @@ public static class _
         return component;
     }
 
+    public static T AddorGetComponent<T>(this Transform target) where T : Component
+    {
+        return target.gameObject.AddorGetComponent<T>();
+    }
+
     public static void SetAllChildActive(this GameObject target, bool active)
     {
         foreach (Transform child in target.transform) child.gameObject.SetActive(active);

@@ -60,7 +60,6 @@ namespace UnityEngine
 		public TextAsset() : this(new byte[0]) { }
 		internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
 		public string text => Encoding.UTF8.GetString(m_Bytes);
-		public byte[] bytes => m_Bytes;
 		public override string ToString() => text;
 	}
 

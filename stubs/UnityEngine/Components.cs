@@ -136,10 +136,8 @@ namespace UnityEngine
 				return null;
 			}
 		}
-		public static Camera current => main;
 
 		public float orthographicSize { get; set; } = 5f;
-		public float depth { get; set; }
 		public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
 
 		// An orthographic view centred on the camera, orthographicSize units to half the screen height.
@@ -201,7 +199,6 @@ namespace UnityEngine
 		public Vector2 linearVelocity { get => velocity; set => velocity = value; }
 		public float linearVelocityY { get => velocity.y; set => velocity = new Vector2(velocity.x, value); }
 		public float gravityScale { get; set; } = 1f;
-		public float drag { get; set; }
 		public bool simulated { get; set; } = true;
 		public bool freezeRotation { get; set; }
 		public Vector2 position { get => transform.position; set => transform.position = value; }
@@ -266,7 +263,6 @@ namespace UnityEngine
 		public int id { get; private set; }
 		public string name { get; private set; }
 		public int value => id;
-		public static SortingLayer[] layers => new[] { new SortingLayer { id = 0, name = "Default" } };
 		public static int NameToID(string name) => name == "Default" ? 0 : (name ?? "").GetHashCode();
 		public static int GetLayerValueFromID(int id) => id == 0 ? 0 : 0;
 	}

@@ -17,7 +17,6 @@ namespace UnityEngine.Events
 
 		// The stand-in has no scene file, so no listeners are persistent.
 		public int GetPersistentEventCount() => 0;
-		public string GetPersistentMethodName(int index) => "";
 		public void RemoveAllListeners() => m_Listeners.Clear();
 
 		internal void Add(Delegate d)

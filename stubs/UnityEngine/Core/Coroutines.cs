@@ -70,8 +70,6 @@ namespace UnityEngine
 		internal Func<bool> m_Ready;
 
 		public bool isDone => m_IsDone;
-		public float progress => m_IsDone ? 1f : 0f;
-		public int priority { get; set; }
 
 		public event Action<AsyncOperation> completed
 		{

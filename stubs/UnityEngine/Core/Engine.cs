@@ -416,8 +416,10 @@ namespace UnityEngine
 				{
 					if (f.GetValue(target) != null || f.FieldType.IsValueType)
 						continue;
+					// An auto-property's backing field "<Name>k__BackingField" is shown under the property's name.
+					string name = f.Name.StartsWith("<") ? f.Name.Substring(1, f.Name.IndexOf('>') - 1) : f.Name;
 					object v = typeof(Object).IsAssignableFrom(f.FieldType)
-						? (makeObjects ? MakePlaceholder(owner, f.Name, f.FieldType) : null)
+						? (makeObjects ? MakePlaceholder(owner, name, f.FieldType) : null)
 						: DefaultSerializedValue(f.FieldType, 0);
 					if (v != null)
 						f.SetValue(target, v);

@@ -54,7 +54,7 @@ namespace UnityEngine
 
 		public Transform transform => m_Transform;
 		public GameObject gameObject => this;
-		public Scene scene => new Scene(m_SceneHandle);
+		public Scene scene => new Scene(m_Transform.root.m_GameObject.m_SceneHandle);
 
 		public bool activeSelf => m_ActiveSelf;
 		public bool activeInHierarchy

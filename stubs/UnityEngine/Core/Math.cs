@@ -81,7 +81,6 @@ namespace UnityEngine
 		public static Vector3 left => new Vector3(-1f, 0f, 0f);
 		public static Vector3 right => new Vector3(1f, 0f, 0f);
 		public static Vector3 forward => new Vector3(0f, 0f, 1f);
-		public static Vector3 back => new Vector3(0f, 0f, -1f);
 
 		public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
 		public float sqrMagnitude => x * x + y * y + z * z;
@@ -135,7 +134,6 @@ namespace UnityEngine
 			float d = MathF.Sqrt(from.sqrMagnitude * to.sqrMagnitude);
 			return d < 1e-15f ? 0f : MathF.Acos(Mathf.Clamp(Dot(from, to) / d, -1f, 1f)) * Mathf.Rad2Deg;
 		}
-		public static Vector3 Project(Vector3 v, Vector3 onNormal) { float s = Dot(onNormal, onNormal); return s < 1e-15f ? zero : onNormal * (Dot(v, onNormal) / s); }
 
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
@@ -192,7 +190,6 @@ namespace UnityEngine
 		public static Vector3Int left => new Vector3Int(-1, 0, 0);
 		public static Vector3Int right => new Vector3Int(1, 0, 0);
 		public static Vector3Int forward => new Vector3Int(0, 0, 1);
-		public static Vector3Int back => new Vector3Int(0, 0, -1);
 		public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
 		public static float Distance(Vector3Int a, Vector3Int b) => (a - b).magnitude;
 		public static Vector3Int operator +(Vector3Int a, Vector3Int b) => new Vector3Int(a.x + b.x, a.y + b.y, a.z + b.z);
@@ -461,7 +458,6 @@ namespace UnityEngine
 		public Vector3 min { get => m_Center - m_Extents; set => SetMinMax(value, max); }
 		public Vector3 max { get => m_Center + m_Extents; set => SetMinMax(min, value); }
 		public void SetMinMax(Vector3 min, Vector3 max) { m_Extents = (max - min) * 0.5f; m_Center = min + m_Extents; }
-		public void Expand(float amount) => m_Extents += new Vector3(amount, amount, amount) * 0.5f;
 		public bool Contains(Vector3 p) => p.x >= min.x && p.x <= max.x && p.y >= min.y && p.y <= max.y && p.z >= min.z && p.z <= max.z;
 		public static bool operator ==(Bounds a, Bounds b) => a.center == b.center && a.extents == b.extents;
 		public static bool operator !=(Bounds a, Bounds b) => !(a == b);
