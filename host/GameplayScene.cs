@@ -10,6 +10,14 @@ static partial class Program
     }
 }
 
+public static partial class NetworkScene
+{
+    static partial void AddSceneLoader(GameObject root)
+    {
+        root.AddComponent<SceneLoader>();
+    }
+}
+
 public static class GameplayScene
 {
     /// <summary>

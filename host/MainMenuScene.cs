@@ -10,6 +10,7 @@ public static class MainMenuScene
         GameObject serverButton = menu.panelSelectServer.btnServerPrefab;
         serverButton.AddComponent<BtnSellectServer>();
         serverButton.SetActive(false);
+        NetworkScene.AddRoot(menu);
         // The forgotten-password steps hold their own fields, and the notice its text.
         ForgotPass forgot = menu.panelForgotPass;
         foreach (Component field in new Component[] { forgot.if_Email, forgot.btnSendOtp })

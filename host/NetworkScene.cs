@@ -2,7 +2,7 @@
 using TMPro;
 using UnityEngine;
 
-public static class NetworkScene
+public static partial class NetworkScene
 {
     /// <summary>
     /// One root object, kept across scenes by NetworkManager: the socket's managers and the loader
@@ -15,9 +15,14 @@ public static class NetworkScene
         root.AddComponent<Dispatcher>();
         root.AddComponent<SocketPackageManager>();
         root.AddComponent<MessageCenter>();
-        root.AddComponent<SceneLoader>();
+        AddSceneLoader(root);
         root.AddComponent<NetworkManager>();
         TextMeshProUGUI inputName = menu.panelCreateCharacter.InputName;
         inputName.gameObject.AddComponent<TMP_InputField>().textComponent = inputName;
     }
+
+    /// <summary>
+    /// SceneLoader (host/GameplayScene.cs, with the "Gameplay" scene).
+    /// </summary>
+    static partial void AddSceneLoader(GameObject root);
 }

@@ -43,4 +43,31 @@ public class DataTests
 		Assert.Equal(60L, got.timeItemUseds[9]);
 		Assert.Equal(3, got.openPhoBan);
 	}
+
+	// The bag turns each EquipPB into an EquipData; the constructor swallows any exception, so a field
+	// read under a wrong name or a null list would leave the item half empty without a sound.
+	[Fact]
+	public void EquipData_FromEquipPB_CarriesPropsAndGems()
+	{
+		EquipPB sent = new EquipPB { Id = 9L, infoId = 1201, Level = 3, timeRemain = 500L, canTrade = true, listNgocKhams = new[] { 11L, 12L } };
+		sent.propsMains[1] = 40;
+		sent.propsThucTinhs[2] = new PBIntInt { Key = 7, Value = 25 };
+		EquipPB pb;
+		using (MemoryStream memoryStream = new MemoryStream())
+		{
+			Serializer.Serialize(memoryStream, sent);
+			memoryStream.Position = 0L;
+			pb = Serializer.Deserialize<EquipPB>(memoryStream);
+		}
+
+		EquipData equip = new EquipData(pb);
+
+		Assert.Equal(1201, equip.infoId);
+		Assert.Equal(500L, equip.timeRemove);
+		Assert.True(equip.canTrade);
+		Assert.Equal(40, equip.propsMain[1]);
+		Assert.Equal(7, equip.propsThucTinh[2].typeBuff);
+		Assert.Equal(25, equip.propsThucTinh[2].valueBuff);
+		Assert.Equal(new[] { 11L, 12L }, equip.ListNgocKham);
+	}
 }

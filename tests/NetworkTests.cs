@@ -12,7 +12,7 @@ using Xunit;
 // The network path: the MainMenu scene (as the host builds it) against the game server's account
 // and socket services on loopback, then the wire format of AsyncConnection.
 [Collection("Engine")]
-public class NetworkTests
+public partial class NetworkTests
 {
 	static readonly string ApiUrl;
 
@@ -25,7 +25,6 @@ public class NetworkTests
 		GameSocketService.Start(0);
 		GamePort = GameSocketService.Port;
 		SceneManager.RegisterSceneBuilder("MainMenu", MainMenuScene.Build);
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
 	}
 
 	static int FreePort()
@@ -95,47 +94,6 @@ public class NetworkTests
 	{
 		StartMenuManager menu = JoinGame(NewAccountToken("net_login"));
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-	}
-
-	[Fact]
-	public void RefusedNameGetsTheCodesMessage()
-	{
-		StartMenuManager menu = JoinGame(NewAccountToken("net_refused"));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, "a b");
-		string expected = UtilityCode.ValidatePlayerDisplayName("a b", GameSocketService.NAME_MIN, GameSocketService.NAME_MAX);
-		StepUntil(() => CanvasNotice.Instance.textNoticeObj.activeSelf && CanvasNotice.Instance.textNoticeTxt.text == expected);
-		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
-	}
-
-	[Fact]
-	public void CreatedCharacterEntersTheWorld()
-	{
-		string token = NewAccountToken("net_world");
-		StartMenuManager menu = JoinGame(token);
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, "Hero1");
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Hero1"));
-	}
-
-	/// <summary>
-	/// The texts of the active scene's active objects, as the host's "screen" command shows them.
-	/// </summary>
-	static string ScreenTexts()
-	{
-		StringBuilder texts = new StringBuilder();
-		foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
-		{
-			foreach (TMPro.TMP_Text text in root.GetComponentsInChildren<TMPro.TMP_Text>())
-			{
-				texts.AppendLine(text.text);
-			}
-			foreach (UnityEngine.UI.Text text in root.GetComponentsInChildren<UnityEngine.UI.Text>())
-			{
-				texts.AppendLine(text.text);
-			}
-		}
-		return texts.ToString();
 	}
 
 	static byte[] Body(object message)

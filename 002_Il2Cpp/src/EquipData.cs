@@ -83,7 +83,6 @@ public class EquipData
                 propsThucTinh[d.Key] = infoBuff;
             }
             ListNgocKham = pb.listNgocKhams == null ? new long[0] : (long[])pb.listNgocKhams.Clone();
-            ItemInfo = UtilityCode.GetItemInfoJson(infoId);
             typeCharUse = pb.typeUse;
         }
         catch
@@ -148,7 +147,7 @@ public class EquipData
         EquipInfo = newData.EquipInfo;
         // The array is shared with newData, so writing an element shows in both objects.
         ListNgocKham = newData.ListNgocKham;
-        ItemInfo = UtilityCode.GetItemInfoJson(infoId);
+        ItemInfo = newData.ItemInfo;
         canTrade = newData.canTrade;
         typeCharUse = newData.typeCharUse;
     }

@@ -10,11 +10,11 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
 { 
     public void AddSub_UpdateCooldownBiThuat(UnityAction<float, float, int> callback)
     {
-        this.unityEvent_UpdateCooldownBiThuat.AddListener(callback);
+        _subUpdateCooldownBiThuat += callback;
     }
     public void RemoveSub_UpdateCooldownBiThuat(UnityAction<float, float, int> callback)
     {
-        this.unityEvent_UpdateCooldownBiThuat.RemoveListener(callback);
+        _subUpdateCooldownBiThuat -= callback;
     }
     public void SetCooldownBiThuat(int indexSkill, int cooldown)
     {
@@ -89,7 +89,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             // Config cooldown is in milliseconds, so 3000 gives 3 seconds and the event's max
             // value is 3.999; a missing or zero config cooldown gives a max of 0.999.
             float maxSeconds = skillPro.clientCooldown > 0 ? skillPro.clientCooldown / 1000f : 0f;
-            this.unityEvent_UpdateCooldownBiThuat?.Invoke(seconds, maxSeconds + 0.999f, indexSkill);
+            _subUpdateCooldownBiThuat?.Invoke(seconds, maxSeconds + 0.999f, indexSkill);
             return;
         }
     }
@@ -159,12 +159,12 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             case -1:
                 cd.SetCooldown(0, updatedAt);
                 if (isBiThuat)
-                    this.unityEvent_UpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
+                    _subUpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
                 break;
             case -2:
                 this.SetCooldownBiThuat(indexSkill, 0);
                 if (isBiThuat)
-                    this.unityEvent_UpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
+                    _subUpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
                 break;
             default:
                 if (cooldownMs == 0)
@@ -172,7 +172,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
                     if (isBiThuat)
                     {
                         cd.ResetCooldown();
-                        this.unityEvent_UpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
+                        _subUpdateCooldownBiThuat?.Invoke(0f, 0f, indexSkill);
                     }
                     return;
                 }
@@ -185,7 +185,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
                         float maxSeconds = skill != null && skill.clientCooldown > 0 ? skill.clientCooldown / 1000f : cooldownMs / 1000f;
                         // Both values are padded by one second; for 2500 ms with a config cooldown
                         // of 4000 the listeners get 3.5 and 5.
-                        this.unityEvent_UpdateCooldownBiThuat?.Invoke(cooldownMs / 1000f + 1f, maxSeconds + 1f, indexSkill);
+                        _subUpdateCooldownBiThuat?.Invoke(cooldownMs / 1000f + 1f, maxSeconds + 1f, indexSkill);
                     }
                 }
                 break;
@@ -277,15 +277,15 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_MyPlayerRevival(UnityAction callback)
     {
-        this.unityEvent_MyPlayerRevival.AddListener(callback);
+        _subMyPlayerRevival += callback;
     }
     public void RemoveSub_MyPlayerRevival(UnityAction callback)
     {
-        this.unityEvent_MyPlayerRevival.RemoveListener(callback);
+        _subMyPlayerRevival -= callback;
     }
     public void CallSub_MyPlayerRevival()
     {
-        this.unityEvent_MyPlayerRevival?.Invoke();
+        _subMyPlayerRevival?.Invoke();
     }
     /// <summary>
     /// The server value is the new maximum HP, and the player revives at full health.
@@ -301,59 +301,59 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_UpdateListFriends(UnityAction<DataResponsePB.MyFriendPB> callback)
     {
-        this.unityEvent_UpdateListFriends.AddListener(callback);
+        _subUpdateListFriends += callback;
     }
     public void RemoveSub_UpdateListFriends(UnityAction<DataResponsePB.MyFriendPB> callback)
     {
-        this.unityEvent_UpdateListFriends.RemoveListener(callback);
+        _subUpdateListFriends -= callback;
     }
     public void CallSub_UpdateListFriends(DataResponsePB.MyFriendPB pb)
     {
-        this.unityEvent_UpdateListFriends.Invoke(pb);
+        _subUpdateListFriends?.Invoke(pb);
     }
     public void AddSub_UpdateListFriendsRequest(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_UpdateListFriendsRequest.AddListener(callback);
+        _subUpdateListFriendsRequest += callback;
     }
     public void RemoveSub_UpdateListFriendsRequest(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_UpdateListFriendsRequest.RemoveListener(callback);
+        _subUpdateListFriendsRequest -= callback;
     }
     public void CallSub_UpdateListFriendsRequest(DataResponsePB.ListCharacterPB pb)
     {
-        this.unityEvent_UpdateListFriendsRequest.Invoke(pb);
+        _subUpdateListFriendsRequest?.Invoke(pb);
     }
     public void AddSub_AddFriend(UnityAction<DataResponsePB.InfoCharacterPB> callback)
     {
-        this.unityEvent_AddFriend.AddListener(callback);
+        _subUpdateAddFriend += callback;
     }
     public void RemoveSub_AddFriend(UnityAction<DataResponsePB.InfoCharacterPB> callback)
     {
-        this.unityEvent_AddFriend.RemoveListener(callback);
+        _subUpdateAddFriend -= callback;
     }
     public void CallSub_AddFriend(DataResponsePB.InfoCharacterPB pb)
     {
-        this.unityEvent_AddFriend.Invoke(pb);
+        _subUpdateAddFriend?.Invoke(pb);
     }
     public void AddSub_RemoveFriend(UnityAction<long> callback)
     {
-        this.unityEvent_ExitFriend.AddListener(callback);
+        _subUpdateRemoveFriend += callback;
     }
     public void RemoveSub_RemoveFriend(UnityAction<long> callback)
     {
-        this.unityEvent_ExitFriend.RemoveListener(callback);
+        _subUpdateRemoveFriend -= callback;
     }
     public void CallSub_RemoveFriend(long pb)
     {
-        this.unityEvent_ExitFriend.Invoke(pb);
+        _subUpdateRemoveFriend?.Invoke(pb);
     }
     public void AddSub_UpdateListPker(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_UpdateListPker.AddListener(callback);
+        _subUpdateListPker += callback;
     }
     public void RemoveSub_UpdateListPker(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_UpdateListPker.RemoveListener(callback);
+        _subUpdateListPker -= callback;
     }
     public void AddPker(long idPlayer)
     {
@@ -361,19 +361,19 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void CallSub_UpdateListPker(DataResponsePB.ListCharacterPB pb)
     {
-        this.unityEvent_UpdateListPker.Invoke(pb);
+        _subUpdateListPker?.Invoke(pb);
     }
     public void AddSub_InfoParty(UnityAction<PartyInfo, bool> callback)
     {
-        this.unityEvent_InfoParty.AddListener(callback);
+        _subInfoParty += callback;
     }
     public void RemoveSub_InfoParty(UnityAction<PartyInfo, bool> callback)
     {
-        this.unityEvent_InfoParty.RemoveListener(callback);
+        _subInfoParty -= callback;
     }
     public PartyInfo GetPartyInfo()
     {
-        return partyInfo;
+        return _partyInfo;
     }
 
     /// <summary>
@@ -414,8 +414,8 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
 
         }
         bool isTruong = ModelManager.Instance.Model_MyPLayer.InstanceID == toDoiInfoPB.Leader;
-        partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
-        this.unityEvent_InfoParty.Invoke(partyInfo, isTruong);
+        _partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
+        _subInfoParty?.Invoke(_partyInfo, isTruong);
         this.CallSub_InfoParty();
         this.ChatSys.CallShowTinNhanCuaSucVat();
     }
@@ -426,16 +426,16 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     private void CallSub_InfoParty()
     {
         {
-            this.unityEvent_InfoParty?.Invoke(this.partyInfo, this.partyInfo != null && this.partyInfo.IsLeader);
+            _subInfoParty?.Invoke(this._partyInfo, this._partyInfo != null && this._partyInfo.IsLeader);
         }
     }
 
     private void Call_UpdateMyHpPlayerParty(long currentHp, long maxHp)
     {
-        if (partyInfo != null)
+        if (_partyInfo != null)
         {
             long pbLng1 = ModelManager.Instance.Model_MyPLayer.InstanceID;
-            if (partyInfo.MyID == pbLng1)
+            if (_partyInfo.MyID == pbLng1)
             {
                 return;
             }
@@ -459,7 +459,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         // refreshes chat and main-player ids.
         if (ModelManager.Instance.Model_MyPLayer.InstanceID == pb.Id)
         {
-            if (partyInfo == null)
+            if (_partyInfo == null)
             {
                 var dictionary = new Dictionary<long, PlayerInfoParty>();
                 var toDoiInfoPB = pb;
@@ -475,7 +475,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
                 }
                 minh.AddHealth(pb.Id, CurrentHp, pb.Name, pb.Level, pb.AvatarPB.Sex, num);
                 bool isTruong = ModelManager.Instance.Model_MyPLayer.InstanceID == toDoiInfoPB.Leader;
-                partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
+                _partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
                 this.CallSub_InfoParty();
             }
             this.ChatSys.CallShowTinNhanCuaSucVat();
@@ -483,18 +483,18 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             return;
         }
         {
-            // Requires partyInfo to be set by an earlier party packet. The first branch overwrites
+            // Requires _partyInfo to be set by an earlier party packet. The first branch overwrites
             // an existing entry, while the second uses Add, which throws if the id is already in
             // the party.
-            if (ModelManager.Instance.Model_MyPLayer.InstanceID == partyInfo.MyID)
+            if (ModelManager.Instance.Model_MyPLayer.InstanceID == _partyInfo.MyID)
             {
                 this.minh.UpdateCurrentHealth(pb.Id, CurrentHp, MaxHp);
                 this.minh.UpdatedataId(pb.Id, pb.Name, pb.Level);
-                partyInfo.Doi_PlayerInfoParty[pb.Id] = new PlayerInfoParty(pb);
+                _partyInfo.Doi_PlayerInfoParty[pb.Id] = new PlayerInfoParty(pb);
             }
             else
             {
-                partyInfo.Doi_PlayerInfoParty.Add(pb.Id, new PlayerInfoParty(pb));
+                _partyInfo.Doi_PlayerInfoParty.Add(pb.Id, new PlayerInfoParty(pb));
                 this.minh.AddHealth(pb.Id, CurrentHp, pb.Name, pb.Level, pb.AvatarPB.Sex);
             }
             this.CallSub_InfoParty();
@@ -509,79 +509,79 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
 
         if (idPlayer == ModelManager.Instance.Model_MyPLayer.InstanceID)
         {
-            partyInfo = null;
+            _partyInfo = null;
             GameManager.Instance.minh.ExitParty();
             this.CallSub_InfoParty();
             SceneManager.Instance.Entity.UpdateIdMainPlayers(idPlayer);
             return;
         }
-        partyInfo.Doi_PlayerInfoParty.Remove(idPlayer);
+        _partyInfo.Doi_PlayerInfoParty.Remove(idPlayer);
         GameManager.Instance.minh.RemoveHealth(idPlayer);
         this.CallSub_InfoParty();
     }
     public void AddSub_InviteToParty(UnityAction<long, string> callback)
     {
-        this.unityEvent_InviteToParty.AddListener(callback);
+        _subInviteToParty += callback;
     }
     public void RemoveSub_InviteToParty(UnityAction<long, string> callback)
     {
-        this.unityEvent_InviteToParty.RemoveListener(callback);
+        _subInviteToParty -= callback;
     }
     public void CallSub_InviteToParty(long id, string namePlayer)
     {
-        this.unityEvent_InviteToParty.Invoke(id, namePlayer);
+        _subInviteToParty?.Invoke(id, namePlayer);
     }
     /// <summary>
     /// Clears the party and notifies listeners with null, the same way as the local player leaving.
     /// </summary>
     public void CallSub_DisbandParty()
     {
-        this.partyInfo = null;
+        this._partyInfo = null;
         GameManager.Instance.minh.ExitParty();
         this.CallSub_InfoParty();
     }
     public void AddSub_UpdateInfoMiniMap(UnityAction<string, int> callback)
     {
-        this.unityEvent_UpdateInfoMiniMap.AddListener(callback);
+        _subUpdateInfoMiniMap += callback;
     }
     public void RemoveSub_UpdateInfoMiniMap(UnityAction<string, int> callback)
     {
-        this.unityEvent_UpdateInfoMiniMap.RemoveListener(callback);
+        _subUpdateInfoMiniMap -= callback;
     }
     public void CallSub_UpdateInfoMiniMap(string mapName, int channel)
     {
-        this.unityEvent_UpdateInfoMiniMap.Invoke(mapName, channel);
+        _subUpdateInfoMiniMap?.Invoke(mapName, channel);
     }
     public void AddSub_UpdateWorldMap(UnityAction<MapInfo, PlayerProperties> callback)
     {
-        this.unityEvent_UpdateMapInfo.AddListener(callback);
+        _subUpdateWorldMap += callback;
     }
     public void RemoveSub_UpdateWorldMap(UnityAction<MapInfo, PlayerProperties> callback)
     {
-        this.unityEvent_UpdateMapInfo.RemoveListener(callback);
+        _subUpdateWorldMap -= callback;
     }
     public void CallSub_UpdateWorldMap()
     {
     }
     public void AddSub_ShowListGuildSearch(UnityAction<DataResponsePB.ListGuildInfoPB> callback)
     {
-        this.unityEvent_ShowListGuildSearch.AddListener(callback);
+        _subShowListGuildSearch += callback;
     }
     public void RemoveSub_ShowListGuildSearch(UnityAction<DataResponsePB.ListGuildInfoPB> callback)
     {
-        this.unityEvent_ShowListGuildSearch.RemoveListener(callback);
+        _subShowListGuildSearch -= callback;
     }
     public void CallSub_ShowListGuildSearch(DataResponsePB.ListGuildInfoPB pb)
     {
-        this.unityEvent_ShowListGuildSearch.Invoke(pb);
+        _subShowListGuildSearch?.Invoke(pb);
     }
     public void AddSub_ShowGuildInfo(UnityAction<GuildProperties> callback)
     {
-        this.unityEvent_ShowGuildInfo.AddListener(callback);
+        _subShowGuildInfo += callback;
     }
     public void RemoveSub_ShowGuildInfo(UnityAction<GuildProperties> callback)
     {
-        this.unityEvent_ShowGuildInfo.RemoveListener(callback);
+        _subShowGuildInfo -= callback;
     }
     public void updateNumberWait(int a)
     {
@@ -591,16 +591,16 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public bool IamMasterGuild()
     {
-        return ModelManager.Instance.Model_Character.id == infoGuild.UserId_Master;
+        return ModelManager.Instance.Model_Character.id == _guildProperties.masterId;
     }
     public void CallSub_ShowGuildInfo(DataResponsePB.GuildInfoPBResponse pb)
     {
-        this.infoGuild = new GuildProperties(pb);
-        this.unityEvent_ShowGuildInfo.Invoke(this.infoGuild);
+        this._guildProperties = new GuildProperties(pb);
+        _subShowGuildInfo?.Invoke(this._guildProperties);
     }
     public void CallSub_GuildUpLevel(DataResponsePB.PBIntIntLong pb)
     {
-        this.infoGuild.GuildLevel = pb.Int_1;
+        this._guildProperties.GuildLevel = pb.Int_1;
     }
     /// <summary>
     /// Listeners are notified by passing a null packet through the same path used for fresh guild
@@ -608,7 +608,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public void CallSub_ExitGuild(bool notice = false)
     {
-        this.infoGuild = null;
+        this._guildProperties = null;
         this.CallSub_ShowGuildInfo(null);
     }
     public void Checkkk(string nameDisband)
@@ -620,67 +620,67 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public void CallSub_OpenNewTechGuild(DataResponsePB.PBIntInt pb)
     {
-        this.infoGuild.ListTech[pb.Int_1] = 1;
+        this._guildProperties.ListTech[pb.Int_1] = 1;
     }
     public void CallSub_UpgradeTech(DataResponsePB.PBIntInt pb)
     {
-        this.infoGuild.ListTech[pb.Int_1] = pb.Int_2;
+        this._guildProperties.ListTech[pb.Int_1] = pb.Int_2;
     }
     public void CallSub_UpdateGuildGold(long value)
     {
-        this.infoGuild.Gold = value;
+        this._guildProperties.Gold = value;
     }
     public void CallSub_UpdateGuildExp(int value)
     {
-        this.infoGuild.Contribution = value;
+        this._guildProperties.Contribution = value;
     }
     public void CallSub_EditGuildName(string res)
     {
-        this.infoGuild.GuildName = res;
+        this._guildProperties.GuildName = res;
     }
     public void CallSub_EditGuildSlogan(string res)
     {
-        this.infoGuild.GuildDescribes = res;
+        this._guildProperties.GuildDescribes = res;
     }
     public void AddSub_ShowDanhSachThanhVienGiaToc(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_ShowDanhSachThanhVienGiaToc.AddListener(callback);
+        _subShowMemberGuild += callback;
     }
 
     public void RemoveSub_ShowDanhSachThanhVienGiaToc(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_ShowDanhSachThanhVienGiaToc.RemoveListener(callback);
+        _subShowMemberGuild -= callback;
     }
 
     public void CallSub_ShowDanhSachThanhVienGiaToc(DataResponsePB.ListCharacterPB pb)
     {
-        this.unityEvent_ShowDanhSachThanhVienGiaToc.Invoke(pb);
+        _subShowMemberGuild?.Invoke(pb);
     }
     public void AddSub_ShowDanhSachThanhVienXinVaoGiaToc(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_ShowDanhSachThanhVienXinVaoGiaToc.AddListener(callback);
+        _subShowMemberGuildWait += callback;
     }
 
     public void RemoveSub_ShowDanhSachThanhVienXinVaoGiaToc(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
-        this.unityEvent_ShowDanhSachThanhVienXinVaoGiaToc.RemoveListener(callback);
+        _subShowMemberGuildWait -= callback;
     }
 
     public void CallSub_ShowDanhSachThanhVienXinVaoGiaToc(DataResponsePB.ListCharacterPB pb)
     {
-        this.unityEvent_ShowDanhSachThanhVienXinVaoGiaToc.Invoke(pb);
+        _subShowMemberGuildWait?.Invoke(pb);
     }
     public void AddSub_ShowLogGuild(UnityAction<DataResponsePB.ListGuildLogInfoPB> callback)
     {
-        this.unityEvent_ShowLogGuild.AddListener(callback);
+        _subShowLogGuild += callback;
     }
     public void RemoveSub_ShowLogGuild(UnityAction<DataResponsePB.ListGuildLogInfoPB> callback)
     {
-        this.unityEvent_ShowLogGuild.RemoveListener(callback);
+        _subShowLogGuild -= callback;
     }
     public void CallSub_ShowLogGuild(DataResponsePB.ListGuildLogInfoPB pb)
     {
-        this.unityEvent_ShowLogGuild.Invoke(pb);
+        _subShowLogGuild?.Invoke(pb);
     }
     /// <summary>
     /// Exposes the chat system stored in aff.
@@ -702,11 +702,11 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_NpcChat(UnityAction<int, int, MissionInfo> callback)
     {
-        this.unityEvent_NpcChat.AddListener(callback);
+        _subNpcChat += callback;
     }
     public void RemoveSub_NpcChat(UnityAction<int, int, MissionInfo> callback)
     {
-        this.unityEvent_NpcChat.RemoveListener(callback);
+        _subNpcChat -= callback;
     }
     /// <summary>
     /// NPCs with boss dialog lines show "..." on the button and open the dialog after a short
@@ -738,17 +738,17 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_TimeItems(UnityAction<Dictionary<int, long>> callback)
     {
-        this.unityEvent_TimeItems.AddListener(callback);
+        _subTimeItems += callback;
     }
 
     public void RemoveSub_TimeItems(UnityAction<Dictionary<int, long>> callback)
     {
-        this.unityEvent_TimeItems.RemoveListener(callback);
+        _subTimeItems -= callback;
     }
 
     public void CallSub_TimeItems(Dictionary<int, long> data)
     {
-        this.unityEvent_TimeItems.Invoke(data);
+        _subTimeItems?.Invoke(data);
     }
 
     /// <summary>
@@ -756,21 +756,21 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public void CallSub_TimeItems()
     {
-        this.unityEvent_TimeItems.Invoke(null);
+        _subTimeItems?.Invoke(null);
     }
 
     public void AddSub_PlayerAcceptTrade(UnityAction<PlayerProperties[]> callback)
     {
-        this.unityEvent_PlayerAcceptTrade.AddListener(callback);
+        _subPlayerAcceptTrade += callback;
     }
     public void RemoveSub_PlayerAcceptTrade(UnityAction<PlayerProperties[]> callback)
     {
-        this.unityEvent_PlayerAcceptTrade.RemoveListener(callback);
+        _subPlayerAcceptTrade -= callback;
     }
     public void PlayerAcceptTrade(DataResponsePB.PBLong pb)
     {
         List<PlayerProperties> list = new List<PlayerProperties>();
-        var action = this.unityEvent_PlayerAcceptTrade;
+        var action = _subPlayerAcceptTrade;
         if (action == null)
         {
             return;
@@ -779,11 +779,11 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_PlayerLockItemTrade(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> callback)
     {
-        this.unityEvent_PlayerLockItemTrade.AddListener(callback);
+        _subPlayerLockItemTrade += callback;
     }
     public void RemoveSub_PlayerLockItemTrade(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> callback)
     {
-        this.unityEvent_PlayerLockItemTrade.RemoveListener(callback);
+        _subPlayerLockItemTrade -= callback;
     }
     public void PlayerLockItemTrade(DataResponsePB.TradeDataPB pb)
     {
@@ -804,11 +804,11 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddSub_UpdateDescMission(UnityAction<string, int> callback)
     {
-        this.unityEvent_UpdateDescMission.AddListener(callback);
+        _subUpdateDescMission += callback;
     }
     public void RemoveSub_UpdateDescMission(UnityAction<string, int> callback)
     {
-        this.unityEvent_UpdateDescMission.RemoveListener(callback);
+        _subUpdateDescMission -= callback;
     }
     public void CallSub_UpdateDescMission()
     {
@@ -816,11 +816,11 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
 
     public void AddSub_UpdateInfoMission(UnityAction<Struct_MissionInfo> callback)
     {
-        this.unityEvent_UpdateInfoMission.AddListener(callback);
+        _subUpdateInfoMission += callback;
     }
     public void RemoveSub_UpdateInfoMission(UnityAction<Struct_MissionInfo> callback)
     {
-        this.unityEvent_UpdateInfoMission.RemoveListener(callback);
+        _subUpdateInfoMission -= callback;
     }
     /// <summary>
     /// Type 1 sends the first quest of type 6. Type 0 and every other value send the first quest of

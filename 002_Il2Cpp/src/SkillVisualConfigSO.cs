@@ -106,13 +106,12 @@ public class PlayerSkillComboConfigSO
     public AnimationReferenceAsset[] FlyBodyReferences;
     public float FollowUpCooldownSec;
     public bool UnlockAfterBullet;
-    public SkillAttackComboFxSlot FxSlot = SkillAttackComboFxSlot.Skill1;
+    public SkillAttackComboFxSlot FxSlot = SkillAttackComboFxSlot.Lv1;
 
     public SkillAttackComboEntry ToEntry()
     {
         return new SkillAttackComboEntry
         {
-            HasCombo = HasCombo,
             ResetWindowSec = ResetWindowSec,
             MaxSteps = MaxSteps,
             FxReferences = FxReferences,

@@ -168,6 +168,7 @@ public partial class StartMenuManager : Singleton<StartMenuManager>
         panelRigister.gameObject.SetActive(false);
         panelSelectServer.gameObject.SetActive(false);
         panelForgotPass.gameObject.SetActive(false);
+        panelCreateCharacter.gameObject.SetActive(false);
     }
 
     public void BackToMain()

@@ -22,7 +22,7 @@ partial class Program
 /// One package = int32 total length (12 + body) | int32 target | int32 type (command id) | protobuf
 /// body, little-endian (README, "Wire format"). Characters live in memory while it runs.
 /// </summary>
-public static class GameSocketService
+public static partial class GameSocketService
 {
 	private class Character
 	{
@@ -121,7 +121,8 @@ public static class GameSocketService
 		{
 			PBIntString pb = Read<PBIntString>(body);
 			Console.WriteLine("[game] " + user + " -> CREATE_CHARACTER \"" + pb.Value + "\" type " + pb.Key);
-			string error = UtilityCode.ValidatePlayerDisplayName(pb.Value, NAME_MIN, NAME_MAX);
+			string error = null;
+			RefuseName(pb.Value, ref error);
 			if (user == null || error != null)
 			{
 				Send(stream, user, CMDClient.CREATE_CHAR_FAIL, "CREATE_CHAR_FAIL", new PBString { Value = error ?? StringConfig.CoLoiXayRaKhiLogin });
@@ -165,6 +166,11 @@ public static class GameSocketService
 		InfoMapToPlayerJoinPB map = new InfoMapToPlayerJoinPB { Id = 1, mapId = 1, idArea = 1 };
 		Send(stream, user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + map.mapId, map);
 	}
+
+	/// <summary>
+	/// Why the game refuses a character name (GameSocketService.Names.cs), or null.
+	/// </summary>
+	static partial void RefuseName(string name, ref string error);
 
 	private static T Read<T>(byte[] body)
 	{

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum SpriteMaskInteraction { None, VisibleInsideMask, VisibleOutsideMask }
 
 	public class Renderer : Component
 	{
@@ -33,20 +32,12 @@ namespace UnityEngine
 		public Sprite sprite { get => m_Sprite; set => m_Sprite = value; }
 		public Color color { get => m_Color; set => m_Color = value; }
 		public Vector2 size { get => m_Size; set => m_Size = value; }
-		public bool flipX { get; set; }
-		public SpriteMaskInteraction maskInteraction { get; set; }
 		internal override Vector3 lossySize => Vector3.Scale(transform.lossyScale, m_Sprite != null ? m_Sprite.bounds.size : (Vector3)m_Size);
 	}
 
 	public class MeshRenderer : Renderer { }
 
-	public class LineRenderer : Renderer
-	{
-		Vector3[] m_Positions = new Vector3[2];
-		public void SetPosition(int index, Vector3 position) => m_Positions[index] = position;
-		public Color endColor { get; set; } = Color.white;
-		public bool loop { get; set; }
-	}
+	public class LineRenderer : Renderer { }
 
 	public sealed class ParticleSystem : Component
 	{
@@ -153,7 +144,6 @@ namespace UnityEngine
 	{
 		public int sortingOrder { get; set; }
 		public string sortingLayerName { get; set; } = "Default";
-		public static void ForceUpdateCanvases() { }
 	}
 
 	public sealed class CanvasGroup : Behaviour
@@ -165,11 +155,6 @@ namespace UnityEngine
 		public bool interactable { get => m_Interactable; set => m_Interactable = value; }
 		public bool blocksRaycasts { get => m_BlocksRaycasts; set => m_BlocksRaycasts = value; }
 		public bool ignoreParentGroups { get; set; }
-	}
-
-	public sealed class CanvasRenderer : Component
-	{
-		public void SetColor(Color color) { }
 	}
 
 	public static class RectTransformUtility
@@ -200,7 +185,6 @@ namespace UnityEngine
 		public float linearVelocityY { get => velocity.y; set => velocity = new Vector2(velocity.x, value); }
 		public float gravityScale { get; set; } = 1f;
 		public bool simulated { get; set; } = true;
-		public bool freezeRotation { get; set; }
 		public Vector2 position { get => transform.position; set => transform.position = value; }
 		public float rotation { get => transform.eulerAngles.z; set => transform.eulerAngles = new Vector3(0f, 0f, value); }
 		public void SetRotation(float angle) => rotation = angle;
@@ -223,12 +207,10 @@ namespace UnityEngine
 		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
 	}
 
-	public enum CapsuleDirection2D { Vertical, Horizontal }
 
 	public sealed class CapsuleCollider2D : Collider2D
 	{
 		public Vector2 size { get; set; } = Vector2.one;
-		public CapsuleDirection2D direction { get; set; }
 		public override Bounds bounds => new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, size));
 	}
 

@@ -10,35 +10,8 @@ namespace TMPro
 {
 	public enum TextAlignmentOptions { TopLeft = 257, Top = 258, TopRight = 260, Left = 513, Center = 514, Right = 516 }
 	public enum TextOverflowModes { Overflow, Ellipsis, Masking, Truncate, ScrollRect, Page, Linked }
-	public enum TextWrappingModes { NoWrap, Normal, PreserveWhitespace, PreserveWhitespaceNoWrap }
-	public enum TextureMappingOptions { Character, Line, Paragraph, MatchAspect }
 
 	public class TMP_ColorGradient : ScriptableObject { }
-
-	public struct TMP_LineInfo
-	{
-		public int firstCharacterIndex, lastCharacterIndex;
-	}
-
-	// Lines are the text's own lines (no font metrics here).
-	public class TMP_TextInfo
-	{
-		public int lineCount;
-		public TMP_LineInfo[] lineInfo = new TMP_LineInfo[0];
-
-		internal void Build(string text)
-		{
-			string[] lines = text.Split('\n');
-			lineCount = lines.Length;
-			lineInfo = new TMP_LineInfo[lines.Length];
-			int start = 0;
-			for (int i = 0; i < lines.Length; i++)
-			{
-				lineInfo[i] = new TMP_LineInfo { firstCharacterIndex = start, lastCharacterIndex = start + Math.Max(0, lines[i].Length - 1) };
-				start += lines[i].Length + 1;
-			}
-		}
-	}
 
 	// Sizes are estimated from the text: half the font size a character, 1.2 font sizes a line.
 	public abstract class TMP_Text : MaskableGraphic
@@ -46,7 +19,6 @@ namespace TMPro
 		[SerializeField] protected string m_text = "";
 		[SerializeField] protected float m_fontSize = 36f;
 		[SerializeField] protected TextAlignmentOptions m_textAlignment = TextAlignmentOptions.TopLeft;
-		readonly TMP_TextInfo m_TextInfo = new TMP_TextInfo();
 
 		public virtual string text
 		{
@@ -58,11 +30,6 @@ namespace TMPro
 		public bool enableAutoSizing { get; set; }
 		public TextAlignmentOptions alignment { get => m_textAlignment; set => m_textAlignment = value; }
 		public TextOverflowModes overflowMode { get; set; }
-		public TextWrappingModes textWrappingMode { get; set; } = TextWrappingModes.Normal;
-		public TextureMappingOptions horizontalMapping { get; set; }
-		public float characterSpacing { get; set; }
-		public float lineSpacing { get; set; }
-		public TMP_TextInfo textInfo { get { m_TextInfo.Build(m_text); return m_TextInfo; } }
 		public virtual float preferredWidth => m_text.Length * m_fontSize * 0.5f;
 		public virtual float preferredHeight => m_fontSize * 1.2f * m_text.Split('\n').Length;
 		public Bounds bounds => new Bounds(Vector3.zero, new Vector3(preferredWidth, preferredHeight, 0f));

@@ -39,7 +39,6 @@ namespace UnityEngine.UI
 		public Type type { get => m_Type; set => m_Type = value; }
 		public float fillAmount { get => m_FillAmount; set => m_FillAmount = Mathf.Clamp01(value); }
 		public bool preserveAspect { get => m_PreserveAspect; set => m_PreserveAspect = value; }
-		public bool useSpriteMesh { get; set; }
 		public override Texture mainTexture => m_Sprite != null ? m_Sprite.texture : null;
 		public override void SetNativeSize()
 		{
@@ -266,7 +265,6 @@ namespace UnityEngine.UI
 		public float spacing { get => m_Spacing; set => m_Spacing = value; }
 	}
 
-	public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 	public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
 	public class GridLayoutGroup : LayoutGroup
@@ -287,7 +285,6 @@ namespace UnityEngine.UI
 	public static class LayoutRebuilder
 	{
 		public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot) { }
-		public static void MarkLayoutForRebuild(RectTransform rect) { }
 	}
 
 	public class GraphicRaycaster : BaseRaycaster { }

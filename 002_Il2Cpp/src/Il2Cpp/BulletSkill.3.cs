@@ -201,6 +201,14 @@ namespace Il2Cpp
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__44_0, (void*)(value == null ? IntPtr.Zero : value.Pointer));
             }
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__39_0;
+            private static readonly nint NativeFieldInfoPtr___9__43_0;
+            private static readonly nint NativeFieldInfoPtr___9__44_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__CheckTarget_b__39_0_Internal_Single_KeyValuePair_2_Int64_Single_0;
+            private static readonly nint NativeMethodInfoPtr__FormatSkillHitTargetList_b__43_0_Internal_String_Int64_0;
+            private static readonly nint NativeMethodInfoPtr__FormatSkillHitEnemyList_b__44_0_Internal_String_Int32_0;
         }
 
         [ObfuscatedName("BulletSkill+<EvaluateSlerpPoints>d__48")]
@@ -252,6 +260,28 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly nint NativeFieldInfoPtr_start;
+            private static readonly nint NativeFieldInfoPtr___3__start;
+            private static readonly nint NativeFieldInfoPtr_end;
+            private static readonly nint NativeFieldInfoPtr___3__end;
+            private static readonly nint NativeFieldInfoPtr_centerOffset;
+            private static readonly nint NativeFieldInfoPtr___3__centerOffset;
+            private static readonly nint NativeFieldInfoPtr__centerPivot_5__2;
+            private static readonly nint NativeFieldInfoPtr__startRelativeCenter_5__3;
+            private static readonly nint NativeFieldInfoPtr__endRelativeCenter_5__4;
+            private static readonly nint NativeFieldInfoPtr__f_5__5;
+            private static readonly nint NativeFieldInfoPtr__i_5__6;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Vector3__get_Current_Private_Virtual_Final_New_get_Vector3_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Vector3__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Vector3_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
         }
     }
 }

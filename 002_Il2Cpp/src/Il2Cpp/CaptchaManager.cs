@@ -103,7 +103,7 @@ public unsafe class CaptchaManager : UnityEngine.MonoBehaviour
     /// <summary>
     /// Raw field read. Compare with the CaptchaMath property, which calls the native getter.
     /// </summary>
-    public PeldeLia.VCaptcha.CaptchaMath _captchaMath
+    public Il2CppPeldeLia.VCaptcha.CaptchaMath _captchaMath
     {
         get
         {
@@ -120,7 +120,7 @@ public unsafe class CaptchaManager : UnityEngine.MonoBehaviour
     /// <summary>
     /// Raw field read. Compare with the CaptchaReverse property, which calls the native getter.
     /// </summary>
-    public PeldeLia.VCaptcha.CaptchaReverse _captchaReverse
+    public Il2CppPeldeLia.VCaptcha.CaptchaReverse _captchaReverse
     {
         get
         {
@@ -192,7 +192,7 @@ public unsafe class CaptchaManager : UnityEngine.MonoBehaviour
     {
     }
     
-    public PeldeLia.VCaptcha.CaptchaReverse CaptchaReverse
+    public Il2CppPeldeLia.VCaptcha.CaptchaReverse CaptchaReverse
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 21262, XrefRangeEnd = 21280, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -309,7 +309,7 @@ public unsafe class CaptchaManager : UnityEngine.MonoBehaviour
     /// <summary>
     /// Native getter for the math puzzle. Null is returned when the native call yields zero.
     /// </summary>
-    public PeldeLia.VCaptcha.CaptchaMath CaptchaMath
+    public Il2CppPeldeLia.VCaptcha.CaptchaMath CaptchaMath
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 21244, XrefRangeEnd = 21262, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -43,7 +43,7 @@ namespace Il2Cpp
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663371);
 		}
 
-		public void Awake()
+		public unsafe void Awake()
 		{
 			// Native Awake is private; this wrapper calls it directly, so calling it again repeats
 			// its setup.
@@ -51,13 +51,13 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public void Close()
+		public unsafe void Close()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public void Check()
+		public unsafe void Check()
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -265,7 +265,7 @@ namespace Il2Cpp
 		/// Allocates a new native object, then runs the native constructor on it; the allocation
 		/// alone leaves native fields unset.
 		/// </summary>
-		public CaptchaSimpleCode() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaptchaSimpleCode>.NativeClassPtr))
+		public unsafe CaptchaSimpleCode() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaptchaSimpleCode>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

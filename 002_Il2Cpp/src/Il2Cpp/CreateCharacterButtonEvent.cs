@@ -75,7 +75,7 @@ namespace Il2Cpp
                 var __ptrValue = *(IntPtr*)__pointer;
                 // A zero native pointer comes back as null; otherwise the object pool hands out a
                 // wrapper for the same native object.
-                return __ptrValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.CreateCharacterController>(__ptrValue);
+                return __ptrValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CreateCharacterController>(__ptrValue);
             }
 
             set

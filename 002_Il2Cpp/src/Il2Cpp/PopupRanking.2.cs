@@ -332,4 +332,45 @@ public partial class PopupRanking : PopupBase
             return result;
         }
     }
+    private static readonly nint NativeFieldInfoPtr_btnTabHe;
+    private static readonly nint NativeFieldInfoPtr_btnTabSanBoss;
+    private static readonly nint NativeFieldInfoPtr_btnTabGiaToc;
+    private static readonly nint NativeFieldInfoPtr_btnTabDauTruong;
+    private static readonly nint NativeFieldInfoPtr_btnTabNhiDong;
+    private static readonly nint NativeFieldInfoPtr_btnTabNgoaiHang;
+    private static readonly nint NativeFieldInfoPtr_btnTabTanBinh;
+    private static readonly nint NativeFieldInfoPtr_btnDuaTop;
+    private static readonly nint NativeFieldInfoPtr_btnTabSKCoHon;
+    private static readonly nint NativeFieldInfoPtr_btnTanBinhHe;
+    private static readonly nint NativeFieldInfoPtr_bangTanBinhHoa;
+    private static readonly nint NativeFieldInfoPtr_bangTanBinhThuy;
+    private static readonly nint NativeFieldInfoPtr_bangTanBinhLoi;
+    private static readonly nint NativeFieldInfoPtr_contentDuaTopTanBinh;
+    private static readonly nint NativeFieldInfoPtr_txtBangXepHang;
+    private static readonly nint NativeFieldInfoPtr_txtTenCot;
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr__expandedTanBinhHe;
+    private static readonly nint NativeFieldInfoPtr_TanBinhBangAnimDuration;
+    private static readonly nint NativeFieldInfoPtr_DataAlls;
+    private static readonly nint NativeFieldInfoPtr_DataTimes;
+    private static readonly nint NativeFieldInfoPtr__dataPlayer;
+    private static readonly nint NativeFieldInfoPtr__scroller;
+    private static readonly nint NativeFieldInfoPtr_cellViewPrefab;
+    private static readonly nint NativeFieldInfoPtr_rankingState;
+    private static readonly nint NativeFieldInfoPtr_btnTab;
+    private static readonly nint NativeFieldInfoPtr_btnTabCapDo;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabSanBoss_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabGiaToc_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabDauTruong_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabNhiDong_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabNgoaiHang_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabTanBinh_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabDuaTop_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTabSKCoHon_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RebuildTanBinhContentLayout_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetTenCotNguoiChoi_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetTenCotGiaToc_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnclickSelectBtnTabHe_Public_Void_Button_0;
+    private static readonly nint NativeMethodInfoPtr_GetNumberOfCells_Public_Virtual_Final_New_Int32_EnhancedScroller_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -63,6 +63,15 @@ namespace Il2Cpp
 					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletJob.NativeFieldInfoPtr_DeltaTime)) = value;
 				}
 			}
+			private static readonly nint NativeFieldInfoPtr_JumpHigh;
+			private static readonly nint NativeFieldInfoPtr_Speed;
+			private static readonly nint NativeFieldInfoPtr_DeltaTime;
+			private static readonly nint NativeFieldInfoPtr_StartPositions;
+			private static readonly nint NativeFieldInfoPtr_EndPositions;
+			private static readonly nint NativeFieldInfoPtr_Positions;
+			private static readonly nint NativeFieldInfoPtr_Timers;
+			private static readonly nint NativeFieldInfoPtr_IsMove;
+			private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
 		}
 
 		[System.Serializable]
@@ -389,6 +398,20 @@ namespace Il2Cpp
 			public __c(IntPtr pointer) : base(pointer)
 			{
 			}
+			private static readonly nint NativeFieldInfoPtr___9;
+			private static readonly nint NativeFieldInfoPtr___9__66_0;
+			private static readonly nint NativeFieldInfoPtr___9__67_0;
+			private static readonly nint NativeFieldInfoPtr___9__83_2;
+			private static readonly nint NativeFieldInfoPtr___9__83_3;
+			private static readonly nint NativeFieldInfoPtr___9__83_0;
+			private static readonly nint NativeFieldInfoPtr___9__143_0;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__InitFullSkill_b__66_0_Internal_Int32_SkillProperties_SkillProperties_0;
+			private static readonly nint NativeMethodInfoPtr__InitFullBiThuat_b__67_0_Internal_Int32_SkillProperties_SkillProperties_0;
+			private static readonly nint NativeMethodInfoPtr__GetMyTreeSkill_b__83_2_Internal_Int32_SkillProperties_0;
+			private static readonly nint NativeMethodInfoPtr__GetMyTreeSkill_b__83_3_Internal_Int32_SkillProperties_0;
+			private static readonly nint NativeMethodInfoPtr__GetMyTreeSkill_b__83_0_Internal_Int32_SkillProperties_SkillProperties_0;
+			private static readonly nint NativeMethodInfoPtr__GetUeThoTreeSkillBiThuat_b__143_0_Internal_Int32_SkillProperties_SkillProperties_0;
 		}
 
 		[ObfuscatedName("SkillsManager+<>c__DisplayClass113_0")]
@@ -409,6 +432,70 @@ namespace Il2Cpp
 				// when the token matches the loaded assembly.
 				__c__DisplayClass113_0.NativeMethodInfoPtr__GetMyIdSkillByIndex_b__1_Internal_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass113_0>.NativeClassPtr, 100665804);
 			}
+			private static readonly nint NativeFieldInfoPtr_s;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__GetMyIdSkillByIndex_b__1_Internal_Boolean_Int32_0;
 		}
+		private static readonly nint NativeMethodInfoPtr_SanitizeNhanThuatSlots_Public_Void_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_IsPassiveBiThuat_Public_Static_Boolean_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_SanitizeBiThuatSlots_Public_Void_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_SetMySlotEquipBiThuat_Public_Void_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_CheckHocKhi2_Public_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_CheckHocKhongLo2_Public_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_CheckHocBeam2_Public_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_CheckHocNo2_Public_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_InitMySkill_Public_Boolean_SkillDataPB_0;
+		private static readonly nint NativeMethodInfoPtr_GetMyTreeSkill_Public_List_1_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_AddPoolBullet_Private_Int64_BulletSkill_0;
+		private static readonly nint NativeMethodInfoPtr_AddPoolExplore_Private_Void_ImpactSkill_0;
+		private static readonly nint NativeMethodInfoPtr_CheckTimeValidateExplode_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_GetNextUnlockedBiThuatEquipKey_Private_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_GetMyPlayerLevel_Private_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_GetListBiThuatUnlock_Public_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_SkillUeThoLookup_Public_get_Dictionary_2_Int32_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_ListIndexSkillUeTho_Public_get_Dictionary_2_String_List_1_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_listMax_Public_get_List_1_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_InitFullSkillUeTho_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_GetUeThoTreeSkill_Public_List_1_SkillProperties_List_1_Int32_List_1_Int32_0;
+		private static readonly nint NativeFieldInfoPtr__listBiThuatDaUnlock;
+		private static readonly nint NativeFieldInfoPtr__slotEquipBiThuat;
+		private static readonly nint NativeFieldInfoPtr__listIndexSkill;
+		private static readonly nint NativeFieldInfoPtr_startPositions;
+		private static readonly nint NativeFieldInfoPtr_endPositions;
+		private static readonly nint NativeFieldInfoPtr_positions;
+		private static readonly nint NativeFieldInfoPtr_isMove;
+		private static readonly nint NativeFieldInfoPtr_timers;
+		private static readonly nint NativeFieldInfoPtr_speeds;
+		private static readonly nint NativeFieldInfoPtr_idBullet;
+		private static readonly nint NativeFieldInfoPtr_jumpHigh;
+		private static readonly nint NativeFieldInfoPtr__prefab;
+		private static readonly nint NativeFieldInfoPtr__explodeEffect;
+		private static readonly nint NativeFieldInfoPtr_countTime;
+		private static readonly nint NativeFieldInfoPtr__newProjectile;
+		private static readonly nint NativeFieldInfoPtr__skillUeThoLookup;
+		private static readonly nint NativeFieldInfoPtr__listIndexSkillUeTho;
+		private static readonly nint NativeFieldInfoPtr__listMax;
+		private static readonly nint NativeMethodInfoPtr_get_SkillLookup_Public_get_Dictionary_2_Int32_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_BiThuatSkillLookup_Public_get_Dictionary_2_Int32_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_SkillLookupEnemyBoss_Public_get_Dictionary_2_Int32_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_ListIdSkillDaUnlock_Public_get_HashSet_1_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_IdSkillBasic_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_SlotEquipKiNang_Public_get_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_PointRemain_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_timeLearnSkillRemain_Public_get_Int64_0;
+		private static readonly nint NativeMethodInfoPtr_get_idSkillLearning_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_SkillUpgrading_Public_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_get_IsNhapHoc_Public_get_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_get_NhapHocNpcId_Public_get_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_ListBiThuatDaUnlock_Public_get_HashSet_1_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_SlotEquipBiThuat_Public_get_Dictionary_2_Int32_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_get_ListIndexSkill_Public_get_Dictionary_2_TypeCharacter_Dictionary_2_Int32_List_1_SkillProperties_0;
+		private static readonly nint NativeMethodInfoPtr_CallJob_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_GameManager_0;
+		private static readonly nint NativeMethodInfoPtr_InitFullSkill_Public_Void_List_1_SkillInfoPB_0;
+		private static readonly nint NativeMethodInfoPtr_InitFullBiThuat_Public_Void_List_1_SkillInfoPB_0;
+		private static readonly nint NativeMethodInfoPtr_DisposeAllProjectile_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_DisposeAllExplore_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_UpdateTimeSkillLearninRemain_Private_Void_0;
 	}
 }

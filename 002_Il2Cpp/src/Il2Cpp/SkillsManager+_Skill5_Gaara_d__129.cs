@@ -280,5 +280,19 @@ public partial class SkillsManager : Il2CppSystem.Object
             NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Skill5_Gaara_d__129>.NativeClassPtr, 100665839);
             NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Skill5_Gaara_d__129>.NativeClassPtr, 100665840);
         }
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+        private static readonly nint NativeFieldInfoPtr_target;
+        private static readonly nint NativeFieldInfoPtr_start;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_skillHolder;
+        private static readonly nint NativeFieldInfoPtr_idSkill;
+        private static readonly nint NativeFieldInfoPtr_isLocal;
+        private static readonly nint NativeFieldInfoPtr_idMainTarget;
+        private static readonly nint NativeFieldInfoPtr_typeTarget;
+        private static readonly nint NativeFieldInfoPtr__i_5__2;
+        private static readonly nint NativeFieldInfoPtr___u__1;
     }
 }

@@ -55,5 +55,19 @@ public partial class SkillsManager : Il2CppSystem.Object
             // completed.
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+        private static readonly nint NativeFieldInfoPtr_target;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_skillHolder;
+        private static readonly nint NativeFieldInfoPtr_idSkill;
+        private static readonly nint NativeFieldInfoPtr_isLocal;
+        private static readonly nint NativeFieldInfoPtr_start;
+        private static readonly nint NativeFieldInfoPtr_idMainTarget;
+        private static readonly nint NativeFieldInfoPtr_typeTarget;
+        private static readonly nint NativeFieldInfoPtr__i_5__2;
+        private static readonly nint NativeFieldInfoPtr___u__1;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
 }

@@ -348,5 +348,20 @@ public partial class SkillsManager : Il2CppSystem.Object
 				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemySkinId)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr_delay;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_skillHolder;
+		private static readonly nint NativeFieldInfoPtr_start;
+		private static readonly nint NativeFieldInfoPtr_target;
+		private static readonly nint NativeFieldInfoPtr_idSkill;
+		private static readonly nint NativeFieldInfoPtr_enemySkinId;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 }

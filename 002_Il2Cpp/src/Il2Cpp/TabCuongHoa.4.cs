@@ -154,6 +154,18 @@ public partial class TabCuongHoa : PopupBase
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__55_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Show_b__55_0_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__Show_b__55_1_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__PushItemInBag_b__59_0_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__PushItemInBag_b__59_1_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__SetupTextThuCuoiForPet_b__65_1_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__55_0;
+		private static readonly nint NativeFieldInfoPtr___9__55_1;
+		private static readonly nint NativeFieldInfoPtr___9__59_0;
+		private static readonly nint NativeFieldInfoPtr___9__59_1;
+		private static readonly nint NativeFieldInfoPtr___9__65_1;
 	}
 
 	/// <summary>

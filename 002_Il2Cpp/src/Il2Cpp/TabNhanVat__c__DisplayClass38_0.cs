@@ -95,5 +95,9 @@ public partial class TabNhanVat
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, 100671046);
 			NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, 100671047);
 		}
+		private static nint NativeFieldInfoPtr_btn;
+		private static nint NativeFieldInfoPtr___4__this;
+		private static nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
 	}
 }

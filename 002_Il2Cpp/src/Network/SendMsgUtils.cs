@@ -14,6 +14,8 @@ namespace Network
 
 		public const int CREATE_CHARACTER = 2;
 
+		public const int GET_MY_GUILD = 3;
+
 		public static void SendMessage<T>(T data, int target, int type)
 		{
 			NetworkManager.Instance.SendOut(data, target, type);
@@ -30,6 +32,14 @@ namespace Network
 		public static void Validate(string token)
 		{
 			SendMessage(new PBString { Value = token }, 0, LOGIN);
+		}
+
+		/// <summary>
+		/// Asks for the player's guild.
+		/// </summary>
+		public static void GetMyGuild()
+		{
+			NetworkManager.Instance.SendOut(0, GET_MY_GUILD);
 		}
 	}
 }

@@ -112,7 +112,6 @@ namespace UnityEngine
 		public void SendMessage(string methodName, SendMessageOptions options) => Engine.SendMessage(this, methodName, null, false, options);
 
 		public static GameObject Find(string name) => Engine.FindGameObject(name);
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
 			foreach (GameObject go in Engine.AllGameObjects(false))

@@ -89,7 +89,6 @@ namespace UnityEngine
 		public void Set(float newX, float newY, float newZ) { x = newX; y = newY; z = newZ; }
 
 		public static Vector3 Normalize(Vector3 v) { float m = v.magnitude; return m > 1e-5f ? v / m : zero; }
-		public static float Magnitude(Vector3 v) => v.magnitude;
 		public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 		public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 		public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
@@ -505,7 +504,6 @@ namespace UnityEngine
 		public static float Exp(float power) => MathF.Exp(power);
 		public static float Log(float f, float p) => MathF.Log(f, p);
 		public static float Log(float f) => MathF.Log(f);
-		public static float Ceil(float f) => MathF.Ceiling(f);
 		public static float Round(float f) => MathF.Round(f);
 		public static int CeilToInt(float f) => (int)MathF.Ceiling(f);
 		public static int FloorToInt(float f) => (int)MathF.Floor(f);

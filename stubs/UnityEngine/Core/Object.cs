@@ -21,7 +21,6 @@ namespace UnityEngine
 			set => m_Name = value ?? "";
 		}
 
-		public int GetInstanceID() => m_InstanceID;
 
 		public override int GetHashCode() => m_InstanceID;
 

@@ -116,7 +116,6 @@ namespace UnityEngine
 
 		public static void SetInt(string key, int value) => Set(key, new JValue(value));
 		public static void SetFloat(string key, float value) => Set(key, new JValue((double)value));
-		public static void SetString(string key, string value) => Set(key, new JValue(value ?? ""));
 
 		public static int GetInt(string key) => GetInt(key, 0);
 		public static int GetInt(string key, int defaultValue) => Data[key] is JValue v && v.Type == JTokenType.Integer ? (int)v : defaultValue;
@@ -126,11 +125,6 @@ namespace UnityEngine
 		public static string GetString(string key, string defaultValue) => Data[key] is JValue v && v.Type == JTokenType.String ? (string)v : defaultValue;
 
 		public static bool HasKey(string key) => Data.ContainsKey(key);
-		public static void DeleteAll()
-		{
-			Data.RemoveAll();
-			Save();
-		}
 
 		public static void Save()
 		{

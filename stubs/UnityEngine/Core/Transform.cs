@@ -166,18 +166,13 @@ namespace UnityEngine
 
 	public sealed class RectTransform : Transform
 	{
-		[SerializeField] Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f);
-		[SerializeField] Vector2 m_AnchorMax = new Vector2(0.5f, 0.5f);
 		[SerializeField] Vector2 m_SizeDelta = new Vector2(100f, 100f);
 		[SerializeField] Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
 
-		public enum Axis { Horizontal, Vertical }
 
 		public RectTransform() { }
 		public RectTransform(IntPtr pointer) : base(pointer) { }
 
-		public Vector2 anchorMin { get => m_AnchorMin; set => m_AnchorMin = value; }
-		public Vector2 anchorMax { get => m_AnchorMax; set => m_AnchorMax = value; }
 		public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
 		public Vector2 pivot { get => m_Pivot; set => m_Pivot = value; }
 		public Vector2 anchoredPosition
@@ -208,12 +203,5 @@ namespace UnityEngine
 		public Rect rect => new Rect(-m_Pivot.x * m_SizeDelta.x, -m_Pivot.y * m_SizeDelta.y, m_SizeDelta.x, m_SizeDelta.y);
 
 		public void ForceUpdateRectTransforms() { }
-		public void SetSizeWithCurrentAnchors(Axis axis, float size)
-		{
-			if (axis == Axis.Horizontal)
-				m_SizeDelta.x = size;
-			else
-				m_SizeDelta.y = size;
-		}
 	}
 }

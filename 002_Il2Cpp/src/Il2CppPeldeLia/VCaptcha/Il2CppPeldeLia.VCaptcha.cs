@@ -208,5 +208,17 @@ public unsafe partial class CaptchaMath : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnClose)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+    private static readonly nint NativeFieldInfoPtr__captchaManager;
+    private static readonly nint NativeFieldInfoPtr_questionLabel;
+    private static readonly nint NativeFieldInfoPtr_inputAnswer;
+    private static readonly nint NativeFieldInfoPtr_btnConfirm;
+    private static readonly nint NativeFieldInfoPtr_txtError;
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Void_CaptchaManager_String_0;
+    private static readonly nint NativeMethodInfoPtr_Check_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowError_Private_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }
 #endregion

@@ -1,0 +1,50 @@
+using System.Text;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// The network path's "Gameplay" side: the name rule and entering the world.
+public partial class NetworkTests
+{
+	[Fact]
+	public void RefusedNameGetsTheCodesMessage()
+	{
+		StartMenuManager menu = JoinGame(NewAccountToken("net_refused"));
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, "a b");
+		string expected = UtilityCode.ValidatePlayerDisplayName("a b", GameSocketService.NAME_MIN, GameSocketService.NAME_MAX);
+		StepUntil(() => CanvasNotice.Instance.textNoticeObj.activeSelf && CanvasNotice.Instance.textNoticeTxt.text == expected);
+		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+	}
+
+	[Fact]
+	public void CreatedCharacterEntersTheWorld()
+	{
+		string token = NewAccountToken("net_world");
+		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
+		StartMenuManager menu = JoinGame(token);
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, "Hero1");
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Hero1"));
+	}
+
+	/// <summary>
+	/// The texts of the active scene's active objects, as the host's "screen" command shows them.
+	/// </summary>
+	static string ScreenTexts()
+	{
+		StringBuilder texts = new StringBuilder();
+		foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
+		{
+			foreach (TMPro.TMP_Text text in root.GetComponentsInChildren<TMPro.TMP_Text>())
+			{
+				texts.AppendLine(text.text);
+			}
+			foreach (UnityEngine.UI.Text text in root.GetComponentsInChildren<UnityEngine.UI.Text>())
+			{
+				texts.AppendLine(text.text);
+			}
+		}
+		return texts.ToString();
+	}
+}
