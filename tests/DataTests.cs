@@ -5,8 +5,8 @@ using Xunit;
 
 public class DataTests
 {
-	// The login reply as the network code carries it: protobuf-net with a Fixed32 length prefix
-	// (SocketManager.ProtoBuf_Serializer / ProtoBuf_Deserialize).
+	// The login reply as the network code carries it: a protobuf body (as NetworkManager.SendOut writes
+	// one) read back by MessageCenter.Parse for LOGIN_SUCCESS.
 	[Fact]
 	public void LoginInfoPB_RoundTripsWithMainCharacter()
 	{
@@ -22,16 +22,11 @@ public class DataTests
 		byte[] bytes;
 		using (MemoryStream memoryStream = new MemoryStream())
 		{
-			Serializer.SerializeWithLengthPrefix(memoryStream, sent, PrefixStyle.Fixed32);
+			Serializer.Serialize(memoryStream, sent);
 			bytes = memoryStream.ToArray();
 		}
-		LoginInfoPB got;
-		using (MemoryStream memoryStream = new MemoryStream(bytes))
-		{
-			got = Serializer.DeserializeWithLengthPrefix<LoginInfoPB>(memoryStream, PrefixStyle.Fixed32);
-		}
+		LoginInfoPB got = (LoginInfoPB)MessageCenter.Parse(CMDClient.LOGIN_SUCCESS, bytes);
 
-		Assert.Equal(bytes.Length - 4, System.BitConverter.ToInt32(bytes, 0));
 		Assert.Equal(42L, got.dataMain.Id);
 		Assert.Equal("hero", got.dataMain.Name);
 		Assert.Equal(7, got.dataMain.Level);

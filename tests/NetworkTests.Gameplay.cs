@@ -13,7 +13,7 @@ public partial class NetworkTests
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, "a b");
 		string expected = UtilityCode.ValidatePlayerDisplayName("a b", GameSocketService.NAME_MIN, GameSocketService.NAME_MAX);
-		StepUntil(() => CanvasNotice.Instance.textNoticeObj.activeSelf && CanvasNotice.Instance.textNoticeTxt.text == expected);
+		StepUntil(() => NoticeShows(expected));
 		Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
 	}
 

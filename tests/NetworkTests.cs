@@ -71,12 +71,17 @@ public partial class NetworkTests
 	/// </summary>
 	static StartMenuManager JoinGame(string token)
 	{
+		return JoinGame(token, GamePort);
+	}
+
+	static StartMenuManager JoinGame(string token, int port)
+	{
 		SceneManager.LoadScene("MainMenu");
 		// The menu hides its panels when it starts.
 		StepUntil(() => StartMenuManager.Instance != null && !StartMenuManager.Instance.panelCreateCharacter.gameObject.activeSelf);
 		StartMenuManager menu = StartMenuManager.Instance;
 		menu.dataRequire = token;
-		menu.SetServerName(new ServerInfo { id = 1, serverName = "Server 1", ip = "127.0.0.1", port = GamePort, open = 1 });
+		menu.SetServerName(new ServerInfo { id = 1, serverName = "Server 1", ip = "127.0.0.1", port = port, open = 1 });
 		menu.JoinGame();
 		return menu;
 	}
@@ -107,6 +112,26 @@ public partial class NetworkTests
 	{
 		UpdateUntilPackage(connection);
 		return MessageCenter.Instance._netMessageDataQueue.Dequeue();
+	}
+
+	static bool NoticeShows(string text)
+	{
+		return CanvasNotice.Instance.textNoticeObj.activeSelf && CanvasNotice.Instance.textNoticeTxt.text == text;
+	}
+
+	[Fact]
+	public void UnknownTokenGetsTheLoginFailedMessage()
+	{
+		JoinGame("not a token");
+		StepUntil(() => NoticeShows(StringConfig.CoLoiXayRaKhiLogin));
+	}
+
+	[Fact]
+	public void ServerThatDoesNotAnswerGetsTheDisconnectMessage()
+	{
+		JoinGame(NewAccountToken("net_noserver"), FreePort());
+		StepUntil(() => NoticeShows(StringConfig.DisconnectFromServer));
+		Assert.False(NetworkManager.Connection.IsConnected());
 	}
 
 	[Fact]

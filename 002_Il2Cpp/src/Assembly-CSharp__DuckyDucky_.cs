@@ -309,6 +309,8 @@ public abstract class Panelbase : MonoBehaviour
 	{
 	}
 
+	protected Panelbase(IntPtr pointer) : base(pointer) { }
+
 	protected UiManager uiManager;
 }
 

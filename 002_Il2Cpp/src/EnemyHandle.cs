@@ -13,6 +13,9 @@ using Random = UnityEngine.Random;
 /// </summary>
 public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 {
+    public EnemyHandle() { }
+    public EnemyHandle(IntPtr pointer) : base(pointer) { }
+
     protected Enemy _parent;
     [SerializeField] protected OnClickTarget _onClickTarget;
     protected List<Vector2> _posMove;

@@ -22,7 +22,7 @@ public class MissionDailyConfig
 		// A duplicate id is logged and skipped, so the first entry with that id wins.
 		for (int i = 0; i < count; i++) {
 			if (missionInfo.ContainsKey (info [i].id)) {
-				DebugCustom.LogError ("da tra ve mission daily nay roi: " + info [i].id);
+				Debug.LogError ("da tra ve mission daily nay roi: " + info [i].id);
 				continue;
 			}
 			missionInfo.Add (info[i].id,info[i]);

@@ -1,4 +1,5 @@
 using DataResponsePB;
+using Gameplay.GameplayEnum;
 using Spine.Unity;
 using UnityEngine;
 

@@ -103,7 +103,7 @@ public class EnemyBossHandle : EnemyHandle
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24450, XrefRangeEnd = 24460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int RandomIndex()
+	protected override unsafe int RandomIndex()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -185,7 +185,7 @@ public class EnemyBossHandle : EnemyHandle
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24502, XrefRangeEnd = 24539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float EnemyTpToTarget(global::Il2CppDataResponsePB.PBEnemyTP pb)
+	public override unsafe float EnemyTpToTarget(global::DataResponsePB.PBEnemyTP pb)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -202,7 +202,7 @@ public class EnemyBossHandle : EnemyHandle
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24539, XrefRangeEnd = 24547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void EnemyChaseMove(global::Il2CppDataResponsePB.PBEnemyTP pb)
+	public override unsafe void EnemyChaseMove(global::DataResponsePB.PBEnemyTP pb)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -340,12 +340,12 @@ public class EnemyBossHandle : EnemyHandle
 	/// Holds a teleport message, presumably kept until it can be applied. Whether it means anything
 	/// depends on _hasPendingTeleport, which is a separate flag rather than a null check.
 	/// </summary>
-	public unsafe global::Il2CppDataResponsePB.PBEnemyTP _pendingTeleport
+	public unsafe global::DataResponsePB.PBEnemyTP _pendingTeleport
 	{
 		get
 		{
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pendingTeleport));
-			return (global::Il2CppDataResponsePB.PBEnemyTP)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppDataResponsePB.PBEnemyTP>(num));
+			return (global::DataResponsePB.PBEnemyTP)((num == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DataResponsePB.PBEnemyTP>(num));
 		}
 		set
 		{

@@ -198,5 +198,15 @@ namespace Il2Cpp
             // changes, this token must change with it.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GiftsVongQuay>.NativeClassPtr, 100673647);
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeFieldInfoPtr_name;
+        private static readonly nint NativeFieldInfoPtr_typeVongQuay;
+        private static readonly nint NativeFieldInfoPtr_nameVongQuay;
+        private static readonly nint NativeFieldInfoPtr_levelRequire;
+        private static readonly nint NativeFieldInfoPtr_itemSub;
+        private static readonly nint NativeFieldInfoPtr_type;
+        private static readonly nint NativeFieldInfoPtr_numberSub;
+        private static readonly nint NativeFieldInfoPtr_listGiftRandom;
     }
 }

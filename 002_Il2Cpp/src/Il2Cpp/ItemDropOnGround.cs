@@ -247,6 +247,20 @@ public partial class ItemDropOnGround : MonoBehaviour
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr_localPlayer;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr__posTarget_5__2;
+		private static readonly nint NativeFieldInfoPtr__distance_5__3;
+		private static readonly nint NativeFieldInfoPtr__elapsedTime_5__4;
+		private static readonly nint NativeFieldInfoPtr__moveDuration_5__5;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 
 	/// <summary>
@@ -659,4 +673,31 @@ public partial class ItemDropOnGround : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr__visual;
+	private static readonly nint NativeFieldInfoPtr__animator;
+	private static readonly nint NativeFieldInfoPtr__spriteDefault;
+	private static readonly nint NativeFieldInfoPtr__number;
+	private static readonly nint NativeFieldInfoPtr__imgSelect;
+	private static readonly nint NativeFieldInfoPtr__col;
+	private static readonly nint NativeFieldInfoPtr__effect;
+	private static readonly nint NativeFieldInfoPtr__groundLayer;
+	private static readonly nint NativeFieldInfoPtr__cursorMain;
+	private static readonly nint NativeFieldInfoPtr__idItem;
+	private static readonly nint NativeFieldInfoPtr__infoId;
+	private static readonly nint NativeFieldInfoPtr__belongPlayer;
+	private static readonly nint NativeFieldInfoPtr__equipQuality;
+	private static readonly nint NativeFieldInfoPtr__followTween;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Void_BattleDropItemPB_Transform_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetQuanlity_Public_Enum_ItemEquipQuality_0;
+	private static readonly nint NativeMethodInfoPtr_ItemCollection_Public_Void_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_TweenAnimCollect_Private_Void_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_OnTweenComplete_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RunAnimCollect_Private_IEnumerator_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_FreePick_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickSelect_Public_Virtual_Final_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -88,6 +88,9 @@ namespace Il2Cpp
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemSelectInWorldMap.__c__DisplayClass10_0.NativeMethodInfoPtr__Setup_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeFieldInfoPtr__mapInfo;
+            private static readonly nint NativeMethodInfoPtr__Setup_b__0_Internal_Void_0;
         }
 
         [CallerCount(317), CachedScanResults(RefRangeStart = 4615, RefRangeEnd = 4932, XrefRangeStart = 4615, XrefRangeEnd = 4932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -392,5 +395,17 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ItemSelectInWorldMap.NativeFieldInfoPtr_MymapInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_idMap;
+        private static readonly nint NativeFieldInfoPtr_LockObj;
+        private static readonly nint NativeFieldInfoPtr_InMapObj;
+        private static readonly nint NativeFieldInfoPtr_avatar;
+        private static readonly nint NativeFieldInfoPtr_txtNameMap;
+        private static readonly nint NativeFieldInfoPtr_txtNameMapLock;
+        private static readonly nint NativeFieldInfoPtr_btnTeleMap;
+        private static readonly nint NativeFieldInfoPtr__questMarkYet;
+        private static readonly nint NativeFieldInfoPtr__questMarkDone;
+        private static readonly nint NativeFieldInfoPtr_MymapInfo;
+        private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_MapInfo_MapInfo_PlayerProperties_0;
     }
 }

@@ -206,4 +206,16 @@ public partial class ItemTaoCode : MonoBehaviour
         ItemTaoCode.NativeMethodInfoPtr_GetNumSelect_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemTaoCode>.NativeClassPtr, 100671796);
         ItemTaoCode.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemTaoCode>.NativeClassPtr, 100671797);
     }
+    private static readonly nint NativeFieldInfoPtr_popupMoRuong;
+    private static readonly nint NativeFieldInfoPtr_inputField;
+    private static readonly nint NativeFieldInfoPtr_bgChonVp;
+    private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_numberSelect;
+    private static readonly nint NativeFieldInfoPtr_id;
+    private static readonly nint NativeMethodInfoPtr_InitData_Public_Void_ItemInfo_PopupTaoCode_0;
+    private static readonly nint NativeMethodInfoPtr_OnValueChanged_Private_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateInputField_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetNumSelect_Public_Int32_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

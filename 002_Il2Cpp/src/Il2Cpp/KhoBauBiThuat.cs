@@ -491,6 +491,10 @@ public partial class KhoBauBiThuat : PopupBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_a;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__4_Internal_Void_0;
 	}
 
 	[ObfuscatedName("KhoBauBiThuat+<IEM_DelayBtnRoll>d__27")]
@@ -644,5 +648,48 @@ public partial class KhoBauBiThuat : PopupBase
 				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_time;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
+	private static readonly nint NativeFieldInfoPtr_idVongQuay;
+	private static readonly nint NativeFieldInfoPtr_ValueVequay;
+	private static readonly nint NativeFieldInfoPtr_typeVeQuay;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUis;
+	private static readonly nint NativeFieldInfoPtr_btnTab;
+	private static readonly nint NativeFieldInfoPtr_btnRoll_1;
+	private static readonly nint NativeFieldInfoPtr_IconRoll1;
+	private static readonly nint NativeFieldInfoPtr_txtValueRoll_1;
+	private static readonly nint NativeFieldInfoPtr_btnRoll_10;
+	private static readonly nint NativeFieldInfoPtr_IconRoll10;
+	private static readonly nint NativeFieldInfoPtr_txtValueRoll_10;
+	private static readonly nint NativeFieldInfoPtr_tabId;
+	private static readonly nint NativeFieldInfoPtr_khoBauBiThuatInfoJsons;
+	private static readonly nint NativeFieldInfoPtr_contenGif;
+	private static readonly nint NativeFieldInfoPtr_buttonLeft;
+	private static readonly nint NativeFieldInfoPtr_buttonRight;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateSlVp_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UnActiveAllTab_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowTab_Private_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_Roll_Private_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateValueItem_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateTxtValueItem_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_DelayBtnRoll_Private_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_IEM_DelayBtnRoll_Private_IEnumerator_Single_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__18_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__18_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__18_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__18_3_Private_Void_0;
 }

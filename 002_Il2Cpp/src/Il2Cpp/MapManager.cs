@@ -933,6 +933,10 @@ public partial class MapManager : MonoBehaviour
                 return new Unity.Collections.NativeArray<Unity.Mathematics.float2>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeArray<Unity.Mathematics.float2>>.NativeClassPtr, address));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_CameraX;
+        private static readonly nint NativeFieldInfoPtr_OffsetsX;
+        private static readonly nint NativeFieldInfoPtr_CalculatedOffsets;
+        private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
     }
 
     public sealed partial class ParallaxJob : Il2CppSystem.ValueType
@@ -985,5 +989,57 @@ public partial class MapManager : MonoBehaviour
                 return new Unity.Collections.NativeArray<Unity.Mathematics.float3>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeArray<Unity.Mathematics.float3>>.NativeClassPtr, address));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_CameraX;
+        private static readonly nint NativeFieldInfoPtr_LayerPositions;
+        private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
     }
+    private static readonly nint NativeFieldInfoPtr__parent;
+    private static readonly nint NativeFieldInfoPtr__mapId;
+    private static readonly nint NativeFieldInfoPtr__cameraMain;
+    private static readonly nint NativeFieldInfoPtr__layerBGSky;
+    private static readonly nint NativeFieldInfoPtr__layersBG;
+    private static readonly nint NativeFieldInfoPtr__offsetLayers;
+    private static readonly nint NativeFieldInfoPtr__layersBG1;
+    private static readonly nint NativeFieldInfoPtr__layersNotNull;
+    private static readonly nint NativeFieldInfoPtr__edgeColTop;
+    private static readonly nint NativeFieldInfoPtr__edgeColBtm;
+    private static readonly nint NativeFieldInfoPtr__edgeColLeft;
+    private static readonly nint NativeFieldInfoPtr__edgeColRight;
+    private static readonly nint NativeFieldInfoPtr__edgeOutside;
+    private static readonly nint NativeFieldInfoPtr__useDayNight;
+    private static readonly nint NativeFieldInfoPtr__missionHide;
+    private static readonly nint NativeFieldInfoPtr_dauThanVisual;
+    private static readonly nint NativeFieldInfoPtr__missionAreaRoot;
+    private static readonly nint NativeFieldInfoPtr__npcs;
+    private static readonly nint NativeFieldInfoPtr_positionCam;
+    private static readonly nint NativeFieldInfoPtr__layerPositions;
+    private static readonly nint NativeFieldInfoPtr__offsetX;
+    private static readonly nint NativeFieldInfoPtr__calculatedOffsets;
+    private static readonly nint NativeFieldInfoPtr__missionAreas;
+    private static readonly nint NativeFieldInfoPtr__dauThanActive;
+    private static readonly nint NativeMethodInfoPtr_get_MapId_Public_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Void_GameManager_Int32_CameraFollow_DauThanPB_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyPowerSaveMapVisuals_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_ShouldKeepMapChildInPowerSave_Private_Static_Boolean_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_GetEdge_Public_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_GetGateClosestById_Public_EdgeOutSide_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_CacheMissionAreas_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetMissionArea_Public_MissionArea_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateGateWarp_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_AddNpcEvent_Public_Void_NpcVisual_0;
+    private static readonly nint NativeMethodInfoPtr_RemoveNpcEvent_Public_Void_NpcVisual_0;
+    private static readonly nint NativeMethodInfoPtr_ClearNpcEvents_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateMarkNpc_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_HideNpcById_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_CheckShowNpcByMission_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowNpcById_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_ActiveMissionHide_Public_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SwitchMap_Private_Void_Int32_Vector2_0;
+    private static readonly nint NativeMethodInfoPtr_ResetCallbackEdges_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ResetCallbackEdgesWithCooldown_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RunParallaxEffectJob_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnValidate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

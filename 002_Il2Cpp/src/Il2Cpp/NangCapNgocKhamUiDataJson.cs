@@ -109,4 +109,9 @@ public partial class NangCapNgocKhamUiDataJson : Il2CppSystem.Object
             *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate)) = value;
         }
     }
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_level;
+    private static readonly nint NativeFieldInfoPtr_numberMoney;
+    private static readonly nint NativeFieldInfoPtr_nguyenlieu;
+    private static readonly nint NativeFieldInfoPtr_rate;
 }

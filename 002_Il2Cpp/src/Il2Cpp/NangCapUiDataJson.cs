@@ -155,4 +155,12 @@ public partial class NangCapUiDataJson : Il2CppSystem.Object
             *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_increase)) = value;
         }
     }
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_level;
+    private static readonly nint NativeFieldInfoPtr_numberTinhThach;
+    private static readonly nint NativeFieldInfoPtr_numberKimCuong;
+    private static readonly nint NativeFieldInfoPtr_numberRyo;
+    private static readonly nint NativeFieldInfoPtr_numberXu;
+    private static readonly nint NativeFieldInfoPtr_rate;
+    private static readonly nint NativeFieldInfoPtr_increase;
 }

@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -123,7 +124,7 @@ public partial class PanelMiniChat : Panelbase {
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 98607, XrefRangeEnd = 98620, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void Start() {
+	protected override unsafe void Start() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ret;
 		// The virtual slot is resolved on this instance first. Invoking the base method handle
@@ -449,20 +450,20 @@ public partial class PanelMiniChat : Panelbase {
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scroller), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-	public unsafe global::Il2Cpp.ItemPanelMiniChat cellViewPrefab {
+	public unsafe global::ItemPanelMiniChat cellViewPrefab {
 		get {
 			IntPtr field = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab));
-			return (field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.ItemPanelMiniChat>(field);
+			return (field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ItemPanelMiniChat>(field);
 		}
 		set {
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-	public unsafe global::Il2Cpp.ItemPanelMiniChat fakeitem {
+	public unsafe global::ItemPanelMiniChat fakeitem {
 		get {
 			IntPtr field = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeitem));
-			return (field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.ItemPanelMiniChat>(field);
+			return (field == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ItemPanelMiniChat>(field);
 		}
 		set {
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -741,4 +742,71 @@ public partial class PanelMiniChat : Panelbase {
 			*(long*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__myId)) = value;
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr__dataPlayer;
+	private static readonly nint NativeFieldInfoPtr__scroller;
+	private static readonly nint NativeFieldInfoPtr_cellViewPrefab;
+	private static readonly nint NativeFieldInfoPtr_fakeitem;
+	private static readonly nint NativeFieldInfoPtr_btnSize;
+	private static readonly nint NativeFieldInfoPtr_btnSize1;
+	private static readonly nint NativeFieldInfoPtr_btnSize2;
+	private static readonly nint NativeFieldInfoPtr_btnAll;
+	private static readonly nint NativeFieldInfoPtr_btnToDoi;
+	private static readonly nint NativeFieldInfoPtr_btnLienMinh;
+	private static readonly nint NativeFieldInfoPtr_btnTheGioi;
+	private static readonly nint NativeFieldInfoPtr_btpk;
+	private static readonly nint NativeFieldInfoPtr_LastBtn;
+	private static readonly nint NativeFieldInfoPtr_inputField;
+	private static readonly nint NativeFieldInfoPtr_btnSendChat;
+	private static readonly nint NativeFieldInfoPtr_btnDoiKenh;
+	private static readonly nint NativeFieldInfoPtr_listBtnKenh;
+	private static readonly nint NativeFieldInfoPtr_txtBtnDoiKenh;
+	private static readonly nint NativeFieldInfoPtr_imageArrowDoiKenh;
+	private static readonly nint NativeFieldInfoPtr_scollNhiemVu;
+	private static readonly nint NativeFieldInfoPtr_scollNhiemVuShowY;
+	private static readonly nint NativeFieldInfoPtr_scollNhiemVuOffY;
+	private static readonly nint NativeFieldInfoPtr_typeChatSend;
+	private static readonly nint NativeFieldInfoPtr_typechat;
+	private static readonly nint NativeFieldInfoPtr_rectTransform;
+	private static readonly nint NativeFieldInfoPtr_bgrect;
+	private static readonly nint NativeFieldInfoPtr_bgrectDistance;
+	private static readonly nint NativeFieldInfoPtr_chatInputTrans;
+	private static readonly nint NativeFieldInfoPtr_tweenMoving;
+	private static readonly nint NativeFieldInfoPtr__myId;
+	private static readonly nint NativeMethodInfoPtr_get_myId_Public_get_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_set_myId_Public_set_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FirstPlay_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_BtnSize_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateDataChat_Public_Void_List_1_ChatPB_0;
+	private static readonly nint NativeMethodInfoPtr_GetReverseDataForMiniChat_Private_List_1_ChatPB_List_1_ChatPB_0;
+	private static readonly nint NativeMethodInfoPtr_ReloadData_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetAvtiveBtn_Public_Void_Button_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_Show_Public_Void_Button_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_CloseAllBtnTypeChat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_ShowChangeTypeChat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_ChangeTypeChat_Public_Void_TypeChatSend_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_SendChat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Action_SendChat_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetCellView_Public_Virtual_Final_New_EnhancedScrollerCellView_EnhancedScroller_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetCellViewSize_Public_Virtual_Final_New_Single_EnhancedScroller_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetNumberOfCells_Public_Virtual_Final_New_Int32_EnhancedScroller_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_3_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_4_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_5_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_6_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_7_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__36_8_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__FirstPlay_b__37_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__FirstPlay_b__37_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Onclick_BtnSize_b__38_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Onclick_BtnSize_b__38_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Onclick_BtnSize_b__38_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Onclick_SendChat_b__47_0_Private_Void_0;
 }

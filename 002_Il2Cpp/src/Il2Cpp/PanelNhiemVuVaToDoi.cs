@@ -7,6 +7,8 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Ui;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -204,6 +206,15 @@ public partial class PanelNhiemVuVaToDoi : Panelbase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 	}
 
 	/// <summary>
@@ -1053,7 +1064,7 @@ public partial class PanelNhiemVuVaToDoi : Panelbase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* param = null;
@@ -1296,4 +1307,73 @@ public partial class PanelNhiemVuVaToDoi : Panelbase
 		IL2CPP.il2cpp_runtime_invoke(PanelNhiemVuVaToDoi.NativeMethodInfoPtr__Init_b__38_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+	private static readonly nint NativeFieldInfoPtr_btnSize;
+	private static readonly nint NativeFieldInfoPtr_detailObj;
+	private static readonly nint NativeFieldInfoPtr_btnNhiemvu;
+	private static readonly nint NativeFieldInfoPtr_btnNhiemvu1;
+	private static readonly nint NativeFieldInfoPtr_btnTodoi;
+	private static readonly nint NativeFieldInfoPtr_btnPhoBan;
+	private static readonly nint NativeFieldInfoPtr_scollNhiemVu;
+	private static readonly nint NativeFieldInfoPtr_openPopupTele;
+	private static readonly nint NativeFieldInfoPtr_openPopupToDoi;
+	private static readonly nint NativeFieldInfoPtr_idMapNhiemVu;
+	private static readonly nint NativeFieldInfoPtr_contenNhiemVu;
+	private static readonly nint NativeFieldInfoPtr__textNvChinh;
+	private static readonly nint NativeFieldInfoPtr__BtnHoanThanhNvChinh;
+	private static readonly nint NativeFieldInfoPtr_scrollToDoi;
+	private static readonly nint NativeFieldInfoPtr_scrollPhoBan;
+	private static readonly nint NativeFieldInfoPtr_phoBanTimeCountUI;
+	private static readonly nint NativeFieldInfoPtr_btnThoatPhoBan;
+	private static readonly nint NativeFieldInfoPtr__textNamePhoBan;
+	private static readonly nint NativeFieldInfoPtr__textLevelPhoBan;
+	private static readonly nint NativeFieldInfoPtr__textStatusPhoBan;
+	private static readonly nint NativeFieldInfoPtr__textGiaTocThanThuPhoBan;
+	private static readonly nint NativeFieldInfoPtr__textThanThuHp;
+	private static readonly nint NativeFieldInfoPtr__textThapPointDay;
+	private static readonly nint NativeFieldInfoPtr__textThapPointAll;
+	private static readonly nint NativeFieldInfoPtr__textPheTa;
+	private static readonly nint NativeFieldInfoPtr__textPheDich;
+	private static readonly nint NativeFieldInfoPtr_rectTransforms;
+	private static readonly nint NativeFieldInfoPtr_contentSizeFitters;
+	private static readonly nint NativeFieldInfoPtr_partycount;
+	private static readonly nint NativeFieldInfoPtr_ToDoiObj;
+	private static readonly nint NativeFieldInfoPtr_spriteElementIcon;
+	private static readonly nint NativeFieldInfoPtr_tweenMoving;
+	private static readonly nint NativeFieldInfoPtr_btnDuyetToDoi;
+	private static readonly nint NativeFieldInfoPtr_btnTimToDoi;
+	private static readonly nint NativeFieldInfoPtr_btnPk;
+	private static readonly nint NativeFieldInfoPtr_timePhoBan;
+	private static readonly nint NativeFieldInfoPtr_CurentBattleState;
+	private static readonly nint NativeFieldInfoPtr_txt;
+	private static readonly nint NativeFieldInfoPtr__phoBanTimerStarted;
+	private static readonly nint NativeFieldInfoPtr__waitingForNewMap;
+	private static readonly nint NativeFieldInfoPtr__currentPoint;
+	private static readonly nint NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ThoatPhoBan_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CloseDataPhoBan_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetDataPhoBan_Public_Void_BattleStatePB_0;
+	private static readonly nint NativeMethodInfoPtr_ClearLinePhoBan_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LayoutPbText_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateThanThuHp_Public_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_SetDataPhoBanThap_Public_Void_PBInt_0;
+	private static readonly nint NativeMethodInfoPtr_SetDataPhoBan2_Public_Void_PBListIntInt_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_DichChuyenNhiemVu_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_OpenToDoi_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_BtnSize_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ActiveBtnSize_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowNhiemVu_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_ShowNhiemVuTutorial_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowPhoBan_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowToDoi_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_DisBanToDoi_Public_Void_ToDoiGiaiTanInfo_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateInfoToDOi_Public_Void_PartyInfo_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Add_LogNhiemVu_Private_Void_String_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetActiveBtnExit_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_WaitAndResetTimerIfNoNewMap_Private_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__38_0_Private_Void_0;
 }

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppDataResponsePB;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 

@@ -7,6 +7,8 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;
 using UnityEngine.UI;
+using DataResponsePB;
+using InteropTypes = Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2Cpp;
 
@@ -851,5 +853,56 @@ public partial class PopupCommunicate : PopupBase
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100671258);
 			NativeMethodInfoPtr__GetLevelByExp_b__31_0_Internal_Int64_KeyValuePair_2_Int64_PlayerLevelUpInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100671259);
 		}
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__GetLevelByExp_b__31_0_Internal_Int64_KeyValuePair_2_Int64_PlayerLevelUpInfo_0;
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__31_0;
 	}
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_CopyfakeId_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_HandleOpenOtherPlayerPopup_Private_Void_InfoOtherPlayerPB_0;
+	private static readonly nint NativeMethodInfoPtr_HandleGetFakeIdForFriend_Private_Void_InfoOtherPlayerPB_0;
+	private static readonly nint NativeMethodInfoPtr_RefourceLayout_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowInFriend_Public_Void_InfoCharacterPB_0;
+	private static readonly nint NativeMethodInfoPtr_ShowInPartyMember_Public_Void_PartyInfoCharacter_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPartyMember_Master_Public_Void_PartyInfoCharacter_0;
+	private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_PlayerProperties_0;
+	private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_PartyInfoCharacter_0;
+	private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_InfoCharacterPB_0;
+	private static readonly nint NativeMethodInfoPtr_SetActiveBtn_Public_Void_Il2CppStructArray_1_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ShowInfoRank_Public_Void_RankPB_0;
+	private static readonly nint NativeMethodInfoPtr_ShowFromChat_Public_Void_ChatPB_0;
+	private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_RankPB_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_3_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_4_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_5_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_6_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_7_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_8_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_9_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_10_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_11_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_12_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__14_13_Private_Void_0;
+	private static readonly nint NativeFieldInfoPtr_btnClose;
+	private static readonly nint NativeFieldInfoPtr_icon;
+	private static readonly nint NativeFieldInfoPtr_txtName;
+	private static readonly nint NativeFieldInfoPtr_txtGiaToc;
+	private static readonly nint NativeFieldInfoPtr_txtLevel;
+	private static readonly nint NativeFieldInfoPtr_txtFakeId;
+	private static readonly nint NativeFieldInfoPtr_btnCopyFakeId;
+	private static readonly nint NativeFieldInfoPtr_id;
+	private static readonly nint NativeFieldInfoPtr_listActionBtn;
+	private static readonly nint NativeFieldInfoPtr_currentPlayerProperties;
+	private static readonly nint NativeFieldInfoPtr_contentSizeFitter;
+	private static readonly nint NativeFieldInfoPtr__rankPB;
+	private static readonly nint NativeMethodInfoPtr_ShowGuildMemberContact_Public_Void_InfoCharacterPB_ChucVuGiaToc_ChucVuGiaToc_0;
+	private static readonly nint NativeMethodInfoPtr_GetLevelByExp_Private_Int32_Int64_0;
 }

@@ -100,6 +100,10 @@ public partial class PopupGanBiThuat : PopupBase
 			__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, 100670512);
 			__c__DisplayClass16_0.NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass16_0>.NativeClassPtr, 100670513);
 		}
+		private static readonly nint NativeFieldInfoPtr_temp;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
 	}
 
 	/// <summary>
@@ -562,4 +566,36 @@ public partial class PopupGanBiThuat : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_level;
+	private static readonly nint NativeFieldInfoPtr_mapsSkill;
+	private static readonly nint NativeFieldInfoPtr_newSkillProperties;
+	private static readonly nint NativeFieldInfoPtr_isEmbeddedMode;
+	private static readonly nint NativeFieldInfoPtr_assignTypeCharacter;
+	private static readonly nint NativeFieldInfoPtr_lisButtonSkill;
+	private static readonly nint NativeFieldInfoPtr_lisIconSkill;
+	private static readonly nint NativeFieldInfoPtr_lisIconLock;
+	private static readonly nint NativeFieldInfoPtr_btnClose;
+	private static readonly nint NativeFieldInfoPtr_btnClose1;
+	private static readonly nint NativeFieldInfoPtr_btnXacNhan;
+	private static readonly nint NativeFieldInfoPtr_btnClearBiThuat;
+	private static readonly nint NativeFieldInfoPtr_overlayImage;
+	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickClose_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowEmbedded_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_BeginAssign_Public_Void_Int32_TypeCharacter_0;
+	private static readonly nint NativeMethodInfoPtr_CloseEmbedded_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReleaseAssignHandler_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RefreshEmbeddedEquip_Private_Void_Dictionary_2_Int32_SkillProperties_0;
+	private static readonly nint NativeMethodInfoPtr_ApplyEmbeddedLayout_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_SetupData_Public_Void_Int32_SkillProperties_Dictionary_2_Int32_SkillProperties_0;
+	private static readonly nint NativeMethodInfoPtr_ReloadBtn_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_GanSkill_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_XacNhan_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearBiThuat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -88,7 +88,7 @@ public partial class PopupInfoDeTu : PopupBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 131125, XrefRangeEnd = 131162, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Init(global::Il2Cpp.UiManager _uiManager)
+    public override unsafe void Init(global::UiManager _uiManager)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr intPtr;
@@ -115,7 +115,7 @@ public partial class PopupInfoDeTu : PopupBase
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 131178, RefRangeEnd = 131179, XrefRangeStart = 131162, XrefRangeEnd = 131178, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ShowInfo(global::Il2Cpp.DeTuData data)
+    public unsafe void ShowInfo(global::DeTuData data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr intPtr;
@@ -549,7 +549,7 @@ public partial class PopupInfoDeTu : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.DeTuData currentDetuData
+    public unsafe global::DeTuData currentDetuData
     {
         get
         {
@@ -557,10 +557,10 @@ public partial class PopupInfoDeTu : PopupBase
             // it.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentDetuData));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            global::Il2Cpp.DeTuData result;
+            global::DeTuData result;
             if (intPtr2 != 0)
             {
-                result = Il2CppObjectPool.Get<global::Il2Cpp.DeTuData>(intPtr2);
+                result = Il2CppObjectPool.Get<global::DeTuData>(intPtr2);
             }
             else
             {
@@ -578,19 +578,48 @@ public partial class PopupInfoDeTu : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.Enum_StateDeTu _currentState
+    public unsafe global::Enum_StateDeTu _currentState
     {
         get
         {
             // The state is an enum stored inline in the object, so it is read by value with no
             // object lookup and cannot be null.
-            return *(global::Il2Cpp.Enum_StateDeTu*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentState));
+            return *(global::Enum_StateDeTu*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentState));
         }
         // A value-type field holds no object reference, so a plain write is enough here and no
         // write barrier is needed. Writing it directly does not refresh the buttons.
         set
         {
-            *(global::Il2Cpp.Enum_StateDeTu*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentState)) = value;
+            *(global::Enum_StateDeTu*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentState)) = value;
         }
     }
+    private static readonly nint NativeFieldInfoPtr__spriteOn;
+    private static readonly nint NativeFieldInfoPtr__spriteOff;
+    private static readonly nint NativeFieldInfoPtr_txtSucManh;
+    private static readonly nint NativeFieldInfoPtr_txtAtk;
+    private static readonly nint NativeFieldInfoPtr_txtHP;
+    private static readonly nint NativeFieldInfoPtr_txtKI;
+    private static readonly nint NativeFieldInfoPtr_btnDitheo;
+    private static readonly nint NativeFieldInfoPtr_btnVenha;
+    private static readonly nint NativeFieldInfoPtr_btnHopthe;
+    private static readonly nint NativeFieldInfoPtr_btnBaove;
+    private static readonly nint NativeFieldInfoPtr_btnTancong;
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr_currentDetuData;
+    private static readonly nint NativeFieldInfoPtr__currentState;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowInfo_Public_Void_DeTuData_0;
+    private static readonly nint NativeMethodInfoPtr_SetupDataUeTho_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshModeButtons_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetButtonSprite_Private_Void_Button_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetStateAndRefresh_Private_Void_Enum_StateDeTu_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoAtk_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoDef_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoFollow_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoHopThe_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoVeNha_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -166,7 +166,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 113938, XrefRangeEnd = 113975, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Init(global::Il2Cpp.UiManager _uiManager)
+	public unsafe override void Init(global::UiManager _uiManager)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(global::System.IntPtr);
@@ -227,7 +227,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114018, XrefRangeEnd = 114025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateInfoNapLevel(global::Il2CppDataResponsePB.PhucLoiDataPB pb)
+	public unsafe void UpdateInfoNapLevel(global::DataResponsePB.PhucLoiDataPB pb)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(global::System.IntPtr);
@@ -281,7 +281,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 114120, RefRangeEnd = 114122, XrefRangeStart = 114110, XrefRangeEnd = 114120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static global::Il2CppSystem.Collections.Generic.HashSet<int> ParseBoughtPackIds(global::Il2CppDataResponsePB.PhucLoiDataPB pb)
+	public unsafe static global::Il2CppSystem.Collections.Generic.HashSet<int> ParseBoughtPackIds(global::DataResponsePB.PhucLoiDataPB pb)
 	{
 		IntPtr intPtr = default(global::System.IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1];
@@ -297,7 +297,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 114140, RefRangeEnd = 114142, XrefRangeStart = 114122, XrefRangeEnd = 114140, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static global::Il2CppSystem.Collections.Generic.List<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>> ParseAvailablePacks(global::Il2CppDataResponsePB.PhucLoiDataPB pb)
+	public unsafe static global::Il2CppSystem.Collections.Generic.List<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>> ParseAvailablePacks(global::DataResponsePB.PhucLoiDataPB pb)
 	{
 		IntPtr intPtr = default(global::System.IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1];
@@ -313,7 +313,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 114184, RefRangeEnd = 114185, XrefRangeStart = 114142, XrefRangeEnd = 114184, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static global::Il2CppSystem.Collections.Generic.List<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>> GetPurchasablePacks(global::Il2CppDataResponsePB.PhucLoiDataPB pb, global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.NapLevelJson> napLevelInfos)
+	public unsafe static global::Il2CppSystem.Collections.Generic.List<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>> GetPurchasablePacks(global::DataResponsePB.PhucLoiDataPB pb, global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.NapLevelJson> napLevelInfos)
 	{
 		IntPtr intPtr = default(global::System.IntPtr);
 		IntPtr* obj = stackalloc IntPtr[2];
@@ -344,7 +344,7 @@ public partial class PopupNapLevel : PopupBase
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 114216, RefRangeEnd = 114217, XrefRangeStart = 114206, XrefRangeEnd = 114216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitGiftSlot(global::Il2Cpp.ItemSlotUI slot, global::Il2Cpp.NapLevelGiftJson gift)
+	public unsafe void InitGiftSlot(global::ItemSlotUI slot, global::Il2Cpp.NapLevelGiftJson gift)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(global::System.IntPtr);
@@ -518,7 +518,7 @@ public partial class PopupNapLevel : PopupBase
 		}
 	}
 
-	public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> itemSlot
+	public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> itemSlot
 	{
 		get
 		{
@@ -526,7 +526,7 @@ public partial class PopupNapLevel : PopupBase
 			IntPtr o = *(IntPtr*)ptr.ToPointer();
 			if (!(o == default(global::System.IntPtr)))
 			{
-				return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(o);
+				return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(o);
 			}
 			return null;
 		}

@@ -52,9 +52,9 @@ public unsafe partial class PopupOtherCharacter : PopupBase
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NhanVatTrans)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
-    public Il2Cpp.TabThongTin tabThongTin
+    public global::TabThongTin tabThongTin
     {
-        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tabThongTin)) is var ___tabThongTin && ___tabThongTin == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.TabThongTin>(___tabThongTin);
+        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tabThongTin)) is var ___tabThongTin && ___tabThongTin == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TabThongTin>(___tabThongTin);
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tabThongTin)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
@@ -82,9 +82,9 @@ public unsafe partial class PopupOtherCharacter : PopupBase
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txtGuild)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
-    public Il2CppDataResponsePB.InfoOtherPlayerPB currentPlayerInfo
+    public DataResponsePB.InfoOtherPlayerPB currentPlayerInfo
     {
-        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPlayerInfo)) is var ___currentPlayerInfo && ___currentPlayerInfo == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppDataResponsePB.InfoOtherPlayerPB>(___currentPlayerInfo);
+        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPlayerInfo)) is var ___currentPlayerInfo && ___currentPlayerInfo == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DataResponsePB.InfoOtherPlayerPB>(___currentPlayerInfo);
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPlayerInfo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
@@ -108,9 +108,9 @@ public unsafe partial class PopupOtherCharacter : PopupBase
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnCoppyID)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
-    public Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemSlotUI> ListEquipSlot
+    public Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> ListEquipSlot
     {
-        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListEquipSlot)) is var ___ListEquipSlot && ___ListEquipSlot == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemSlotUI>>(___ListEquipSlot);
+        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListEquipSlot)) is var ___ListEquipSlot && ___ListEquipSlot == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(___ListEquipSlot);
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ListEquipSlot)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
@@ -150,9 +150,9 @@ public unsafe partial class PopupOtherCharacter : PopupBase
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ContentListDetu)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
-    public Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.ChiSoNgocPB> listChiSoNgocDaKham
+    public Il2CppSystem.Collections.Generic.List<DataResponsePB.ChiSoNgocPB> listChiSoNgocDaKham
     {
-        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listChiSoNgocDaKham)) is var ___listChiSoNgocDaKham && ___listChiSoNgocDaKham == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.ChiSoNgocPB>>(___listChiSoNgocDaKham);
+        get => *(System.IntPtr*)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listChiSoNgocDaKham)) is var ___listChiSoNgocDaKham && ___listChiSoNgocDaKham == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DataResponsePB.ChiSoNgocPB>>(___listChiSoNgocDaKham);
         set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (System.IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listChiSoNgocDaKham)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
@@ -187,7 +187,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110985, XrefRangeEnd = 111053, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override void Init(Il2Cpp.UiManager _uiManager)
+    public override void Init(global::UiManager _uiManager)
     {
         // One stack slot per argument, filled in the native signature's order. A null _uiManager
         // is passed as a zero pointer and is not rejected here; what happens then is up to the
@@ -216,7 +216,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 111126, RefRangeEnd = 111127, XrefRangeStart = 111091, XrefRangeEnd = 111126, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public void Show(Il2CppDataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
+    public void Show(DataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
     {
         // This overload takes the other player's data and calls its own native method directly. A
         // null argument is forwarded as a zero pointer. The field currentPlayerInfo is a separate
@@ -235,7 +235,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(5)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 111162, RefRangeEnd = 111167, XrefRangeStart = 111133, XrefRangeEnd = 111162, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public Il2Cpp.TabThongTin GetTabThongTin()
+    public global::TabThongTin GetTabThongTin()
     {
         // The native return value is a raw object pointer, read only after the exception check
         // below.
@@ -243,7 +243,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         // A zero result becomes null, so callers must handle a popup that has no info tab.
         // Otherwise the pooled wrapper for that native object is returned.
-        return ___result == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.TabThongTin>(___result);
+        return ___result == System.IntPtr.Zero ? null! : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TabThongTin>(___result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 111167, XrefRangeEnd = 111173, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -275,7 +275,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 111254, RefRangeEnd = 111255, XrefRangeStart = 111185, XrefRangeEnd = 111254, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public void ReloadSpine(Il2CppDataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
+    public void ReloadSpine(DataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
     {
         // Declared private on the native side but exposed publicly by this layer. The player data
         // is forwarded unchanged.
@@ -284,7 +284,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 111277, RefRangeEnd = 111278, XrefRangeStart = 111255, XrefRangeEnd = 111277, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public void UpdateInfoPlayerProperty(Il2CppDataResponsePB.InfoOtherPlayerPB playerProperties)
+    public void UpdateInfoPlayerProperty(DataResponsePB.InfoOtherPlayerPB playerProperties)
     {
         // The parameter name differs from the other overloads, but the native type is the same
         // player info object.
@@ -293,7 +293,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 111359, RefRangeEnd = 111360, XrefRangeStart = 111278, XrefRangeEnd = 111359, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public void UpdateListrangBi(Il2CppDataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
+    public void UpdateListrangBi(DataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
     {
         // Forwards the player data to the native equipment list update. The equipment slots in
         // ListEquipSlot belong to the native object and are not touched here.
@@ -302,7 +302,7 @@ public unsafe partial class PopupOtherCharacter : PopupBase
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)][Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 111360, XrefRangeEnd = 111415, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public void SetupInfoItemDeTu(Il2CppDataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
+    public void SetupInfoItemDeTu(DataResponsePB.InfoOtherPlayerPB infoOtherPlayerPB)
     {
         // Forwards the player data to the native companion list setup. Any entries it creates are
         // held natively, for example in itemSelectUeThos under ContentListDetu, not in managed
@@ -457,5 +457,49 @@ public unsafe partial class PopupOtherCharacter : PopupBase
             NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.PopupOtherCharacter.__c__DisplayClass25_0>.NativeClassPtr, 100670546);
         }
 #pragma warning restore 414
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
+        private static readonly nint NativeFieldInfoPtr_btn;
+        private static readonly nint NativeFieldInfoPtr___4__this;
     }
+    private static readonly nint NativeFieldInfoPtr_onSpriteBtn;
+    private static readonly nint NativeFieldInfoPtr_offSpriteBtn;
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr_listBtnHeader;
+    private static readonly nint NativeFieldInfoPtr_lastbtnHeader;
+    private static readonly nint NativeFieldInfoPtr_NhanVatTrans;
+    private static readonly nint NativeFieldInfoPtr_tabThongTin;
+    private static readonly nint NativeFieldInfoPtr_characterSpine;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_txtID;
+    private static readonly nint NativeFieldInfoPtr_txtGuild;
+    private static readonly nint NativeFieldInfoPtr_currentPlayerInfo;
+    private static readonly nint NativeFieldInfoPtr_idFake;
+    private static readonly nint NativeFieldInfoPtr_btnCoppyID;
+    private static readonly nint NativeFieldInfoPtr_ListEquipSlot;
+    private static readonly nint NativeFieldInfoPtr_imgElement;
+    private static readonly nint NativeFieldInfoPtr_itemSelectUeThoPrefabs;
+    private static readonly nint NativeFieldInfoPtr_itemSelectUeThos;
+    private static readonly nint NativeFieldInfoPtr_titleUeTho;
+    private static readonly nint NativeFieldInfoPtr_scrollViewUeTho;
+    private static readonly nint NativeFieldInfoPtr_ContentListDetu;
+    private static readonly nint NativeFieldInfoPtr_listChiSoNgocDaKham;
+    private static readonly nint NativeFieldInfoPtr_typeChar;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_CopyfakeId_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_InfoOtherPlayerPB_0;
+    private static readonly nint NativeMethodInfoPtr_OnClick_Header_Btn_Public_Void_Button_0;
+    private static readonly nint NativeMethodInfoPtr_GetTabThongTin_Public_TabThongTin_0;
+    private static readonly nint NativeMethodInfoPtr_ShowUiXemThongTin_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CloseAllTabs_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CloseUiXemThongTin_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowNhanVat_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ReloadSpine_Private_Void_InfoOtherPlayerPB_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateInfoPlayerProperty_Public_Void_InfoOtherPlayerPB_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateListrangBi_Public_Void_InfoOtherPlayerPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupInfoItemDeTu_Public_Void_InfoOtherPlayerPB_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

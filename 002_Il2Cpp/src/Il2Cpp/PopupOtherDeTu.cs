@@ -8,6 +8,7 @@ using UnityEngine.UI;
 using Il2CppTMPro;
 using Il2CppSpine.Unity;
 using Il2CppDataResponsePB;
+using DataResponsePB;
 
 namespace Il2Cpp;
 

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 namespace Il2Cpp;
 
-public partial class PopupRanking : Il2Cpp.PopupBase
+public partial class PopupRanking : global::PopupBase
 {
 	
 	/// <summary>
@@ -22,7 +22,7 @@ public partial class PopupRanking : Il2Cpp.PopupBase
     /// Leaderboard entries per ranking category; the native object owns the dictionary and its
     /// lists, and the getter returns null when the native field is unset.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2Cpp.RankingState, Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.RankPB>> DataAlls
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::EvtaNia.Includes.RankingState, Il2CppSystem.Collections.Generic.List<DataResponsePB.RankPB>> DataAlls
 	{
 		get
 		{
@@ -35,7 +35,7 @@ public partial class PopupRanking : Il2Cpp.PopupBase
 			// Il2CppObjectPool.Get wraps the native pointer in a managed proxy, so two reads may
 			// yield wrappers over the same native dictionary and changes through either are seen
 			// by both.
-			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2Cpp.RankingState, Il2CppSystem.Collections.Generic.List<Il2CppDataResponsePB.RankPB>>>(___objectPointer);
+			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<global::EvtaNia.Includes.RankingState, Il2CppSystem.Collections.Generic.List<DataResponsePB.RankPB>>>(___objectPointer);
 		}
 		set
 		{
@@ -52,14 +52,14 @@ public partial class PopupRanking : Il2Cpp.PopupBase
     /// Refresh time per ranking category, keyed the same way as DataAlls; a category absent here
     /// has no recorded time.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2Cpp.RankingState, long> DataTimes
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::EvtaNia.Includes.RankingState, long> DataTimes
 	{
 		get
 		{
 			var __pointer = Pointer;
 			var ___fieldAddress = (IntPtr)(((byte*)__pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataTimes));
 			var ___objectPointer = *(IntPtr*)___fieldAddress;
-			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2Cpp.RankingState, long>>(___objectPointer);
+			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<global::EvtaNia.Includes.RankingState, long>>(___objectPointer);
 		}
 		set
 		{
@@ -73,14 +73,14 @@ public partial class PopupRanking : Il2Cpp.PopupBase
     /// Rows currently fed to the scroller; GetNumberOfCells is expected to report from the native
     /// side, not from this wrapper.
     /// </summary>
-    public unsafe Il2CppEnhancedUI.SmallList<Il2CppDataResponsePB.RankPB> _dataPlayer
+    public unsafe Il2CppEnhancedUI.SmallList<DataResponsePB.RankPB> _dataPlayer
 	{
 		get
 		{
 			var __pointer = Pointer;
 			var ___fieldAddress = (IntPtr)(((byte*)__pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataPlayer));
 			var ___objectPointer = *(IntPtr*)___fieldAddress;
-			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppEnhancedUI.SmallList<Il2CppDataResponsePB.RankPB>>(___objectPointer);
+			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppEnhancedUI.SmallList<DataResponsePB.RankPB>>(___objectPointer);
 		}
 		set
 		{
@@ -107,14 +107,14 @@ public partial class PopupRanking : Il2Cpp.PopupBase
 		}
 	}
 
-    public unsafe Il2Cpp.RankingItem cellViewPrefab
+    public unsafe global::RankingItem cellViewPrefab
 	{
 		get
 		{
 			var __pointer = Pointer;
 			var ___fieldAddress = (IntPtr)(((byte*)__pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab));
 			var ___objectPointer = *(IntPtr*)___fieldAddress;
-			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.RankingItem>(___objectPointer);
+			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::RankingItem>(___objectPointer);
 		}
 		set
 		{
@@ -128,18 +128,18 @@ public partial class PopupRanking : Il2Cpp.PopupBase
     /// RankingState is a value type stored inline, so it is read and written directly at the field
     /// offset with no write barrier.
     /// </summary>
-    public unsafe Il2Cpp.RankingState rankingState
+    public unsafe global::EvtaNia.Includes.RankingState rankingState
 	{
 		get
 		{
 			// Pointer is read once per access; using a disposed or collected wrapper here
 			// dereferences a stale address.
 			var ___fieldAddress = (IntPtr)(((byte*)Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankingState));
-			return *(Il2Cpp.RankingState*)___fieldAddress;
+			return *(global::EvtaNia.Includes.RankingState*)___fieldAddress;
 		}
 		set
 		{
-			*(Il2Cpp.RankingState*)(((byte*)Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankingState)) = value;
+			*(global::EvtaNia.Includes.RankingState*)(((byte*)Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankingState)) = value;
 		}
 	}
 

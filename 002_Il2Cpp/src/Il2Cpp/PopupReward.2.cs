@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using DataResponsePB;
 namespace Il2Cpp;
 
 public partial class PopupReward : PopupBase
@@ -246,20 +247,20 @@ public partial class PopupReward : PopupBase
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> itemSlotUIs
+    public unsafe Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> itemSlotUIs
     {
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PopupReward.NativeFieldInfoPtr_itemSlotUIs);
             IntPtr val = *(IntPtr*)(void*)intPtr;
-            Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> val2;
+            Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> val2;
             if (val == IntPtr.Zero)
             {
                 val2 = null;
             }
             else
             {
-                val2 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(val);
+                val2 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(val);
             }
             return val2;
         }
@@ -440,5 +441,39 @@ public partial class PopupReward : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass14_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr__Show_b__0_Internal_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_listGiftItemPB;
     }
+    private static readonly nint NativeMethodInfoPtr_SetupItem_Public_Void_ListGiftItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupItem_Public_Void_Il2CppReferenceArray_1_GeneralItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupItem_Public_Void_Dictionary_2_Int32_Int64_List_1_EquipPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupItem_Public_Void_List_1_Int32_Dictionary_2_Int32_Int64_List_1_EquipPB_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr_btnClose1;
+    private static readonly nint NativeFieldInfoPtr_btnRoll10;
+    private static readonly nint NativeFieldInfoPtr__openAnim;
+    private static readonly nint NativeFieldInfoPtr__SpineAnim;
+    private static readonly nint NativeFieldInfoPtr_itemSlotUIs;
+    private static readonly nint NativeFieldInfoPtr_content;
+    private static readonly nint NativeFieldInfoPtr_itemSlotUIPrefabs;
+    private static readonly nint NativeFieldInfoPtr__showQueue;
+    private static readonly nint NativeFieldInfoPtr__isShowing;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_ListGiftItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Iem_Private_IEnumerator_ListGiftItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Iem_Private_IEnumerator_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Iem_Private_IEnumerator_List_1_Int32_Dictionary_2_Int32_Int64_List_1_EquipPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Il2CppReferenceArray_1_GeneralItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Enum_AddNewItems_Dictionary_2_Int32_Int64_List_1_EquipPB_List_1_DeTuPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Iem_Private_IEnumerator_Il2CppReferenceArray_1_GeneralItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Iem_Private_IEnumerator_Dictionary_2_Int32_Int64_List_1_EquipPB_0;
+    private static readonly nint NativeMethodInfoPtr_LoadRewardItem_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetupItem_Public_Void_Int32_Int64_0;
 }

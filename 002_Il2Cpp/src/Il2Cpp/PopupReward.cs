@@ -123,7 +123,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 134841, RefRangeEnd = 134842, XrefRangeStart = 134818, XrefRangeEnd = 134841, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void Show(global::Il2CppDataResponsePB.ListGiftItemPB listGiftItemPB)
+    public unsafe void Show(global::DataResponsePB.ListGiftItemPB listGiftItemPB)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
@@ -137,7 +137,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134857, XrefRangeEnd = 134863, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(global::Il2CppDataResponsePB.ListGiftItemPB listGiftItemPB)
+    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(global::DataResponsePB.ListGiftItemPB listGiftItemPB)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
@@ -155,7 +155,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 134868, XrefRangeEnd = 134876, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppSystem.Collections.Generic.List<int> listUeTho, Il2CppSystem.Collections.Generic.Dictionary<int, long> iteminfoList, Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.EquipPB> equipPBs)
+    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppSystem.Collections.Generic.List<int> listUeTho, Il2CppSystem.Collections.Generic.Dictionary<int, long> iteminfoList, Il2CppSystem.Collections.Generic.List<global::DataResponsePB.EquipPB> equipPBs)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
@@ -174,7 +174,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 134899, RefRangeEnd = 134900, XrefRangeStart = 134876, XrefRangeEnd = 134899, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void Show(Il2CppReferenceArray<global::Il2CppDataResponsePB.GeneralItemPB> listGiftItemPB)
+    public unsafe void Show(Il2CppReferenceArray<global::DataResponsePB.GeneralItemPB> listGiftItemPB)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
@@ -188,7 +188,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135025, XrefRangeEnd = 135031, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppReferenceArray<global::Il2CppDataResponsePB.GeneralItemPB> listGiftItemPB)
+    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppReferenceArray<global::DataResponsePB.GeneralItemPB> listGiftItemPB)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
@@ -202,7 +202,7 @@ public partial class PopupReward : PopupBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135031, XrefRangeEnd = 135038, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppSystem.Collections.Generic.Dictionary<int, long> iteminfoList, Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.EquipPB> equipPBs)
+    public unsafe Il2CppSystem.Collections.IEnumerator Show_Iem(Il2CppSystem.Collections.Generic.Dictionary<int, long> iteminfoList, Il2CppSystem.Collections.Generic.List<global::DataResponsePB.EquipPB> equipPBs)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;

@@ -463,7 +463,7 @@ public partial class PopupUpgradeTiemNang : PopupBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 113776, XrefRangeEnd = 113826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Init(Il2Cpp.UiManager _uiManager)
+	public unsafe override void Init(global::UiManager _uiManager)
 	{
 		// This fails fast on a wrapper whose native object is gone.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -591,4 +591,41 @@ public partial class PopupUpgradeTiemNang : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_pointCanInput;
+	private static readonly nint NativeFieldInfoPtr_curentPoint;
+	private static readonly nint NativeFieldInfoPtr_type;
+	private static readonly nint NativeFieldInfoPtr_titlePopup;
+	private static readonly nint NativeFieldInfoPtr_BtnClose;
+	private static readonly nint NativeFieldInfoPtr_BtnClose1;
+	private static readonly nint NativeFieldInfoPtr_inputFieldValue;
+	private static readonly nint NativeFieldInfoPtr__btnTang;
+	private static readonly nint NativeFieldInfoPtr__btnGiam;
+	private static readonly nint NativeFieldInfoPtr__btnTangMax;
+	private static readonly nint NativeFieldInfoPtr__btnGiamMin;
+	private static readonly nint NativeFieldInfoPtr_txtSatThuong;
+	private static readonly nint NativeFieldInfoPtr_txtHp;
+	private static readonly nint NativeFieldInfoPtr_txtMp;
+	private static readonly nint NativeFieldInfoPtr_txtStChiMang;
+	private static readonly nint NativeFieldInfoPtr_txtTlChiMang;
+	private static readonly nint NativeFieldInfoPtr_txtGiamSatThuong;
+	private static readonly nint NativeFieldInfoPtr_txtGiap;
+	private static readonly nint NativeFieldInfoPtr_txtNeTranh;
+	private static readonly nint NativeFieldInfoPtr_txtChinhXac;
+	private static readonly nint NativeFieldInfoPtr_BtnSend;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickTang_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickGiam_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Int32_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LogInfo_Public_Void_Int32_String_0;
+	private static readonly nint NativeMethodInfoPtr_onClick_SendUpgrade_Public_Void_Int32_Int64_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_0_Private_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_3_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_4_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__23_5_Private_Void_0;
 }

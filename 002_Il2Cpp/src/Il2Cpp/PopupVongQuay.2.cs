@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.UI;
 #pragma warning disable CS0108, CS1591
 namespace Il2Cpp {
-    public partial class PopupVongQuay : Il2Cpp.PopupBase {
+    public partial class PopupVongQuay : global::PopupBase {
         /// <summary>
         /// Allocates a fresh native object first, then runs its native constructor on it; skipping
         /// the second step leaves the fields at their zeroed defaults.
@@ -278,5 +278,7 @@ return __r == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppOb
                 return __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.VongQuay>(__result);
             }
         }
+        private static readonly nint NativeMethodInfoPtr_ShowVongQuayDaikin_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_GetVongQuayDaikin_Public_VongQuay_0;
     }
 }

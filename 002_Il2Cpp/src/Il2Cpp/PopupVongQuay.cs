@@ -11,7 +11,7 @@ namespace Il2Cpp
     /// implementation, and the static constructor caches the class, field and method pointers once
     /// per process.
     /// </summary>
-    public class PopupVongQuay : PopupBase
+    public partial class PopupVongQuay : PopupBase
     {
         private static readonly IntPtr NativeFieldInfoPtr_btnTab;
         private static readonly IntPtr NativeFieldInfoPtr_tabContent;

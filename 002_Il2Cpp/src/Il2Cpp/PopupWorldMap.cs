@@ -225,13 +225,13 @@ public partial class PopupWorldMap : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.PlayerProperties myPlayerProperties
+    public unsafe global::PlayerProperties myPlayerProperties
     {
         get
         {
             var __field_ptr_0 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlayerProperties));
             var __value0 = *(nint*)__field_ptr_0;
-            var __result0 = __value0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.PlayerProperties>(__value0);
+            var __result0 = __value0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::PlayerProperties>(__value0);
             return __result0;
         }
 
@@ -242,13 +242,13 @@ public partial class PopupWorldMap : PopupBase
         }
     }
 
-    public unsafe global::Il2Cpp.MapInfo myMapinfo
+    public unsafe global::MapInfo myMapinfo
     {
         get
         {
             var __field_ptr_0 = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myMapinfo));
             var __value0 = *(nint*)__field_ptr_0;
-            var __result0 = __value0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.MapInfo>(__value0);
+            var __result0 = __value0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MapInfo>(__value0);
             return __result0;
         }
 
@@ -372,4 +372,25 @@ public partial class PopupWorldMap : PopupBase
             *(int*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_indexMap)) = value;
         }
     }
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr_myPlayerProperties;
+    private static readonly nint NativeFieldInfoPtr_myMapinfo;
+    private static readonly nint NativeFieldInfoPtr_itemSelectInWorldMaps;
+    private static readonly nint NativeFieldInfoPtr_btnHanhTinh;
+    private static readonly nint NativeFieldInfoPtr_btnVuTru;
+    private static readonly nint NativeFieldInfoPtr_LastBtn;
+    private static readonly nint NativeFieldInfoPtr_objHanhTinh;
+    private static readonly nint NativeFieldInfoPtr_indexMap;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_SetupMap_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateWorldMap_Private_Void_MapInfo_PlayerProperties_0;
+    private static readonly nint NativeMethodInfoPtr_SetAvtiveBtn_Public_Void_Button_0;
+    private static readonly nint NativeMethodInfoPtr_OnMapClick_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetInfoFirst_Private_Void_MapInfo_0;
+    private static readonly nint NativeMethodInfoPtr_Setactive_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -190,7 +190,7 @@ namespace Il2Cpp
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 139796, XrefRangeEnd = 139807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void UpdateInfoDataBoss(global::Il2CppDataResponsePB.BossWordlInfoPB pb)
+        public unsafe void UpdateInfoDataBoss(global::DataResponsePB.BossWordlInfoPB pb)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[1];
@@ -331,20 +331,20 @@ namespace Il2Cpp
         /// <summary>
         /// Il2Cpp list of per-boss UI entries.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi> bossInfoUis
+        public unsafe Il2CppSystem.Collections.Generic.List<global::BossInfoUi> bossInfoUis
         {
             get
             {
                 nint intPtr = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossInfoUis));
                 nint intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi> result;
+                global::Il2CppSystem.Collections.Generic.List<global::BossInfoUi> result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi>>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::BossInfoUi>>(intPtr2);
                 }
                 return result;
             }
@@ -358,20 +358,20 @@ namespace Il2Cpp
         /// <summary>
         /// Il2Cpp list of reward slot UIs.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> itemSlotUI
+        public unsafe Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> itemSlotUI
         {
             get
             {
                 nint intPtr = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI));
                 nint intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI> result;
+                global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(intPtr2);
                 }
                 return result;
             }
@@ -672,20 +672,20 @@ namespace Il2Cpp
         /// <summary>
         /// Reference to one BossInfoUi entry, read and written like the other object fields.
         /// </summary>
-        public unsafe global::Il2Cpp.BossInfoUi curentBossInfoUi
+        public unsafe global::BossInfoUi curentBossInfoUi
         {
             get
             {
                 nint intPtr = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curentBossInfoUi));
                 nint intPtr2 = *(System.IntPtr*)(void*)intPtr;
-                global::Il2Cpp.BossInfoUi result;
+                global::BossInfoUi result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.BossInfoUi>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BossInfoUi>(intPtr2);
                 }
                 return result;
             }
@@ -807,6 +807,10 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_btn;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
         }
 
         [ObfuscatedName("SanBoss+<>c__DisplayClass21_1")]
@@ -901,6 +905,41 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_a;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
         }
+        private static readonly nint NativeFieldInfoPtr_MaTang98BossId;
+        private static readonly nint NativeFieldInfoPtr_lastbtnHeader;
+        private static readonly nint NativeFieldInfoPtr_listBtnHeader;
+        private static readonly nint NativeFieldInfoPtr_bossInfoUis;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+        private static readonly nint NativeFieldInfoPtr_spineMainChar;
+        private static readonly nint NativeFieldInfoPtr_txtLastKill;
+        private static readonly nint NativeFieldInfoPtr_txtName;
+        private static readonly nint NativeFieldInfoPtr_txtTime;
+        private static readonly nint NativeFieldInfoPtr_txtMap;
+        private static readonly nint NativeFieldInfoPtr_btnPrefabs;
+        private static readonly nint NativeFieldInfoPtr_btnContent;
+        private static readonly nint NativeFieldInfoPtr_conteninfo;
+        private static readonly nint NativeFieldInfoPtr_timeRenew;
+        private static readonly nint NativeFieldInfoPtr_txtTimeReNew;
+        private static readonly nint NativeFieldInfoPtr_parentbtnJoinMapBoss;
+        private static readonly nint NativeFieldInfoPtr_btnJoinMapBoss;
+        private static readonly nint NativeFieldInfoPtr_curentBossInfoUi;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_OnClick_JOinBoss_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OnClick_Header_Btn_Public_Void_Button_0;
+        private static readonly nint NativeMethodInfoPtr_CloseAllTab_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateInfoDataBoss_Public_Void_BossWordlInfoPB_0;
+        private static readonly nint NativeMethodInfoPtr_SetupBtnName_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_setlaytou_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetupData_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

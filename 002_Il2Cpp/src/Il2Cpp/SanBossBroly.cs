@@ -7,6 +7,7 @@ using Il2CppSpine.Unity;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 

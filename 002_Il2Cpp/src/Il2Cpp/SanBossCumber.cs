@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp
 {
@@ -561,6 +562,10 @@ namespace Il2Cpp
                 : base(pointer)
             {
             }
+            private static readonly nint NativeFieldInfoPtr_btn;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
         }
 
         [ObfuscatedName("SanBossCumber+<>c__DisplayClass20_1")]
@@ -635,6 +640,40 @@ namespace Il2Cpp
                 : base(pointer)
             {
             }
+            private static readonly nint NativeFieldInfoPtr_a;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
         }
+        private static readonly nint NativeFieldInfoPtr_lastbtnHeader;
+        private static readonly nint NativeFieldInfoPtr_listBtnHeader;
+        private static readonly nint NativeFieldInfoPtr_bossInfoUis;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+        private static readonly nint NativeFieldInfoPtr_spineMainChar;
+        private static readonly nint NativeFieldInfoPtr_txtLastKill;
+        private static readonly nint NativeFieldInfoPtr_txtName;
+        private static readonly nint NativeFieldInfoPtr_txtTime;
+        private static readonly nint NativeFieldInfoPtr_txtMap;
+        private static readonly nint NativeFieldInfoPtr_btnPrefabs;
+        private static readonly nint NativeFieldInfoPtr_btnContent;
+        private static readonly nint NativeFieldInfoPtr_conteninfo;
+        private static readonly nint NativeFieldInfoPtr_timeRenew;
+        private static readonly nint NativeFieldInfoPtr_txtTimeReNew;
+        private static readonly nint NativeFieldInfoPtr_parentbtnJoinMapBoss;
+        private static readonly nint NativeFieldInfoPtr_btnJoinMapBoss;
+        private static readonly nint NativeFieldInfoPtr_curentBossInfoUi;
+        private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_OnClick_JOinBoss_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_OnClick_Header_Btn_Public_Void_Button_0;
+        private static readonly nint NativeMethodInfoPtr_CloseAllTab_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateInfoDataBoss_Public_Void_BossWordlInfoPB_0;
+        private static readonly nint NativeMethodInfoPtr_SetupBtnName_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_setlaytou_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetupData_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -104,7 +104,7 @@ public partial class SanDouma : PopupBase
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140460, XrefRangeEnd = 140546, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void Init(global::Il2Cpp.UiManager _uiManager)
+    public override unsafe void Init(global::UiManager _uiManager)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr __exception;
@@ -169,7 +169,7 @@ public partial class SanDouma : PopupBase
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 140572, XrefRangeEnd = 140581, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void UpdateInfoDataBoss(global::Il2CppDataResponsePB.BossWordlInfoPB pb)
+    public unsafe void UpdateInfoDataBoss(global::DataResponsePB.BossWordlInfoPB pb)
     {
         // Any per-boss data check happens inside the native method. This wrapper forwards pb as it
         // is, including null.
@@ -303,19 +303,19 @@ public partial class SanDouma : PopupBase
     /// This is the native list of BossInfoUi entries. Like the other list properties, it is shared
     /// with the native side and not copied.
     /// </summary>
-    public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi> bossInfoUis
+    public unsafe global::Il2CppSystem.Collections.Generic.List<global::BossInfoUi> bossInfoUis
     {
         get
         {
             System.IntPtr returnValue = *(System.IntPtr*) ((long) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossInfoUis)));
-            global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi> returnObject;
+            global::Il2CppSystem.Collections.Generic.List<global::BossInfoUi> returnObject;
             if (returnValue == (System.IntPtr) 0)
             {
                 returnObject = null;
             }
             else
             {
-                returnObject = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.BossInfoUi>>(returnValue);
+                returnObject = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::BossInfoUi>>(returnValue);
             }
             return returnObject;
         }
@@ -615,19 +615,19 @@ public partial class SanDouma : PopupBase
     /// <summary>
     /// Null means the field holds no BossInfoUi, and callers reading it must handle that case.
     /// </summary>
-    public unsafe global::Il2Cpp.BossInfoUi curentBossInfoUi
+    public unsafe global::BossInfoUi curentBossInfoUi
     {
         get
         {
             System.IntPtr returnValue = *(System.IntPtr*) ((long) (((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curentBossInfoUi)));
-            global::Il2Cpp.BossInfoUi returnObject;
+            global::BossInfoUi returnObject;
             if (returnValue == (System.IntPtr) 0)
             {
                 returnObject = null;
             }
             else
             {
-                returnObject = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.BossInfoUi>(returnValue);
+                returnObject = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BossInfoUi>(returnValue);
             }
             return returnObject;
         }
@@ -731,6 +731,10 @@ public partial class SanDouma : PopupBase
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((long) (((byte*) thisPtr) + (long) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_btn;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("SanDouma+<>c__DisplayClass20_1")]
@@ -811,5 +815,40 @@ public partial class SanDouma : PopupBase
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((long) (((byte*) thisPtr) + (long) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_a;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
     }
+    private static readonly nint NativeFieldInfoPtr_lastbtnHeader;
+    private static readonly nint NativeFieldInfoPtr_listBtnHeader;
+    private static readonly nint NativeFieldInfoPtr_bossInfoUis;
+    private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+    private static readonly nint NativeFieldInfoPtr_spineMainChar;
+    private static readonly nint NativeFieldInfoPtr_txtLastKill;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_txtTime;
+    private static readonly nint NativeFieldInfoPtr_txtMap;
+    private static readonly nint NativeFieldInfoPtr_btnPrefabs;
+    private static readonly nint NativeFieldInfoPtr_btnContent;
+    private static readonly nint NativeFieldInfoPtr_conteninfo;
+    private static readonly nint NativeFieldInfoPtr_timeRenew;
+    private static readonly nint NativeFieldInfoPtr_txtTimeReNew;
+    private static readonly nint NativeFieldInfoPtr_parentbtnJoinMapBoss;
+    private static readonly nint NativeFieldInfoPtr_btnJoinMapBoss;
+    private static readonly nint NativeFieldInfoPtr_curentBossInfoUi;
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_OnClick_JOinBoss_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnClick_Header_Btn_Public_Void_Button_0;
+    private static readonly nint NativeMethodInfoPtr_CloseAllTab_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateInfoDataBoss_Public_Void_BossWordlInfoPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupThongTin_Public_Void_Il2CppReferenceArray_1_Object_0;
+    private static readonly nint NativeMethodInfoPtr_SetupBtnName_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_setlaytou_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetupData_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

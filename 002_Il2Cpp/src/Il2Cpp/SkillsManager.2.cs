@@ -32,7 +32,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
     /// <summary>
     /// Static methods pass IntPtr.Zero as the instance, so no instance check comes first.
     /// </summary>
-    public unsafe static bool IsPassiveBiThuat(Il2Cpp.SkillProperties prop)
+    public unsafe static bool IsPassiveBiThuat(global::SkillProperties prop)
     {
         IntPtr intPtr;
         IntPtr* value = stackalloc IntPtr[1];
@@ -117,7 +117,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
     /// skillData may be null; it is passed on as a zero pointer, and whatever the native code does
     /// with it decides the result.
     /// </summary>
-    public bool InitMySkill(Il2CppDataResponsePB.SkillDataPB skillData)
+    public bool InitMySkill(DataResponsePB.SkillDataPB skillData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
@@ -128,7 +128,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public List<Il2Cpp.SkillProperties> GetMyTreeSkill()
+    public List<global::SkillProperties> GetMyTreeSkill()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
@@ -136,7 +136,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero return becomes null rather than a wrapper, so callers must null-check;
         // Il2CppObjectPool.Get gives back a managed proxy for the native list.
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<Il2Cpp.SkillProperties>>(intPtr2) : null;
+        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<global::SkillProperties>>(intPtr2) : null;
     }
 
     /// <summary>
@@ -207,7 +207,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
     /// Property getters call the native get_ accessor on every read, so repeated reads cross the
     /// native boundary each time and may return a different object if the native field changes.
     /// </summary>
-    public Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties> SkillUeThoLookup
+    public Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> SkillUeThoLookup
     {
         get
         {
@@ -215,11 +215,11 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillUeThoLookup_Public_get_Dictionary_2_Int32_SkillProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties>>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(intPtr2) : null;
         }
     }
 
-    public Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<Il2Cpp.SkillProperties>> ListIndexSkillUeTho
+    public Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<global::SkillProperties>> ListIndexSkillUeTho
     {
         get
         {
@@ -227,11 +227,11 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListIndexSkillUeTho_Public_get_Dictionary_2_String_List_1_SkillProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<Il2Cpp.SkillProperties>>>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.List<global::SkillProperties>>>(intPtr2) : null;
         }
     }
 
-    public List<Il2Cpp.SkillProperties> listMax
+    public List<global::SkillProperties> listMax
     {
         get
         {
@@ -239,7 +239,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listMax_Public_get_List_1_SkillProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<Il2Cpp.SkillProperties>>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<global::SkillProperties>>(intPtr2) : null;
         }
     }
 
@@ -255,7 +255,7 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    public List<Il2Cpp.SkillProperties> GetUeThoTreeSkill(List<int> listSkill, List<int> listBiThuatActive)
+    public List<global::SkillProperties> GetUeThoTreeSkill(List<int> listSkill, List<int> listBiThuatActive)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
@@ -266,6 +266,6 @@ public unsafe partial class SkillsManager : Il2CppSystem.Object
         value[1] = IL2CPP.Il2CppObjectBaseToPtr(listBiThuatActive);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUeThoTreeSkill_Public_List_1_SkillProperties_List_1_Int32_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<Il2Cpp.SkillProperties>>(intPtr2) : null;
+        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<List<global::SkillProperties>>(intPtr2) : null;
     }
 }

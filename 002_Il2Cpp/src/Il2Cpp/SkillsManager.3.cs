@@ -217,12 +217,12 @@ namespace Il2Cpp {
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties> _skillUeThoLookup
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> _skillUeThoLookup
         {
             get
             {
                 IntPtr fieldPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SkillsManager.NativeFieldInfoPtr__skillUeThoLookup)).ToPointer();
-                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties>>(fieldPtr);
+                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(fieldPtr);
             }
             set
             {
@@ -230,12 +230,12 @@ namespace Il2Cpp {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SkillsManager.NativeFieldInfoPtr__skillUeThoLookup), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<string, List<Il2Cpp.SkillProperties>> _listIndexSkillUeTho
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<string, List<global::SkillProperties>> _listIndexSkillUeTho
         {
             get
             {
                 IntPtr fieldPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SkillsManager.NativeFieldInfoPtr__listIndexSkillUeTho)).ToPointer();
-                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<string, List<Il2Cpp.SkillProperties>>>(fieldPtr);
+                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<string, List<global::SkillProperties>>>(fieldPtr);
             }
             set
             {
@@ -243,12 +243,12 @@ namespace Il2Cpp {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SkillsManager.NativeFieldInfoPtr__listIndexSkillUeTho), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public unsafe global::Il2CppSystem.Collections.Generic.List<Il2Cpp.SkillProperties> _listMax
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::SkillProperties> _listMax
         {
             get
             {
                 IntPtr fieldPtr = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.SkillsManager.NativeFieldInfoPtr__listMax)).ToPointer();
-                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Il2Cpp.SkillProperties>>(fieldPtr);
+                return fieldPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::SkillProperties>>(fieldPtr);
             }
             set
             {

@@ -11,7 +11,6 @@ namespace Il2Cpp;
 
 public partial class SkillsManager : Il2CppSystem.Object
 {
-	[ObfuscatedName("SkillsManager+<Skill5_Itachi>d__130")]
 	public sealed partial class _Skill5_Itachi_d__130 : Il2CppSystem.ValueType
 	{
 		/// <summary>

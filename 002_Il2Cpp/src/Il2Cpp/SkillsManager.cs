@@ -6,7 +6,7 @@ namespace Il2Cpp
         /// The main skill lookup, keyed by int id. The getter returns the native dictionary itself,
         /// so a missing key throws just as it does with any dictionary indexer.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> SkillLookup
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> SkillLookup
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(14)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 16475, RefRangeEnd = 16489, XrefRangeStart = 16475, XrefRangeEnd = 16489, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -33,12 +33,12 @@ namespace Il2Cpp
                 // must null-check the dictionary. A non-zero pointer goes through the object pool,
                 // so repeated reads of the same native dictionary can yield the same managed
                 // wrapper.
-                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties>>(ptr2_);
+                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(ptr2_);
                 return wrapped;
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> BiThuatSkillLookup
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> BiThuatSkillLookup
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -49,7 +49,7 @@ namespace Il2Cpp
                 var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BiThuatSkillLookup_Public_get_Dictionary_2_Int32_SkillProperties_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 global::System.IntPtr ptr2_ = ret;
-                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties>>(ptr2_);
+                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(ptr2_);
                 return wrapped;
             }
         }
@@ -58,7 +58,7 @@ namespace Il2Cpp
         /// The skill lookup used for boss enemies, keyed by int id. It is separate from
         /// SkillLookup, so an id can resolve differently in each.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> SkillLookupEnemyBoss
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> SkillLookupEnemyBoss
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(21)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25774, RefRangeEnd = 25795, XrefRangeStart = 25774, XrefRangeEnd = 25795, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -70,7 +70,7 @@ namespace Il2Cpp
                 var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillLookupEnemyBoss_Public_get_Dictionary_2_Int32_SkillProperties_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 global::System.IntPtr ptr2_ = ret;
-                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.SkillProperties>>(ptr2_);
+                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(ptr2_);
                 return wrapped;
             }
         }
@@ -193,7 +193,7 @@ namespace Il2Cpp
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(3)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42643, RefRangeEnd = 42646, XrefRangeStart = 42642, XrefRangeEnd = 42643, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe global::Il2Cpp.SkillProperties SkillUpgrading()
+        public unsafe global::SkillProperties SkillUpgrading()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;
@@ -203,7 +203,7 @@ namespace Il2Cpp
             global::System.IntPtr ptr = ret;
             // A zero pointer maps to null, and any other pointer maps to a pooled wrapper for that
             // SkillProperties instance.
-            global::Il2Cpp.SkillProperties wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.SkillProperties>(ptr);
+            global::SkillProperties wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SkillProperties>(ptr);
             return wrapped;
         }
 
@@ -282,7 +282,7 @@ namespace Il2Cpp
         /// of SkillProperties at the innermost level. Only the outer dictionary is null-checked
         /// here, so inner entries may still be missing.
         /// </summary>
-        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.SkillProperties>>> ListIndexSkill
+        public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::SkillProperties>>> ListIndexSkill
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -293,7 +293,7 @@ namespace Il2Cpp
                 var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListIndexSkill_Public_get_Dictionary_2_TypeCharacter_Dictionary_2_Int32_List_1_SkillProperties_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 global::System.IntPtr ptr2_ = ret;
-                global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.SkillProperties>>> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2Cpp.TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::Il2Cpp.SkillProperties>>>>(ptr2_);
+                global::Il2CppSystem.Collections.Generic.Dictionary<global::TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::SkillProperties>>> wrapped = ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::TypeCharacter, global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2CppSystem.Collections.Generic.List<global::SkillProperties>>>>(ptr2_);
                 return wrapped;
             }
         }
@@ -315,7 +315,7 @@ namespace Il2Cpp
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42759, RefRangeEnd = 42761, XrefRangeStart = 42709, XrefRangeEnd = 42759, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe SkillsManager(global::Il2Cpp.GameManager parent) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillsManager>.NativeClassPtr))
+        public unsafe SkillsManager(global::GameManager parent) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillsManager>.NativeClassPtr))
         {
             global::System.IntPtr exc;
             global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
@@ -332,7 +332,7 @@ namespace Il2Cpp
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42973, RefRangeEnd = 42974, XrefRangeStart = 42761, XrefRangeEnd = 42973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void InitFullSkill(global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.SkillInfoPB> listSkills)
+        public unsafe void InitFullSkill(global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.SkillInfoPB> listSkills)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;
@@ -347,7 +347,7 @@ namespace Il2Cpp
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 43111, RefRangeEnd = 43112, XrefRangeStart = 42974, XrefRangeEnd = 43111, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void InitFullBiThuat(global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.SkillInfoPB> listSkills)
+        public unsafe void InitFullBiThuat(global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.SkillInfoPB> listSkills)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;

@@ -3,6 +3,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Attributes = Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp
 {

@@ -87,6 +87,10 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowPopupInput_b__0_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__ShowPopupInput_b__1_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<>c__DisplayClass24_0")]
@@ -221,6 +225,14 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__0_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__1_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__3_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__2_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__4_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<>c__DisplayClass25_0")]
@@ -286,6 +298,9 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquip_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<>c__DisplayClass26_0")]
@@ -351,6 +366,9 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipNangNgoc_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<>c__DisplayClass30_0")]
@@ -451,6 +469,11 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_soVienMax;
+		private static readonly nint NativeFieldInfoPtr_infoId;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__OnClick_NangNgocVatPham_b__0_Internal_Void_String_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<>c__DisplayClass34_0")]
@@ -503,6 +526,9 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ClearItemInBag_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabGhepNgoc+<RealoadBtn>d__31")]
@@ -683,6 +709,15 @@ public partial class TabGhepNgoc : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 
 	[CallerCount(0)]
@@ -1246,4 +1281,43 @@ public partial class TabGhepNgoc : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupCuongHoa_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_GetEquipSlotId_Public_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_GetEquipSlot_Public_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_SoNgocCan_Private_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ResetCountText_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearReq_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SendPushSlotToBag_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_InputEquip_Public_Void_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_InputEquipNangNgoc_Private_Void_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_SetupText_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_Upgrade_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_GhepNgocRong_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_NangNgocVatPham_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RealoadBtn_Private_IEnumerator_0;
+	private static readonly nint NativeFieldInfoPtr_popupCuongHoa;
+	private static readonly nint NativeFieldInfoPtr_equipSlot;
+	private static readonly nint NativeFieldInfoPtr_nextEquipSlot;
+	private static readonly nint NativeFieldInfoPtr_inputCount;
+	private static readonly nint NativeFieldInfoPtr_valueCount;
+	private static readonly nint NativeFieldInfoPtr_btnTaiChe;
+	private static readonly nint NativeFieldInfoPtr_curentId;
+	private static readonly nint NativeFieldInfoPtr__mode;
+	private static readonly nint NativeFieldInfoPtr_SO_NGOC_GHEP;
+	private static readonly nint NativeFieldInfoPtr_SO_NGOC_NANG;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupCuongHoa_List_1_ItemSlotUI_GhepNgocMode_0;
+	private static readonly nint NativeMethodInfoPtr_PushItemInBag_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPopupInput_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_InputEquipPb_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_UpgradeResporn_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_SetupTextSucess_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ClearItemInBag_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_IsNgocVatPham_Public_Static_Boolean_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetNgocLevel_Public_Static_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_GetNgocNextLevelInfoId_Public_Static_Int32_Int32_0;
 }

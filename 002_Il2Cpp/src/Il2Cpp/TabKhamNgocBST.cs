@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -600,6 +601,11 @@ public partial class TabKhamNgocBST : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__0_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__1_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
     }
 
     [ObfuscatedName("TabKhamNgocBST+<RealoadBtn>d__33")]
@@ -741,5 +747,52 @@ public partial class TabKhamNgocBST : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
     }
+    private static readonly nint NativeMethodInfoPtr_get_ngocKhamSlot_Public_get_ItemSlotUI_0;
+    private static readonly nint NativeMethodInfoPtr_set_ngocKhamSlot_Private_set_Void_ItemSlotUI_0;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClearHandle_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnClick_Kham_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnClick_Thao_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetUpInfo_Private_Void_GalleryPB_0;
+    private static readonly nint NativeMethodInfoPtr_SetupNgocKhamList_Private_Void_Il2CppStructArray_1_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_DuaNgocKhamVeBag_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClearNgocKhamList_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClearReq_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RealoadBtn_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Init_b__20_0_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Init_b__20_1_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__OnClick_Thao_b__25_0_Private_Void_0;
+    private static readonly nint NativeFieldInfoPtr__popupBST;
+    private static readonly nint NativeFieldInfoPtr_NgocKhamSlotSprite;
+    private static readonly nint NativeFieldInfoPtr_NgocKhamSlots;
+    private static readonly nint NativeFieldInfoPtr__ngocKhamSlot_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__typeBST;
+    private static readonly nint NativeFieldInfoPtr_ryoReq;
+    private static readonly nint NativeFieldInfoPtr_kcReq;
+    private static readonly nint NativeFieldInfoPtr_textTitleXuRyo;
+    private static readonly nint NativeFieldInfoPtr_btnKham;
+    private static readonly nint NativeFieldInfoPtr_btnThao;
+    private static readonly nint NativeFieldInfoPtr_ToggleXu;
+    private static readonly nint NativeFieldInfoPtr_ToggleRyo;
+    private static readonly nint NativeFieldInfoPtr_curentStar;
+    private static readonly nint NativeFieldInfoPtr_IsUseXu;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupBST_TypeBST_0;
+    private static readonly nint NativeMethodInfoPtr_InputEquipPb_Public_Void_Int64_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_SetupText_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_DuaItemTroVeBag_Private_Void_Int64_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_DoiTextThongTin_Private_Void_Boolean_0;
 }

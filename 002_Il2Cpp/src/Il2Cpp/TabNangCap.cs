@@ -683,6 +683,9 @@ public partial class TabNangCap : PopupBase
 				*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass37_0.NativeFieldInfoPtr_id)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<>c__DisplayClass37_1")]
@@ -761,6 +764,11 @@ public partial class TabNangCap : PopupBase
 				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass37_1.NativeFieldInfoPtr_moneyId)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_honThietType;
+		private static readonly nint NativeFieldInfoPtr_equipId;
+		private static readonly nint NativeFieldInfoPtr_moneyId;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__1_Internal_Void_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<>c__DisplayClass38_0")]
@@ -811,6 +819,9 @@ public partial class TabNangCap : PopupBase
 				*(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass38_0.NativeFieldInfoPtr_id)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ClearItemInBag_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<>c__DisplayClass40_0")]
@@ -879,6 +890,10 @@ public partial class TabNangCap : PopupBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass40_0.NativeFieldInfoPtr_itemSlotUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquip_b__2_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquip_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<>c__DisplayClass40_1")]
@@ -930,6 +945,9 @@ public partial class TabNangCap : PopupBase
 				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass40_1.NativeFieldInfoPtr_currentLevel)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_currentLevel;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__InputEquip_b__1_Internal_Boolean_NangCapUiDataJson_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<>c__DisplayClass41_0")]
@@ -982,6 +1000,9 @@ public partial class TabNangCap : PopupBase
 				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap.__c__DisplayClass41_0.NativeFieldInfoPtr_LevelEquip)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_LevelEquip;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SetupText_b__0_Internal_Boolean_NangCapUiDataJson_0;
 	}
 
 	[ObfuscatedName("TabNangCap+<RealoadBtn>d__44")]
@@ -1110,5 +1131,62 @@ public partial class TabNangCap : PopupBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TabNangCap._RealoadBtn_d__44.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
+	private static readonly nint NativeMethodInfoPtr_ChangeTypeRyo_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeTypeXu_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetEquipSlotId_Public_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_GetDaBaoVeSlotId_Public_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupCuongHoa_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateHonThietDisplay_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearReq_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearItemSlotCuongHoa_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_InputEquip_Public_Void_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_Upgrade_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Upgrade_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RealoadBtn_Private_IEnumerator_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr_idTinhThachSlot;
+	private static readonly nint NativeFieldInfoPtr_popupCuongHoa;
+	private static readonly nint NativeFieldInfoPtr_cUONG_HOA_INFO_JSONs;
+	private static readonly nint NativeFieldInfoPtr_cUONG_HOA_INFO_JSON;
+	private static readonly nint NativeFieldInfoPtr_lastItemType;
+	private static readonly nint NativeFieldInfoPtr_equipSlot;
+	private static readonly nint NativeFieldInfoPtr_nextEquipSlot;
+	private static readonly nint NativeFieldInfoPtr_TinhThachSlot;
+	private static readonly nint NativeFieldInfoPtr_CoMayManSlot;
+	private static readonly nint NativeFieldInfoPtr_EquipLevelTitle;
+	private static readonly nint NativeFieldInfoPtr_TinhThachReq;
+	private static readonly nint NativeFieldInfoPtr_CoMayManReq;
+	private static readonly nint NativeFieldInfoPtr_ryoReq;
+	private static readonly nint NativeFieldInfoPtr_kcReq;
+	private static readonly nint NativeFieldInfoPtr_rate;
+	private static readonly nint NativeFieldInfoPtr_btnUpgrade;
+	private static readonly nint NativeFieldInfoPtr_LevelReq;
+	private static readonly nint NativeFieldInfoPtr_textTitleXuRyo;
+	private static readonly nint NativeFieldInfoPtr_ToggleXu;
+	private static readonly nint NativeFieldInfoPtr_ToggleRyo;
+	private static readonly nint NativeFieldInfoPtr_IsUseXu;
+	private static readonly nint NativeFieldInfoPtr_honThietSoSlot;
+	private static readonly nint NativeFieldInfoPtr_honThietTrungSlot;
+	private static readonly nint NativeFieldInfoPtr_honThietCaoSlot;
+	private static readonly nint NativeMethodInfoPtr_UpdateToggleVisibility_Private_Void_ItemType_0;
+	private static readonly nint NativeMethodInfoPtr_PushItemInBag_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_InputEquipPb_Public_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_ClearItemInBag_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_SetupText_Public_Void_Int32_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_UpgradeResporn_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateRespurce_Public_Void_Int64_0;
 }

@@ -587,6 +587,10 @@ public partial class TabNangCapNgocKham : PopupBase
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__25_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__25_1;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__DuaItemVaoNangCap_b__25_1_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabNangCapNgocKham+<>c__DisplayClass24_0")]
@@ -644,6 +648,9 @@ public partial class TabNangCapNgocKham : PopupBase
 				*(long*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idNgocUpdated)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_idNgocUpdated;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__LoadNgocDaNangCap_b__0_Internal_Boolean_ItemSlotUI_0;
 	}
 
 	[ObfuscatedName("TabNangCapNgocKham+<>c__DisplayClass25_0")]
@@ -730,5 +737,43 @@ public partial class TabNangCapNgocKham : PopupBase
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_id;
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__DuaItemVaoNangCap_b__0_Internal_Boolean_ItemSlotUI_0;
+		private static readonly nint NativeMethodInfoPtr__DuaItemVaoNangCap_b__2_Internal_Boolean_ItemSlotUI_0;
 	}
+	private static readonly nint NativeFieldInfoPtr__popupCuongHoa;
+	private static readonly nint NativeFieldInfoPtr__ngocKhamSlot;
+	private static readonly nint NativeFieldInfoPtr_nextNgocKhamSlot;
+	private static readonly nint NativeFieldInfoPtr__coMayManSlotUi;
+	private static readonly nint NativeFieldInfoPtr__txtCoMayManReq;
+	private static readonly nint NativeFieldInfoPtr__nguyenLieuSlotUi;
+	private static readonly nint NativeFieldInfoPtr__txtNguyenLieuReq;
+	private static readonly nint NativeFieldInfoPtr__txtValueMoney;
+	private static readonly nint NativeFieldInfoPtr__txtValueRate;
+	private static readonly nint NativeFieldInfoPtr__btnUseSilver;
+	private static readonly nint NativeFieldInfoPtr__btnUseGold;
+	private static readonly nint NativeFieldInfoPtr__btnConfirm;
+	private static readonly nint NativeFieldInfoPtr__listNgocNangCap;
+	private static readonly nint NativeFieldInfoPtr_IsUseSilver;
+	private static readonly nint NativeFieldInfoPtr__nangCapDataJson;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeToUse_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LoadTexts_Private_Void_Int32_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupCuongHoa_List_1_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_DuaItemVeTui_Private_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_FindSlotAndInitData_Private_ItemSlotUI_Struct_InfoItemSlot_0;
+	private static readonly nint NativeMethodInfoPtr_LoadNgocDaNangCap_Public_Void_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_DuaItemVaoNangCap_Private_Void_Int64_Int64_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_UpLevelNgoc_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CheckDaDatFullNgocKham_Private_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_CoTheThemNgocKhamVaoNangCapKhong_Private_Boolean_ItemSlotUI_0;
+	private static readonly nint NativeMethodInfoPtr_GetListNgocSended_Public_List_1_Int64_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__15_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__15_1_Private_Void_0;
 }

@@ -6,6 +6,7 @@ using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Runtime = Il2CppInterop.Runtime.Runtime;
+using DataResponsePB;
 
 namespace Il2Cpp;
 

@@ -559,6 +559,9 @@ public partial class TabTaiChe : PopupBase
                 *intPtr = value;
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ShowPopupInput_b__0_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeFieldInfoPtr_id;
     }
 
     [ObfuscatedName("TabTaiChe+<>c__DisplayClass20_0")]
@@ -694,6 +697,14 @@ public partial class TabTaiChe : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nint) (uint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI)), Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__0_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__1_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__2_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__3_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquipPb_b__4_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
     }
 
     [ObfuscatedName("TabTaiChe+<>c__DisplayClass21_0")]
@@ -744,6 +755,9 @@ public partial class TabTaiChe : PopupBase
                 *intPtr = value;
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ClearItemInBag_b__0_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeFieldInfoPtr_id;
     }
 
     [ObfuscatedName("TabTaiChe+<>c__DisplayClass22_0")]
@@ -809,6 +823,9 @@ public partial class TabTaiChe : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nint) (uint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI)), Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__InputEquip_b__0_Internal_Boolean_ItemSlotUI_0;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI;
     }
 
     [ObfuscatedName("TabTaiChe+<RealoadBtn>d__27")]
@@ -992,5 +1009,45 @@ public partial class TabTaiChe : PopupBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nint) (uint) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
     }
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetEquipSlotId_Public_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_GetEquipSlot_Public_ItemSlotUI_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Void_PopupCuongHoa_List_1_ItemSlotUI_0;
+    private static readonly nint NativeMethodInfoPtr_ClearReq_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SendPushSlotToBag_Public_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr_InputEquip_Public_Void_ItemSlotUI_0;
+    private static readonly nint NativeMethodInfoPtr_SetupText_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Onclick_Upgrade_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RealoadBtn_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_popupCuongHoa;
+    private static readonly nint NativeFieldInfoPtr_dUC_LO_INFO_JSONs;
+    private static readonly nint NativeFieldInfoPtr_dUC_LO_INFO_JSON;
+    private static readonly nint NativeFieldInfoPtr_equipSlot;
+    private static readonly nint NativeFieldInfoPtr_nextEquipSlot;
+    private static readonly nint NativeFieldInfoPtr_inputCount;
+    private static readonly nint NativeFieldInfoPtr_valueCount;
+    private static readonly nint NativeFieldInfoPtr_btnTaiChe;
+    private static readonly nint NativeFieldInfoPtr_curentId;
+    private static readonly nint NativeMethodInfoPtr_PushItemInBag_Public_Void_Int64_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_ShowPopupInput_Public_Void_Int64_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_InputEquipPb_Public_Void_Int64_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_ClearItemInBag_Public_Void_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_TypeByQuality_Public_ItemType_Boolean_Enum_ItemEquipQuality_0;
+    private static readonly nint NativeMethodInfoPtr_GetQualityTK_Public_Int32_ItemType_0;
+    private static readonly nint NativeMethodInfoPtr_UpgradeResporn_Public_Void_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_SetupTextSucess_Public_Void_Boolean_0;
 }

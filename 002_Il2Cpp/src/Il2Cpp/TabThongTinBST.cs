@@ -661,7 +661,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106595, XrefRangeEnd = 106597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetUpTT_SP(Il2CppDataResponsePB.GalleryPB pb)
+        public unsafe void SetUpTT_SP(DataResponsePB.GalleryPB pb)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
@@ -673,7 +673,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetUpTT_DT(Il2CppDataResponsePB.GalleryPB pb)
+        public unsafe void SetUpTT_DT(DataResponsePB.GalleryPB pb)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;

@@ -174,4 +174,14 @@ public partial class TutorialStep : global::Il2CppSystem.Object
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
+    private static readonly nint NativeFieldInfoPtr__StepId_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Action_k__BackingField;
+    private static readonly nint NativeFieldInfoPtr__Description_k__BackingField;
+    private static readonly nint NativeMethodInfoPtr_get_StepId_Public_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_set_StepId_Public_set_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_get_Action_Public_get_String_0;
+    private static readonly nint NativeMethodInfoPtr_set_Action_Public_set_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr_get_Description_Public_get_String_0;
+    private static readonly nint NativeMethodInfoPtr_set_Description_Public_set_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -157,12 +157,12 @@ namespace Il2Cpp
         /// native object, so compare the native pointers rather than wrapper identity if that
         /// matters.
         /// </summary>
-        public Il2Cpp.OnClickTarget _onClickTarget
+        public global::OnClickTarget _onClickTarget
         {
             get
             {
                 var ptr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onClickTarget));
-                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.OnClickTarget>(*(IntPtr*)ptr);
+                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::OnClickTarget>(*(IntPtr*)ptr);
             }
             set
             {
@@ -246,12 +246,12 @@ namespace Il2Cpp
         /// Owning unit. This is a reference back to the parent object, so holding it keeps the
         /// parent reachable from this visual.
         /// </summary>
-        public Il2Cpp.UeTho _parent
+        public global::UeTho _parent
         {
             get
             {
                 var ptr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__parent));
-                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.UeTho>(*(IntPtr*)ptr);
+                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UeTho>(*(IntPtr*)ptr);
             }
             set
             {
@@ -288,17 +288,17 @@ namespace Il2Cpp
         /// The state enum is copied as raw memory, so its managed layout and size must match the
         /// native enum. No range check is made, and any stored value is accepted.
         /// </summary>
-        public Il2Cpp.Enum_StateUeTho _state
+        public global::Enum_StateUeTho _state
         {
             get
             {
                 var ptr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__state));
-                return *(Il2Cpp.Enum_StateUeTho*) ptr;
+                return *(global::Enum_StateUeTho*) ptr;
             }
             set
             {
                 var ptr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__state));
-                *(Il2Cpp.Enum_StateUeTho*) ptr = value;
+                *(global::Enum_StateUeTho*) ptr = value;
             }
         }
         /// <summary>
@@ -422,12 +422,12 @@ namespace Il2Cpp
         /// Skill effect context. It may be null when no cast is in progress, and the getter then
         /// returns null.
         /// </summary>
-        public Il2Cpp.SkillFxCastContext _skillFxCastContext
+        public global::SkillFxCastContext _skillFxCastContext
         {
             get
             {
                 var ptr = (IntPtr) ((byte*) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skillFxCastContext));
-                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.SkillFxCastContext>(*(IntPtr*)ptr);
+                return new IntPtr(*(void**)ptr) == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::SkillFxCastContext>(*(IntPtr*)ptr);
             }
             set
             {

@@ -196,7 +196,7 @@ public partial class UiHanhTrang : PopupBase
 			}
 		}
 
-		public unsafe static Il2CppSystem.Func<global::Il2Cpp.Struct_InfoItemSlot, bool> __9__40_0
+		public unsafe static Il2CppSystem.Func<global::Struct_InfoItemSlot, bool> __9__40_0
 		{
 			get
 			{
@@ -252,7 +252,7 @@ public partial class UiHanhTrang : PopupBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 116673, XrefRangeEnd = 116674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDisable()
+	protected override unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

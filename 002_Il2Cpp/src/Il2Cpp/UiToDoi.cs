@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace Il2Cpp;
