@@ -17,6 +17,7 @@ using UnityEngine.UI;
 public partial class GameManager : Singleton<GameManager>
 {
     public int[] ListSuuBraverix { get; private set; }
+    private UnityEvent<int[]> ListSuuBraverixEvent;
 
     /// <summary>
     /// If data has already arrived, it is replayed at once so a screen opened late still gets the
@@ -70,6 +71,7 @@ public partial class GameManager : Singleton<GameManager>
     }
 
     public DauThanPB dataDauThan { get; private set; }
+    private UnityEvent<DauThanPB> dataDauThanEvent;
 
     public void AddSub_DauThan(UnityAction<DauThanPB> callback)
     {
@@ -106,6 +108,7 @@ public partial class GameManager : Singleton<GameManager>
     }
 
     public int dauThanLvPB { get; private set; }
+    private UnityEvent<int> dauThanLvPBEvent;
 
     public void AddSub_InfoDauThan(UnityAction<int> callback)
     {
@@ -156,6 +159,7 @@ public partial class GameManager : Singleton<GameManager>
     }
     private void UpdateKickBo(UpdateKickBoInfo obj) { }
 
+    private UnityEvent<string> _checkNamePlayerByFakeId;
     /// <summary>
     /// There is no replay here: a subscriber only sees names broadcast after it subscribes.
     /// </summary>
@@ -202,6 +206,7 @@ public partial class GameManager : Singleton<GameManager>
     public TypeCharacter GetMyCharacter() { return (TypeCharacter)new MapPlayer().LoadData().characterType; }
     public long GetMyFakeId() { return new MapPlayer().LoadData().fakeId; }
 
+    private UnityEvent<HoaHongDataPB> _updateDataHoaHong;
     public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
     {
         if (_updateDataHoaHong == null) _updateDataHoaHong = new UnityEvent<HoaHongDataPB>();
@@ -220,6 +225,7 @@ public partial class GameManager : Singleton<GameManager>
         _updateDataHoaHong.Invoke(pb);
     }
 
+    private UnityEvent<long> _updateCurDataHoaHong;
     public void AddSub_UpdateCurHoaHong(UnityAction<long> unityAction)
     {
         if (_updateCurDataHoaHong == null) this._updateCurDataHoaHong = new UnityEvent<long>();
@@ -241,6 +247,7 @@ public partial class GameManager : Singleton<GameManager>
     private async void BossWarningInfo(BossWarningInfo data) { }
 
     public GalleryPB _BSTSP { get; private set; }
+    private UnityEvent<GalleryPB> _updateInfoBSTSuPhu;
 
     public void AddSub_UpdateInfoBSTSuPhu(UnityAction<GalleryPB> unityAction)
     {
@@ -278,6 +285,7 @@ public partial class GameManager : Singleton<GameManager>
     }
 
     public GalleryPB _BSTDT { get; private set; }
+    private UnityEvent<GalleryPB> _updateInfoBSTDeTu;
 
     public void AddSub_UpdateInfoBSTDeTu(UnityAction<GalleryPB> unityAction)
     {
@@ -525,6 +533,7 @@ public partial class GameManager : Singleton<GameManager>
         }
     }
 
+    private UnityEvent<Dictionary<int, long>> skillEquipEvent;
     /// <summary>
     /// Subscribing re-invokes the event, so every existing listener receives the dictionary again,
     /// not only the new one.

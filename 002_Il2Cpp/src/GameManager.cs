@@ -298,8 +298,6 @@ public partial class GameManager : Singleton<GameManager>
     [SerializeField] private SettingManager _setting;
     private UnityAction<bool> _subStopAuto;
     private UnityAction<bool> _subShowPetGlobal;
-    private MissionData _missionMain;
-    private MissionHiddenData _missionHiddenData;
     private MissionDailyData _missionDaily;
     private int _slNVDaXong;
 

@@ -9,6 +9,12 @@ namespace Il2CppSpine
 		public TrackEntry() { }
 		public TrackEntry(IntPtr pointer) : base(pointer) { }
 	}
+
+	public class Bone : Il2CppSystem.Object
+	{
+		public Bone() { }
+		public Bone(IntPtr pointer) : base(pointer) { }
+	}
 }
 
 namespace Il2CppSpine.Unity
@@ -23,6 +29,12 @@ namespace Il2CppSpine.Unity
 	{
 		public SkeletonGraphic() { }
 		public SkeletonGraphic(IntPtr pointer) : base(pointer) { }
+	}
+
+	public class BoneFollower : MonoBehaviour
+	{
+		public BoneFollower() { }
+		public BoneFollower(IntPtr pointer) : base(pointer) { }
 	}
 
 	public class SkeletonDataAsset : ScriptableObject

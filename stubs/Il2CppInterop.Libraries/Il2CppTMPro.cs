@@ -23,4 +23,10 @@ namespace Il2CppTMPro
 
 		public enum ContentType { Standard, Autocorrected, IntegerNumber, DecimalNumber, Alphanumeric, Name, EmailAddress, Password, Pin, Custom }
 	}
+
+	public class TMP_Dropdown : MonoBehaviour
+	{
+		public TMP_Dropdown() { }
+		public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
+	}
 }

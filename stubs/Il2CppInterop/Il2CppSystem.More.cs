@@ -68,3 +68,12 @@ namespace Il2CppSystem.Runtime.CompilerServices
 		public TaskAwaiter(IntPtr pointer) : base(pointer) { }
 	}
 }
+
+namespace Il2CppSystem.Threading
+{
+	public class CancellationTokenSource : Object
+	{
+		public CancellationTokenSource() { }
+		public CancellationTokenSource(IntPtr pointer) : base(pointer) { }
+	}
+}

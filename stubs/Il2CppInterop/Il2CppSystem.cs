@@ -90,6 +90,24 @@ namespace Il2CppSystem
 		public Func(IntPtr pointer) : base(pointer) { }
 	}
 
+	public class Comparison<T> : Delegate
+	{
+		public Comparison() { }
+		public Comparison(IntPtr pointer) : base(pointer) { }
+	}
+
+	public class Predicate<T> : Delegate
+	{
+		public Predicate() { }
+		public Predicate(IntPtr pointer) : base(pointer) { }
+	}
+
+	public class Nullable<T> : ValueType
+	{
+		public Nullable() { }
+		public Nullable(IntPtr pointer) : base(pointer) { }
+	}
+
 	public class Type : Reflection.MemberInfo
 	{
 		public Type() { }

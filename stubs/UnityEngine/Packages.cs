@@ -14,6 +14,8 @@ namespace Unity.Collections
 		T[] m_Array;
 
 		public NativeArray(int length, Allocator allocator) { m_Array = new T[length]; }
+		// A proxy's boxed native copy: native memory can't be read here, so the array is not created.
+		public NativeArray(IntPtr boxedNative) { m_Array = null; }
 
 		public int Length => m_Array?.Length ?? 0;
 		public bool IsCreated => m_Array != null;

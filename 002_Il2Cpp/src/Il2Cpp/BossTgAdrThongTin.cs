@@ -389,4 +389,25 @@ public partial class BossTgAdrThongTin : PopupBase
 		NativeMethodInfoPtr__Init_b__13_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossTgAdrThongTin>.NativeClassPtr, 100672289);
 		NativeMethodInfoPtr__Init_b__13_1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossTgAdrThongTin>.NativeClassPtr, 100672290);
 	}
+	private static readonly nint NativeFieldInfoPtr_gifId;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+	private static readonly nint NativeFieldInfoPtr_txtStatus;
+	private static readonly nint NativeFieldInfoPtr_txtLastKill;
+	private static readonly nint NativeFieldInfoPtr_txtTopDamage;
+	private static readonly nint NativeFieldInfoPtr_txtTimeRemain;
+	private static readonly nint NativeFieldInfoPtr_btnJoin;
+	private static readonly nint NativeFieldInfoPtr_curentPhoBanActionState;
+	private static readonly nint NativeFieldInfoPtr_timeCount;
+	private static readonly nint NativeFieldInfoPtr_spineMainChar;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_JoinSanBoss_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Il2CppReferenceArray_1_Object_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__13_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__13_1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_TypeBattle_0;
 }

@@ -16,16 +16,6 @@ namespace Il2Cpp;
 public partial class BulletSkill : MonoBehaviour
 {
   /// <summary>
-  /// Wraps an existing native object by pointer. It is hidden from the native side so the runtime
-  /// does not treat it as a member of the native class.
-  /// </summary>
-  [HideFromIl2Cpp]
-  public BulletSkill(IntPtr ptr)
-    : base(ptr)
-  {
-  }
-
-  /// <summary>
   /// Runs once per process before the first use of BulletSkill, caching every native class, field
   /// and method handle used by the wrappers below.
   /// </summary>

@@ -486,6 +486,18 @@ public partial class CameraFollow : MonoBehaviour
 				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strengh)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_delay;
+		private static readonly nint NativeFieldInfoPtr_duration;
+		private static readonly nint NativeFieldInfoPtr_strengh;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 
 	[ObfuscatedName("CameraFollow+<RunZoomCamera>d__26")]
@@ -648,6 +660,17 @@ public partial class CameraFollow : MonoBehaviour
 				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sizeZoom)) = value;
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_duration;
+		private static readonly nint NativeFieldInfoPtr_sizeZoom;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 	}
 
 	[CallerCount(0)]
@@ -762,4 +785,34 @@ public partial class CameraFollow : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr__player;
+	private static readonly nint NativeFieldInfoPtr__smoothTime;
+	private static readonly nint NativeFieldInfoPtr__offset;
+	private static readonly nint NativeFieldInfoPtr__lookAheadDistance;
+	private static readonly nint NativeFieldInfoPtr__lookAheadSpeed;
+	private static readonly nint NativeFieldInfoPtr__minBound;
+	private static readonly nint NativeFieldInfoPtr__maxBound;
+	private static readonly nint NativeFieldInfoPtr__camera;
+	private static readonly nint NativeFieldInfoPtr__velOffset;
+	private static readonly nint NativeFieldInfoPtr__vel;
+	private static readonly nint NativeFieldInfoPtr__playerController;
+	private static readonly nint NativeFieldInfoPtr__lookAheadVel;
+	private static readonly nint NativeFieldInfoPtr__haftScreenX;
+	private static readonly nint NativeFieldInfoPtr__haftScreenY;
+	private static readonly nint NativeFieldInfoPtr__isShaking;
+	private static readonly nint NativeFieldInfoPtr__isZooming;
+	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetEdgeScreen_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Step_Private_Void_Single_0;
+	private static readonly nint NativeMethodInfoPtr_SetBound_Public_Void_Vector2_Vector2_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeResolution_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetPlayer_Public_Void_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_TeleCameraToMain_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ZoomCamera_Public_Void_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr_RunZoomCamera_Private_IEnumerator_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr_ShakeCamera_Public_Void_Single_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr_RunShakeCamera_Private_IEnumerator_Single_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using UnityEngine.Events;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -91,6 +92,10 @@ public partial class DauTruongThongTin : PopupBase
 			IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__12_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__12_0_Internal_Void_0;
 	}
 
 	public unsafe Il2CppReferenceArray<ItemSlotUI> itemSlotUI
@@ -405,4 +410,24 @@ public partial class DauTruongThongTin : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+	private static readonly nint NativeFieldInfoPtr_txtBaoDanh;
+	private static readonly nint NativeFieldInfoPtr_txtDiem;
+	private static readonly nint NativeFieldInfoPtr_txtTime;
+	private static readonly nint NativeFieldInfoPtr_btnJoin;
+	private static readonly nint NativeFieldInfoPtr_txtbtn;
+	private static readonly nint NativeFieldInfoPtr_timeCount;
+	private static readonly nint NativeFieldInfoPtr_isBaoDanh;
+	private static readonly nint NativeFieldInfoPtr_EndTime;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateNumberDk_Public_Void_PBInt_0;
+	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Il2CppReferenceArray_1_Object_0;
+	private static readonly nint NativeMethodInfoPtr_SetBaoDanhTime_Private_Void_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__12_1_Private_Void_0;
 }

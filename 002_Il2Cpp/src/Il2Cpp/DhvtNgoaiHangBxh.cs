@@ -9,11 +9,11 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 using Il2CppTMPro;
 using Il2CppSystem.Collections.Generic;
 using Il2CppDataResponsePB;
 using System;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

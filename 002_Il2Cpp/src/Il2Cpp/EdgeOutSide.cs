@@ -365,4 +365,28 @@ public partial class EdgeOutSide : MonoBehaviour
 		NativeMethodInfoPtr_OnMouseDown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EdgeOutSide>.NativeClassPtr, 100664288u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EdgeOutSide>.NativeClassPtr, 100664289u);
 	}
+	private static readonly nint NativeMethodInfoPtr_get_IsCalled_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_get_IdMapGate_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_GateTransform_Public_get_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_ResetCalled_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ResetCalledWithCooldown_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0;
+	private static readonly nint NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+	private static readonly nint NativeMethodInfoPtr_OnTriggerExit2D_Private_Void_Collider2D_0;
+	private static readonly nint NativeMethodInfoPtr_OnclickSwitchMap_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnMouseDown_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr__posBack;
+	private static readonly nint NativeFieldInfoPtr__action;
+	private static readonly nint NativeFieldInfoPtr__idMapGate;
+	private static readonly nint NativeFieldInfoPtr__txtNameWarp;
+	private static readonly nint NativeFieldInfoPtr__arrow;
+	private static readonly nint NativeFieldInfoPtr_isPortClick;
+	private static readonly nint NativeFieldInfoPtr__notice;
+	private static readonly nint NativeFieldInfoPtr__IsCalled_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__nextAllowedTriggerTime;
+	private static readonly nint NativeFieldInfoPtr_TRIGGER_COOLDOWN;
+	private static readonly nint NativeFieldInfoPtr__isPlayerInside;
+	private static readonly nint NativeMethodInfoPtr_set_IsCalled_Private_set_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_InitEdge_Public_Void_UnityAction_2_Int32_Vector2_Int32_MapInfo_0;
 }

@@ -497,7 +497,7 @@ public class Enemy : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe float EnemyTpToTarget(Il2CppDataResponsePB.PBEnemyTP pb)
+	public unsafe float EnemyTpToTarget(DataResponsePB.PBEnemyTP pb)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -510,7 +510,7 @@ public class Enemy : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe void EnemyChaseMove(Il2CppDataResponsePB.PBEnemyTP pb)
+	public unsafe void EnemyChaseMove(DataResponsePB.PBEnemyTP pb)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

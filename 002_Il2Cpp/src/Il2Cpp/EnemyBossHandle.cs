@@ -152,7 +152,7 @@ public class EnemyBossHandle : EnemyHandle
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24488, XrefRangeEnd = 24501, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Init([Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> data)
+	public unsafe void Init([Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> data)
 	{
 		// A missing argument becomes an empty array of length 0, so the native Init never receives
 		// null data.

@@ -162,7 +162,7 @@ public class FriendUiReqItem : global::Il2CppEnhancedUI.EnhancedScroller.Enhance
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiBanbeReq));
-            return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.PopupBanbeReq>(intPtr);
+            return (intPtr == global::System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::PopupBanbeReq>(intPtr);
         }
         set
         {

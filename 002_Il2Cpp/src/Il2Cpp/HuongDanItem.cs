@@ -269,6 +269,10 @@ public partial class HuongDanItem : MonoBehaviour
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_action;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__init_b__0_Internal_Void_0;
 	}
 
 	/// <summary>
@@ -290,4 +294,12 @@ public partial class HuongDanItem : MonoBehaviour
 		NativeMethodInfoPtr_UpdateData_Public_Void_HuongDanJson_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HuongDanItem>.NativeClassPtr, 100671840u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HuongDanItem>.NativeClassPtr, 100671841u);
 	}
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateData_Public_Void_HuongDanJson_0;
+	private static readonly nint NativeFieldInfoPtr_itemInfoId;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+	private static readonly nint NativeFieldInfoPtr_nameItem;
+	private static readonly nint NativeFieldInfoPtr_efx;
+	private static readonly nint NativeFieldInfoPtr_btnShowInfo;
+	private static readonly nint NativeMethodInfoPtr_init_Public_Void_UnityAction_1_Int32_Int32_0;
 }

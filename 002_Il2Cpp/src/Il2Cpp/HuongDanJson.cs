@@ -40,17 +40,17 @@ namespace Il2Cpp
 
         public static unsafe global::System.IntPtr NativeFieldInfoPtr_description;
 
-        public unsafe global::Il2Cpp.Enum_TypeSortHuongDan type
+        public unsafe global::Enum_TypeSortHuongDan type
         {
             get
             {
                 // The enum and int fields are value types, so they are read and written in place
                 // without a write barrier.
-                return *(global::Il2Cpp.Enum_TypeSortHuongDan*)((byte*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.HuongDanJson.NativeFieldInfoPtr_type));
+                return *(global::Enum_TypeSortHuongDan*)((byte*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.HuongDanJson.NativeFieldInfoPtr_type));
             }
             set
             {
-                *(global::Il2Cpp.Enum_TypeSortHuongDan*)((byte*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.HuongDanJson.NativeFieldInfoPtr_type)) = value;
+                *(global::Enum_TypeSortHuongDan*)((byte*)base.Pointer + (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.HuongDanJson.NativeFieldInfoPtr_type)) = value;
             }
         }
 

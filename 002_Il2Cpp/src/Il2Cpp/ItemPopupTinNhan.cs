@@ -12,6 +12,7 @@ using Il2CppSystem;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DataResponsePB;
 
 namespace Il2Cpp;
 
@@ -212,5 +213,16 @@ public partial class ItemPopupTinNhan : EnhancedScrollerCellView
             : base(pointer)
         {
         }
+        private static readonly nint NativeFieldInfoPtr_data;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__LoadData_b__0_Internal_Void_0;
     }
+    private static readonly nint NativeFieldInfoPtr_Icon;
+    private static readonly nint NativeFieldInfoPtr_btnshownhanvat;
+    private static readonly nint NativeFieldInfoPtr_txtNote;
+    private static readonly nint NativeFieldInfoPtr_rectTransform;
+    private static readonly nint NativeFieldInfoPtr_contentSizeFittertext;
+    private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_Int64_ChatPB_TypeMessage_0;
+    private static readonly nint NativeMethodInfoPtr_GetSize_Public_Single_ChatPB_TypeMessage_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -248,6 +248,10 @@ namespace Il2Cpp
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, 100673033);
 				NativeMethodInfoPtr__Setup_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, 100673034);
 			}
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr__itemShopJson;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__Setup_b__0_Internal_Void_0;
 		}
 
 		[CallerCount(317)]
@@ -318,5 +322,18 @@ namespace Il2Cpp
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_popupShop;
+		private static readonly nint NativeFieldInfoPtr_itemShopJson;
+		private static readonly nint NativeFieldInfoPtr_LaderObjPrefabs;
+		private static readonly nint NativeFieldInfoPtr_txtPrice;
+		private static readonly nint NativeFieldInfoPtr_rectPrice;
+		private static readonly nint NativeFieldInfoPtr_PriceType1;
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+		private static readonly nint NativeFieldInfoPtr_btnBuy;
+		private static readonly nint NativeFieldInfoPtr_lader;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_AddLader_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_PopupShop_ItemShopJson_Int32_0;
 	}
 }

@@ -97,4 +97,11 @@ public partial class ItemShopJson : Il2CppSystem.Object
         NativeFieldInfoPtr_maxNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemShopJson>.NativeClassPtr, "maxNumber");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemShopJson>.NativeClassPtr, 100673064);
     }
+    private static readonly nint NativeFieldInfoPtr_id;
+    private static readonly nint NativeFieldInfoPtr_infoId;
+    private static readonly nint NativeFieldInfoPtr_price;
+    private static readonly nint NativeFieldInfoPtr_priceType;
+    private static readonly nint NativeFieldInfoPtr_number;
+    private static readonly nint NativeFieldInfoPtr_maxNumber;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

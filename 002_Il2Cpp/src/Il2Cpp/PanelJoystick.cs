@@ -338,4 +338,27 @@ public unsafe partial class PanelJoystick : MonoBehaviour
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr__thisRect;
+	private static readonly nint NativeFieldInfoPtr_joystickBackground;
+	private static readonly nint NativeFieldInfoPtr_handle;
+	private static readonly nint NativeFieldInfoPtr_inputVector;
+	private static readonly nint NativeFieldInfoPtr_JoyStickDirectorInt;
+	private static readonly nint NativeFieldInfoPtr_layer;
+	private static readonly nint NativeFieldInfoPtr__input4Direction;
+	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnBeginDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnEndDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_CheckHitTarget_Private_Boolean_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_HandleDrag_Private_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0;
+	private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateAnalogVisibility_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

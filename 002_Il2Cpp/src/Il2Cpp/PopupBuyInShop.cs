@@ -289,4 +289,23 @@ public partial class PopupBuyInShop : MonoBehaviour
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__10_1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+	private static readonly nint NativeFieldInfoPtr_value;
+	private static readonly nint NativeFieldInfoPtr_typeShop;
+	private static readonly nint NativeFieldInfoPtr_itemInfo;
+	private static readonly nint NativeFieldInfoPtr_itemShopJson;
+	private static readonly nint NativeFieldInfoPtr_textNotice;
+	private static readonly nint NativeFieldInfoPtr_tMP_InputField;
+	private static readonly nint NativeFieldInfoPtr_btnXacNhan;
+	private static readonly nint NativeFieldInfoPtr_btnDong;
+	private static readonly nint NativeFieldInfoPtr_btnUpValue;
+	private static readonly nint NativeFieldInfoPtr_btnDownValue;
+	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_TypeShop_Int32_ItemShopJson_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_Buy_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_ChangeValue_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ChangeValue_Private_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Start_b__10_0_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Start_b__10_1_Private_Void_0;
 }

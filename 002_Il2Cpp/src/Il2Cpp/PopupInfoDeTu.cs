@@ -122,7 +122,7 @@ public partial class PopupInfoDeTu : PopupBase
         // The single slot holds the native pointer of the data object. A null data value is passed
         // as a zero pointer, and the native method decides how to handle it.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
         // Unlike the overridden methods, ShowInfo is called through its method handle directly,
         // with no virtual lookup, because it is not virtual.
         _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowInfo_Public_Void_DeTuData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
@@ -574,7 +574,7 @@ public partial class PopupInfoDeTu : PopupBase
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Replacing the data reference here only changes the field. The labels and buttons are
             // not refreshed unless a native method such as RefreshModeButtons is called.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentDetuData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentDetuData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
 

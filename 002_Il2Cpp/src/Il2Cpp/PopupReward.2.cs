@@ -28,7 +28,7 @@ public partial class PopupReward : PopupBase
         // declaration order. A single slot is enough here because reference-type arguments are
         // passed as their object pointers.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)listGiftItemPB);
+        *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)listGiftItemPB);
         // The method-info pointer selects this exact overload. Swapping it for another SetupItem
         // pointer would make native code read the argument slots with the wrong types.
         IL2CPP.il2cpp_runtime_invoke(PopupReward.NativeMethodInfoPtr_SetupItem_Public_Void_ListGiftItemPB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);

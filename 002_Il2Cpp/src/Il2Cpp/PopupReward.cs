@@ -9,13 +9,6 @@ namespace Il2Cpp;
 
 public partial class PopupReward : PopupBase
 {
-    /// <summary>
-    /// This wraps a native object that already exists, taking its pointer. No native constructor
-    /// runs here.
-    /// </summary>
-    public PopupReward(IntPtr pointer) : base(pointer)
-    {
-    }
     
     static PopupReward()
     {

@@ -113,5 +113,10 @@ public partial class PopupShop
 				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass21_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr_count;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
 	}
 }

@@ -538,4 +538,40 @@ public partial class PopupShop : PopupBase
 			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(PopupShop.NativeFieldInfoPtr_popupBuyInShop)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_btnCLose2;
+	private static readonly nint NativeFieldInfoPtr_btnTab;
+	private static readonly nint NativeFieldInfoPtr_tabNapThe;
+	private static readonly nint NativeFieldInfoPtr_tabContent;
+	private static readonly nint NativeFieldInfoPtr__txtDiemNangDong;
+	private static readonly nint NativeFieldInfoPtr_typeShop;
+	private static readonly nint NativeFieldInfoPtr_itemshopPrrefabs;
+	private static readonly nint NativeFieldInfoPtr_itemShops;
+	private static readonly nint NativeFieldInfoPtr_vatPhamMoi;
+	private static readonly nint NativeFieldInfoPtr_TrangBi;
+	private static readonly nint NativeFieldInfoPtr_Bua;
+	private static readonly nint NativeFieldInfoPtr_TrangPhuc;
+	private static readonly nint NativeFieldInfoPtr_SuKien;
+	private static readonly nint NativeFieldInfoPtr_DeTu;
+	private static readonly nint NativeFieldInfoPtr_DiemNangDong;
+	private static readonly nint NativeFieldInfoPtr_MauMauQuy;
+	private static readonly nint NativeFieldInfoPtr_CoHon;
+	private static readonly nint NativeFieldInfoPtr_contentItem;
+	private static readonly nint NativeFieldInfoPtr_popupBuyInShop;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_TypeShop_0;
+	private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UnActiveAllTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetupShopTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateDiemNangDong_Private_Void_Struct_UpdateMoney_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPopupBuyInShop_Public_Void_TypeShop_Int32_ItemShopJson_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowTab_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickSelectBtn_Public_Void_Button_0;
+	private static readonly nint NativeMethodInfoPtr_ShowShopVatPhamMoi_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowShopDiemNangDong_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowShopBua_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowShopMauMauQuy_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

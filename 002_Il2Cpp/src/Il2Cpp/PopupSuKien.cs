@@ -128,6 +128,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__GetVongQuayQuaiVat_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass25_0")]
@@ -229,6 +233,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowVongQuayDiaBoc_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass26_0")]
@@ -318,6 +326,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowVongQuayPhiLoi_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass27_0")]
@@ -405,6 +417,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowKhoBauBiThuat_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass28_0")]
@@ -491,6 +507,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowCuaHangKhoBau_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass29_0")]
@@ -577,6 +597,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowNapTien_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass30_0")]
@@ -663,6 +687,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowPhucLoi_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass31_0")]
@@ -749,6 +777,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowSieuKhuyenMai_b__0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass14_0")]
@@ -856,6 +888,11 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_a;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Init_b__1_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PopupSuKien+<>c__DisplayClass22_0")]
@@ -942,6 +979,10 @@ public partial class PopupSuKien : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_url;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ShowVongQuayThienPhu_b__0_Internal_Void_0;
 	}
 
 	/// <summary>
@@ -1492,4 +1533,38 @@ public partial class PopupSuKien : PopupBase
 		IntPtr mPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClickOpenSieuKM_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
+	private static readonly nint NativeFieldInfoPtr_btnCLose1;
+	private static readonly nint NativeFieldInfoPtr_btnTab;
+	private static readonly nint NativeFieldInfoPtr_tabContent;
+	private static readonly nint NativeFieldInfoPtr_vongQuayThienPhu;
+	private static readonly nint NativeFieldInfoPtr_vongQuayDiaBoc;
+	private static readonly nint NativeFieldInfoPtr_vongQuayPhiLoi;
+	private static readonly nint NativeFieldInfoPtr_vongQuayQuaiVat;
+	private static readonly nint NativeFieldInfoPtr_khoBauBiThuat;
+	private static readonly nint NativeFieldInfoPtr_phucLoi;
+	private static readonly nint NativeFieldInfoPtr_sieuKhuyenMai;
+	private static readonly nint NativeFieldInfoPtr_cuaHangKhoBau;
+	private static readonly nint NativeFieldInfoPtr_napTien;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ActiveAllBtnTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UnActiveAllTab_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPopupPhucLoi_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ShowTab_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickSelectBtn_Public_Void_Button_0;
+	private static readonly nint NativeMethodInfoPtr_FailLoadBundle_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowVongQuayThienPhu_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowVongQuayQuaiVat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetVongQuayQuaiVat_Public_VongQuay_0;
+	private static readonly nint NativeMethodInfoPtr_ShowVongQuayDiaBoc_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowVongQuayPhiLoi_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowKhoBauBiThuat_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowCuaHangKhoBau_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowNapTien_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPhucLoi_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowSieuKhuyenMai_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClickOpenSieuKM_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

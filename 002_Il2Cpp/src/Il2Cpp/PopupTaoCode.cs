@@ -286,7 +286,7 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemInfo> mapVP
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemInfo> mapVP
         {
             get
             {
@@ -294,7 +294,7 @@ namespace Il2Cpp
 
                 return
 
-                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemInfo>>(*(IntPtr*)ptr);
+                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemInfo>>(*(IntPtr*)ptr);
             }
             set
             {
@@ -392,7 +392,7 @@ namespace Il2Cpp
 
                 return
 
-                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<Il2Cpp.ItemSlotUI>(*(IntPtr*)ptr);
+                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<global::ItemSlotUI>(*(IntPtr*)ptr);
             }
             set
             {
@@ -401,7 +401,7 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe global::Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemSlotUI> itemSends
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI> itemSends
         {
             get
             {
@@ -409,7 +409,7 @@ namespace Il2Cpp
 
                 return
 
-                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<Il2Cpp.ItemSlotUI>>(*(IntPtr*)ptr);
+                    (*(IntPtr*)ptr) == IntPtr.Zero ?null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(*(IntPtr*)ptr);
             }
             set
             {
@@ -549,6 +549,10 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__24_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__24_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__OnclickDoiVP_b__24_0_Internal_String_KeyValuePair_2_Int32_Int32_0;
         }
 
         [ObfuscatedName("PopupTaoCode+<>c__DisplayClass24_0")]
@@ -608,6 +612,36 @@ namespace Il2Cpp
                     IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, IntPtr.Add(ptr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txt)), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
+            private static readonly nint NativeFieldInfoPtr_txt;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__OnclickDoiVP_b__1_Internal_Void_0;
         }
+        private static readonly nint NativeFieldInfoPtr_popupChonItem;
+        private static readonly nint NativeFieldInfoPtr_itemRuongTuChon;
+        private static readonly nint NativeFieldInfoPtr_itemRuongTuChons;
+        private static readonly nint NativeFieldInfoPtr_contentScroll;
+        private static readonly nint NativeFieldInfoPtr_btnClose;
+        private static readonly nint NativeFieldInfoPtr_btnDoi;
+        private static readonly nint NativeFieldInfoPtr_mapVP;
+        private static readonly nint NativeFieldInfoPtr_mapSend;
+        private static readonly nint NativeFieldInfoPtr_curNumberMax;
+        private static readonly nint NativeFieldInfoPtr_curIdSub;
+        private static readonly nint NativeFieldInfoPtr_curNumberSelect;
+        private static readonly nint NativeFieldInfoPtr_popupShowConfirm;
+        private static readonly nint NativeFieldInfoPtr_itemSubPrefab;
+        private static readonly nint NativeFieldInfoPtr_itemSends;
+        private static readonly nint NativeFieldInfoPtr_contentShow;
+        private static readonly nint NativeFieldInfoPtr_btnCloseShow;
+        private static readonly nint NativeFieldInfoPtr_btnSend;
+        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ShowTrade_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateText_Public_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_GetListSend_Public_List_1_KeyValuePair_2_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_OnclickDoiVP_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__19_0_Private_Void_0;
     }
 }

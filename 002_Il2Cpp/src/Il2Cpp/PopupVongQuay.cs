@@ -130,14 +130,6 @@ namespace Il2Cpp
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673554);
         }
 
-        /// <summary>
-        /// Wraps an existing native object; this constructor creates no new native instance and
-        /// calls no native constructor.
-        /// </summary>
-        public PopupVongQuay(IntPtr pointer) : base(pointer)
-        {
-        }
-
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 150508, XrefRangeEnd = 150532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Close()

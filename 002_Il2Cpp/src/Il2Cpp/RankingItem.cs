@@ -206,12 +206,12 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
         }
     }
     
-    public Il2Cpp.UiManager _uiManager
+    public global::UiManager _uiManager
     {
         get
         {
             var ptr = *(IntPtr*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__uiManager));
-            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.UiManager>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UiManager>(ptr);
         }
         set
         {
@@ -220,12 +220,12 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
         }
     }
     
-    public Il2CppDataResponsePB.RankPB _rankPB
+    public DataResponsePB.RankPB _rankPB
     {
         get
         {
             var ptr = *(IntPtr*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rankPB));
-            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppDataResponsePB.RankPB>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DataResponsePB.RankPB>(ptr);
         }
         set
         {
@@ -234,17 +234,17 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
         }
     }
     
-    public Il2Cpp.RankingState _curState
+    public global::EvtaNia.Includes.RankingState _curState
     {
         get
         {
             // The enum is stored inline in the native object, so it is read and written as raw
             // memory like the id field, and its managed size must match the native field's size.
-            return *(Il2Cpp.RankingState*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curState));
+            return *(global::EvtaNia.Includes.RankingState*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curState));
         }
         set
         {
-            *(Il2Cpp.RankingState*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curState)) = value;
+            *(global::EvtaNia.Includes.RankingState*) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curState)) = value;
         }
     }
     
@@ -388,14 +388,14 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
         /// Cached delegate taking a level entry keyed by Int64 and returning an Int64; it is null
         /// until native code first creates and stores it.
         /// </summary>
-        public static Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, Il2Cpp.PlayerLevelUpInfo>, System.Int64> __9__20_0
+        public static Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, global::PlayerLevelUpInfo>, System.Int64> __9__20_0
         {
             get
             {
                 IntPtr value;
                 IntPtr* val = &value;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__20_0, val);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, Il2Cpp.PlayerLevelUpInfo>, System.Int64>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, global::PlayerLevelUpInfo>, System.Int64>>(value);
             }
             set
             {
@@ -409,7 +409,7 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)] 
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 143789, XrefRangeEnd = 143790, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public System.Int64 _GetLevelByExp_b__20_0(Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, Il2Cpp.PlayerLevelUpInfo> x)
+        public System.Int64 _GetLevelByExp_b__20_0(Il2CppSystem.Collections.Generic.KeyValuePair<System.Int64, global::PlayerLevelUpInfo> x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The key-value pair is a struct, so it is boxed on the managed side and unboxed here
@@ -425,5 +425,31 @@ public unsafe partial class RankingItem : Il2CppEnhancedUI.EnhancedScroller.Enha
             // value.
             return *(System.Int64*) IL2CPP.il2cpp_object_unbox(returnValue);
         }
+        private static readonly nint NativeFieldInfoPtr___9;
+        private static readonly nint NativeFieldInfoPtr___9__20_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__GetLevelByExp_b__20_0_Internal_Int64_KeyValuePair_2_Int64_PlayerLevelUpInfo_0;
     }
+    private static readonly nint NativeFieldInfoPtr_id;
+    private static readonly nint NativeFieldInfoPtr_avatar;
+    private static readonly nint NativeFieldInfoPtr_iconRank;
+    private static readonly nint NativeFieldInfoPtr_txtIconRank;
+    private static readonly nint NativeFieldInfoPtr_txtName;
+    private static readonly nint NativeFieldInfoPtr_txtGiaToc;
+    private static readonly nint NativeFieldInfoPtr_txtLevel;
+    private static readonly nint NativeFieldInfoPtr_txtSucManh;
+    private static readonly nint NativeFieldInfoPtr_sprites;
+    private static readonly nint NativeFieldInfoPtr_btnShow;
+    private static readonly nint NativeFieldInfoPtr__uiManager;
+    private static readonly nint NativeFieldInfoPtr__rankPB;
+    private static readonly nint NativeFieldInfoPtr__curState;
+    private static readonly nint NativeFieldInfoPtr_btnCopyID;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_RankPB_RankingState_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowInfo_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetupValue_Private_Void_RankPB_RankingState_0;
+    private static readonly nint NativeMethodInfoPtr_CopyfakeId_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetLevelByExp_Private_Int32_Int64_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

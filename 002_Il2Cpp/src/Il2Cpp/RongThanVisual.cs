@@ -225,6 +225,23 @@ namespace Il2Cpp
         get => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(RongThanVisual._ChangeAnim_d__4.NativeFieldInfoPtr_state));
         set => *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(RongThanVisual._ChangeAnim_d__4.NativeFieldInfoPtr_state)) = value;
       }
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_state;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
     }
+      private static readonly nint NativeMethodInfoPtr_Dispose_Public_Void_0;
+      private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+      private static readonly nint NativeFieldInfoPtr__visual;
+      private static readonly nint NativeFieldInfoPtr__state;
+      private static readonly nint NativeFieldInfoPtr__pos;
+      private static readonly nint NativeMethodInfoPtr_Init_Public_Void_Vector2_TypeRong_Int32_0;
+      private static readonly nint NativeMethodInfoPtr_ChangeAnim_Private_IEnumerator_Int32_0;
   }
 }

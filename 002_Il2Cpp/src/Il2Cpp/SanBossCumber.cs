@@ -427,7 +427,7 @@ namespace Il2Cpp
             // The protobuf message is passed by its native object pointer, so it must be a wrapper
             // around a native BossWordlInfoPB instance.
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pb);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)pb);
             IntPtr intPtr2;
             // UpdateInfoDataBoss is called directly through its cached pointer, with the message
             // as its only argument.

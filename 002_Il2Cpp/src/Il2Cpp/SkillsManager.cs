@@ -313,6 +313,8 @@ namespace Il2Cpp
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public SkillsManager(global::System.IntPtr pointer) : base(pointer) { }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42759, RefRangeEnd = 42761, XrefRangeStart = 42709, XrefRangeEnd = 42759, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe SkillsManager(global::GameManager parent) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SkillsManager>.NativeClassPtr))

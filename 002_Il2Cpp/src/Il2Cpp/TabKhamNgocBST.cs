@@ -40,7 +40,7 @@ public partial class TabKhamNgocBST : PopupBase
             IntPtr exc;
             // Null is allowed here and becomes a zero pointer, which clears the slot on the native
             // side.
-            void* A_ = IL2CPP.Il2CppObjectBaseToPtr(value);
+            void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter is private on the native side, yet the wrapper calls it directly through
             // its method pointer.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ngocKhamSlot_Private_set_Void_ItemSlotUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
@@ -91,7 +91,7 @@ public partial class TabKhamNgocBST : PopupBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        void* A_ = IL2CPP.Il2CppObjectBaseToPtr(_uiManager);
+        void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(_uiManager);
         // Init is resolved virtually and receives the UI manager as its only argument. A null
         // manager is passed on as a zero pointer, not rejected here.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
@@ -136,7 +136,7 @@ public partial class TabKhamNgocBST : PopupBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        void* A_ = IL2CPP.Il2CppObjectBaseToPtr(pb);
+        void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(pb);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpInfo_Private_Void_GalleryPB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -147,7 +147,7 @@ public partial class TabKhamNgocBST : PopupBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        void* A_ = IL2CPP.Il2CppObjectBaseToPtr(data);
+        void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupNgocKhamList_Private_Void_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -536,7 +536,7 @@ public partial class TabKhamNgocBST : PopupBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void* A_ = IL2CPP.Il2CppObjectBaseToPtr(t);
+            void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputEquipPb_b__0_Internal_Boolean_ItemSlotUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool. It is unboxed and its first byte is read, and
@@ -550,7 +550,7 @@ public partial class TabKhamNgocBST : PopupBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void* A_ = IL2CPP.Il2CppObjectBaseToPtr(t);
+            void* A_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InputEquipPb_b__1_Internal_Boolean_ItemSlotUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&A_), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(byte*)IL2CPP.il2cpp_object_unbox(value) != 0;

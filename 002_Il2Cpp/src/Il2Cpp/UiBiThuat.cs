@@ -423,7 +423,7 @@ namespace Il2Cpp
             /// Captured value the filters compare against. Set it before invoking a filter, or the
             /// filter sees whatever the native side last stored.
             /// </summary>
-            public unsafe Il2Cpp.BiThuatInfoJson item
+            public unsafe global::BiThuatInfoJson item
             {
                 get 
 				{
@@ -431,7 +431,7 @@ namespace Il2Cpp
 					System.IntPtr fieldPtr = ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item);
 					var slot = *(System.IntPtr*)fieldPtr;
 
-					return slot == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.BiThuatInfoJson>(slot);
+					return slot == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BiThuatInfoJson>(slot);
 
 				}
                 set 
@@ -477,7 +477,7 @@ namespace Il2Cpp
             }
 
             [CallerCount(0)]
-            public unsafe bool _LoadData_b__0(Il2Cpp.BiThuatInfoJson t)
+            public unsafe bool _LoadData_b__0(global::BiThuatInfoJson t)
             {
                 Il2CppObjectBaseToPtrNotNull(this);
                 var __this = this;
@@ -491,7 +491,7 @@ namespace Il2Cpp
             }
 
             [CallerCount(0)]
-            public unsafe bool _LoadData_b__1(Il2Cpp.BiThuatInfoJson t)
+            public unsafe bool _LoadData_b__1(global::BiThuatInfoJson t)
             {
                 Il2CppObjectBaseToPtrNotNull(this);
                 var __this = this;
@@ -519,7 +519,7 @@ namespace Il2Cpp
 
             private static readonly System.IntPtr NativeFieldInfoPtr_item;
 
-            public unsafe Il2Cpp.BiThuatInfoJson item
+            public unsafe global::BiThuatInfoJson item
             {
                 get 
 				{
@@ -527,7 +527,7 @@ namespace Il2Cpp
 					System.IntPtr fieldPtr = ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item);
 					var slot = *(System.IntPtr*)fieldPtr;
 
-					return slot == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.BiThuatInfoJson>(slot);
+					return slot == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BiThuatInfoJson>(slot);
 
 				}
                 set 
@@ -570,7 +570,7 @@ namespace Il2Cpp
             }
 
             [CallerCount(0)]
-            public unsafe bool _RefreshAllStatus_b__0(Il2Cpp.BiThuatInfoJson t)
+            public unsafe bool _RefreshAllStatus_b__0(global::BiThuatInfoJson t)
             {
                 Il2CppObjectBaseToPtrNotNull(this);
                 var __this = this;

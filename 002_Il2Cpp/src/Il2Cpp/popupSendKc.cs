@@ -110,6 +110,11 @@ public partial class popupSendKc : PopupBase
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Onclick_ChangeMk_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+		private static readonly nint NativeFieldInfoPtr_idPlayer;
+		private static readonly nint NativeFieldInfoPtr_value1;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Onclick_ChangeMk_b__0_Internal_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Onclick_ChangeMk_b__1_Internal_Void_0;
 	}
 
 	/// <summary>
@@ -388,4 +393,22 @@ public partial class popupSendKc : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_type;
+	private static readonly nint NativeFieldInfoPtr_btnClose;
+	private static readonly nint NativeFieldInfoPtr_inputField_IdPlayer;
+	private static readonly nint NativeFieldInfoPtr_inputField_GifCount;
+	private static readonly nint NativeFieldInfoPtr_btnCheckId;
+	private static readonly nint NativeFieldInfoPtr_txtnamePlayer;
+	private static readonly nint NativeFieldInfoPtr_namePlayer;
+	private static readonly nint NativeFieldInfoPtr_btnDoiMk;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnClick_CheckIdPlayer_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPlayerName_Public_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_OnIdPlayerFieldSelected_Private_Void_String_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ChangeMk_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Void_Int32_0;
 }
