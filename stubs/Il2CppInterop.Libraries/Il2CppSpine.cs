@@ -15,6 +15,12 @@ namespace Il2CppSpine
 		public Bone() { }
 		public Bone(IntPtr pointer) : base(pointer) { }
 	}
+
+	public class Event : Il2CppSystem.Object
+	{
+		public Event() { }
+		public Event(IntPtr pointer) : base(pointer) { }
+	}
 }
 
 namespace Il2CppSpine.Unity

@@ -134,14 +134,14 @@ public partial class PopupNapTien : PopupBase
         {
             nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doiKimCuong));
             nint intPtr = *(nint*)num;
-            global::Il2Cpp.DoiKimCuong result;
+            global::DoiKimCuong result;
             if (intPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.DoiKimCuong>(intPtr);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DoiKimCuong>(intPtr);
             }
             return result;
         }
@@ -158,14 +158,14 @@ public partial class PopupNapTien : PopupBase
         {
             nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doiXu));
             nint intPtr = *(nint*)num;
-            global::Il2Cpp.DoiXu result;
+            global::DoiXu result;
             if (intPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.DoiXu>(intPtr);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DoiXu>(intPtr);
             }
             return result;
         }
@@ -182,14 +182,14 @@ public partial class PopupNapTien : PopupBase
         {
             nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaVip));
             nint intPtr = *(nint*)num;
-            global::Il2Cpp.QuaVip result;
+            global::QuaVip result;
             if (intPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.QuaVip>(intPtr);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::QuaVip>(intPtr);
             }
             return result;
         }
