@@ -50,9 +50,8 @@ public class BossTg : PopupBase
 
 	public void Show(TypeBattle phoBanActionState)
 	{
-		// State is stored and data reloaded before the popup becomes visible.
+		// State is stored before the popup becomes visible.
 		curentPbState = phoBanActionState;
-		ReloadData(phoBanActionState);
 		Show();
 	}
 

@@ -34,7 +34,6 @@ public class BossTgAdrXh : PopupBase, IEnhancedScrollerDelegate
 
 	public override void Close()
 	{
-		IsShowing = false;
 	}
 
 	public override void Dispose()
@@ -48,9 +47,9 @@ public class BossTgAdrXh : PopupBase, IEnhancedScrollerDelegate
 	public override void Show()
 	{
 		base.Show();
-		// Opening the tab always starts on TypeDungeon.
-		currentRankingState = RankingState.TypeDungeon;
-		Show(RankingState.TypeDungeon);
+		// Opening the tab always starts on TOP_DAMGE_ANDROID_19.
+		currentRankingState = RankingState.TOP_DAMGE_ANDROID_19;
+		Show(RankingState.TOP_DAMGE_ANDROID_19);
 	}
 
 	public void Show(RankingState rankingState)
@@ -62,63 +61,8 @@ public class BossTgAdrXh : PopupBase, IEnhancedScrollerDelegate
 
 	public void LoadScrollView()
 	{
-		var rankCache = GameContext.DataGame.RankCaches;
-		switch (currentRankingState)
-		{
-			case RankingState.TypeDungeon:
-				// Each state reads one cache entry: TypeDungeon uses PhoBan2, FideDungeon1 uses
-				// PhoBan3 and FideDungeon2 uses PhoBan4. A missing entry is requested; while the
-				// request is pending, nothing is drawn here and the list keeps its previous rows.
-				var typeDungeon = rankCache.GetValueOrDefault(RankingType.PhoBan2);
-				if (typeDungeon == null)
-				{
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(RankingType.PhoBan2, 0);
-				}
-				else if ((DateTime.UtcNow - DateTimeOffset.FromUnixTimeMilliseconds(typeDungeon.LastUpdate).LocalDateTime).TotalSeconds > 300)
-				{
-					// Entries older than 300 seconds are requested again using their cached Type
-					// instead of being shown.
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(typeDungeon.Type, 0);
-				}
-				else
-				{
-					SetupDataRank(typeDungeon);
-				}
-				break;
-			case RankingState.FideDungeon1:
-				var fideDungeon1 = rankCache.GetValueOrDefault(RankingType.PhoBan3);
-				if (fideDungeon1 == null)
-				{
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(RankingType.PhoBan3, 0);
-				}
-				else if ((DateTime.UtcNow - DateTimeOffset.FromUnixTimeMilliseconds(fideDungeon1.LastUpdate).LocalDateTime).TotalSeconds > 300)
-				{
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(fideDungeon1.Type, 0);
-				}
-				else
-				{
-					SetupDataRank(fideDungeon1);
-				}
-				break;
-			case RankingState.FideDungeon2:
-				var fideDungeon2 = rankCache.GetValueOrDefault(RankingType.PhoBan4);
-				if (fideDungeon2 == null)
-				{
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(RankingType.PhoBan4, 0);
-				}
-				else if ((DateTime.UtcNow - DateTimeOffset.FromUnixTimeMilliseconds(fideDungeon2.LastUpdate).LocalDateTime).TotalSeconds > 300)
-				{
-					Hotline.Singleton.SendMessenger.RequestHighestPowerRank(fideDungeon2.Type, 0);
-				}
-				else
-				{
-					SetupDataRank(fideDungeon2);
-				}
-				break;
-			default:
-				break;
-		}
-
+		// The rows come from SetupDataRank; this redraws them for the current state.
+		_scroller.ReloadData();
 	}
 	public void SetupDataRank(LeaderBoardPB leaderBoardPB)
 	{
@@ -127,9 +71,9 @@ public class BossTgAdrXh : PopupBase, IEnhancedScrollerDelegate
 			rankPBFide1 = new List<RankPB>();
 			rankPBFide2 = new List<RankPB>();
 		}
-		DataTimes = leaderBoardPB.DataTimes;
+		DataTimes = leaderBoardPB.timeCalRank;
 		// The list count here sets how many cells GetNumberOfCells reports.
-		_dataPlayer = new SmallList<RankPB>(leaderBoardPB.Data);
+		_dataPlayer = new SmallList<RankPB>(leaderBoardPB.listRanks);
 		// The delegate and padding must be set before ReloadData, which queries the delegate for
 		// counts and sizes.
 		_scroller.SmallDelegate = this;

@@ -33,30 +33,12 @@ public class DauThanVisual : MonoBehaviour
 
         if (_number)
         {
-            _number.text = pb.HatAmount.ToString();
+            _number.text = pb.Number.ToString();
         }
 
-        // If the local player's id is in ListPlayerId, the plant is hidden and Init returns before
-        // counting starts.
-        if (pb.ListPlayerId.Count > 0)
-        {
-            foreach (var id in pb.ListPlayerId)
-            {
-                if (id == Util.GetLocalPlayer().Id)
-                {
-                    gameObject.SetActive(false);
-                    return;
-                }
-            }
+        gameObject.SetActive(true);
 
-            gameObject.SetActive(true);
-        }
-        else
-        {
-            gameObject.SetActive(true);
-        }
-
-        _value = AddHat(pb.Speed);
+        _value = AddHat(pb.Lv);
         _currentTimer = 0f; // Reset timer
         _isCounting = true; // Bắt đầu đếm lại
     }
@@ -71,10 +53,10 @@ public class DauThanVisual : MonoBehaviour
         // One unit is added for every 60 seconds of accumulated time, capped by GetMaxHat.
         if (_currentTimer >= maxTime)
         {
-            _dauThanPB.HatAmount = Math.Min(GetMaxHat(dauThanData.Speed), _dauThanPB.HatAmount + 1);
+            _dauThanPB.Number = Math.Min(GetMaxHat(dauThanData.Lv), _dauThanPB.Number + 1);
             if (_number)
             {
-                _number.text = _dauThanPB.HatAmount.ToString();
+                _number.text = _dauThanPB.Number.ToString();
             }
 
             _currentTimer = 0f;

@@ -18,8 +18,7 @@ public class DhvtNgoaiHang : PopupBase
 
     public override void Close()
     {
-        animIn.Play("Out");
-        UiManager.Inst.Show_Dialog(false);
+        base.Close();
     }
 
    
@@ -36,20 +35,6 @@ public class DhvtNgoaiHang : PopupBase
             // button.
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
-
-        EventListener.AddListener<UpdateBaoDanhDayTot>(E_EventKeys.showPanelDayTotBxh, (obj) => { dauTruongBxh.LoadScrollView(); });
-        // A single leaderboard response refreshes both the ranking list and the registration
-        // count.
-        EventListener.AddListener<ResponseBXHDayTotDK>(E_EventKeys.PBXHDayTotDK, (obj) =>
-        {
-            dauTruongBxh.SetupDataRank(obj.LeaderBoardPB);
-            dauTruongThongTin.UpdateNumberDk(obj.Dk);
-        });
-        EventListener.AddListener<ThapVoTanUpdateRank>(E_EventKeys.NN_UpdateRank, (obj) =>
-        {
-            dauTruongBxh.LoadScrollView();
-        });
-
     }
 
     public override void Show()
@@ -96,7 +81,7 @@ public class DhvtNgoaiHang : PopupBase
         }
     }
 
-    public void SetupThongTin(params object[] args)
+    public void SetupThongTin(params Il2CppSystem.Object[] args)
     {
         dauTruongThongTin.Setup(args);
     }

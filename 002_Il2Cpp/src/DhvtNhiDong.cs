@@ -22,8 +22,7 @@ public class DhvtNhiDong : PopupBase
 
     public override void Close()
     {
-        animIn.Play("Out");
-        UiManager.Inst.Show_Dialog(false);
+        base.Close();
     }
 
    
@@ -40,16 +39,6 @@ public class DhvtNhiDong : PopupBase
             // button.
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
-
-        EventListener.AddListener<UpdateBaoDanhDayTot>(E_EventKeys.showPanelDayTotBxh, (obj) => { dauTruongBxh.LoadScrollView(); });
-        // One leaderboard response updates both the ranking list and the registration count.
-        EventListener.AddListener<ResponseBXHDayTotDK>(E_EventKeys.PBXHDayTotDK, (obj) =>
-        {
-            dauTruongBxh.SetupDataRank(obj.LeaderBoardPB);
-            dauTruongThongTin.UpdateNumberDk(obj.Dk);
-        });
-     
-
     }
 
     public override void Show()

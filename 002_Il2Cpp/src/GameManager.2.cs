@@ -47,6 +47,7 @@ public void Initialize()
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _petManager = new PetManager(this, _petHolder);
+    ChatSys = new ChatSystem();
     _helloWorld = true;
 }
 

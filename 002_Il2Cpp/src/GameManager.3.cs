@@ -16,6 +16,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subUpdateCooldownBiThuat -= callback;
     }
+#if OTHER_VERSION // ModelManager, TimeManager, ConfigManager, Cooldown, DataMain and the record resolvers exist nowhere
     public void SetCooldownBiThuat(int indexSkill, int cooldown)
     {
         // Prefers the server clock from Model_CurrentTime and falls back to the local TimeManager
@@ -262,18 +263,19 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         maxSec = maxSeconds;
         return true;
     }
+#endif
     public void GetInputJoystick(Vector2 direction)
     {
-        this.unityEvent_InputJoystick?.Invoke(direction);
+        _playerInput.JoystickInput(direction);
     }
     public void OnClickJump(bool set)
     {
-        GameManager.Instance.CharacterController.OnClickJump(set);
+        _playerInput.OnClickJump(set);
     }
     public void RefreshPlayerHeldInput()
     {
         if (this._myPlayer != null)
-            this._myPlayer.RefreshHeldInputFromController();
+            _playerInput.ApplyHeldInput();
     }
     public void AddSub_MyPlayerRevival(UnityAction callback)
     {
@@ -294,10 +296,10 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         long maxHealthPoint = pbValue;
         float healthPoint = (float)maxHealthPoint;
-        minh.HoiSinh(maxHealthPoint, healthPoint);
-        this._myPlayer.Revive();
-        this._myPlayer.HealthMax_Client = maxHealthPoint;
-        this._myPlayer.HealthPoint_Client = healthPoint;
+        CallSubUpdateMyHp((long)healthPoint, maxHealthPoint);
+        this._myPlayer.HandleReborn();
+        this._myPlayer.ChangeHpMax(maxHealthPoint);
+        this._myPlayer.ChangeHpCurrent((long)healthPoint);
     }
     public void AddSub_UpdateListFriends(UnityAction<DataResponsePB.MyFriendPB> callback)
     {
@@ -357,7 +359,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void AddPker(long idPlayer)
     {
-        SceneManager.Instance.Entity.AddPkerBox(idPlayer);
+        _listIdPKer.Add(idPlayer);
     }
     public void CallSub_UpdateListPker(DataResponsePB.ListCharacterPB pb)
     {
@@ -377,47 +379,14 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
 
     /// <summary>
-    /// Server HP arrives scaled by 100 and is divided in place on the packet, so 150000 becomes
-    /// 1500. The packet must not be passed here twice, or the values are divided again.
+    /// The party as the server sends it; the local player leads it when the master id is its own.
     /// </summary>
     public void CallSub_InfoParty(DataResponsePB.ToDoiInfoPB pb)
     {
-        {
-            foreach (var p in pb.InfoPlayer)
-            {
-                p.CurrentHp = p.CurrentHp / 100;
-                p.MaxHp = p.MaxHp / 100;
-                // The local player's own entry is matched by character name, not by id.
-                if (p.Name == ModelManager.Instance.Model_Character.character_name)
-                {
-                    pb.Leader = 0;
-                    Call_UpdateMyHpPlayerParty(p.CurrentHp, p.MaxHp);
-                }
-                else
-                {
-                    Call_UpdateHpPlayerParty(p.Id, p.CurrentHp, p.MaxHp);
-                }
-            }
-        }
-
-        var toDoiInfoPB = pb;
-        var dictionary = new Dictionary<long, PlayerInfoParty>();
-
-        // Runs after the scaling loop so the health bars and party table get the divided values.
-        // Duplicate player ids in the packet throw on Dictionary.Add.
-        for (int i = 0; i < toDoiInfoPB.InfoPlayer.Count; i++)
-        {
-            DataResponsePB.PlayerInfoPartyPB item = toDoiInfoPB.InfoPlayer[i];
-
-            minh.UpdateCurrentHealth(item.Id, (float)item.CurrentHp, (float)item.MaxHp);
-            dictionary.Add(item.Id, new PlayerInfoParty(item));
-
-        }
-        bool isTruong = ModelManager.Instance.Model_MyPLayer.InstanceID == toDoiInfoPB.Leader;
-        _partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
+        long myId = GetMyId();
+        bool isTruong = myId == pb.masterId;
+        _partyInfo = new PartyInfo(pb, myId);
         _subInfoParty?.Invoke(_partyInfo, isTruong);
-        this.CallSub_InfoParty();
-        this.ChatSys.CallShowTinNhanCuaSucVat();
     }
     /// <summary>
     /// Sends the current party to listeners. When there is no party they receive null and false, so
@@ -426,7 +395,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     private void CallSub_InfoParty()
     {
         {
-            _subInfoParty?.Invoke(this._partyInfo, this._partyInfo != null && this._partyInfo.IsLeader);
+            _subInfoParty?.Invoke(this._partyInfo, this._partyInfo != null && this._partyInfo.MasterId == GetMyId());
         }
     }
 
@@ -434,8 +403,8 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         if (_partyInfo != null)
         {
-            long pbLng1 = ModelManager.Instance.Model_MyPLayer.InstanceID;
-            if (_partyInfo.MyID == pbLng1)
+            long pbLng1 = GetMyId();
+            if (_partyInfo.Friends.Exists(f => f.IsLocalPlayer && f.PlayerId == pbLng1))
             {
                 return;
             }
@@ -449,74 +418,40 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         }
     }
     /// <summary>
-    /// HP is divided by 100 as in the full party update.
+    /// A packet for the local player builds a new party, with it as master, only when none exists
+    /// yet. Anyone else joins the existing party, or replaces their own entry in it.
     /// </summary>
     public void CallSub_AddPlayerParty(DataResponsePB.InfoCharacterPB pb)
     {
-        long CurrentHp = (long)(pb.CurrentHp / 100);
-        long MaxHp = (long)(pb.MaxHp / 100);
-        // A packet for the local player builds a new party only when none exists yet, then
-        // refreshes chat and main-player ids.
-        if (ModelManager.Instance.Model_MyPLayer.InstanceID == pb.Id)
+        long myId = GetMyId();
+        if (myId == pb.playerId)
         {
             if (_partyInfo == null)
             {
-                var dictionary = new Dictionary<long, PlayerInfoParty>();
-                var toDoiInfoPB = pb;
-                int num = 0;
-                // Counts the fashion skill entries above zero and passes the count to the health
-                // bar.
-                for (int i = 0; i < toDoiInfoPB.AvatarPB.SkillFashion.Count; i++)
-                {
-                    if (toDoiInfoPB.AvatarPB.SkillFashion[i] > 0)
-                    {
-                        num++;
-                    }
-                }
-                minh.AddHealth(pb.Id, CurrentHp, pb.Name, pb.Level, pb.AvatarPB.Sex, num);
-                bool isTruong = ModelManager.Instance.Model_MyPLayer.InstanceID == toDoiInfoPB.Leader;
-                _partyInfo = new PartyInfo(toDoiInfoPB.Leader, isTruong, dictionary);
+                _partyInfo = new PartyInfo { MasterId = myId, Friends = new List<PartyInfoCharacter>() };
+                _partyInfo.Friends.Add(new PartyInfoCharacter(pb, myId, myId));
                 this.CallSub_InfoParty();
             }
-            this.ChatSys.CallShowTinNhanCuaSucVat();
-            SceneManager.Instance.Entity.UpdateIdMainPlayers(pb.Id);
             return;
         }
-        {
-            // Requires _partyInfo to be set by an earlier party packet. The first branch overwrites
-            // an existing entry, while the second uses Add, which throws if the id is already in
-            // the party.
-            if (ModelManager.Instance.Model_MyPLayer.InstanceID == _partyInfo.MyID)
-            {
-                this.minh.UpdateCurrentHealth(pb.Id, CurrentHp, MaxHp);
-                this.minh.UpdatedataId(pb.Id, pb.Name, pb.Level);
-                _partyInfo.Doi_PlayerInfoParty[pb.Id] = new PlayerInfoParty(pb);
-            }
-            else
-            {
-                _partyInfo.Doi_PlayerInfoParty.Add(pb.Id, new PlayerInfoParty(pb));
-                this.minh.AddHealth(pb.Id, CurrentHp, pb.Name, pb.Level, pb.AvatarPB.Sex);
-            }
-            this.CallSub_InfoParty();
-        }
+        _partyInfo.Friends.RemoveAll(f => f.PlayerId == pb.playerId);
+        _partyInfo.Friends.Add(new PartyInfoCharacter(pb, _partyInfo.MasterId, myId));
+        this.CallSub_InfoParty();
     }
     /// <summary>
     /// Removing the local player clears the whole party. Removing anyone else needs an existing
-    /// party, and an id that is not in the party is ignored by Dictionary.Remove.
+    /// party, and an id that is not in the party is ignored.
     /// </summary>
     public void CallSub_RemovePlayerParty(long idPlayer)
     {
 
-        if (idPlayer == ModelManager.Instance.Model_MyPLayer.InstanceID)
+        if (idPlayer == GetMyId())
         {
             _partyInfo = null;
-            GameManager.Instance.minh.ExitParty();
             this.CallSub_InfoParty();
-            SceneManager.Instance.Entity.UpdateIdMainPlayers(idPlayer);
             return;
         }
-        _partyInfo.Doi_PlayerInfoParty.Remove(idPlayer);
-        GameManager.Instance.minh.RemoveHealth(idPlayer);
+        _partyInfo.Friends.RemoveAll(f => f.PlayerId == idPlayer);
         this.CallSub_InfoParty();
     }
     public void AddSub_InviteToParty(UnityAction<long, string> callback)
@@ -537,7 +472,6 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     public void CallSub_DisbandParty()
     {
         this._partyInfo = null;
-        GameManager.Instance.minh.ExitParty();
         this.CallSub_InfoParty();
     }
     public void AddSub_UpdateInfoMiniMap(UnityAction<string, int> callback)
@@ -591,7 +525,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public bool IamMasterGuild()
     {
-        return ModelManager.Instance.Model_Character.id == _guildProperties.masterId;
+        return GetMyId() == _guildProperties.masterId;
     }
     public void CallSub_ShowGuildInfo(DataResponsePB.GuildInfoPBResponse pb)
     {
@@ -600,7 +534,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void CallSub_GuildUpLevel(DataResponsePB.PBIntIntLong pb)
     {
-        this._guildProperties.GuildLevel = pb.Int_1;
+        this._guildProperties.GuildUpLevel(pb);
     }
     /// <summary>
     /// Listeners are notified by passing a null packet through the same path used for fresh guild
@@ -620,27 +554,27 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public void CallSub_OpenNewTechGuild(DataResponsePB.PBIntInt pb)
     {
-        this._guildProperties.ListTech[pb.Int_1] = 1;
+        this._guildProperties.OpenNewTechGuild(pb.Key, 1);
     }
     public void CallSub_UpgradeTech(DataResponsePB.PBIntInt pb)
     {
-        this._guildProperties.ListTech[pb.Int_1] = pb.Int_2;
+        this._guildProperties.UpgradeTech(pb.Key, pb.Value);
     }
     public void CallSub_UpdateGuildGold(long value)
     {
-        this._guildProperties.Gold = value;
+        this._guildProperties.UpdateGuildGold(value);
     }
     public void CallSub_UpdateGuildExp(int value)
     {
-        this._guildProperties.Contribution = value;
+        this._guildProperties.UpdateGuildExp(value);
     }
     public void CallSub_EditGuildName(string res)
     {
-        this._guildProperties.GuildName = res;
+        this._guildProperties.EditGuildName(res);
     }
     public void CallSub_EditGuildSlogan(string res)
     {
-        this._guildProperties.GuildDescribes = res;
+        this._guildProperties.EditGuildSlogan(res);
     }
     public void AddSub_ShowDanhSachThanhVienGiaToc(UnityAction<DataResponsePB.ListCharacterPB> callback)
     {
@@ -683,22 +617,19 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         _subShowLogGuild?.Invoke(pb);
     }
     /// <summary>
-    /// Exposes the chat system stored in aff.
+    /// Exposes the chat system stored in _chatSystem.
     /// </summary>
     public ChatSystem ChatSys
     {
-        get { return aff; }
-        private set { aff = value; }
+        get { return _chatSystem; }
+        private set { _chatSystem = value; }
     }
     /// <summary>
-    /// Chat type is sent as a number and turned into a bit flag, so type 3 becomes tag value 8. A
-    /// copy of the last packet is kept in lastReceivedChatPacket.
+    /// The chat system keeps the message and shows the list to its listeners.
     /// </summary>
     public void HandleNewChat(DataResponsePB.ChatPB pb)
     {
-        this.lastReceivedChatPacket = new Packet();
-        this.lastReceivedChatPacket.CreateSendClient(pb);
-        this.ChatSys.AddMessageCM(pb.PlayerName, pb.Content, (ChatTagType)(1 << pb.ChatType), new byte?(pb.VipOption), new byte?(pb.GuildPosition), new long?(pb.guild_id));
+        this.ChatSys.AddNewChat(pb);
     }
     public void AddSub_NpcChat(UnityAction<int, int, MissionInfo> callback)
     {
@@ -708,6 +639,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subNpcChat -= callback;
     }
+#if OTHER_VERSION // DialogBossManager, minh (the button), ModelManager exist nowhere
     /// <summary>
     /// NPCs with boss dialog lines show "..." on the button and open the dialog after a short
     /// delay. Other NPCs show their first translated sentence.
@@ -726,15 +658,16 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             }
         }
     }
-    public void ShowBossDialog(int idInMap, string text)
-    {
-        BossDialogController.ShowDialog(idInMap, text);
-    }
     private IEnumerator ShowBossDialogDelayed(int idInMap, string text)
     {
         // Waits 0.3 seconds before the dialog opens.
         yield return new WaitForSeconds(0.3f);
         ShowBossDialog(idInMap, null);
+    }
+#endif
+    public void ShowBossDialog(int idInMap, string text)
+    {
+        _enemyManager.GetEnemyByIdInMap(idInMap)?.ShowBossDialog(text);
     }
     public void AddSub_TimeItems(UnityAction<Dictionary<int, long>> callback)
     {
@@ -795,6 +728,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     public void Handle_IgnoreActionPk()
     {
     }
+#if OTHER_VERSION // DataPkResquest and the field pk exist nowhere
     /// <summary>
     /// Stores the pending PK request, with the int id widened to long.
     /// </summary>
@@ -802,6 +736,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         this.pk = new DataPkResquest((long)pb.Int_1, pb.Long_2);
     }
+#endif
     public void AddSub_UpdateDescMission(UnityAction<string, int> callback)
     {
         _subUpdateDescMission += callback;
@@ -822,6 +757,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subUpdateInfoMission -= callback;
     }
+#if OTHER_VERSION // DataMission, ConfigManager.MissionConfig and CallSub_UpdateInfoMission(Struct_MissionInfo) exist nowhere
     /// <summary>
     /// Type 1 sends the first quest of type 6. Type 0 and every other value send the first quest of
     /// type 3, excluding id 100027. Only one quest is sent per call, and because the keys pass
@@ -873,6 +809,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             }
         }
     }
+#endif
     public void CallSub_HandleUpgrade(DataResponsePB.UpgradeEquipResponsePB pb)
     {
         {

@@ -142,18 +142,15 @@ public partial class GameManager : Singleton<GameManager>
     }
 
     /// <summary>
-    /// ueTho is looked up before uithoPlayer. An id found in neither yields Vector3.zero.
+    /// The disciple is looked up among those of _ueThoManager. An id not found yields Vector3.zero.
     /// </summary>
     public Vector3 GetPosUeTho(long idInMap)
     {
         Vector3 result = default;
-        if (BanksDictionary.ueTho.ContainsKey(idInMap))
+        UeTho ueTho = _ueThoManager?.Find(u => u.GetID() == idInMap);
+        if (ueTho != null)
         {
-            result = BanksDictionary.ueTho[idInMap].transform.position;
-        }
-        else if (BanksDictionary.uithoPlayer.ContainsKey(idInMap))
-        {
-            result = BanksDictionary.uithoPlayer[idInMap].transform.position;
+            result = ueTho.GetTransform().position;
         }
         return result;
     }
@@ -182,29 +179,25 @@ public partial class GameManager : Singleton<GameManager>
     }
 
     /// <summary>
-    /// l is the player id, l1 the character type, and s is parsed into the fake id. The result is
-    /// persisted through MapPlayer.
+    /// Key is the player id and Value is parsed into the fake id (idShow). Both are kept in the
+    /// character data of the login.
     /// </summary>
     public void UpdateIdPlayer(PBLongString pb)
     {
-        new MapPlayer
-        {
-            id = pb.l,
-            characterType = (TypeCharacter)pb.l1,
-            fakeId = pb.s.ToLong(),
-        }.SaveData();
+        _dataLoginTemp.dataMain.Id = pb.Key;
+        _dataLoginTemp.dataMain.idShow = long.Parse(pb.Value);
     }
     /// <summary>
-    /// Each getter loads the saved MapPlayer afresh, so the values reflect the last UpdateIdPlayer
-    /// call.
+    /// Each getter reads the character data of the login, so the values reflect the last
+    /// UpdateIdPlayer call.
     /// </summary>
-    public long GetMyId() { return new MapPlayer().LoadData().id; }
+    public long GetMyId() { return _dataLoginTemp.dataMain.Id; }
     /// <summary>
     /// The name comes from the session's first-login data, not from MapPlayer.
     /// </summary>
     public string GetMyName() { return _dataLoginTemp.dataMain.Name; }
-    public TypeCharacter GetMyCharacter() { return (TypeCharacter)new MapPlayer().LoadData().characterType; }
-    public long GetMyFakeId() { return new MapPlayer().LoadData().fakeId; }
+    public TypeCharacter GetMyCharacter() { return (TypeCharacter)_dataLoginTemp.dataMain.Type; }
+    public long GetMyFakeId() { return _dataLoginTemp.dataMain.idShow; }
 
     private UnityEvent<HoaHongDataPB> _updateDataHoaHong;
     public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
@@ -241,7 +234,7 @@ public partial class GameManager : Singleton<GameManager>
     public void Call_UpdateCurHoaHong(PBLong pb)
     {
         if (_updateCurDataHoaHong == null) return;
-        _updateCurDataHoaHong.Invoke(pb.i64);
+        _updateCurDataHoaHong.Invoke(pb.Value);
     }
 
     private async void BossWarningInfo(BossWarningInfo data) { }
@@ -280,7 +273,7 @@ public partial class GameManager : Singleton<GameManager>
     /// </summary>
     public long GetStateEquipBSTSP(long id)
     {
-        if (_BSTSP.Equips.Any(a => a.id == id)) return 1;
+        if (_BSTSP.listWornEquipIds.Contains(id)) return 1;
         return 0;
     }
 
@@ -317,7 +310,7 @@ public partial class GameManager : Singleton<GameManager>
     /// </summary>
     public long GetStateEquipBSTDT(long id)
     {
-        if (_BSTDT.Equips.Any(a => a.id == id)) return 1;
+        if (_BSTDT.listWornEquipIds.Contains(id)) return 1;
         return 0;
     }
 
@@ -326,6 +319,7 @@ public partial class GameManager : Singleton<GameManager>
     /// Example: stored {i 2, l1 5, l2 7} plus packet {i 0, l1 0, l2 9} gives {2, 5, 9}. A packet
     /// can therefore never set i back to zero.
     /// </summary>
+#if OTHER_VERSION // PBIntLongLong.l/i/l1/l2 and the slot-skin fields are another version's; nothing calls it
     public void UpdateSlotSkin(PBIntLongLong pb)
     {
         var my_id = GetMyId();
@@ -359,7 +353,9 @@ public partial class GameManager : Singleton<GameManager>
             _listOtherCharacterAndSlotSkin[pb.l].l1 = 0;
         }
     }
+#endif
 
+#if OTHER_VERSION // MainSceneUIManager, EffectManager, CurrencyManager, JoystickController exist nowhere; nothing calls it
     public void FxDatDaBayLen(Vector3 startPos)
     {
         // The landing area is read once from the two corner transforms before any coin spawns.
@@ -415,6 +411,7 @@ public partial class GameManager : Singleton<GameManager>
             });
         }
     }
+#endif
 
     private void ActiveEnemy(ActiveEnemyInfo obj) { }
 
@@ -435,58 +432,63 @@ public partial class GameManager : Singleton<GameManager>
     /// string.Join and ToList throw on it. The local player's list drives the skill buttons; other
     /// characters' lists are stored by id and announced with that id.
     /// </summary>
+    private List<int> _listSkillPlayer;
+    private Dictionary<long, List<int>> _listSkillOtherCharacter = new Dictionary<long, List<int>>();
     public void UpdateListSkillDeTu(long id, int[] arraySkillNew)
     {
-        DevHelper.Logs("Call UpdateListSkillDeTu " + id + "|" + string.Join(",", arraySkillNew));
+        Debug.Log("Call UpdateListSkillDeTu " + id + "|" + string.Join(",", arraySkillNew));
         if (id == GetMyId())
         {
             if (_listSkillPlayer == null) _listSkillPlayer = new List<int>();
             _listSkillPlayer = arraySkillNew.ToList();
             // The returned task is discarded, so this method returns before the buttons are
             // rebuilt.
-            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            CallChangeEquipSkill();
             return;
         }
 
         if (!_listSkillOtherCharacter.ContainsKey(id)) _listSkillOtherCharacter.Add(id, new List<int>());
         _listSkillOtherCharacter[id] = arraySkillNew.ToList();
-        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_OTHER_CHANGE, id);
+        _ueThoManager?.Find(u => u.GetID() == id)?.UpdateListSkillDeTu(arraySkillNew);
     }
 
+    private List<int> _listBiThuatPlayer;
+    private Dictionary<long, List<int>> _listBiThuatOtherCharacter = new Dictionary<long, List<int>>();
     public void UpdateListBiThuatDeTu(long id, int[] arrayBiThuatNew)
     {
-        DevHelper.Logs("Call UpdateListBiThuatDeTu " + id + "|" + string.Join(",", arrayBiThuatNew));
+        Debug.Log("Call UpdateListBiThuatDeTu " + id + "|" + string.Join(",", arrayBiThuatNew));
         if (id == GetMyId())
         {
             if (_listBiThuatPlayer == null) _listBiThuatPlayer = new List<int>();
             _listBiThuatPlayer = arrayBiThuatNew.ToList();
-            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            CallChangeEquipBiThuat();
             return;
         }
 
         if (!_listBiThuatOtherCharacter.ContainsKey(id)) _listBiThuatOtherCharacter.Add(id, new List<int>());
         _listBiThuatOtherCharacter[id] = arrayBiThuatNew.ToList();
-        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_BITHUAT_OTHER_CHANGE, id);
+        _ueThoManager?.Find(u => u.GetID() == id)?.UpdateListBiThuatDeTu(arrayBiThuatNew);
     }
 
     public void UpdateSkillEquipDeTu(PBListIntById pb)
     {
         var playerId = GetMyId();
-        DevHelper.Logs("Call UpdateSkillEquipDeTu " + playerId + "||" + pb.id);
-        DevHelper.Logs("Call UpdateSkillEquipDeTu " + playerId + "||" + string.Join(",", pb.v));
-        if (pb.id == playerId)
+        Debug.Log("Call UpdateSkillEquipDeTu " + playerId + "||" + pb.Id);
+        Debug.Log("Call UpdateSkillEquipDeTu " + playerId + "||" + string.Join(",", pb.Lists));
+        if (pb.Id == playerId)
         {
             if (_listSkillPlayer == null) _listSkillPlayer = new List<int>();
-            _listSkillPlayer = pb.v.ToList();
-            _ = UIMainThoQuay.Instance.SetupUIButtonSkillFromServer();
+            _listSkillPlayer = pb.Lists.ToList();
+            CallChangeEquipSkill();
             return;
         }
 
-        if (!_listSkillOtherCharacter.ContainsKey(pb.id)) _listSkillOtherCharacter.Add(pb.id, new List<int>());
-        _listSkillOtherCharacter[pb.id] = pb.v.ToList();
-        EventDispatcher.DispatchEvent(GameConstants.LISTSKILL_OTHER_CHANGE, pb.id);
+        if (!_listSkillOtherCharacter.ContainsKey(pb.Id)) _listSkillOtherCharacter.Add(pb.Id, new List<int>());
+        _listSkillOtherCharacter[pb.Id] = pb.Lists.ToList();
+        _ueThoManager?.Find(u => u.GetID() == pb.Id)?.UpdateSkillEquipDeTu(pb.Lists.ToList());
     }
 
+#if OTHER_VERSION // PropsInfoPB.typeProps/v, TypeProps, _playerSkin and the slot-skin fields are another version's
     public void UpdateSkillEquipDeTu(PropsInfoPB pb)
     {
         DevHelper.Logs("UpdateSkillEquipDeTu Assembly-CSharp GameManager.cs Line: 1031 typeProps " + (TypeProps)pb.typeProps);
@@ -532,6 +534,7 @@ public partial class GameManager : Singleton<GameManager>
                 break;
         }
     }
+#endif
 
     private UnityEvent<Dictionary<int, long>> skillEquipEvent;
     /// <summary>
@@ -551,18 +554,18 @@ public partial class GameManager : Singleton<GameManager>
         skillEquipEvent.RemoveListener(callback);
     }
 
+    private Dictionary<int, long> _listSkillEquip = new Dictionary<int, long>();
     /// <summary>
-    /// Inserts or overwrites the entry keyed by pb.i with value pb.l. The broadcast passes the same
-    /// dictionary instance, so listeners holding it see later updates.
+    /// Inserts or overwrites the entry of each slot index with the skill id pb.Lists holds there.
+    /// The broadcast passes the same dictionary instance, so listeners holding it see later updates.
     /// </summary>
     public void UpdateSkillEquipMain(PBListInt pb)
     {
-        if (!_listSkillEquip.ContainsKey(pb.i))
+        for (int i = 0; i < pb.Lists.Length; i++)
         {
-            _listSkillEquip.Add(pb.i, 0);
+            _listSkillEquip[i] = pb.Lists[i];
         }
 
-        _listSkillEquip[pb.i] = pb.l;
         UpdateSkillEquipMain();
     }
 
@@ -570,6 +573,7 @@ public partial class GameManager : Singleton<GameManager>
     /// Applies to the local player only, with no id check. NANGTOC_DETU raises the level only when
     /// the new value is strictly higher.
     /// </summary>
+#if OTHER_VERSION // as UpdateSkillEquipDeTu(PropsInfoPB)
     public void UpdateSkillEquipMain(PropsInfoPB pb)
     {
         DevHelper.Logs("UpdateSkillEquipDeTu Assembly-CSharp GameManager.cs Line: 1023 typeProps " + (TypeProps)pb.typeProps);
@@ -587,6 +591,7 @@ public partial class GameManager : Singleton<GameManager>
                 break;
         }
     }
+#endif
 
     public void UpdateSkillEquipMain()
     {
@@ -637,7 +642,7 @@ public partial class GameManager : Singleton<GameManager>
 
     public void UpdateSaoDenUi(PBIntLong pb)
     {
-        CreateUiServer.Instance.UpdateSaoDen(pb);
+        _playerManager.GetPlayerById(pb.Value)?.UpdateSaoDenUi(pb.Key);
     }
 
     public void HapThuSatThuong(long id)

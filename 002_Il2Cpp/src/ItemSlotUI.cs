@@ -23,6 +23,8 @@ public class ItemSlotUI : MonoBehaviour
 
 	public long valueCount;
 
+	public Struct_InfoItemSlot _struct_InfoItemSlot;
+
 	/// <summary>
 	/// Shows one gift of a reward list: its item id and, above one, its count.
 	/// </summary>

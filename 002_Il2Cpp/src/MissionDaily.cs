@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Newtonsoft.Json;
 public class MissionDailyData
 {
 	public int IdMissionDaily;
@@ -15,8 +16,8 @@ public class MissionDailyData
 	static Dictionary<int, string> _enemyNameCache;
 	
 	/// <summary>
-	/// Loaded lazily on first read. While EventManager or its asset is missing it stays null, and
-	/// later reads try again.
+	/// Loaded lazily on first read. While its asset is missing it stays null, and later reads try
+	/// again.
 	/// </summary>
 	public MissionDailyConfig MissionDailyConfig
 	{
@@ -24,11 +25,10 @@ public class MissionDailyData
 		{ 
 			if(_missionDailyConfig == null)
 			{
-				if(EventManager.Instance != null)
 				{
-					TextAsset txt = EventManager.Instance.GetAssetMissionDailyConfig();
+					TextAsset txt = Resources.Load<TextAsset>("Data/MissionDailyConfig");
 					if (null != txt) {
-						_missionDailyConfig = JSonHelper.getObject<MissionDailyConfig> (txt.text);
+						_missionDailyConfig = JsonConvert.DeserializeObject<MissionDailyConfig> (txt.text);
 					}
 				}
 			}
@@ -42,12 +42,11 @@ public class MissionDailyData
 		if (_enemyNameCache == null)
 		{
 			_enemyNameCache = new Dictionary<int, string>();
-			if (EventManager.Instance != null)
 			{
-				TextAsset txt = EventManager.Instance.GetEnemySimpleInfo();
+				TextAsset txt = Resources.Load<TextAsset>("Data/EnemySimpleInfo");
 				if (null != txt)
 				{
-					var wrapper = JSonHelper.getObject<EnemyInfoListWrapper>(txt.text);
+					var wrapper = JsonConvert.DeserializeObject<EnemyInfoListWrapper>(txt.text);
 					if (wrapper != null && wrapper.enemies != null)
 					{
 						foreach (var enemy in wrapper.enemies)
@@ -72,10 +71,10 @@ public class MissionDailyData
 	/// </summary>
 	public MissionDailyData(DataResponsePB.MissionDailyDataPB pb)
 	{
-		IdMissionDaily = pb.idMissionDaily;
-		CountCurrent = pb.NumberCompleted;
-		NumberRequire = pb.NumberRequire;
-		CountMax = pb.NumberTotal;
+		IdMissionDaily = pb.Id;
+		CountCurrent = pb.numberCompleted;
+		NumberRequire = pb.numberRequire;
+		CountMax = pb.maxNumber;
         Completed = pb.Completed;
     }
 	/// <summary>
@@ -94,7 +93,7 @@ public class MissionDailyData
 			return string.Empty;
 		}
 		MissionDailyInfo info = missionDailyConfig.missionInfo [IdMissionDaily];
-		return Language.Gets(info.des);
+		return I2.Loc.LocalizationManager.GetTranslation(info.des);
 	}
 
 	public MissionDailyInfo GetMissionDailyInfoCurrent()
@@ -106,7 +105,7 @@ public class MissionDailyData
 		}
 		if (!missionDailyConfig.missionInfo.ContainsKey(IdMissionDaily))
 		{
-			DebugCustom.LogError("Không tìm thấy mission daily config 1 : " + IdMissionDaily);
+			Debug.LogError("Không tìm thấy mission daily config 1 : " + IdMissionDaily);
 			return null;
 		}
 		return missionDailyConfig.missionInfo[this.IdMissionDaily];
@@ -130,7 +129,7 @@ public class MissionDailyPlayer
 	}
 	public MissionDailyPlayer(DataResponsePB.MissionDailyDataPB pb)
 	{
-		playerId = pb.idOwner;
+		playerId = GameManager.Instance.GetMyId();
 		data = new MissionDailyData(pb);
 	}
 	/// <summary>
@@ -139,7 +138,7 @@ public class MissionDailyPlayer
 	public void UpdateMissionData(DataResponsePB.MissionDailyDataPB pb)
 	{
 		MissionDailyData missionDailyData = new MissionDailyData(pb);
-		playerId = pb.idOwner;
+		playerId = GameManager.Instance.GetMyId();
 		data = missionDailyData;
 	}
 }
@@ -147,4 +146,11 @@ public class MissionDailyInfo
 {
 	public int id;
 	public string des;
+}
+/// <summary>
+/// The enemy list of the EnemySimpleInfo asset, read by GetEnemyName.
+/// </summary>
+public class EnemyInfoListWrapper
+{
+	public List<EnemyInfo> enemies;
 }

@@ -36,7 +36,7 @@ public class Npc : MonoBehaviour, IObject, IPointerClickHandler
         var dataChat = new List<TypeNpcChat>();
         foreach (var type in typeNpcChat)
         {
-            if (type.idnpc != id) continue;
+            if ((long)type != id) continue;
             dataChat.Add(type);
         }
     }

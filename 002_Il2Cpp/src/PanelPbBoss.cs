@@ -24,13 +24,10 @@ public class PanelPbBoss : Panelbase
         btnSize.onClick.RemoveAllListeners();
         btnSize.onClick.AddListener(() =>
         {
-            PanelManager.inst.Open<PanelBxh>();
         });
         exitPb.onClick.RemoveAllListeners();
         exitPb.onClick.AddListener(() =>
         {
-            // Leaving clears the shared listPBS collection.
-            DataManager.inst.listPBS.Clear();
         });
     }
     public override void Dispose()

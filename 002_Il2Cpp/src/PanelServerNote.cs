@@ -32,8 +32,8 @@ public class PanelServerNote : Panelbase
 
     public void AddTextFormServer(string text)
     {
-        // Accepts only text that ItemReward recognises and that is not already queued.
-        if (ItemReward.inst.GetDataItem(text) is not null && ListServerNote.Contains(text) == false)
+        // Accepts only text that is not already queued.
+        if (ListServerNote.Contains(text) == false)
         {
             // Once four notes are held, the oldest is dropped for the new one, so the count stays
             // at 4. Playback is started only on this path, never while the queue is still filling.
@@ -78,7 +78,7 @@ public class PanelServerNote : Panelbase
             {
                 // Keeps the banner hidden, checking every frame, until PanelPbBoss is open. Then
                 // it plays one scroll and moves to the next note.
-                if (PanelManager.inst.IsOpenPanel<PanelPbBoss>() == false)
+                if (UiManager.Instance.panelPbBoss.gameObject.activeSelf == false)
                 {
                     serverNoteTextContenSize.enabled = false;
                     serverNoteTextRect.gameObject.SetActive(false);

@@ -38,13 +38,12 @@ public class Pet
             DisposeVisual();
         }
 
-        _visual = Services.ResourceLoader.Instance.LoadPetVisual((float)_data.IdSkin);
+        _visual = UnityEngine.Object.Instantiate(ResourceManager.PetPrefabs()).GetComponent<PetVisual>();
         var pos = _master.transform.position;
         // Spawns near the master: x within ±0.5 of it, 0.7 below it.
         _visual.transform.position = new Vector2(pos.x + UnityEngine.Random.Range(-0.5f, 0.5f), pos.y - 0.7f);
         _visual.transform.SetParent(_parent.GetPetHolder());
-        _visual.Initialize((long)_data.IdSkin, _parent.GetActiveGlobal(), this);
-        _visual.SetMaster(_master);
+        _visual.Init(_data, _master);
     }
 
     public void DisposeVisual()
@@ -93,8 +92,7 @@ public class Pet
         {
             _data = data;
             _master = master;
-            _visual.SetMaster(_master);
-            _visual.UpdatePos();
+            _visual.Init(_data, _master);
         }
     }
 }

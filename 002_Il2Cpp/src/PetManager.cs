@@ -15,7 +15,7 @@ public class PetManager : List<Pet>
         _parent = parent;
         _petHolder = petHolder;
         // A stored 0, or no stored value, means pets are shown. Any other value hides them.
-        _isActive = PlayerPrefs.GetInt(Effect.ACTIVE_PET, 0) == 0;
+        _isActive = PlayerPrefs.GetInt("ACTIVE_PET", 0) == 0;
 
         _petHolder.gameObject.SetActive(true);
     }
@@ -27,7 +27,7 @@ public class PetManager : List<Pet>
         if (set)
         {
             _petHolder.gameObject.SetActive(true);
-            var players = Util.GetAllPlayer();
+            var players = PlayerManager.Instance;
             // Only pets whose owner is in GetAllPlayer get a visual rebuilt, using the master each
             // Pet already stores.
             foreach (var pet in this)
@@ -39,7 +39,7 @@ public class PetManager : List<Pet>
                         continue;
                     }
 
-                    if (pet.GetId() == player.Player.Id)
+                    if (pet.GetId() == player.GetPlayerID())
                     {
                         pet.InitVisual();
                     }

@@ -32,13 +32,13 @@ public class PetVisual : MonoBehaviour
         // skeleton and AnimationState from the new asset, so "stand" can only be set after it.
         _visual.Initialize(false);
 
-        _visual.skeletonDataAsset = ResourcesBundleManager.Instance.GetResource<SkeletonDataAsset>(data.Id.ToString());
+        _visual.skeletonDataAsset = Resources.Load<SkeletonDataAsset>(((int)data.IdSkin).ToString());
 
         _visual.Initialize(true);
 
         _visual.AnimationState.SetAnimation(0, "stand", true);
 
-        gameObject.name = "Pet_" + data.Id.ToString();
+        gameObject.name = "Pet_" + ((int)data.IdSkin).ToString();
 
         // Only x is read, as a step of _speed.x * fixedDeltaTime per tween update. With the
         // default 0.02 s fixed step that is 6000 * 0.02 = 120 units, so each update reaches the
@@ -74,18 +74,6 @@ public class PetVisual : MonoBehaviour
             db = "moc_phat_khi";
         }
 
-        var dbAsset = ResourcesBundleManager.Instance.GetResource<SkillDataAsset>(db);
-
-        // The effect spawns only inside combat. The animation and offset change either way.
-        if (CombatManager.HasInstance)
-        {
-            CombatManager.Instance.CreateBullet(_visual.gameObject, dbAsset, new object[] { new DataBullet
-            {
-                 Performer = _visual.gameObject,
-                 IsMan = true,
-                 YOffset = yOffset,
-            } });
-        }
     }
 
     public void Dispose()
@@ -148,7 +136,7 @@ public class PetVisual : MonoBehaviour
 
                // Example: master at (10, 0), FlipX false, not flying gives a target of (11, 1, 0).
                // Flying adds _offset, so the target becomes (11, 3, 0).
-               var target = (Vector3)(Vector2)_master.position + (_master.GetComponentInParent<VisualCharacter>().FlipX ? Vector3.left : Vector3.right) + new Vector3(0, 1.0f, 0) + _offset;
+               var target = (Vector3)(Vector2)_master.position + (_master.GetComponentInParent<UnitRenderer>().IsFacingLeft() ? Vector3.left : Vector3.right) + new Vector3(0, 1.0f, 0) + _offset;
 
                var move = transform.position;
 
@@ -231,10 +219,6 @@ public class PetVisual : MonoBehaviour
                     _isFly = true;
                 }
 
-                break;
-            case Enum_StatePet.Drop:
-                // Drop leaves followTween running.
-                _visual.AnimationState.SetAnimation(0, "jump", true);
                 break;
             default:
                 break;
@@ -337,9 +321,9 @@ public class PetVisual : MonoBehaviour
     private void FlipVisual()
     {
         // Requires a VisualCharacter on the master or one of its ancestors.
-        var master = _master.GetComponentInParent<VisualCharacter>();
+        var master = _master.GetComponentInParent<UnitRenderer>();
 
-        if (master.FlipX)
+        if (master.IsFacingLeft())
         {
             _visualParent.localEulerAngles = new Vector3(0, 180, 0);
 

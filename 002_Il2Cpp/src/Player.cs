@@ -101,4 +101,18 @@ public class Player : MonoBehaviour
     public void ShowAura(bool show) { _showAura = show; }
 
     public void ShowDanhHieu(bool show) { _showDanhHieu = show; }
+
+    /// <summary>
+    /// The black star (sao den) the player holds now.
+    /// </summary>
+    public void UpdateSaoDenUi(int idSaoDen) { _PlayerProperties.idSaoDen = idSaoDen; }
+
+    /// <summary>
+    /// The player comes back to life (after a revival from the server).
+    /// </summary>
+    public virtual void HandleReborn() { IsDie = false; }
+
+    public void ChangeHpMax(long value) { _PlayerProperties.HeathPointMax = value; }
+
+    public void ChangeHpCurrent(long value) { _PlayerProperties.HeathPointCur = value; }
 }

@@ -69,17 +69,6 @@ public class PlayerManager : List<Player>
             ShowAura(activeFlag);
             ShowBieuTuongGiaToc(activeFlag);
             ShowBangTen(activeFlag);
-
-            if (activeFlag)
-            {
-                var s = player.gameObject.GetComponent<HieuUngLayVeDauGame>();
-                if (!s)
-                {
-                    s = player.gameObject.AddComponent<HieuUngLayVeDauGame>();
-                }
-
-                s.InitPvpMap();
-            }
         }
         else
         {
@@ -92,12 +81,6 @@ public class PlayerManager : List<Player>
                 ShowBieuTuongGiaToc(activeFlag);
                 ShowBangTen(activeFlag);
                 ShowAura(activeFlag);
-                var s = player.gameObject.GetComponent<HieuUngLayVeDauGame>();
-                if (s != null)
-                {
-                    // The component is destroyed after a 0.1 s delay, not in this frame.
-                    UnityEngine.Object.Destroy(s, 0.1f);
-                }
             }
         }
 
@@ -399,8 +382,7 @@ public class PlayerManager : List<Player>
     /// <summary>
     /// With no target id, the result starts true. If the target is missing, the result is false. If
     /// the target is the local player, it is true. For any other target, it is true only when the
-    /// ChienTran bit is clear in flagPlayer. The team-type and activity checks below can still turn
-    /// the result false.
+    /// ChienTran bit is clear in flagPlayer. A target in the party turns the result false.
     /// </summary>
     public bool CoTheTanCongPlayerKhac(int flagPlayer, long targetPlayerId = 0)
     {
@@ -418,18 +400,9 @@ public class PlayerManager : List<Player>
             }
         }
 
-        var _myPartyInfo = GamePlayController.Instance.CharacterManager.MyPartyInfo;
-        var _myPrivateData = GamePlayController.Instance.CharacterManager.MyPrivate;
-        // With teamType 5, targets listed in the party's IdCharacters cannot be attacked.
-        if (_myPartyInfo.Data.teamType == 5)
-        {
-            var c = _myPartyInfo.Data.IdCharacters.FirstOrDefault(f => f.id == targetPlayerId);
-            if (c != null)
-            {
-                coTheTV = false;
-            }
-        }
-        else if (_myPrivateData.trangThaiHoatDong.idshifType == (int)TrangThaiHoatDong.ngtype.quanhdong)
+        var _myPartyInfo = _parent.GetPartyInfo();
+        // Targets listed in the party cannot be attacked.
+        if (_myPartyInfo != null && _myPartyInfo.Friends.Exists(f => f.PlayerId == targetPlayerId))
         {
             coTheTV = false;
         }

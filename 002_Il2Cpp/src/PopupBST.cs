@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using JalnoVia.ExtensionMethod;
 using Spine.Unity;
 using System.Collections.Generic;
 using UnityEngine;
@@ -40,6 +41,7 @@ public class PopupBST : PopupBase
     DeTuData currentDetuData;
 
     long LastUsed1;
+    Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> bagData;
 
     [SerializeField] Button btnNextPage;
     [SerializeField] Button btnPrepPage;
@@ -88,50 +90,51 @@ public class PopupBST : PopupBase
         tabThongTinBST = tabHolder.GetChild(0).GetComponent<TabThongTinBST>();
         tabCuongHoaBST = tabHolder.GetChild(1).GetComponent<TabCuongHoaBST>();
         tabKhamNgocBST = tabHolder.GetChild(2).GetComponent<TabKhamNgocBST>();
-        // Closing goes through the lobby panel's back handler instead of this popup's Close.
-        UiExtensions.AddClickEvent(btnClose, delegate {
-            uiManager.popupUtility.LobbyPanel.backClick();
+        uiManager.AddHandleUpdateBagInfo(data => bagData = data);
+        // Closing goes through UiManager.ClosePopupBST instead of this popup's Close.
+        _.BindClick(btnClose, delegate {
+            uiManager.ClosePopupBST();
         });
-        UiExtensions.AddClickEvent(btnHanhtrang, delegate {
-            uiManager.popupUtility.LobbyPanel.Bag();
+        _.BindClick(btnHanhtrang, delegate {
+            uiManager.uiHanhTrang.Show();
         });
-        UiExtensions.AddClickEvent(btnNextPage, delegate {
+        _.BindClick(btnNextPage, delegate {
             NextPage();
         });
-        UiExtensions.AddClickEvent(btnPrepPage, delegate {
+        _.BindClick(btnPrepPage, delegate {
             PrepPage();
         });
         // Each header click highlights its button first and then refills the slots. Bag data is
-        // read fresh from playerData on every click, so the list reflects the current bag.
-        UiExtensions.AddClickEvent(btnSuPhu, delegate {
+        // the last bag update UiManager handed on (AddHandleUpdateBagInfo).
+        _.BindClick(btnSuPhu, delegate {
             SetAvtiveBtnHead(btnSuPhu);
             // Only the mentor and costume headers reset the preview character, both with skin id
             // -1. The disciple, mount, pet and title headers keep whatever preview was last set.
-            ChangeType(TypeCharacter.SuPhu, -1);
-            SetUpBagSuPhu(uiManager.popupUtility.LobbyPanel.playerData.bag.Data);
+            ChangeType(GameManager.Instance.GetMyCharacter(), -1);
+            SetUpBagSuPhu(bagData);
         });
-        UiExtensions.AddClickEvent(btnDeTu, delegate {
+        _.BindClick(btnDeTu, delegate {
             SetAvtiveBtnHead(btnDeTu);
-            SetUpBagDeTu(uiManager.popupUtility.LobbyPanel.playerData.bag.Data);
+            SetUpBagDeTu(bagData);
         });
-        UiExtensions.AddClickEvent(btnThuCuoi, delegate {
+        _.BindClick(btnThuCuoi, delegate {
             SetAvtiveBtnHead(btnThuCuoi);
             // Mounts, pets and titles share one filler and differ only in the ItemType passed.
-            // Mounts use ItemType.Trophy.
-            SetUpBagSuuTapByType(uiManager.popupUtility.LobbyPanel.playerData.bag.Data, ItemType.Trophy);
+            // Mounts use ItemType.E_THU_CUOI.
+            SetUpBagSuuTapByType(bagData, ItemType.E_THU_CUOI);
         });
-        UiExtensions.AddClickEvent(btnCaiTrang, delegate {
+        _.BindClick(btnCaiTrang, delegate {
             SetAvtiveBtnHead(btnCaiTrang);
-            ChangeType(TypeCharacter.HanTrung, -1);
-            SetUpBagCaiTrang(uiManager.popupUtility.LobbyPanel.playerData.bag.Data);
+            ChangeType(GameManager.Instance.GetMyCharacter(), -1);
+            SetUpBagCaiTrang(bagData);
         });
-        UiExtensions.AddClickEvent(btnPet, delegate {
+        _.BindClick(btnPet, delegate {
             SetAvtiveBtnHead(btnPet);
-            SetUpBagSuuTapByType(uiManager.popupUtility.LobbyPanel.playerData.bag.Data, ItemType.Pet);
+            SetUpBagSuuTapByType(bagData, ItemType.E_PET);
         });
-        UiExtensions.AddClickEvent(btnDanhHieu, delegate {
+        _.BindClick(btnDanhHieu, delegate {
             SetAvtiveBtnHead(btnDanhHieu);
-            SetUpBagSuuTapByType(uiManager.popupUtility.LobbyPanel.playerData.bag.Data, ItemType.Title);
+            SetUpBagSuuTapByType(bagData, ItemType.E_DANH_HIEU);
         });
     }
     public override void Show()
@@ -225,9 +228,9 @@ public class PopupBST : PopupBase
     }
     public ItemSlotUI FinEmptySlot()
     {
-        // A slot counts as empty when its InfoItem is null, and the first such slot in list order
+        // A slot counts as empty when its ItemInfo is null, and the first such slot in list order
         // is returned. When every slot is filled, Find returns null, so callers must check for it.
-        var emptyItem = ListItemSlot.Find(t => t.struct_InfoItemSlot.InfoItem == null);
+        var emptyItem = ListItemSlot.Find(t => t._struct_InfoItemSlot.ItemInfo == null);
         return emptyItem;
     }
     public void UpdateListAllBtnSelectDeTu(List<DeTuData> deTuPBs)
@@ -283,11 +286,11 @@ public class PopupBST : PopupBase
     {
         switch (stateBST)
         {
-            case TypeBST.SuPhu:
+            case TypeBST.BST_SUPHU:
                 return null;
-            case TypeBST.DeTu:
+            case TypeBST.BST_DETU:
                 return null;
-            case TypeBST.Changed:
+            case TypeBST.BST_CAITRANG:
                 return null;
             default:
                 break;

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
 using DataResponsePB;
+using I2.Loc;
 
 
 
@@ -88,14 +89,13 @@ public override void Init(UiManager _uiManager)
     {
         newSkillProperties = newskill;
 
-        typeCharacter = PlayerControl.instance.player.TypeCharacter;
+        typeCharacter = PlayerManager.Instance.GetMyPlayer().Properties.TypeCharacter;
 
-        if(typeCharacter == TypeCharacter.Player)
+        if(typeCharacter > TypeCharacter.UNKNOW)
         {
             ReloadBtn();
             mapsSkill = _mapsSkill;
         }
-        GamePlayBridge.Instance.SetUiManager(_uiManager);
        
     
 
@@ -112,9 +112,8 @@ public override void Init(UiManager _uiManager)
             lisIconSkill[i].sprite = null;
         }
       
-        var temp = newSkillProperties.SkillData.GroupSkill;
-        int currentid = GetIdGroupSkill(temp);
-        lisIconSkill[currentid].sprite = newSkillProperties.SkillData.Icon;
+        int currentid = newSkillProperties.IndexSkill;
+        lisIconSkill[currentid].sprite = UtilityCode.GetSpriteIconSkillInResource(newSkillProperties.IdCharacter, newSkillProperties.IndexSkill);
 
 
 
@@ -142,25 +141,24 @@ public override void Init(UiManager _uiManager)
         {
             return;
         }
-        var temp2 = newSkillProperties.SkillData.GroupSkill;
-        int index = GetIdGroupSkill(temp2);
+        int index = newSkillProperties.IndexSkill;
       
 
         // mapsSkill is the dictionary handed to SetupData, not a copy, so adding or replacing here
         // changes the caller's map before the server confirms anything.
         if(mapsSkill.ContainsKey(temp))
         {
-            if(mapsSkill[temp].SkillData.GenralDetail.ID == newSkillProperties.SkillData.GenralDetail.ID)
+            if(mapsSkill[temp].IdSkill == newSkillProperties.IdSkill)
             {
 
-                AlertManager.Instance.ShowInfoYellow(TextHelpers.Instance.SILLO_NhanThuat_CollectThuatDaCo);
+                CanvasNotice.Instance.ShowTextNotice(LocalizationManager.GetTranslation("SILLO_NhanThuat_CollectThuatDaCo"));
                 
             }
             else
             {
                 mapsSkill[temp] = newSkillProperties;
-                // The icon drawn follows the new skill's group index, not the clicked slot key.
-                lisIconSkill[index].sprite = newSkillProperties.SkillData.Icon;
+                // The icon drawn follows the new skill's index, not the clicked slot key.
+                lisIconSkill[index].sprite = UtilityCode.GetSpriteIconSkillInResource(newSkillProperties.IdCharacter, newSkillProperties.IndexSkill);
 
             }
 
@@ -169,7 +167,7 @@ public override void Init(UiManager _uiManager)
         {
 
              mapsSkill.Add(temp,  newSkillProperties);
-            lisIconSkill[index].sprite = newSkillProperties.SkillData.Icon;
+            lisIconSkill[index].sprite = UtilityCode.GetSpriteIconSkillInResource(newSkillProperties.IdCharacter, newSkillProperties.IndexSkill);
 
         }
 
@@ -179,51 +177,17 @@ public override void Init(UiManager _uiManager)
 
     public void Onclick_XacNhan()
     {
-        if (typeCharacter == TypeCharacter.Player)
+        if (typeCharacter > TypeCharacter.UNKNOW)
         {
-            PlayerPB.ReqChangeSkillPlayerPB reqChangeSkillPlayerPB = new PlayerPB.ReqChangeSkillPlayerPB();
-
-            reqChangeSkillPlayerPB.MapSkillData = new Dictionary<int, int>();
+            var mapSkillData = new Dictionary<int, int>();
 
             foreach (var item in mapsSkill)
             {
-                reqChangeSkillPlayerPB.MapSkillData[item.Key] = item.Value.AttachID;
-            }     
+                mapSkillData[item.Key] = item.Value.IdSkill;
+            }
 
-
-
-            // Send request to change skill
-            SocketManager.RegisterOneResponse(TypeEvent.ChangeSkill, delegate (object _changeSkillResponsePB)
-            {
-                ChangeSkillResponsePB changeSkillResponsePB = _changeSkillResponsePB as ChangeSkillResponsePB;
-                UiManager.SetLogIndex("ChangeSkill");
-
-                // On error only the message is shown, and mapsSkill keeps the edits made by
-                // Onclick_GanSkill.
-                if (changeSkillResponsePB.Error.Id != 0)
-                {
-                    AlertManager.Instance.ShowErrorMessage(changeSkillResponsePB.Error.Mess);
-                }
-                else
-                {
-                    // Every key in the reply must already be in mapsSkill, because the indexer
-                    // throws on an unknown key.
-                    foreach (var item in changeSkillResponsePB.MapSkillData)
-                    {
-                        mapsSkill[item.Key].AttachID = item.Value;
-                    }
-                    PlayerControl.instance.player.UpdateDataSkill(mapsSkill);
-                    PlayerControl.instance.player.UpdateMapSkillData(changeSkillResponsePB.MapSkillData);
-                    EventManager.SetupSkillIcon(newSkillProperties);
-                    GamePlayBridge.ClickSkill(newSkillProperties);
-                    Show();
-                    GamePlayBridge.Instance.upDateGanSkill();
-                    UiManager.instance.UpdateUiFromScroll();
-                }
-
-            });
-            SocketManager.SendMessageToGame(TypeEvent.ChangeSkill, "PlayerPB.ReqChangeSkillPlayerPB", reqChangeSkillPlayerPB);
-            UiManager.SetLogIndex("ChangeSkill");
+            // Send request to change skill; the server's answer reaches GameManager.CallChangeEquipSkill.
+            Network.SendMsgUtils.PlayerSetIndexSkill(mapSkillData);
 
         }
 
@@ -235,12 +199,10 @@ public override void Init(UiManager _uiManager)
         {
             lisIconSkill[i].sprite = null;
         }
-        // Icons are always cleared, but the map and the player's skill data only for a Player
-        // character.
-        if(typeCharacter == TypeCharacter.Player)
+        // Icons are always cleared, but the map only for a playable character.
+        if(typeCharacter > TypeCharacter.UNKNOW)
         {
             mapsSkill.Clear();
-            PlayerControl.instance.player.UpdateDataSkill(mapsSkill);
         }
     }
 

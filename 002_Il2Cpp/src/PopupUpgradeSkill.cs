@@ -83,35 +83,15 @@ public class PopupUpgradeSkill : PopupBase
     {
         gameObject.SetActive(true);
         curentBiThuatId = id;
-        // The id must exist in biThuatInfo; otherwise Find yields null and reading name throws.
-        BiThuatInfoJson biThuatInfoJson = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuatInfo
-            .Find(x => x.id == id);
+        // The id must exist in biThuatInfoJson; otherwise Find yields null and reading name throws.
+        BiThuatInfoJson biThuatInfoJson = uiManager.biThuatInfoJson.Find(x => x.id == id);
         curBiThuatName = biThuatInfoJson.name;
-        // Base row for the technique is the level 0 entry, or level 1 with mastery 0. If none
-        // matches, Find returns null and reading skill.level throws.
-        SkillProperties skill = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
-            .Find(x => x.id == id && (x.level == 0 || (x.level == 1 && x.mastery == 0)));
-        // A level 0 row is shown as level 1, so the next-level lookup below starts from level 2.
-        if (skill.level == 0)
-        {
-            skill.level = 1;
-        }
-
-        // A passive technique compares against its own level; any other compares against the next
-        // level.
-        SkillProperties item2 = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
-            .Find(x => x.id == id && x.level == (IsPassiveBiThuat(skill) ? skill.level : skill.level + 1));
-        // When there is no next row (already at the top level), the current row is shown as the
-        // next value.
-        if (item2 == null) item2 = skill;
-        SkillProperties item3 = LoadHandleGameData.gI().storageData.skillGameDatabase.biThuat
-            .Find(x => x.id == id && x.isMax);
-        // A technique with no row flagged isMax shows its current row as the maximum.
-        if (item3 == null) item3 = skill;
+        SkillProperties skill = GameManager.Instance.GetBiThuatByIndex(id);
         curUpgradeCostText = BuildBiThuatUpgradeCostText(skill,
-            MasterDataManager.Instance.GetUnlockBiThuatJonsById(id), biThuatInfoJson);
-        ConvertObranex(biThuatInfoJson, skill, item2, item3);
-        SetupObraNexBiThuat(skill, item2, item3, typeCharacter);
+            uiManager.unlockBiThuatJson.Find(x => x.biThuatId == id), biThuatInfoJson);
+        // GameManager hands the current, next and maximum rows of the technique to its
+        // subscribers (SetupObraNexBiThuat).
+        GameManager.Instance.CallUpdateMyBiThuat(id, typeCharacter);
     }
 
     /// <summary>
@@ -147,21 +127,10 @@ public class PopupUpgradeSkill : PopupBase
         // which value a slot shows. Unknown slots return 0 instead of throwing.
         switch (slot)
         {
-            case 0: return skillProperties.bonusMultiplyDame;
-            case 1: return skillProperties.bonusFixDame;
-            case 2: return skillProperties.shield;
-            case 3: return skillProperties.duration;
-            case 4: return skillProperties.maxTarget;
-            case 5: return skillProperties.healPercent;
-            case 6: return skillProperties.multiHit;
-            case 7: return skillProperties.triggerRate;
-            case 8: return skillProperties.cooldown;
-            case 9: return skillProperties.bonusPlusDameEnermy;
-            case 10: return skillProperties.attributesCrit;
-            case 11: return skillProperties.percentCrit;
-            case 12: return skillProperties.percentCritDamage;
-            case 13: return skillProperties.critDamageDecrease;
-            case 14: return skillProperties.specialValue;
+            case 0: return skillProperties.DamageSkill;
+            case 3: return skillProperties.DurationTime;
+            case 4: return skillProperties.MaxNumberTarget;
+            case 8: return skillProperties.Cooldown;
             default: return 0f;
         }
     }
@@ -170,11 +139,10 @@ public class PopupUpgradeSkill : PopupBase
         int lineCount)
     {
         var lineData = new List<float>();
-        // Line values start at descriptions[1], so descriptions[0] is never read. For lineCount 2
-        // this reads entries 1 and 2. The array needs at least lineCount + 1 entries, and each
-        // entry must convert to a number.
+        // Line i shows the value of the i-th placeholder of the description; lines beyond the
+        // placeholders show 0.
         for (int i = 0; i < lineCount; i++)
-            lineData.Add((float)Convert.ToDouble(skillProperties.descriptions[i + 1]));
+            lineData.Add(i < placeholderIndices.Count ? GetObraNexSlotValue(skillProperties, placeholderIndices[i]) : 0f);
         return lineData;
     }
 

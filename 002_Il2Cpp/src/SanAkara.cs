@@ -85,8 +85,6 @@ public class SanAkara : PopupBase
 
     public override void Close()
     {
-        SoundMn.Ins.PlaySfx(SoundMn.Sfx_close);
-        Singleton<RegionManager>.Ins.ExitBossWordlRegionAsk();
         gameObject.SetActive(value: false);
     }
 
@@ -125,20 +123,7 @@ public class SanAkara : PopupBase
             component.onClick.RemoveAllListeners();
             component.onClick.AddListener(delegate
             {
-                BossInfoUi bossInfoUi = bossInfoUis[index - 1];
-                int bossInfoID = (int)bossInfoUi.id;
-                // This map name sends the detail view to the DataBossMaTang98 type instead of the
-                // Akara one.
-                if (bossInfoUi.mapName == "88888")
-                {
-                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossMaTang98);
-                }
-                else
-                {
-                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossAkara, new FriendType(FriendType.friendTypeAkara));
-                }
-                _uiManager.UiSelectCharInGame.ResetWidthBackGround();
-                _uiManager.UiSelectCharInGame.OpenBossWorldTab(CharInGameInfoType.DataBossAkara, __TypeForcus: new FriendType(FriendType.friendTypeAkara), BosInfoID: bossInfoID);
+                curentBossInfoUi = bossInfoUis[index - 1];
             });
             num++;
         }
@@ -154,44 +139,14 @@ public class SanAkara : PopupBase
             lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
             lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
         }
-        _uiManager.SetActiveUi(isActive: false);
-        RegionManager.IS_IN_BOSS_WORLD = true;
-        AvatarCamera.Ins.transform.position = GameCFG.KhuVucJoinBossWordl;
-        RegionManager.IsRegionAfk = false;
     }
 
     public override void Show()
     {
-        txtName.text = GameManager.PlayerDataCurent.Name ?? "";
-        spineMainChar.Play_ANIM(AssetManager.AvatarPrefabs.AVATAR_WAITING, loop: true);
-        // When no power value is set, the time label shows a fixed message instead.
-        if (GameManager.PlayerDataCurent.Power == null)
-        {
-            txtTime.text = LocalizationManager.GetTranslation("PLAST_ACCESS_AKARA");
-        }
-        else
-        {
-            txtTime.text = Utilities.FormatHpMpCharInfo((long)GameManager.PlayerDataCurent.Power) ?? "";
-        }
+        txtName.text = GameManager.Instance.GetMyName() ?? "";
         // Hides the row template so that only its clones are visible.
         btnPrefabs.SetActive(value: false);
-        if (GameManager.MyTranning.CountKillBossWorld != null)
-        {
-            txtLastKill.text = string.Concat(GameManager.MyTranning.CountKillBossWorld ?? "", " Boss");
-        }
-        if (GameManager.MyTranning.LastMapCurrent != null)
-        {
-            txtMap.text = GameManager.MyTranning.LastMapCurrent ?? "";
-        }
         gameObject.SetActive(value: true);
-        SoundMn.IsInInstanList = false;
-        // This only hides the join button. Nothing in this method shows it again.
-        if (GameManager.IsForceTranning)
-        {
-            parentbtnJoinMapBoss.SetActive(value: false);
-        }
-        Singleton<UiDailyRewardPopup>.Ins.Close();
-        _uiManager.UiTopUi.RemoveEffTopui();
         // Clears the selected boss so nothing carries over from an earlier opening.
         curentBossInfoUi = null;
     }
@@ -211,11 +166,7 @@ public class SanAkara : PopupBase
         lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: true);
         // A header name is either this marker or a number. The number is parsed as a child index
         // of conteninfo, so any other name throws FormatException.
-        if (btn.name == "BOSSREVIVEICON")
-        {
-            Singleton<UiCallReportAkara>.Ins.Show();
-        }
-        else
+        if (btn.name != "BOSSREVIVEICON")
         {
             conteninfo.GetChild(int.Parse(btn.name)).gameObject.SetActive(value: true);
         }
@@ -238,29 +189,27 @@ public class SanAkara : PopupBase
         }
         // Restarts the countdown from the server value. A value of 300 or more leaves the
         // countdown idle.
-        timeRenew = pb.renewTime;
+        timeRenew = pb.timeRenew;
         int num = 0;
-        // mapName, currentLvBoss, bossWorldLastKill, appearBossWorldId and bossWorldTimeAppear
-        // must each hold at least as many entries as bossWorldName.
-        for (int i = 0; i < pb.bossWorldName.Count; i++)
+        // One row per boss of bossInfoUis; the message tells which boss it is about (bossId),
+        // whether it is up (Active) and who killed it last (lastKill).
+        for (int i = 0; i < bossInfoUis.Count; i++)
         {
             GameObject gameObject = UnityEngine.Object.Instantiate(btnPrefabs, btnContent);
             TextMeshProUGUI component = gameObject.transform.GetChild(0).GetComponent<TextMeshProUGUI>();
             TextMeshProUGUI component2 = gameObject.transform.GetChild(1).GetComponent<TextMeshProUGUI>();
             gameObject.SetActive(value: true);
-            component.text = $"[{pb.mapName[i]}] {pb.bossWorldName[i]}";
-            component2.text = $"{pb.currentLvBoss[i]}";
-            // Any last-kill value other than "0" marks the boss as killed. The row turns grey and
-            // never gets the current-boss highlight.
-            if (pb.bossWorldLastKill[i] != "0")
+            component.text = $"[{bossInfoUis[i].mapName}] {bossInfoUis[i].name}";
+            component2.text = $"{bossInfoUis[i].level}";
+            // The message's boss turns grey when it is down and gets the current-boss highlight
+            // while it is up.
+            if (bossInfoUis[i].bossId == pb.bossId && !pb.Active)
             {
-                component.color = Cols.GRAY_9B9B;
+                component.color = new Color32(0x9B, 0x9B, 0x9B, 0xFF);
             }
-            else if (pb.forcusBossWorldId == pb.appearBossWorldId[i] && pb.forcusBossWorldId != 0)
+            else if (bossInfoUis[i].bossId == pb.bossId)
             {
-                // Highlighted only when the focus id matches this row. A focus id of 0 means no
-                // row is highlighted.
-                component.color = Cols.RED_FF2B2B;
+                component.color = new Color32(0xFF, 0x2B, 0x2B, 0xFF);
                 num = i;
                 component.text += "\n(Boss Hiện Tại)";
             }
@@ -290,7 +239,7 @@ public class SanAkara : PopupBase
                         break;
                 }
                 // The argument order must match the casts in SetupThongTin.
-                SetupThongTin(component, pb.bossWorldLastKill[index], pb.bossWorldTimeAppear[index], component2, index, pb);
+                SetupThongTin(component, pb.lastKill ?? "0", bossInfoUis[index].time, component2, index, pb);
             });
         }
     }
@@ -316,32 +265,23 @@ public class SanAkara : PopupBase
             txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
             txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + index;
             txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
-            ShowBtnJoinMapBoss(isShow: false);
+            parentbtnJoinMapBoss.SetActive(false);
             return;
         }
         txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
         txtName.text = LocalizationManager.GetTranslation("BOSS_WORDL_NAME_BOSS") + ": " + o.text;
-        // For "00:00:00", the time label shows the expected death time instead.
-        if (text == "00:00:00")
-        {
-            string text3 = (txtTime.text = Utilities.GetTimeStringFormatted(bossWordlInfoPB.bossWorldTimeDieExpected[index]));
-            txtTime.text = text3;
-        }
-        else
-        {
-            txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
-        }
+        txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
         // bossInfoUis needs an entry at this row index.
         txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + bossInfoUis[index].mapName;
         // Join stays available unless the row label contains the translated BOSS_WORDL_DIE_YET
         // text.
         if (!o.text.Contains(LocalizationManager.GetTranslation("BOSS_WORDL_DIE_YET")))
         {
-            ShowBtnJoinMapBoss(isShow: true);
+            parentbtnJoinMapBoss.SetActive(true);
         }
         else
         {
-            ShowBtnJoinMapBoss(isShow: false);
+            parentbtnJoinMapBoss.SetActive(false);
         }
     }
 
@@ -363,23 +303,5 @@ public class SanAkara : PopupBase
     {
         // Hides the fifth child of the header row's parent.
         listBtnHeader[3].transform.parent.GetChild(4).gameObject.SetActive(value: false);
-    }
-
-    public void SetupData(int count)
-    {
-        // Data is requested only on the non-WebSocket path. The loading flags are set first, and
-        // requests go out only when count is 0.
-        if (!Protocol.IsWebSocket)
-        {
-            _uiManager.NetworkScreen.Show();
-            WebRequest.IS_LOAD_INFO_BOSS_WORDL = true;
-            WebRequest.IS_LOAD_INFO_BOSS_WORDL_98 = true;
-            if (count == 0)
-            {
-                WebRequest.Ins.RequestInfoBossWordl(this);
-                WebRequest.Ins.RequestGetMyTrainingInfo();
-                WebRequest.Ins.RequestInfoBoss98Wordl(this);
-            }
-        }
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 /// <summary>
-/// Popup that only keeps Close registered with the back action while shown.
+/// Popup that only shows and closes; PopupBase keeps it on the popup stack while shown.
 /// </summary>
 public class SanBossInfo : PopupBase
 {
@@ -14,7 +14,6 @@ public class SanBossInfo : PopupBase
     public override void Close()
     {
         base.Close();
-        MonoManager.Instance.BackAbleAction -= Close;
     }
 
     public override void Dispose()
@@ -29,6 +28,5 @@ public class SanBossInfo : PopupBase
     public override void Show()
     {
         base.Show();
-        MonoManager.Instance.BackAbleAction += Close;
     }
 }

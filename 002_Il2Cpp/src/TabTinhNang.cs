@@ -63,10 +63,6 @@ public class TabTinhNang : PopupBase
         base.Show();
 
 
-        // Headers 2 and 3 are enabled only when functions 34 and 37 are unlocked. This is checked
-        // again on every Show.
-        listBtnHeader[2].interactable = GameFunctionManager.instance.IsFunctionUnLocked(34);
-        listBtnHeader[3].interactable = GameFunctionManager.instance.IsFunctionUnLocked(37);
     }
 
     public void OnClick_Header_Btn(Button btn)

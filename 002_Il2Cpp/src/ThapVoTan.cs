@@ -32,7 +32,7 @@ public class ThapVoTan : PopupBase
 
 	public override void Close()
 	{
-		this._uiManager.ThapVoTanUi.Hide();
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -46,10 +46,10 @@ public class ThapVoTan : PopupBase
 		{
 			// C# gives each foreach iteration its own variable, so each handler passes its own
 			// button.
-			UIEventHelper.AddEvent(UIEvent.OnPointerClick, button, new EventHandler.MyAction(()=>{ this.OnClick_Header_Btn(button); }));
+			button.onClick.AddListener(()=>{ this.OnClick_Header_Btn(button); });
 		}
-		this.thapVoTanThongTin.Init(this._uiManager);
-		this.thapVoTanPhanThuongNgay.Init(this._uiManager);
+		this.thapVoTanThongTin.Init(this.uiManager);
+		this.thapVoTanPhanThuongNgay.Init(this.uiManager);
 	}
 
     public override void Show()
@@ -68,7 +68,7 @@ public class ThapVoTan : PopupBase
 			// error and keeps its previous visibility.
 			this.BXHNgay.gameObject.SetActive(true);
 		}
-		else if (this.curentTypeBattle == TypeBattle.GIA_TOC_CHIEN)
+		else if (this.curentTypeBattle == TypeBattle.DAI_CHIEN_GIA_TOC)
 		{
 			this.BXHNgay.gameObject.SetActive(false);
 		}

@@ -23,78 +23,11 @@ public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 	private void Start()
 	{
 		this._scroller.Delegate = this;
-        // Scale is reset to one both before and after the tween, so the cell ends at full size.
-        // Cells that are not RecyclableScrollerCell only get the reset.
-        this._scroller.onExpand = new Action<EnhancedScrollerCellView, Action>((cellView, onComplete) =>
-		{
-			if (cellView.ViewsHolder != null)
-			{
-				cellView.ViewsHolder.Root.localScale = Vector3.one;
-			}
-			RecyclableScrollerCell recyclableScrollerCell = cellView as RecyclableScrollerCell;
-			if (!(recyclableScrollerCell != null))
-			{
-				return;
-			}
-			if (recyclableScrollerCell.animHelper == null)
-			{
-				recyclableScrollerCell.animHelper = AnimHelperData.DEFAULT_TWEENER;
-			}
-			recyclableScrollerCell.animHelper.AnimShow(2, delegate
-			{
-				if (onComplete != null)
-				{
-					onComplete();
-				}
-				if (cellView.ViewsHolder != null)
-				{
-					cellView.ViewsHolder.Root.localScale = Vector3.one;
-				}
-			});
-		});
-        this._scroller.onCollapse = new Action<EnhancedScrollerCellView, Action>((cellView, onComplete) =>
-		{
-			if (cellView.ViewsHolder != null)
-			{
-				cellView.ViewsHolder.Root.localScale = Vector3.one;
-			}
-			RecyclableScrollerCell recyclableScrollerCell = cellView as RecyclableScrollerCell;
-			if (!(recyclableScrollerCell != null))
-			{
-				return;
-			}
-			if (recyclableScrollerCell.animHelper == null)
-			{
-				recyclableScrollerCell.animHelper = AnimHelperData.DEFAULT_TWEENER;
-			}
-			recyclableScrollerCell.animHelper.AnimHide(2, delegate
-			{
-				if (onComplete != null)
-				{
-					onComplete();
-				}
-				if (cellView.ViewsHolder != null)
-				{
-					cellView.ViewsHolder.Root.localScale = Vector3.one;
-				}
-			});
-		});
 	}
 
 	public override void Close()
 	{
-		if (this.curentTypeBattle == RankingState.TIEU_DOI_CHIEN_BXH_NGAY)
-		{
-			this._uiManager.TieuDoiChienUi.Hide();
-		}
-		else if (this.curentTypeBattle == RankingState.GIA_TOC_CHIEN_BXH_NGAY)
-		{
-			this._uiManager.ThapVoTanUi.Hide();
-		}
-		else
-		{
-			Debug.LogError("Đúng éo ông coming, sai biết bao giờ!");
-		}
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -122,24 +55,24 @@ public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 
 	public void Show(TypeBattle typeBattle)
 	{
-		// Always resets to the TIEU_DOI_CHIEN daily state. SetupDataRank switches the state when
+		// Always resets to the TOP_TIEU_DOI_CHIEN state. SetupDataRank switches the state when
 		// data arrives.
-		this.curentTypeBattle = RankingState.TIEU_DOI_CHIEN_BXH_NGAY;
+		this.curentTypeBattle = RankingState.TOP_TIEU_DOI_CHIEN;
 	}
 
 	public void SetupDataRank(LeaderBoardPB leaderBoardPB)
 	{
 		// Only the two daily rank types change the state. Any other type logs an error, but its
 		// rows still load under the previous state.
-		if (leaderBoardPB.RankType == RankingState.TIEU_DOI_CHIEN_BXH_NGAY || leaderBoardPB.RankType == RankingState.GIA_TOC_CHIEN_BXH_NGAY)
+		if ((RankingState)leaderBoardPB.typeRank == RankingState.TOP_TIEU_DOI_CHIEN || (RankingState)leaderBoardPB.typeRank == RankingState.ThapVoCuc)
 		{
-			this.curentTypeBattle = leaderBoardPB.RankType;
+			this.curentTypeBattle = (RankingState)leaderBoardPB.typeRank;
 		}
 		else
 		{
 			Debug.LogError("Dm đánh cái gì đây");
 		}
-		this._dataPlayer = new SmallList<RankPB>(leaderBoardPB.RankPB);
+		this._dataPlayer = new SmallList<RankPB>(leaderBoardPB.listRanks);
 		// A scroll position of 0 puts the reloaded list back at the top.
 		this._scroller.ReloadData(0f);
 	}
@@ -156,26 +89,15 @@ public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 	public ListPhoBanGif GetGiff(int rank)
 	{
 		ListPhoBanGif result = default(ListPhoBanGif);
-		string name = "";
-		if (this.curentTypeBattle == RankingState.GIA_TOC_CHIEN_BXH_NGAY)
+		// Only the tower has a reward table (UiManager.RankThapVoTanGifs); other states get none.
+		if (this.curentTypeBattle != RankingState.ThapVoCuc || this.uiManager.RankThapVoTanGifs == null)
 		{
-			name = "MaskUI/GameData/ThapVoTan_GiftBXH";
+			return result;
 		}
-        else if (this.curentTypeBattle == RankingState.TIEU_DOI_CHIEN_BXH_NGAY)
-        {
-            name = "MaskUI/GameData/TieuDoiChien_GiftBXH";
-		}
-        else
-        {
-			Debug.LogError("can ban");
-		}
-		// The reward file is reloaded and parsed for every cell that is built.
-		GameHelpers.GameText gameText = JSONReader.RefLoadData<GameHelpers.GameText>(Res.LoadText(name));
-		foreach (ListPhoBanGif item in gameText.Data)
+		foreach (ListPhoBanGif item in this.uiManager.RankThapVoTanGifs)
 		{
-			// GiftPhoBan must parse as an integer or int.Parse throws. If several rows match, the
-			// last one wins. If none match, the default value is returned.
-			if (int.Parse(item.GiftPhoBan) == rank)
+			// If several rows match, the last one wins. If none match, the default value is returned.
+			if (item.rank == rank)
 			{
 				result = item;
 			}

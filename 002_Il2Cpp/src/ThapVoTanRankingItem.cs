@@ -36,6 +36,11 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 
 	private RankingState CurentRankingState;
 
+	/// <summary>
+	/// Row height the lists give the scroller (GetCellViewSize).
+	/// </summary>
+	public float cellSize = 60f;
+
 	public void LoadData(RankingState rankingState, RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
 		// The state must be stored before SetupValue, because it picks the layout.
@@ -45,14 +50,14 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 
 	private void SetupValue(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		// The TIEU_DOI_CHIEN daily state uses setupRankGiaTocChien and the GIA_TOC_CHIEN daily
+		// The TOP_TIEU_DOI_CHIEN state uses setupRankGiaTocChien and the ThapVoCuc (tower)
 		// state uses SetupRankThapVoTan. Any other state, including the weekly ranking, falls
 		// through, so a recycled cell keeps whatever it last showed.
-		if (this.CurentRankingState == RankingState.TIEU_DOI_CHIEN_BXH_NGAY)
+		if (this.CurentRankingState == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
 			this.setupRankGiaTocChien(rankPB, listPhoBanGif);
 		}
-		else if (this.CurentRankingState == RankingState.GIA_TOC_CHIEN_BXH_NGAY)
+		else if (this.CurentRankingState == RankingState.ThapVoCuc)
 		{
 			this.SetupRankThapVoTan(rankPB, listPhoBanGif);
 		}
@@ -60,7 +65,7 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 
 	private void setupRankGiaTocChien(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-        this.id = rankPB.Data.Id;
+        this.id = rankPB.playerId;
 		// Ranks 1 to 3 get their own icon and background, and the number text is hidden because
 		// the icon carries the rank. Every other value, including zero or negative, gets the
 		// common icon and shows the number.
@@ -87,22 +92,22 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		// The second column shows P07, or "NoData" when the field is empty.
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.P07 != "") ? rankPB.Data.P07 : "NoData");
-		// Rewards come from Item1 and Item2 of the reward row matched for this rank.
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		// The second column shows subName, or "NoData" when the field is empty.
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		// Rewards come from the first two daily gifts of the reward row matched for this rank.
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// Both the name and the second column come from R02.
+	/// The second column shows subName too.
 	/// </summary>
 	private void setupRankDauTruongNhanGiaWeek(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		switch (rankPB.Rank)
 		{
 		    case 1:
@@ -126,20 +131,20 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R02);
+		this.txtName.SetTextAndResize(rankPB.subName);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.R02 != "") ? rankPB.Data.R02 : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// The second column shows R14, or "NoData" when it is empty.
+	/// The second column shows subName, or "NoData" when it is empty.
 	/// </summary>
 	private void setupRankBossTg(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		switch (rankPB.Rank)
 		{
 		    case 1:
@@ -163,21 +168,21 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.R14 != "") ? rankPB.Data.R14 : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// R14 is shown as a two-digit day and month with the full year, tinted by rank. GetDateTime
-	/// runs before the empty check, so it is also called when R14 is empty.
+	/// subName is shown as a two-digit day and month with the full year, tinted by rank. GetDateTime
+	/// runs before the empty check, so it is also called when subName is empty.
 	/// </summary>
 	private void setupRankBossTgFide(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		// Ranks after the third keep this colour.
 		string color = "000000";
 		switch (rankPB.Rank)
@@ -206,21 +211,21 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		DateTime dateTime = this.GetDateTime(rankPB.Data.R14);
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.R14 != "") ? (dateTime.Day.ToString("00") + "/" + dateTime.Month.ToString("00") + "/" + dateTime.Year).GetRichTextColor(color) : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		DateTime dateTime = this.GetDateTime(rankPB.subName);
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? ("<color=#" + color + ">" + dateTime.Day.ToString("00") + "/" + dateTime.Month.ToString("00") + "/" + dateTime.Year + "</color>") : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// The name comes from R03 and the second column from R02.
+	/// The name comes from Name and the second column from subName.
 	/// </summary>
 	private void setupRankDauTruongNhanGiaMonth(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		switch (rankPB.Rank)
 		{
 		    case 1:
@@ -244,20 +249,20 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.R02 != "") ? rankPB.Data.R02 : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// The second column shows R11, or "NoData" when it is empty.
+	/// The second column shows subName, or "NoData" when it is empty.
 	/// </summary>
 	private void SetupRankThapVoTan(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		switch (rankPB.Rank)
 		{
 		    case 1:
@@ -281,20 +286,20 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.R11 != "") ? rankPB.Data.R11 : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
 	}
 
 	/// <summary>
-	/// The second column shows P06, or "NoData" when it is empty.
+	/// The second column shows subName, or "NoData" when it is empty.
 	/// </summary>
 	private void SetupRankTieuDoiChien(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		this.id = rankPB.Data.Id;
+		this.id = rankPB.playerId;
 		switch (rankPB.Rank)
 		{
 		    case 1:
@@ -318,11 +323,29 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.Data.R03);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
-		this.txtGiaToc.SetTextAndResize((rankPB.Data.P06 != "") ? rankPB.Data.P06 : "NoData");
-		this.GifSlot[0].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item1));
-		this.GifSlot[1].Setup(LuaToCSHelper.GetItemPB(listPhoBanGif.Item2));
+		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");
+		this.GifSlot[0].Setup(GetItemPB(listPhoBanGif, 0));
+		this.GifSlot[1].Setup(GetItemPB(listPhoBanGif, 1));
+	}
+
+	/// <summary>
+	/// The index-th gift of the rank's daily rewards; an empty gift when the rank has none.
+	/// </summary>
+	private static giftJson GetItemPB(ListPhoBanGif listPhoBanGif, int index)
+	{
+		if (listPhoBanGif == null || listPhoBanGif.listGiftDay == null || listPhoBanGif.listGiftDay.Count <= index)
+		{
+			return new giftJson();
+		}
+		return new giftJson { infoId = listPhoBanGif.listGiftDay[index].infoId, number = listPhoBanGif.listGiftDay[index].number };
+	}
+
+	private DateTime GetDateTime(string value)
+	{
+		DateTime.TryParse(value, out DateTime dateTime);
+		return dateTime;
 	}
 }

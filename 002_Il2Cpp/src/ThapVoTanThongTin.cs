@@ -41,7 +41,7 @@ public class ThapVoTanThongTin : PopupBase
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
-		UIEventHelper.AddEvent(UIEvent.OnPointerClick, this.btnJoin, new EventHandler.MyAction(this.Onclick_JoinThap));
+		this.btnJoin.onClick.AddListener(this.Onclick_JoinThap);
 	}
 
 	private void SetupGif()
@@ -56,16 +56,8 @@ public class ThapVoTanThongTin : PopupBase
 		{
 			Debug.LogError("can ban");
 		}
-		GameText gameText = JSONReader.RefLoadData<GameText>(Res.LoadText(name));
+		// UiManager holds no reward table for this battle, so the three gift ids stay 0.
 		this.listGift = new int[3];
-		// The first row's GiftPhoBan must hold at least three comma-separated entries, or the loop
-		// throws IndexOutOfRangeException. Extra entries are ignored, and each kept entry goes
-		// through PhucLoiUi.StringToID.
-		string[] array = gameText.Data[0].GiftPhoBan.Split(new char[] { ',' });
-		for (int i = 0; i < this.listGift.Length; i++)
-		{
-			this.listGift[i] = this._uiManager.PhucLoiUi.StringToID(array[i]);
-		}
 		// This shows 3 for TIEU_DOI_CHIEN and 6 for any other type.
 		this.txtTang.text = (this.curentTypeBattle == TypeBattle.TIEU_DOI_CHIEN) ? 3.ToString() : 6.ToString();
 	}

@@ -26,7 +26,7 @@ public class TieuDoiChien : PopupBase
 
 	public override void Close()
 	{
-		this._uiManager.TieuDoiChienUi.Hide();
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -39,10 +39,10 @@ public class TieuDoiChien : PopupBase
 		foreach (Button button in this.listBtnHeader)
 		{
 			// Each foreach iteration captures its own button.
-			UIEventHelper.AddEvent(UIEvent.OnPointerClick, button, new EventHandler.MyAction(()=>{ this.OnClick_Header_Btn(button); }));
+			button.onClick.AddListener(()=>{ this.OnClick_Header_Btn(button); });
 		}
-		this.tieuDoiChienThongTin.Init(this._uiManager);
-		this.tieuDoiChienBXH.Init(this._uiManager);
+		this.tieuDoiChienThongTin.Init(this.uiManager);
+		this.tieuDoiChienBXH.Init(this.uiManager);
 	}
 
 	public override void Show()

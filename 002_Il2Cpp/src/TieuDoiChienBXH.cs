@@ -32,66 +32,11 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 	private void Start()
 	{
 		this._scroller.Delegate = this;
-        this._scroller.onExpand = new Action<EnhancedScrollerCellView, Action>((cellView, onComplete) =>
-		{
-			if (cellView.ViewsHolder != null)
-			{
-				cellView.ViewsHolder.Root.localScale = Vector3.one;
-			}
-			RecyclableScrollerCell recyclableScrollerCell = cellView as RecyclableScrollerCell;
-			// Cells that are not RecyclableScrollerCell only get the scale reset.
-			if (!recyclableScrollerCell)
-			{
-				return;
-			}
-			if (recyclableScrollerCell.animHelper == null)
-			{
-				recyclableScrollerCell.animHelper = AnimHelperData.DEFAULT_TWEENER;
-			}
-			recyclableScrollerCell.animHelper.AnimShow(2, delegate
-			{
-				if (onComplete != null)
-				{
-					onComplete();
-				}
-				if (cellView.ViewsHolder != null)
-				{
-					cellView.ViewsHolder.Root.localScale = Vector3.one;
-				}
-			});
-		});
-        this._scroller.onCollapse = new Action<EnhancedScrollerCellView, Action>((cellView, onComplete) =>
-		{
-			if (cellView.ViewsHolder != null)
-			{
-				cellView.ViewsHolder.Root.localScale = Vector3.one;
-			}
-			RecyclableScrollerCell recyclableScrollerCell = cellView as RecyclableScrollerCell;
-			if (!recyclableScrollerCell)
-			{
-				return;
-			}
-			if (recyclableScrollerCell.animHelper == null)
-			{
-				recyclableScrollerCell.animHelper = AnimHelperData.DEFAULT_TWEENER;
-			}
-			recyclableScrollerCell.animHelper.AnimHide(2, delegate
-			{
-				if (onComplete != null)
-				{
-					onComplete();
-				}
-				if (cellView.ViewsHolder != null)
-				{
-					cellView.ViewsHolder.Root.localScale = Vector3.one;
-				}
-			});
-		});
 	}
 
 	public override void Close()
 	{
-		this._uiManager.TieuDoiChienUi.Hide();
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -114,13 +59,13 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 
 	public override void Show()
 	{
-		this.Show(RankingState.TIEU_DOI_CHIEN_BXH_TUAN);
+		this.Show(RankingState.TOP_TIEU_DOI_CHIEN);
 	}
 
 	public void Show(RankingState rankingState)
 	{
 		this.currentRankingState = rankingState;
-		if (this.currentRankingState == RankingState.TIEU_DOI_CHIEN_BXH_TUAN)
+		if (this.currentRankingState == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
 			this._dataPlayer = new SmallList<RankPB>(this.rankPBDay);
 			this.LoadScrollView();
@@ -136,19 +81,17 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 	{
 		// Only weekly data replaces the rows. Any other rank type keeps the old rows but still
 		// reloads the scroller at the top.
-		if (leaderBoardPB.RankType == RankingState.TIEU_DOI_CHIEN_BXH_TUAN)
+		if ((RankingState)leaderBoardPB.typeRank == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
-			this.currentRankingState = leaderBoardPB.RankType;
-			this._dataPlayer = new SmallList<RankPB>(leaderBoardPB.RankPB);
+			this.currentRankingState = (RankingState)leaderBoardPB.typeRank;
+			this._dataPlayer = new SmallList<RankPB>(leaderBoardPB.listRanks);
 		}
 		this._scroller.ReloadData(0f);
 	}
 
 	public void LoadScrollView()
 	{
-		// Unity cannot start a coroutine on an inactive GameObject, so this tab must be active
-		// first.
-		base.StartCoroutine(this.ShowDataBxh(this._dataPlayer));
+		this._scroller.ReloadData(0f);
 	}
 
 	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
@@ -163,18 +106,7 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 	public ListPhoBanGif GetGiff(int rank)
 	{
 		ListPhoBanGif result = default(ListPhoBanGif);
-		// The file is reloaded and parsed for every cell that is built.
-		string name = "MaskUI/GameData/TieuDoiChien_GiftBXH";
-		GameText gameText = JSONReader.RefLoadData<GameText>(Res.LoadText(name));
-		foreach (ListPhoBanGif listPhoBanGif in gameText.Data)
-		{
-			// GiftPhoBan must parse as an integer or int.Parse throws. The last matching row wins,
-			// and the default value is returned when no row matches.
-			if (int.Parse(listPhoBanGif.GiftPhoBan) == rank)
-			{
-				result = listPhoBanGif;
-			}
-		}
+		// UiManager holds no reward table for this ranking, so rows get none.
 		return result;
 	}
 

@@ -33,6 +33,9 @@ public class UeThoPopup : PopupBase
     /// <summary>Called after the close animation finishes (or immediately if none ran).</summary>
     private Action _onCloseComplete;
 
+    private const float DurationAnimationPopupOpenClose = 0.5f, DurationAnimationPopupChange = 0.5f;
+    private bool __debugMode;
+
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
@@ -71,10 +74,10 @@ public class UeThoPopup : PopupBase
     /// <summary>
     /// Tab indices 0 to 3 follow the menu button order.
     /// </summary>
-    private void OnClickNhanVat() => _tabUeTho?.SelectTab(0);
-    private void OnClickBST() => _tabUeTho?.SelectTab(1);
-    private void OnClickCuaHang() => _tabUeTho?.SelectTab(2);
-    private void OnClickCuongHoa() => _tabUeTho?.SelectTab(3);
+    private void OnClickNhanVat() => _tabUeTho?.listBtnHeader[0].onClick.Invoke();
+    private void OnClickBST() => _tabUeTho?.listBtnHeader[1].onClick.Invoke();
+    private void OnClickCuaHang() => _tabUeTho?.listBtnHeader[2].onClick.Invoke();
+    private void OnClickCuongHoa() => _tabUeTho?.listBtnHeader[3].onClick.Invoke();
 
     public override void Show()
     {
@@ -90,25 +93,10 @@ public class UeThoPopup : PopupBase
 
         if (_tabUeTho != null)
         {
-            _tabUeTho.ShowTab1();
-
-            // Hides all four tabs and then re-enables only the first, so exactly one tab is active
+            // Hides all four tabs and then opens only the first, so exactly one tab is active
             // when the popup opens.
-            for (int i = 0; i < 4; i++)
-            {
-                var tab = _tabUeTho.GetTab(i);
-                if (tab != null && tab.gameObject.activeSelf)
-                {
-                    tab.gameObject.SetActive(false);
-                }
-            }
-
-            var t1 = _tabUeTho.GetFirstTab();
-            if (t1 != null)
-            {
-                t1.gameObject.SetActive(true);
-                t1.ShowFromBusinessTab();
-            }
+            _tabUeTho.CloseAllTab();
+            _tabUeTho.listBtnHeader[0].onClick.Invoke();
         }
 
         base.Show();
@@ -156,7 +144,8 @@ public class UeThoPopup : PopupBase
         {
             _scalePopupTween?.Kill();
             _runningScale = false;
-            _tabUeTho.PlayCloseAnimation(CloseSelfAndNotify);
+            _tabUeTho.Close();
+            CloseSelfAndNotify();
             if (__debugMode) Debug.Log($"[UeThoPopup.Close] -> EarlyStop tabUeTho.PlayCloseAnimation (onComplete=CloseSelf)");
             return;
         }
@@ -171,7 +160,8 @@ public class UeThoPopup : PopupBase
             _scalePopupTween = _popup.DOScale(Vector3.zero, DurationAnimationPopupChange).OnComplete(() =>
             {
                 _runningScale = false;
-                _tabUeTho.PlayCloseAnimation(CloseSelfAndNotify);
+                _tabUeTho.Close();
+                CloseSelfAndNotify();
             });
 
             base.gameObject.SetActive(false);
@@ -195,7 +185,7 @@ public class UeThoPopup : PopupBase
     /// </summary>
     private void CloseSelfAndNotify()
     {
-        base.CloseSelf();
+        base.Close();
         var onComplete = _onCloseComplete;
         _onCloseComplete = null;
         onComplete?.Invoke();
@@ -207,8 +197,7 @@ public class UeThoPopup : PopupBase
 
     /// <summary>
     /// Lookup order: the cached value, then tabHolder's children (inactive ones included), then the
-    /// UeTho popup from _uiManager. On that popup it reads the private fields _tabUeTho, then
-    /// _tables[0], by reflection. Renaming those fields makes this return null without an error.
+    /// TabUeTho of the character popup of uiManager.
     /// </summary>
     private TabUeTho GetTabUeTho()
     {
@@ -226,29 +215,11 @@ public class UeThoPopup : PopupBase
             }
         }
 
-        var popupController = _uiManager != null ? _uiManager.GetPopup(EPopupType.UeTho) : null;
+        var popupController = uiManager != null ? uiManager.GetPopUpCharacter() : null;
         if (popupController != null)
         {
-            var controllerType = popupController.GetType();
-
-            var tabUeThoField = controllerType.GetField("_tabUeTho", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            var directTab = tabUeThoField?.GetValue(popupController) as TabUeTho;
-            if (directTab != null)
-            {
-                _tabUeTho = directTab;
-                return _tabUeTho;
-            }
-
-            var tablesField = controllerType.GetField("_tables", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            if (tablesField != null)
-            {
-                var tables = tablesField.GetValue(popupController) as MonoBehaviour[];
-                if (tables != null && tables.Length > 0 && tables[0] is TabUeTho tabUeThoFromTables)
-                {
-                    _tabUeTho = tabUeThoFromTables;
-                    return _tabUeTho;
-                }
-            }
+            _tabUeTho = popupController.GetTabUeTho();
+            return _tabUeTho;
         }
 
         return null;

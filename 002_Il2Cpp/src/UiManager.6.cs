@@ -34,4 +34,16 @@ public partial class UiManager : MonoBehaviour
             if (panel != null) panel.Init();
         }
     }
+
+    public PopupCharacter GetPopUpCharacter() { return popupCharacter; }
+
+    /// <summary>
+    /// Opens the top-up popup (PanelMoney's plus button), made from its prefab the first time.
+    /// </summary>
+    public void ShowPopupNapTien()
+    {
+        if (popupNapTien == null)
+            popupNapTien = Instantiate(Resources.Load<GameObject>("Popup/PopupNapTien"), transform).GetComponent<PopupNapTien>();
+        popupNapTien.gameObject.SetActive(true);
+    }
 }

@@ -55,7 +55,6 @@ public partial class UiManager : MonoBehaviour
     private PopupNpcChat popupNpcChat;
     private PopupNpcChat1 popupNpcChat1;
     private PopupPk popupPk;
-    private PopupSearching popupSearching;
     private PopupHuongDan popupHuongDan;
     private PopupKyGui popupKyGui;
     private popupChangeAtm popupChangeAtm;

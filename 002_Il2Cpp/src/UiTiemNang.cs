@@ -2,6 +2,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.U2D;
+using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// Popup for spending stat points, showing the resulting combat stats and the four equipment set
@@ -48,13 +49,8 @@ public class UiTiemNang : PopupBase
 
     public override void Close()
     {
+        // PopupBase.OnDisable shows the in-game bars again.
         if (gameObject.activeSelf) gameObject.SetActive(false);
-        if (uiManager.UiInGame != null)
-            uiManager.UiInGame.gameObject.SetActive(true);
-        if (holder.childCount > 0)
-        {
-            Destroy(holder.GetChild(0).gameObject);
-        }
     }
 
     public override void Dispose()
@@ -73,35 +69,16 @@ public class UiTiemNang : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        btnUpSucManh.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerProperties.SucManh));
-        btnUpTheLuc.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerProperties.TheLuc));
-        btnUpNhanhNhen.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerProperties.NhanhNhen));
-        btnUpCharka.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerProperties.charka));
-        btnUpGiap.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerProperties.ChongChiu));
+        btnUpSucManh.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.CURRENT_DAMAGE));
+        btnUpTheLuc.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.MAX_HP));
+        btnUpNhanhNhen.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.AVOID));
+        btnUpCharka.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.MAX_MANA));
+        btnUpGiap.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.DEFEND));
     }
 
     public override void Show()
     {
-        uiManager.playerLeft.name_playerLeft.text =
-            Utils.GetTextYRH(GameManager.Instance.gameDatabase.gamePlayer.playerName);
-        TypeCharacter typeCharacter =
-            GameManager.Instance.gameDatabase.gamePlayer.charactersData.GetTypeCharacterSelectIndex(
-                GameManager.Instance.gameDatabase.gamePlayer.charactersData.GetDataPlayersSelecting());
-        // Falls back to the first prepared character, which requires listCharacterForPrepare to be
-        // non-empty.
-        if (typeCharacter == null)
-        {
-            typeCharacter = GameManager.Instance.gameDatabase.gamePlayer.charactersData.GetTypeCharacterSelectIndex(
-                GameManager.Instance.gameDatabase
-                    .gamePlayer.charactersData.GetData().listCharacterForPrepare[0]);
-        }
-
-        // The header uses this local character, while UpdateTiemNang reads
-        // uiManager.playerLeft.typeCharacter.
-        uiManager.playerLeft.avaterPlayerLeft.sprite = typeCharacter.actorData.avatarVFXImage.test;
-        uiManager.playerLeft.levelTaoNhan.text =
-            "Cấp độ Âm Dương Sư : " + typeCharacter.actorData.characterData.level.ToString();
-        uiManager.SetUpUiPlayerLeft();
+        base.Show();
 
         UpdateTiemNang();
     }
@@ -116,12 +93,11 @@ public class UiTiemNang : PopupBase
     /// </summary>
     public void UpdateTiemNang()
     {
-        int tiemnang = Obranex.Bibliography.Utils.GetPointSupport(uiManager
-            .playerLeft.typeCharacter);
+        long tiemnang = PlayerManager.Instance.MyAttributes.AttributesRemain;
         // A total below 1, including negative values, is shown as "0".
         txtPoint.text = tiemnang < 1 ? "0" : tiemnang.ToString();
-        UpdatePlayerPropertyPoint(uiManager.playerLeft.typeCharacter.MyPlayerProperties.playerAttributes);
-        UpdateMyPlayerProperties(uiManager.playerLeft.typeCharacter.MyPlayerProperties);
+        UpdatePlayerPropertyPoint(PlayerManager.Instance.MyAttributes);
+        UpdateMyPlayerProperties(PlayerManager.Instance.GetMyPlayer().PropertiesMore);
 
         UpdateKichBoTrangBi();
     }
@@ -132,7 +108,7 @@ public class UiTiemNang : PopupBase
     /// </summary>
     public void UpdatePlayerPropertyPoint(PlayerAttributes playerAttributes)
     {
-        if (playerAttributes.SucManh < 1)
+        if (playerAttributes.Strength < 1)
         {
             btnUpSucManh.image.raycastTarget = false;
             btnUpSucManh.interactable = false;
@@ -142,10 +118,10 @@ public class UiTiemNang : PopupBase
         {
             btnUpSucManh.image.raycastTarget = true;
             btnUpSucManh.interactable = true;
-            txtPointSucManh.text = playerAttributes.SucManh.ToString();
+            txtPointSucManh.text = playerAttributes.Strength.ToString();
         }
 
-        if (playerAttributes.TheLuc < 1)
+        if (playerAttributes.Vitality < 1)
         {
             btnUpTheLuc.image.raycastTarget = false;
             btnUpTheLuc.interactable = false;
@@ -155,10 +131,10 @@ public class UiTiemNang : PopupBase
         {
             btnUpTheLuc.image.raycastTarget = true;
             btnUpTheLuc.interactable = true;
-            txtPointTheLuc.text = playerAttributes.TheLuc.ToString();
+            txtPointTheLuc.text = playerAttributes.Vitality.ToString();
         }
 
-        if (playerAttributes.NhanhNhen < 1)
+        if (playerAttributes.Agility < 1)
         {
             btnUpNhanhNhen.image.raycastTarget = false;
             btnUpNhanhNhen.interactable = false;
@@ -168,10 +144,10 @@ public class UiTiemNang : PopupBase
         {
             btnUpNhanhNhen.image.raycastTarget = true;
             btnUpNhanhNhen.interactable = true;
-            txtPointNhanhNhen.text = playerAttributes.NhanhNhen.ToString();
+            txtPointNhanhNhen.text = playerAttributes.Agility.ToString();
         }
 
-        if (playerAttributes.charka < 1)
+        if (playerAttributes.Intelligence < 1)
         {
             btnUpCharka.image.raycastTarget = false;
             btnUpCharka.interactable = false;
@@ -181,7 +157,7 @@ public class UiTiemNang : PopupBase
         {
             btnUpCharka.image.raycastTarget = true;
             btnUpCharka.interactable = true;
-            txtPointCharka.text = playerAttributes.charka.ToString();
+            txtPointCharka.text = playerAttributes.Intelligence.ToString();
         }
 
         if (playerAttributes.ChongChiu < 1)
@@ -203,65 +179,63 @@ public class UiTiemNang : PopupBase
     /// </summary>
     public void UpdateMyPlayerProperties(MyPlayerProperties myPlayerProperties)
     {
-        ReadRunTime(myPlayerProperties.curHP_,
+        ReadRunTime(myPlayerProperties.HeathPointCur,
             (result) =>
             {
                 txtValueHp.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.curCharka_,
+        ReadRunTime(myPlayerProperties.ManaPointCur,
             (result) =>
             {
                 txtValueCharka.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.physicalAttack,
+        ReadRunTime(myPlayerProperties.DamageCurrent,
             (result) =>
             {
                 txtValueSatThuong.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.physicalDefense,
+        ReadRunTime(myPlayerProperties.DamageReduction,
             (result) =>
             {
                 txtValueGiamSatThuong.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.chiMang,
+        ReadRunTime(myPlayerProperties.BaoKich,
             (result) =>
             {
                 txtValueBaoKich.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.xuyenGiapVatLy,
+        ReadRunTime(myPlayerProperties.XuyenGiap,
             (result) =>
             {
                 txtValueXuyenGiap.text = result.FormatNumber();
             });
-        ReadRunTime(myPlayerProperties.chiMangPercent,
+        ReadRunTime(myPlayerProperties.CritRate,
             (result) =>
             {
                 txtValueTiLeChiMang.text = result.FormatNumber() + "%";
             });
-        ReadRunTime(myPlayerProperties.xuyenGiapVatLy,
+        ReadRunTime(myPlayerProperties.CritDamage,
             (result) =>
             {
                 txtValueSatThuongChiMang.text = result.FormatNumber() + "%";
             });
 
-        // Accuracy is scaled by TryGetAccuracyScaled before display, unlike the other stats.
-        var accsca2 = Utils.TryGetAccuracyScaled(myPlayerProperties.accuracy, out var upgraded1);
-        ReadRunTime(accsca2,
+        ReadRunTime(myPlayerProperties.AccurateCurrent,
             (result) =>
             {
                 txtValueChinhXac.text = result.FormatNumber() + "%";
             });
-        ReadRunTime(myPlayerProperties.reverseDamage,
+        ReadRunTime(myPlayerProperties.PhanDon,
             (result) =>
             {
                 txtValuePhanDon.text = result.FormatNumber() + "%";
             });
-        ReadRunTime(myPlayerProperties.resistDeBuff,
+        ReadRunTime(myPlayerProperties.NeHieuUng,
             (result) =>
             {
                 txtValueNeHieuUng.text = result.FormatNumber() + "%";
             });
-        ReadRunTime(myPlayerProperties.reUpHp,
+        ReadRunTime(myPlayerProperties.HutMau,
             (result) =>
             {
                 txtValueHutMau.text = result.FormatNumber();
@@ -269,71 +243,53 @@ public class UiTiemNang : PopupBase
     }
 
     /// <summary>
-    /// Rewrites the same first six stat fields as UpdateMyPlayerProperties, then adds the set
-    /// bonuses.
+    /// Rewrites the same first six stat fields as UpdateMyPlayerProperties. The set bonus texts
+    /// keep what the scene holds: the player's data carries no set bonus values.
     /// </summary>
     public void UpdateKichBoTrangBi()
     {
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.curHP_,
+        var myPlayerProperties = PlayerManager.Instance.GetMyPlayer().PropertiesMore;
+        ReadRunTime(myPlayerProperties.HeathPointCur,
             (result) =>
             {
                 txtValueHp.text = result.FormatNumber();
             });
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.curCharka_,
+        ReadRunTime(myPlayerProperties.ManaPointCur,
             (result) =>
             {
                 txtValueCharka.text = result.FormatNumber();
             });
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.physicalAttack,
+        ReadRunTime(myPlayerProperties.DamageCurrent,
             (result) =>
             {
                 txtValueSatThuong.text = result.FormatNumber();
             });
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.physicalDefense,
+        ReadRunTime(myPlayerProperties.DamageReduction,
             (result) =>
             {
                 txtValueGiamSatThuong.text = result.FormatNumber();
             });
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.chiMang,
+        ReadRunTime(myPlayerProperties.BaoKich,
             (result) =>
             {
                 txtValueBaoKich.text = result.FormatNumber();
             });
-        ReadRunTime(uiManager.playerLeft.typeCharacter.MyPlayerProperties.xuyenGiapVatLy,
+        ReadRunTime(myPlayerProperties.XuyenGiap,
             (result) =>
             {
                 txtValueXuyenGiap.text = result.FormatNumber();
             });
-
-        // This throws if the actor has no PlayerItemCharacter among its children.
-        var playerItem = uiManager.playerLeft.typeCharacter.actorData.GetComponentInChildren<PlayerItemCharacter>();
-        float Bo8 = playerItem.playerItemCharacterEquipStats.GetKichBoHieuUng(
-            EquipmentProperties.KichBoHeadActiveBuffId);
-        float Bo14 = playerItem.playerItemCharacterEquipStats.GetKichBoHieuUng(
-            EquipmentProperties.KichBoChestActiveBuffId);
-        float Bo16 = playerItem.playerItemCharacterEquipStats.GetKichBoHieuUng(
-            EquipmentProperties.KichBoLegActiveBuffId);
-        float Bo12 = playerItem.playerItemCharacterEquipStats.GetKichBoHieuUng(
-            EquipmentProperties.KichBoWeaponActiveBuffId);
-
-        // FloorToInt rounds toward negative infinity: 12.9 gives "12" and -0.5 gives "-1". Bo8,
-        // Bo12, Bo14 and Bo16 map to head, weapon, chest and leg.
-        txtValueBo8.text = Mathf.FloorToInt(Bo8).ToString();
-        txtValueBo12.text = Mathf.FloorToInt(Bo12).ToString();
-        txtValueBo14.text = Mathf.FloorToInt(Bo14).ToString();
-        txtValueBo16.text = Mathf.FloorToInt(Bo16).ToString();
     }
 
     /// <summary>
-    /// The callback refreshes only what UpdateKichBoTrangBi writes. The point total and the
-    /// attribute buttons are not updated by it.
+    /// Opens the upgrade popup for the stat with the remaining points; that popup sends the
+    /// upgrade.
     /// </summary>
     public void onClick_UpgradeTIemNang(int type)
     {
-        GameManager.gameController.UpgradeTiemNang(GameManager.Instance.gameDatabase.gamePlayer
-            , uiManager.playerLeft.typeCharacter, (PlayerProperties)type, cb: (ItemCommon itemCommon) =>
-            {
-                UpdateKichBoTrangBi();
-            });
+        uiManager.GetComponentInChildren<PopupUpgradeTiemNang>(true)
+            .Show(type, PlayerManager.Instance.MyAttributes.AttributesRemain);
     }
+
+    private static void ReadRunTime(long value, System.Action<long> onRead) => onRead(value);
 }

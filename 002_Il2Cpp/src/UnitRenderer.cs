@@ -8,6 +8,10 @@ using JalnoVia.ExtensionMethod;
 
 public abstract class UnitRenderer : MonoBehaviour
 {
+	protected UnitRenderer() { }
+
+	protected UnitRenderer(IntPtr pointer) : base(pointer) { }
+
 	[SerializeField]
 	protected TMP_Text _unitName;
 

@@ -19,12 +19,10 @@ public class VeTinhObj : MonoBehaviour
 	/// </summary>
 	public void Init(VeTinhInfo info, UnityAction action)
 	{
-		_text.text = LocalizationDefine.I.GetSentence(LocalizationDefine.UI, "mss_be_shutdown");
-		_timeLeft = info.countdownShutdown;
-		_veTinh.sprite = info.sprite;
-		_veTinh.color = info.veTinhType.colorChange;
+		_text.text = I2.Loc.LocalizationManager.GetTranslation("mss_be_shutdown");
+		_timeLeft = info.Data.Time;
 		_actionFinish = action;
-		_idVeTinh = info.idVeTinh;
+		_idVeTinh = info.Data.Id;
 
 		StartCoroutine(CountingShutdown());
 	}

@@ -146,5 +146,17 @@ public static class _
     {
         spine.AnimationState.SetAnimation(0, animationName, loop);
     }
+
+    /// <summary>
+    /// A stat or price for display, shortened with one decimal as the exchange items show it:
+    /// 1_500_000 gives "1.5M", 999 stays "999".
+    /// </summary>
+    public static string FormatNumber(this long n)
+    {
+        if (n >= 1_000_000_000) return (n / 1_000_000_000f).ToString("0.#") + "T";
+        if (n >= 1_000_000) return (n / 1_000_000f).ToString("0.#") + "M";
+        if (n >= 1_000) return (n / 1_000f).ToString("0.#") + "K";
+        return n.ToString();
+    }
 }
 }

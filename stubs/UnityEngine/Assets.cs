@@ -36,6 +36,7 @@ namespace UnityEngine
 	{
 		readonly Dictionary<string, object> m_Props = new Dictionary<string, object>();
 		public Shader shader { get; set; } = new Shader();
+		public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
 		public Vector2 mainTextureOffset { get => Get("_MainTex_ST_offset", Vector2.zero); set => m_Props["_MainTex_ST_offset"] = value; }
 		T Get<T>(string key, T fallback) => m_Props.TryGetValue(key, out object v) && v is T t ? t : fallback;
 		public void SetColor(string name, Color value) => m_Props[name] = value;

@@ -340,13 +340,13 @@ namespace Il2Cpp
             }
         }
 
-        public Il2Cpp.SettingManager _setting
+        public global::SettingManager _setting
         {
             get
             {
                 // Reads the reference to the settings object. A zero pointer is reported as null.
                 System.IntPtr intPtr = *(System.IntPtr*) ((byte*) this.Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__setting));
-                return intPtr == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.SettingManager>(intPtr);
+                return intPtr == global::System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SettingManager>(intPtr);
             }
             set
             {

@@ -62,7 +62,7 @@ namespace Il2Cpp
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataPlayer));
                 nint objectPtr = *(nint*)fieldAddress;
-                global::Il2CppEnhancedUI.SmallList<global::Il2CppDataResponsePB.RankPB> result;
+                global::Il2CppEnhancedUI.SmallList<global::DataResponsePB.RankPB> result;
                 // A zero pointer in the native field maps to null; otherwise the pool returns a
                 // managed wrapper for that native object.
                 if (objectPtr == 0)
@@ -71,7 +71,7 @@ namespace Il2Cpp
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2CppEnhancedUI.SmallList<global::Il2CppDataResponsePB.RankPB>>(objectPtr);
+                    result = Il2CppObjectPool.Get<global::Il2CppEnhancedUI.SmallList<global::DataResponsePB.RankPB>>(objectPtr);
                 }
                 return result;
             }
@@ -115,14 +115,14 @@ namespace Il2Cpp
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab));
                 nint objectPtr = *(nint*)fieldAddress;
-                global::Il2Cpp.ThapVoTanRankingItem result;
+                global::ThapVoTanRankingItem result;
                 if (objectPtr == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2Cpp.ThapVoTanRankingItem>(objectPtr);
+                    result = Il2CppObjectPool.Get<global::ThapVoTanRankingItem>(objectPtr);
                 }
                 return result;
             }
@@ -141,11 +141,11 @@ namespace Il2Cpp
             get
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRankingState));
-                return *(global::Il2Cpp.RankingState*)fieldAddress;
+                return *(global::EvtaNia.Includes.RankingState*)fieldAddress;
             }
             set
             {
-                *(global::Il2Cpp.RankingState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRankingState)) = value;
+                *(global::EvtaNia.Includes.RankingState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRankingState)) = value;
             }
         }
 
@@ -159,14 +159,14 @@ namespace Il2Cpp
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankPBFide1));
                 nint objectPtr = *(nint*)fieldAddress;
-                global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> result;
+                global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> result;
                 if (objectPtr == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB>>(objectPtr);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB>>(objectPtr);
                 }
                 return result;
             }
@@ -183,14 +183,14 @@ namespace Il2Cpp
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankPBFide2));
                 nint objectPtr = *(nint*)fieldAddress;
-                global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> result;
+                global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> result;
                 if (objectPtr == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB>>(objectPtr);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB>>(objectPtr);
                 }
                 return result;
             }
@@ -207,14 +207,14 @@ namespace Il2Cpp
             {
                 nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rankPBFide3));
                 nint objectPtr = *(nint*)fieldAddress;
-                global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB> result;
+                global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB> result;
                 if (objectPtr == 0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppDataResponsePB.RankPB>>(objectPtr);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::DataResponsePB.RankPB>>(objectPtr);
                 }
                 return result;
             }

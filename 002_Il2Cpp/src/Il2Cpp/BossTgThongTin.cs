@@ -142,7 +142,7 @@ public unsafe class BossTgThongTin : PopupBase
 
     public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::ItemSlotUI> itemSlotUI
     {
-        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cpp.ItemSlotUI>>(NativeFieldInfoPtr_itemSlotUI);
+        get => GetObjectField<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::ItemSlotUI>>(NativeFieldInfoPtr_itemSlotUI);
         set => SetObjectField(NativeFieldInfoPtr_itemSlotUI, value);
     }
 
@@ -199,8 +199,8 @@ public unsafe class BossTgThongTin : PopupBase
     {
         // Value-type fields are read and written in place at their offset with no barrier, since
         // they hold no references.
-        get => *(global::Il2Cpp.TypeBattle*) FieldAddress(NativeFieldInfoPtr_curentPhoBanActionState);
-        set => *(global::Il2Cpp.TypeBattle*) FieldAddress(NativeFieldInfoPtr_curentPhoBanActionState) = value;
+        get => *(global::TypeBattle*) FieldAddress(NativeFieldInfoPtr_curentPhoBanActionState);
+        set => *(global::TypeBattle*) FieldAddress(NativeFieldInfoPtr_curentPhoBanActionState) = value;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

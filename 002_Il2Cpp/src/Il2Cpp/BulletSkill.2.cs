@@ -303,7 +303,7 @@ public partial class BulletSkill : MonoBehaviour
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataProjectile);
 			// Getter only: the value is boxed into a new managed Struct_InitProjectile, so edits
 			// to the returned object don't reach the field, and no setter writes it back.
-			return new Struct_InitProjectile(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Struct_InitProjectile>.NativeClassPtr, address));
+			return IL2CPP.PointerToValueGeneric<Struct_InitProjectile>(address, true, false);
 		}
 	}
 	private static readonly nint NativeMethodInfoPtr_SetType_Private_Void_0;

@@ -64,4 +64,7 @@ public partial class CellViewSoSuuBraverix : EnhancedScrollerCellView
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowCellViews)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
         }
     }
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeFieldInfoPtr_rowCellViews;
+    private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_byref_SmallList_1_ItemInfo_Int32_0;
 }

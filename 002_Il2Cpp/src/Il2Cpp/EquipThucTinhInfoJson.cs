@@ -117,4 +117,9 @@ public partial class EquipThucTinhInfoJson : Il2CppSystem.Object
 		NativeFieldInfoPtr_probThucTinhInfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EquipThucTinhInfoJson>.NativeClassPtr, "probThucTinhInfoList");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EquipThucTinhInfoJson>.NativeClassPtr, 100671260);
 	}
+	private static readonly nint NativeFieldInfoPtr_level;
+	private static readonly nint NativeFieldInfoPtr_itemRequire;
+	private static readonly nint NativeFieldInfoPtr_rate;
+	private static readonly nint NativeFieldInfoPtr_probThucTinhInfoList;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -120,5 +120,11 @@ namespace Il2Cpp
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listGift)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeFieldInfoPtr_money;
+        private static readonly nint NativeFieldInfoPtr_diamond;
+        private static readonly nint NativeFieldInfoPtr_gem;
+        private static readonly nint NativeFieldInfoPtr_listGift;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -103,4 +103,9 @@ public partial class HanhTrangKyGuiItem : EnhancedScrollerCellView
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_uiManager;
+	private static readonly nint NativeFieldInfoPtr_itemSlotUis;
+	private static readonly nint NativeFieldInfoPtr_data;
+	private static readonly nint NativeMethodInfoPtr_LoadData_Public_Void_byref_SmallList_1_Struct_InfoItemSlot_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

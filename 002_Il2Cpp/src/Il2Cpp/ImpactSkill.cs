@@ -350,7 +350,7 @@ public class ImpactSkill : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataExplode));
 			// Boxing copies the struct at the field address into a new native object. Later
 			// changes to the field are not reflected in a value already returned.
-			return new Struct_InitExplode(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Struct_InitExplode>.NativeClassPtr, intPtr));
+			return IL2CPP.PointerToValueGeneric<Struct_InitExplode>(intPtr, true, false);
 		}
 	}
 

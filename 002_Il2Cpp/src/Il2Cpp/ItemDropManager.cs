@@ -181,6 +181,14 @@ public partial class ItemDropManager : Il2CppSystem.Object
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, intPtr));
             }
         }
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_idItem;
+        private static readonly nint NativeFieldInfoPtr_myPlayer;
+        private static readonly nint NativeFieldInfoPtr___u__1;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
 
     static ItemDropManager()
@@ -226,7 +234,7 @@ public partial class ItemDropManager : Il2CppSystem.Object
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 27305, RefRangeEnd = 27306, XrefRangeStart = 27280, XrefRangeEnd = 27305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void AddItem(BattleDropItemPB data)
+    public unsafe void AddItem(DataResponsePB.BattleDropItemPB data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -356,4 +364,19 @@ public partial class ItemDropManager : Il2CppSystem.Object
             *(int*)ptr = value;
         }
     }
+    private static readonly nint NativeFieldInfoPtr__parent;
+    private static readonly nint NativeFieldInfoPtr__itemDropOnGrounds;
+    private static readonly nint NativeFieldInfoPtr__itemWaitToPick;
+    private static readonly nint NativeFieldInfoPtr__holderItemDrop;
+    private static readonly nint NativeFieldInfoPtr_indexLayer;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_GameManager_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_AddItem_Public_Void_BattleDropItemPB_0;
+    private static readonly nint NativeMethodInfoPtr_PickUpItem_Public_Void_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_FreePick_Public_Void_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_RemoveItem_Public_Void_Int64_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_OtherPlayerPick_Private_Void_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_MyPlayerPick_Private_Void_Int64_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_CleanItems_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CheckQuanlityItemDrop_Public_Enum_ItemEquipQuality_Int64_0;
+    private static readonly nint NativeMethodInfoPtr_CheckEnemyShowSpineNear_Public_Void_0;
 }

@@ -138,7 +138,7 @@ namespace Il2Cpp
                 // Writes through the GC write barrier rather than a raw store, so the collector
                 // sees the new string reference; a plain pointer write could let the string be
                 // collected while still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, ((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameVP), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, (IntPtr)(((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameVP)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -158,7 +158,7 @@ namespace Il2Cpp
                 IntPtr gchandleTargetValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Uses Il2CppObjectBaseToPtr, not the NotNull variant, so assigning null clears
                 // the native field instead of throwing.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, ((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI1), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, (IntPtr)(((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI1)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -174,7 +174,7 @@ namespace Il2Cpp
             set
             {
                 IntPtr gchandleTargetValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, ((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI2), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, (IntPtr)(((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSlotUI2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -191,7 +191,7 @@ namespace Il2Cpp
             {
                 IntPtr gchandleTargetValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null clears the button reference rather than throwing.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, ((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnTrade), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, (IntPtr)(((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnTrade)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -207,8 +207,20 @@ namespace Il2Cpp
             set
             {
                 IntPtr gchandleTargetValue = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, ((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txtName), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(gchandleTargetValue, (IntPtr)(((byte*)gchandleTargetValue) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txtName)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Onclick_Trade_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Onclick_Trade_b__9_0_Private_Void_0;
+        private static readonly nint NativeFieldInfoPtr_idManh;
+        private static readonly nint NativeFieldInfoPtr_idVp;
+        private static readonly nint NativeFieldInfoPtr_nameVP;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI1;
+        private static readonly nint NativeFieldInfoPtr_itemSlotUI2;
+        private static readonly nint NativeFieldInfoPtr_btnTrade;
+        private static readonly nint NativeFieldInfoPtr_txtName;
+        private static readonly nint NativeMethodInfoPtr_InitData_Public_Void_Int32_Int64_Int32_Int32_0;
     }
 }

@@ -112,12 +112,12 @@ namespace Il2Cpp
 			}
 		}
 
-		public unsafe global::Il2Cpp.ItemSlotUI itemSlotUI1
+		public unsafe global::ItemSlotUI itemSlotUI1
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((nint)((byte*)(this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(ItemPopupDoiVp.NativeFieldInfoPtr_itemSlotUI1)));
-				global::Il2Cpp.ItemSlotUI result;
+				global::ItemSlotUI result;
 				// A zero pointer means the slot was never assigned in the native object, so the
 				// getter returns null rather than wrapping it.
 				if (value == IntPtr.Zero)
@@ -128,7 +128,7 @@ namespace Il2Cpp
 				{
 					// The object pool returns a managed wrapper for the native pointer rather than
 					// building a new object every time.
-					result = Il2CppObjectPool.Get<global::Il2Cpp.ItemSlotUI>(value);
+					result = Il2CppObjectPool.Get<global::ItemSlotUI>(value);
 				}
 				return result;
 			}
@@ -142,19 +142,19 @@ namespace Il2Cpp
 			}
 		}
 
-		public unsafe global::Il2Cpp.ItemSlotUI itemSlotUI2
+		public unsafe global::ItemSlotUI itemSlotUI2
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)((nint)((byte*)(this.Pointer.ToPointer()) + (int)IL2CPP.il2cpp_field_get_offset(ItemPopupDoiVp.NativeFieldInfoPtr_itemSlotUI2)));
-				global::Il2Cpp.ItemSlotUI result;
+				global::ItemSlotUI result;
 				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<global::Il2Cpp.ItemSlotUI>(value);
+					result = Il2CppObjectPool.Get<global::ItemSlotUI>(value);
 				}
 				return result;
 			}
@@ -234,5 +234,17 @@ namespace Il2Cpp
 			ItemPopupDoiVp.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.ItemPopupDoiVp>.NativeClassPtr, 100671791);
 			ItemPopupDoiVp.NativeMethodInfoPtr__Onclick_Trade_b__9_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.ItemPopupDoiVp>.NativeClassPtr, 100671792);
 		}
+		private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Onclick_Trade_Private_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Onclick_Trade_b__9_0_Private_Void_0;
+		private static readonly nint NativeFieldInfoPtr_idManh;
+		private static readonly nint NativeFieldInfoPtr_idVp;
+		private static readonly nint NativeFieldInfoPtr_nameVP;
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI1;
+		private static readonly nint NativeFieldInfoPtr_itemSlotUI2;
+		private static readonly nint NativeFieldInfoPtr_btnTrade;
+		private static readonly nint NativeFieldInfoPtr_txtName;
+		private static readonly nint NativeMethodInfoPtr_InitData_Public_Void_Int32_Int64_Int32_0;
 	}
 }

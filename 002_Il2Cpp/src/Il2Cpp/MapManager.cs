@@ -113,6 +113,18 @@ public partial class MapManager : MonoBehaviour
     }
 
     /// <summary>
+    /// The map joined: keeps its GameManager, id and camera in the fields the native Init fills
+    /// (NativeMethodInfoPtr_Init_...), and marks whether the join brought a DauThan.
+    /// </summary>
+    public void Init(GameManager parent, int mapId, CameraFollow cameraMain, DataResponsePB.DauThanPB dauThan)
+    {
+        _parent = parent;
+        _mapId = mapId;
+        _cameraMain = cameraMain;
+        _dauThanActive = dauThan != null;
+    }
+
+    /// <summary>
     /// Static native method: no instance check is made and IntPtr.Zero is passed as the target.
     /// </summary>
     [CallerCount(1)]

@@ -225,7 +225,11 @@ public class NpcVisual : UnitRenderer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28752, XrefRangeEnd = 28762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Init([Optional] Il2CppReferenceArray<Il2CppSystem.Object> data)
+	public override void Init(params object[] data) => Init((Il2CppReferenceArray<Il2CppSystem.Object>)null);
+
+	protected override void ChangeType(object type, long skinId) { }
+
+	public unsafe void Init([Optional] Il2CppReferenceArray<Il2CppSystem.Object> data)
 	{
 		if (data == null)
 		{

@@ -184,7 +184,7 @@ public partial class PanelInfoCharacter : Panelbase
 				// the returned TargetUIInfo never reach the native field. There is no setter, so
 				// the struct can only be read from here.
 				IntPtr source = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass45_0.NativeFieldInfoPtr_data);
-				return new TargetUIInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TargetUIInfo>.NativeClassPtr, source));
+				return IL2CPP.PointerToValueGeneric<TargetUIInfo>(source, true, false);
 			}
 		}
 

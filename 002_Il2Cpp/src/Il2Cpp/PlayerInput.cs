@@ -166,7 +166,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The runtime returns value types boxed, so the struct is read from the unboxed
             // payload.
-            return *(Il2Cpp.FrameInput*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(global::FrameInput*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -618,7 +618,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
         nint exceptionPtr;
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.PlayerInput.NativeMethodInfoPtr_GetInput_Private_FrameInput_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-        return *(Il2Cpp.FrameInput*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        return *(global::FrameInput*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
     
     /// <summary>
@@ -735,6 +735,26 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.PlayerInput.NativeMethodInfoPtr_ApplyHeldInput_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
+
+    public unsafe void JoystickInput(UnityEngine.Vector2 direction)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exceptionPtr;
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&direction);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.PlayerInput.NativeMethodInfoPtr_JoystickInput_Public_Void_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
+    public unsafe void OnClickJump(bool set)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exceptionPtr;
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&set);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.PlayerInput.NativeMethodInfoPtr_OnClickJump_Public_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
     
     /// <summary>
     /// Creates a new native object, then runs its native constructor on it. Both steps are needed:
@@ -774,7 +794,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
             // not a fixed number.
             nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__myPlayer));
             nint objectPtr = *(nint*)fieldAddress;
-            Il2Cpp.MyPlayer result;
+            global::MyPlayer result;
             // An empty reference field is returned as null, not as a wrapper.
             if (objectPtr == 0)
             {
@@ -782,7 +802,7 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2Cpp.MyPlayer>(objectPtr);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MyPlayer>(objectPtr);
             }
             return result;
         }
@@ -806,11 +826,11 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
             nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__FrameInput_k__BackingField));
             // Returns a copy of the struct. To change a member, read it, modify the copy and
             // assign it back.
-            return *(Il2Cpp.FrameInput*)fieldAddress;
+            return *(global::FrameInput*)fieldAddress;
         }
         set
         {
-            *(Il2Cpp.FrameInput*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__FrameInput_k__BackingField)) = value;
+            *(global::FrameInput*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__FrameInput_k__BackingField)) = value;
         }
     }
     
@@ -836,11 +856,11 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
         get
         {
             nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__lastFrameInput));
-            return *(Il2Cpp.FrameInput*)fieldAddress;
+            return *(global::FrameInput*)fieldAddress;
         }
         set
         {
-            *(Il2Cpp.FrameInput*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__lastFrameInput)) = value;
+            *(global::FrameInput*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__lastFrameInput)) = value;
         }
     }
     
@@ -1378,14 +1398,14 @@ public partial class PlayerInput : UnityEngine.MonoBehaviour
         {
             nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2Cpp.PlayerInput.NativeFieldInfoPtr__mapSkill));
             nint objectPtr = *(nint*)fieldAddress;
-            Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties> result;
+            Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties> result;
             if (objectPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.SkillProperties>>(objectPtr);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, global::SkillProperties>>(objectPtr);
             }
             return result;
         }

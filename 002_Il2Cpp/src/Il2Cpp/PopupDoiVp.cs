@@ -389,5 +389,23 @@ public partial class PopupDoiVp : PopupBase
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
+        private static readonly nint NativeFieldInfoPtr_id;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ShowTrade_b__0_Internal_Boolean_jsonDoiVp_0;
+        private static readonly nint NativeMethodInfoPtr__ShowTrade_b__1_Internal_Boolean_jsonDoiVp_0;
     }
+    private static readonly nint NativeFieldInfoPtr_btnClose;
+    private static readonly nint NativeFieldInfoPtr_itemPopupDoiVpPrefabs;
+    private static readonly nint NativeFieldInfoPtr_itemPopupDoiVps;
+    private static readonly nint NativeFieldInfoPtr_contentScroll;
+    private static readonly nint NativeFieldInfoPtr_idSubItem;
+    private static readonly nint NativeFieldInfoPtr_nameSubItem;
+    private static readonly nint NativeFieldInfoPtr_txtCurentValue;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShowTrade_Public_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSlConLai_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -485,8 +485,18 @@ public partial class PopupUpgradeTiemNang : PopupBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* args = null;
-		// Only the parameterless virtual Show is bridged in this file.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void Show(int _type, long point)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception;
+		nint* args = stackalloc nint[2];
+		args[0] = (nint)(&_type);
+		args[1] = (nint)(&point);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

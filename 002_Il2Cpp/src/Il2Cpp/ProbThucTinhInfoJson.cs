@@ -77,4 +77,7 @@ public partial class ProbThucTinhInfoJson : Il2CppSystem.Object
 		NativeFieldInfoPtr_valueBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProbThucTinhInfoJson>.NativeClassPtr, "valueBuff");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProbThucTinhInfoJson>.NativeClassPtr, 100671261);
 	}
+	private static readonly nint NativeFieldInfoPtr_typeBuff;
+	private static readonly nint NativeFieldInfoPtr_valueBuff;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -65,7 +65,7 @@ public partial class QuaVip : PopupBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 147604L, XrefRangeEnd = 147611L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnVipDataReceived(Il2CppDataResponsePB.VipDataPB pb)
+	public unsafe void OnVipDataReceived(DataResponsePB.VipDataPB pb)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -219,4 +219,18 @@ public partial class QuaVip : PopupBase
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuaVip.NativeFieldInfoPtr_spawnedItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnVipDataReceived_Public_Void_VipDataPB_0;
+	private static readonly nint NativeMethodInfoPtr_GenerateItems_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr_vipItemPrefab;
+	private static readonly nint NativeFieldInfoPtr_contentParent;
+	private static readonly nint NativeFieldInfoPtr_currentThoiVang;
+	private static readonly nint NativeFieldInfoPtr_listDaNhan;
+	private static readonly nint NativeFieldInfoPtr_configs;
+	private static readonly nint NativeFieldInfoPtr_spawnedItems;
+	private static readonly nint NativeMethodInfoPtr_OnClickNhanQua_Private_Void_Int32_0;
 }

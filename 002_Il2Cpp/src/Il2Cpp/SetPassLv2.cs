@@ -83,6 +83,9 @@ public partial class SetPassLv2 : PopupBase
 			: base(pointer)
 		{
 		}
+		private static readonly nint NativeFieldInfoPtr_Mk;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__Onclick_ChangeMk_b__0_Internal_Void_0;
 	}
 
 	public unsafe TMP_InputField inputField_MK
@@ -410,4 +413,20 @@ public partial class SetPassLv2 : PopupBase
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_inputField_MK;
+	private static readonly nint NativeFieldInfoPtr_inputField_AcecpNewMk;
+	private static readonly nint NativeFieldInfoPtr_btnDoiMk;
+	private static readonly nint NativeFieldInfoPtr_btnClose;
+	private static readonly nint NativeFieldInfoPtr_btnDongY;
+	private static readonly nint NativeFieldInfoPtr_btnTuChoi;
+	private static readonly nint NativeFieldInfoPtr_objLuaChon;
+	private static readonly nint NativeFieldInfoPtr_objDangKy;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+	private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Onclick_ChangeMk_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowPopupLuaChon_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__Init_b__10_0_Private_Void_0;
 }

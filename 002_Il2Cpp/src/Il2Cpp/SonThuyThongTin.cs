@@ -299,5 +299,21 @@ public partial class SonThuyThongTin : PopupBase
             }
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__8_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+        private static readonly nint NativeFieldInfoPtr___9;
+        private static readonly nint NativeFieldInfoPtr___9__8_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__Init_b__8_0_Internal_Void_0;
     }
+    private static readonly nint NativeFieldInfoPtr_txtStatus;
+    private static readonly nint NativeFieldInfoPtr_txtTime;
+    private static readonly nint NativeFieldInfoPtr_itemSlotUI;
+    private static readonly nint NativeFieldInfoPtr_btnJoin;
+    private static readonly nint NativeFieldInfoPtr_timeCount;
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
+    private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Il2CppReferenceArray_1_Object_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -173,7 +173,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 145718, XrefRangeEnd = 145758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void UpdateGoiHoTro(global::Il2CppDataResponsePB.PhucLoiDataPB phucLoiDataPB)
+        public unsafe void UpdateGoiHoTro(global::DataResponsePB.PhucLoiDataPB phucLoiDataPB)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(phucLoiDataPB);

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppDataResponsePB;
 using Il2CppTMPro;
 using UnityEngine;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppTMPro;
 using UnityEngine;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

@@ -16,10 +16,10 @@ using UnityEngine.Networking;
 using Il2CppDataResponsePB;
 using System.Runtime.CompilerServices;
 using Object = Il2CppSystem.Object;
-using Array = Il2CppSystem.Array;
 using Delegate = Il2CppSystem.Delegate;
 using String = Il2CppSystem.String;
 using IntPtr = System.IntPtr;
+using DataResponsePB;
 
 namespace Il2Cpp
 {

@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Il2CppTypes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -80,4 +79,8 @@ public partial class TaiCheInfoJson : Il2CppSystem.Object
 			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaiCheInfoJson.NativeFieldInfoPtr_number)) = value;
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr_itemType;
+	private static readonly nint NativeFieldInfoPtr_targetType;
+	private static readonly nint NativeFieldInfoPtr_number;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -281,4 +281,22 @@ public partial class ThucTinhBuffCell : MonoBehaviour
 			*(int*)(void*)ptr = value;
 		}
 	}
+	private static readonly nint NativeMethodInfoPtr_get_TypeBuff_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_ValueBuff_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeFieldInfoPtr_NormalColor;
+	private static readonly nint NativeFieldInfoPtr_txt;
+	private static readonly nint NativeFieldInfoPtr_bg;
+	private static readonly nint NativeFieldInfoPtr_spriteActive;
+	private static readonly nint NativeFieldInfoPtr_spriteInactive;
+	private static readonly nint NativeFieldInfoPtr_bgSpine;
+	private static readonly nint NativeFieldInfoPtr_spineBgId;
+	private static readonly nint NativeFieldInfoPtr__TypeBuff_k__BackingField;
+	private static readonly nint NativeFieldInfoPtr__ValueBuff_k__BackingField;
+	private static readonly nint NativeMethodInfoPtr_set_TypeBuff_Private_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_ValueBuff_Private_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_Setup_Public_Void_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetHighlight_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ApplyBgSpine_Private_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_Matches_Public_Boolean_Int32_Int32_0;
 }

@@ -54,15 +54,15 @@ public class UnitEffectInfo : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe global::Il2Cpp.EffectType FxType
+	public unsafe global::Gameplay.GameplayEnum.EffectType FxType
 	{
 		get
 		{
-			return *(global::Il2Cpp.EffectType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxType));
+			return *(global::Gameplay.GameplayEnum.EffectType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxType));
 		}
 		set
 		{
-			*(global::Il2Cpp.EffectType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxType)) = value;
+			*(global::Gameplay.GameplayEnum.EffectType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxType)) = value;
 		}
 	}
 
@@ -97,12 +97,12 @@ public class UnitEffectInfo : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe global::Il2Cpp.EffectAbility _effect
+	public unsafe global::EffectAbility _effect
 	{
 		get
 		{
 			IntPtr value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effect));
-			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.EffectAbility>(value);
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::EffectAbility>(value);
 		}
 		set
 		{

@@ -107,4 +107,9 @@ public partial class jsonDoiVp : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+	private static readonly nint NativeFieldInfoPtr_itemSub;
+	private static readonly nint NativeFieldInfoPtr_itemType;
+	private static readonly nint NativeFieldInfoPtr_numberRequire;
+	private static readonly nint NativeFieldInfoPtr_numberReceive;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }
