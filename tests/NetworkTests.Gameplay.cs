@@ -25,7 +25,7 @@ public partial class NetworkTests
 		StartMenuManager menu = JoinGame(token);
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, "Hero1");
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Hero1"));
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Hero1") && ScreenTexts().Contains("Lv.1"));
 	}
 
 	/// <summary>

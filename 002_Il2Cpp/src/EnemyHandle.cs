@@ -86,14 +86,14 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         _parent = (Enemy)data[0];
         // This shares the list held by the enemy data, so the points added below also appear in
         // EnemyProperties.PosMove.
-        _posMove = _parent.EnemyProperties.PosMove;
+        _posMove = _parent.GetProperties().PosMove;
 
-        _spawnPos = _parent.EnemyProperties.PosSpawn;
+        _spawnPos = _parent.GetProperties().PosSpawn;
         _visual.Init(_parent);
-        ChangeVisual(_parent.EnemyProperties.SkinID);
+        ChangeVisual(_parent.GetProperties().SkinID);
         
         _transform = transform;
-        _transform.position = _parent.EnemyProperties.PosSpawn;
+        _transform.position = _parent.GetProperties().PosSpawn;
 
         // With no route, one point is added: ±10 to 19 on one or both axes, or (0,0).
         // Random.Range(int, int) excludes its upper bound.
@@ -135,7 +135,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         }
 
         // An enemy with no HP or element 0 can be neither clicked nor hit by colliders.
-        if (_parent.EnemyProperties.HeathPointCur == 0 || _parent.EnemyProperties.Element == 0)
+        if (_parent.GetProperties().HeathPointCur == 0 || _parent.GetProperties().Element == 0)
         {
             _onClickTarget.enabled = false;
             _col.enabled = false;
@@ -147,26 +147,26 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
     public virtual void Unselect()
     {
-        if (Player.Instance.EnemyHandle == this)
+        if (_onClickTarget != null)
         {
             _onClickTarget.Unselect();
-            ActiveVisual(false, _parent.EnemyProperties.TypeEnemy == TypeEnemy.BOSS);
+            ActiveVisual(false, _parent.GetProperties().TypeEnemy == TypeEnemy.BossEnemy);
         }
     }
 
     public long GetIdInMap()
     {
-        return _parent.EnemyProperties.IdInMap;
+        return _parent.GetProperties().IdInMap;
     }
     
     public long GetId()
     {
-        return _parent.EnemyProperties.IdType;
+        return _parent.GetProperties().IdType;
     }
 
     public virtual void Dispose()
     {
-        _parent.EnemyProperties.active = false;
+        _parent.GetProperties().active = false;
         if (_cancellationTokenSource != null)
         {
             _cancellationTokenSource.Cancel();
@@ -180,7 +180,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         
         // Cancellation comes first, so pending async work ends before the object is deactivated
         // 0.1 s later.
-        this.DelaySecond(0.1f, () =>
+        DOVirtual.DelayedCall(0.1f, () =>
         {
             gameObject.SetActive(false);
         });
@@ -214,7 +214,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         time = moveTime;
 
         // Luôn lấy vị trí hiện tại của GameObject làm vị trí bắt đầu
-        startPos = AppVar.Vector3ToVector2(transform.position);
+        startPos = (Vector2)transform.position;
 
         if (_posMove == null || _posMove.Count == 0)
         {
@@ -223,7 +223,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
             if (_parent != null)
             {
                 // With no route, the enemy stays where it is and its data gets a new empty list.
-                _parent.EnemyProperties.PosMove = new List<Vector2>();
+                _parent.GetProperties().PosMove = new List<Vector2>();
             }
             return;
         }
@@ -324,7 +324,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         }
 
         _visual.ActiveArrow(false);
-        ChangeVisual(_parent.EnemyProperties.SkinID, StateAnimEnemy.RUN);
+        ChangeVisual(_parent.GetProperties().SkinID, StateAnimEnemy.walk);
 
         if (_transform != null)
         {
@@ -336,7 +336,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         _visual.defaultLookAngle = Vector2.Dot(dir, Vector2.right) > 0 ? -135f : 45f;
 
         // A non-zero TypeMove advances the index again, cycling back to 0 past the last point.
-        var isIdle = _parent.EnemyProperties.TypeMove != 0;
+        var isIdle = _parent.GetProperties().TypeMove != 0;
         if (isIdle)
         {
             if (_posMove.Count != 0)
@@ -386,8 +386,6 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
     public virtual void HandleUseSkill(int idSkill)
     {
-        var posStart = AppVar.Vector3ToVector2(transform.position);
-        SkillHandle.Instance.DisplaySkill(this, posStart);
     }
 
     public virtual void HandleDie(UnityAction callBack)
@@ -417,7 +415,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
     private async void RunAnimDie(UnityAction callBack)
     {
-        PlayAnim(StateAnimEnemy.DIE, false);
+        PlayAnim(StateAnimEnemy.die, false);
         // This polls once per frame until the DIE animation finishes. When the token is cancelled
         // by Dispose, it returns without invoking the callback.
         while (true)
@@ -431,7 +429,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
                 return;
             }
 
-            if (_visual.IsFinishAnim(StateAnimEnemy.DIE))
+            if (_visual.IsFinishAnim(StateAnimEnemy.die))
             {
                 callBack?.Invoke();
                 break;
@@ -453,23 +451,28 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
         // A dead enemy or one with element 0 is not clickable. A boss is made clickable. Other
         // enemies keep their current state.
-        if (_parent.EnemyProperties.HeathPointCur <= 0)
+        if (_parent.GetProperties().HeathPointCur <= 0)
         {
             _onClickTarget.enabled = false;
             return;
         }
 
-        if (_parent.EnemyProperties.Element == 0)
+        if (_parent.GetProperties().Element == 0)
         {
             _onClickTarget.enabled = false;
             return;
         }
 
-        if (_parent.EnemyProperties.TypeEnemy == TypeEnemy.BOSS)
+        if (_parent.GetProperties().TypeEnemy == TypeEnemy.BossEnemy)
         {
             _onClickTarget.enabled = true;
             return;
         }
+    }
+
+    public EnemyProperties GetProperties()
+    {
+        return _parent.GetProperties();
     }
 
     public bool IsDie()
@@ -501,7 +504,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
     private bool IsWoodenDummy()
     {
         // Khúc Gỗ — skin 101.
-        return _parent != null && _parent.EnemyProperties.SkinID == 101;
+        return _parent != null && _parent.GetProperties().SkinID == 101;
     }
 
     private bool IsRockPlatform()
@@ -512,7 +515,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
             return false;
         }
 
-        return _parent.EnemyProperties.SkinID == RockPlatformSkinId;
+        return _parent.GetProperties().SkinID == RockPlatformSkinId;
     }
 
     private bool ShouldBlockKnockback()
@@ -529,8 +532,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         }
 
         // Skin 1/4 là enemy bàn/ghế đứng yên ở map tutorial.
-        return _parent.EnemyProperties.SkinID == 1 || _parent.EnemyProperties.SkinID == 4 ||
-               _parent.EnemyProperties.TypeEnemy == TypeEnemy.CHAIR;
+        return _parent.GetProperties().SkinID == 1 || _parent.GetProperties().SkinID == 4;
     }
 
     public void ApplyKnockback(Vector2 sourceWorldPos)
@@ -540,7 +542,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
             return;
         }
 
-        var pos = AppVar.Vector3ToVector2(_transform.position);
+        var pos = (Vector2)_transform.position;
         _knockbackDir = (pos - sourceWorldPos).normalized;
         // Normalizing a zero-length vector gives zero, for example when the source sits on the
         // enemy. In that case the push goes right.
@@ -551,8 +553,6 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
         // Each hit restarts the full distance rather than adding to what remains.
         _knockbackRemaining = knockbackDistance;
-        AppSound.Instance.PlaySE("se_sys_knockback", 0.8f);
-        AppVar.VibrateNow();
         TickKnockback();
     }
 
@@ -594,7 +594,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         if (_hasMapEdges || _posMove.Count <= 0)
         {
             // Dự đoán trước: nếu đẩy vào biên thì chỉ đẩy tới biên.
-            var pos = AppVar.Vector3ToVector2(_transform.position);
+            var pos = (Vector2)_transform.position;
 
             // Only x is clamped. With the right edge at 12, pos.x 11.9 and delta.x 0.16, the push
             // shrinks to 0.1.
@@ -613,7 +613,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
             var idx = _indexPos >= 0 ? _indexPos : _posMove.Count - 1;
             // The push is measured from the current waypoint, not from the transform. A first hit
             // outside layer 7 shortens it to the hit point.
-            var anchor = idx < 0 ? AppVar.Vector3ToVector2(_transform.position) : (Vector2)_posMove[idx];
+            var anchor = idx < 0 ? (Vector2)_transform.position : (Vector2)_posMove[idx];
             var next = anchor + delta;
             var direct = next - anchor;
             var normal = direct.normalized;
@@ -629,7 +629,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         if (_knockbackRemaining > 0.0f)
         {
             // The next tick comes one frame later until the distance is used up.
-            AppController.Instance.WaitFor(Time.deltaTime, TickKnockback);
+            DOVirtual.DelayedCall(Time.deltaTime, TickKnockback);
         }
     }
 
@@ -637,14 +637,14 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
     {
         if (_localPlayerTransform == null)
         {
-            var localPlayer = Player.Instance != null ? Player.Instance.Class : null;
+            var localPlayer = PlayerManager.Instance?.GetMyPlayer();
             if (localPlayer == null)
             {
                 return false;
             }
 
             // The player transform is cached on first successful lookup.
-            _localPlayerTransform = localPlayer.Transform;
+            _localPlayerTransform = localPlayer.transform;
         }
 
         if (_localPlayerTransform == null || _transform == null)
@@ -686,7 +686,7 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
 
     public long GetLevelEnemy()
     {
-        return _parent.EnemyProperties.EnemyLevel;
+        return _parent.GetProperties().EnemyLevel;
     }
 
     public void IEffect_Troi_ActiveEffect()

@@ -20,50 +20,55 @@ public class EnemyProperties
     public bool active;
     public int TypeMove;
 
+    /// <summary>
+    /// Set when the map's data is local to the client; the server's routes are used otherwise.
+    /// </summary>
+    public static bool UseLocalMap;
+
     public EnemyProperties(DataResponsePB.EnemyDataPB pb, DataResponsePB.EnemyInfoPB info, List<Vector2> posMove, float ratioStep)
     {
-        IdType = pb.enemyTypeId;
-        IdInMap = pb.idmap;
-        EnemyLevel = pb.level;
-        TypeEnemy = (TypeEnemy)pb.type;
-        EnemyName = pb.nameEnemy;
-        HeathPointMax = pb.hpMax;
-        HeathPointCur = pb.hpCurrent;
-        ManaPointMax = pb.mp;
+        IdType = pb.enemyId;
+        IdInMap = pb.idInMap;
+        EnemyLevel = info.Level;
+        TypeEnemy = (TypeEnemy)info.Type;
+        EnemyName = info.Name;
+        HeathPointMax = pb.maxHp;
+        HeathPointCur = pb.currentHP;
+        ManaPointMax = 0;
         // Mana starts at 0 whatever the packet holds.
         ManaPointCur = 0;
-        SkinID = pb.skinID;
-        PosSpawn = pb.position;
+        SkinID = info.spinId;
+        PosSpawn = new Vector2(pb.Cx, pb.Cy);
         PosMove = posMove;
-        Element = pb.element;
+        Element = pb.typeClass;
         RatioStep = ratioStep;
         TypeMove = pb.typeMove;
 
         // Only local map data replaces the posMove argument, with a breadth-first scan of
         // reachable grid points.
-        if (AppConst.UseLocal)
+        if (UseLocalMap)
         {
             // Data map local: quét BFS tìm các điểm tới được quanh spawn.
             var stepRange = new List<Vector2>();
-            var spanningVisited = new HashSet<Vector2I>();
-            stepRange.Add(AppVar.Vector3ToVector2(PosSpawn));
-            spanningVisited.Add(AppVec.ToVec2I(PosSpawn));
-            var check = new List<Vector2I>();
+            var spanningVisited = new HashSet<Vector2Int>();
+            stepRange.Add(PosSpawn);
+            spanningVisited.Add(Vector2Int.RoundToInt(PosSpawn));
+            var check = new List<Vector2Int>();
             // The zero offset lets the starting cell itself be tested and added.
-            check.Add(Vector2I.zero);
-            check.Add(Vector2I.up);
-            check.Add(Vector2I.down);
-            check.Add(Vector2I.left);
-            check.Add(Vector2I.right);
-            check.Add(new Vector2I(1, 1));
-            check.Add(new Vector2I(1, -1));
-            check.Add(new Vector2I(-1, 1));
-            check.Add(new Vector2I(-1, -1));
+            check.Add(Vector2Int.zero);
+            check.Add(Vector2Int.up);
+            check.Add(Vector2Int.down);
+            check.Add(Vector2Int.left);
+            check.Add(Vector2Int.right);
+            check.Add(new Vector2Int(1, 1));
+            check.Add(new Vector2Int(1, -1));
+            check.Add(new Vector2Int(-1, 1));
+            check.Add(new Vector2Int(-1, -1));
 
             // The starting cell is spawn / ratioStep rounded up. Spawn (2.5, -1.2) with step 0.5
             // gives (5, -2). ratioStep must be non-zero.
-            var start = new List<Vector2I>();
-            start.Add(new Vector2I(
+            var start = new List<Vector2Int>();
+            start.Add(new Vector2Int(
                 Mathf.CeilToInt(PosSpawn.x / ratioStep),
                 Mathf.CeilToInt(PosSpawn.y / ratioStep)
             ));
@@ -78,7 +83,7 @@ public class EnemyProperties
                 {
                     var target = curr + c;
                     var posTarget = new Vector2(ratioStep * target.x, ratioStep * target.y);
-                    var targetKey = new Vector2I(target.x, target.y);
+                    var targetKey = new Vector2Int(target.x, target.y);
                     if (spanningVisited.Contains(targetKey))
                     {
                         continue;
@@ -120,7 +125,7 @@ public class EnemyProperties
 
                     spanningVisited.Add(targetKey);
                     start.Add(target);
-                    stepRange.Add(AppVec.ToVector2(posTarget));
+                    stepRange.Add(posTarget);
 
                     if (stepRange.Count >= 300)
                     {

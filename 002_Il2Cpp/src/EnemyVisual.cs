@@ -68,11 +68,6 @@ public class EnemyVisual : UnitRenderer
 
     public override void Init(params object[] data)
     {
-        base.Init(data);
-
-        skeleton.skeletonDataAsset.AddStateCombo(StateAnimEnemy.Idle);
-        skeleton.skeletonDataAsset.AddStateCombo(StateAnimEnemy.Walk);
-
         // A reused instance may still hold handlers and a lock from its last life. Clear them
         // before any animation is played.
         UnsubscribeSpineAnimationCallbacks();
@@ -80,8 +75,7 @@ public class EnemyVisual : UnitRenderer
 
         BuildAtkAnimList();
 
-        skeleton.UpdateAnim("Idle_1", true);
-        skeleton.UpdateWalkAnim("Walk_1", true);
+        PlayAnim(StateAnimEnemy.idle, true);
 
         EnsureChatBubble();
 
@@ -102,41 +96,6 @@ public class EnemyVisual : UnitRenderer
             _textChat.color = textColor;
         }
 
-        if (_handle != null)
-        {
-            if (HanhTrangDebug.Settings != null && HanhTrangDebug.Settings.logEnemyDatabaseCheck)
-            {
-                Debug.Log($"[{HanhTrangDebug.Tag}][Enemy][intro] scanning EnemyDatabase for Enemy_{_idType} on Enemy|ActiveVisual ({gameObject.name})");
-                if (EnemyDatabase.Instance != null)
-                {
-                    if (EnemyDatabase.Instance.TryGetData(_idType, out var def))
-                    {
-                        string df = def.energyData != null ? def.energyData.ToString() : "null";
-                        Debug.Log($"[{HanhTrangDebug.Tag}][Enemy][intro] MapBatch enemyId maps to EnemyId/Enemy_id={_idType} id={def.id} energy_data={df} info={def.info}");
-                        Debug.Log($"[{HanhTrangDebug.Tag}][Enemy][intro] declared profileId={def.energyData} (Result_null only expected for non-Energy_N profile ids)");
-                    }
-                    else
-                    {
-                        string msg = $"[{HanhTrangDebug.Tag}][Enemy][intro] Enemy_{_idType} spawned on Enemy|ActiveVisual but EnemyDatabase.TryGetData returned false — no data row, no energy profile, or database not yet loaded.";
-                        if (EnemyDatabase.Instance.IsLoaded)
-                        {
-                            Debug.LogError($"{msg} EnemyDatabase.IsLoaded=true");
-                        }
-                        else
-                        {
-                            Debug.LogWarning($"{msg} EnemyDatabase.IsLoaded=false (load is async; row may appear after spawn)");
-                        }
-                    }
-                }
-                else
-                {
-                    Debug.LogError($"[{HanhTrangDebug.Tag}][Enemy][intro] EnemyDatabase.Instance missing while spawning Enemy_{_idType}");
-                }
-            }
-
-            _handle.LoadData(_idType, 0L);
-        }
-
         if (_selectArrow != null)
         {
             _selectArrow.gameObject.SetActive(false);
@@ -151,7 +110,6 @@ public class EnemyVisual : UnitRenderer
         // disposal.
         DG.Tweening.DOTween.Kill(this);
 
-        base.Dispose();
         _atkAnimList?.Clear();
         _skinId = 0;
         _atkToggle = 0;
@@ -213,8 +171,8 @@ public class EnemyVisual : UnitRenderer
             // Removes handlers before adding them, so repeated locks never fire the callbacks
             // twice.
             UnsubscribeSpineAnimationCallbacks();
-            skeleton.state.Start += OnAnimationStart;
-            skeleton.state.Complete += OnAnimationComplete;
+            _spine.state.Start += OnAnimationStart;
+            _spine.state.Complete += OnAnimationComplete;
         }
     }
 
@@ -229,21 +187,21 @@ public class EnemyVisual : UnitRenderer
         {
             // Clears the old tracks so the new clip does not blend with or queue behind the
             // previous one.
-            skeleton.ClearState();
+            _spine.ClearState();
 
-            TrackEntry entry = skeleton.state.SetAnimation(0, anim, loop);
+            TrackEntry entry = _spine.state.SetAnimation(0, anim, loop);
             // Frenezy loops on track 1 above the base clip. Track 1 is cleared in every other
             // case, so the overlay never outlives the state that set it.
-            bool hasFrenezy = skeleton.skeleton.Data.FindAnimation("Frenezy") != null &&
-                              (isBroly || state == StateAnimEnemy.Idle || state == StateAnimEnemy.Frenezy);
+            bool hasFrenezy = _spine.skeleton.Data.FindAnimation("Frenezy") != null &&
+                              (isBroly || state == StateAnimEnemy.idle);
 
             if (hasFrenezy)
             {
-                skeleton.state.SetAnimation(1, "Frenezy", true);
+                _spine.state.SetAnimation(1, "Frenezy", true);
             }
             else
             {
-                skeleton.state.ClearTrack(1);
+                _spine.state.ClearTrack(1);
             }
 
             // Each play of this enemy type starts its own run: 20 s later the skeleton stops for 5
@@ -258,7 +216,7 @@ public class EnemyVisual : UnitRenderer
             Debug.LogError($"Error playing animation ({state}): {ex.Message}\n{ex.StackTrace}");
         }
 
-        if (state == StateAnimEnemy.Jump && isBroly)
+        if (state == StateAnimEnemy.jump && isBroly)
         {
             JumpTeleport_Instance_Broly();
         }
@@ -271,7 +229,7 @@ public class EnemyVisual : UnitRenderer
     {
         var pos = transform.position;
         // Moves 3.5 units on x, the direction set by the sign of ScaleX. ScaleX < 0 gives +3.5.
-        if (skeleton.skeleton.ScaleX < 0f)
+        if (_spine.skeleton.ScaleX < 0f)
         {
             pos.x = pos.x + 3.5f;
         }
@@ -286,9 +244,9 @@ public class EnemyVisual : UnitRenderer
     public float GetDurationAnim(string nameAnim)
     {
         // Returns 0 for an unknown name or a missing skeleton, never throws.
-        if (string.IsNullOrEmpty(nameAnim) || skeleton == null || skeleton.skeleton == null) return 0f;
+        if (string.IsNullOrEmpty(nameAnim) || _spine == null || _spine.skeleton == null) return 0f;
 
-        var animationObject = skeleton.skeleton.Data.FindAnimation(nameAnim);
+        var animationObject = _spine.skeleton.Data.FindAnimation(nameAnim);
         if (animationObject != null)
         {
             return animationObject.Duration;
@@ -316,50 +274,14 @@ public class EnemyVisual : UnitRenderer
     /// </summary>
     private string ResolveEnemyAnim(string anim, StateAnimEnemy state)
     {
-        if (skeleton == null || skeleton.skeleton == null) return anim;
-        SkeletonData data = skeleton.skeleton.Data;
+        if (_spine == null || _spine.skeleton == null) return anim;
+        SkeletonData data = _spine.skeleton.Data;
 
         switch (state)
         {
-            case StateAnimEnemy.Dead:
-                return TryFindEnemyAnimation(data, "Dead_1", "Dead_source", "dead");
-            case StateAnimEnemy.Die:
+            case StateAnimEnemy.die:
                 return TryFindEnemyAnimation(data, "Die_1", "Die_source", "die");
-            case StateAnimEnemy.Frenezy:
-                return TryFindEnemyAnimation(data, "Frenezy", "frenezy");
-            case StateAnimEnemy.Win:
-            {
-                string n = TryFindEnemyAnimation(data, "Win_1", "Win_source", "win");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Skill_1", "Skill_source", "skill");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Walk_1", "Walk_source", "walk");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Skill:
-            {
-                string n = TryFindEnemyAnimation(data, "Skill_1", "Skill_source", "skill");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Skilll_1", "Skilll_source", "skilll");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Skul_1", "Skul_source", "skul");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Buff:
-            {
-                string n = TryFindEnemyAnimation(data, "Buff_1", "Buff_source", "buff");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Defend:
-            {
-                string n = TryFindEnemyAnimation(data, "Defend_1", "Defend_source", "defend");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Atk1:
+            case StateAnimEnemy.atk:
             {
                 string n = TryFindEnemyAnimation(data, "Atk_Basic_1", "Atk_Basic_1_source", "Atk_Basic_1_1", "Atk_Basic_1_0");
                 if (!string.IsNullOrEmpty(n)) return n;
@@ -367,39 +289,13 @@ public class EnemyVisual : UnitRenderer
                 if (!string.IsNullOrEmpty(n)) return n;
                 return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
             }
-            case StateAnimEnemy.Atk2:
-            {
-                string n = TryFindEnemyAnimation(data, "Atk_Basic_2");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Atk_1_2", "Atk_1_2_source", "Atk_1_2_1");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Atk_1_1", "Atk_1_source", "atk_1_1");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Atk3:
-            {
-                string n = TryFindEnemyAnimation(data, "Atk_Basic_3");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Atk_Basic_1_1", "Atk_Basic_1_2");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Run:
-            {
-                string n = TryFindEnemyAnimation(data, "Run_1", "Run_source", "run");
-                if (!string.IsNullOrEmpty(n)) return n;
-                n = TryFindEnemyAnimation(data, "Walk_1", "Walk_source", "walk");
-                if (!string.IsNullOrEmpty(n)) return n;
-                return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
-            }
-            case StateAnimEnemy.Walk:
+            case StateAnimEnemy.walk:
             {
                 string n = TryFindEnemyAnimation(data, "Walk_1", "Walk_source", "walk");
                 if (!string.IsNullOrEmpty(n)) return n;
                 return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
             }
-            case StateAnimEnemy.Jump:
+            case StateAnimEnemy.jump:
             {
                 string n = TryFindEnemyAnimation(data, "Jump_1", "Jump_source", "jump");
                 if (!string.IsNullOrEmpty(n)) return n;
@@ -407,7 +303,7 @@ public class EnemyVisual : UnitRenderer
                 if (!string.IsNullOrEmpty(n)) return n;
                 return TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle");
             }
-            case StateAnimEnemy.Idle:
+            case StateAnimEnemy.idle:
             default:
             {
                 string n = TryFindEnemyAnimation(data, "Idle_1", "Idle_source", "idle", "Iddle");
@@ -436,7 +332,7 @@ public class EnemyVisual : UnitRenderer
             // A failed lookup drops only that name, never the whole list.
             try
             {
-                var anim = skeleton.skeleton.Data.FindAnimation(name);
+                var anim = _spine.skeleton.Data.FindAnimation(name);
                 if (anim != null)
                 {
                     if (seen.Contains(name))
@@ -459,53 +355,23 @@ public class EnemyVisual : UnitRenderer
 
     protected override void ChangeType(object type, long skinID)
     {
-        base.ChangeType(type, skinID);
-
         // Waits one frame before rebuilding attacks and going to Idle, so it works on the skeleton
         // as it stands after the type change.
         StartCoroutine(WaitChangeAnim());
-
-        var myFriends = NpcUtilities.GetListFriend();
-        if (myFriends != null)
-        {
-            // Swaps ids between the force at Pos 0 and the force holding this visual's id.
-            // Example: this=7 and Pos 0=2 gives this=2, the Pos 0 force 7, the old holder of 7 now
-            // 2. DataClient is kept in step.
-            var myForces = myFriends.Find(force => force.Pos == 0);
-            if (myForces != null)
-            {
-                int myIdInMap = myForces.IdInMap;
-                if (_IdInMap != myIdInMap)
-                {
-                    foreach (var force in myFriends)
-                    {
-                        if (force.IdInMap == _IdInMap)
-                        {
-                            _IdInMap = myIdInMap;
-                            myForces.IdInMap = force.IdInMap;
-                            myForces.DataClient.IdInMap = force.IdInMap;
-                            force.IdInMap = myIdInMap;
-                            force.DataClient.IdInMap = myIdInMap;
-                            break;
-                        }
-                    }
-                }
-            }
-        }
     }
 
     private IEnumerator WaitChangeAnim()
     {
         yield return null;
         BuildAtkAnimList();
-        PlayAnim(StateAnimEnemy.Idle, true);
+        PlayAnim(StateAnimEnemy.idle, true);
     }
 
     private void UnsubscribeSpineAnimationCallbacks()
     {
-        if (skeleton == null || skeleton.state == null) return;
-        skeleton.state.Start -= OnAnimationStart;
-        skeleton.state.Complete -= OnAnimationComplete;
+        if (_spine == null || _spine.state == null) return;
+        _spine.state.Start -= OnAnimationStart;
+        _spine.state.Complete -= OnAnimationComplete;
     }
 
     private void ClearCombatAnimationLock()
@@ -524,7 +390,7 @@ public class EnemyVisual : UnitRenderer
     private static bool IsLockableState(StateAnimEnemy state, bool loop)
     {
         // Looping clips never lock, because they give no single completion to release on.
-        return state != StateAnimEnemy.Idle && state != StateAnimEnemy.Walk && !loop;
+        return state != StateAnimEnemy.idle && state != StateAnimEnemy.walk && !loop;
     }
 
     private static bool ShouldLockAfterPlay(StateAnimEnemy state, bool loop, string resolvedAnimName)
@@ -609,41 +475,92 @@ public class EnemyVisual : UnitRenderer
     private IEnumerator FreezeAnimation(float delay, float timeFreeze, float timeScaleOrigin)
     {
         yield return new WaitForSeconds(delay);
-        skeleton.timeScale = 0f;
+        _spine.timeScale = 0f;
         yield return new WaitForSeconds(timeFreeze);
-        skeleton.timeScale = timeScaleOrigin;
+        _spine.timeScale = timeScaleOrigin;
         ActionFreezeAnim = null;
+    }
+
+    /// <summary>
+    /// The angle the handle sets from its walking direction: -135 facing right, 45 facing left.
+    /// </summary>
+    public float defaultLookAngle;
+
+    public void ActiveArrow(bool set)
+    {
+        if (_selectArrow != null)
+        {
+            _selectArrow.gameObject.SetActive(set);
+        }
+    }
+
+    /// <summary>
+    /// True once the clip of the state on track 0 has played to its end (or nothing plays there).
+    /// </summary>
+    public bool IsFinishAnim(StateAnimEnemy state)
+    {
+        if (_spine == null || _spine.state == null) return true;
+        TrackEntry entry = _spine.state.GetCurrent(0);
+        return entry == null || entry.Animation == null || entry.Animation.Name != ResolveEnemyAnim(null, state) || entry.IsComplete;
+    }
+
+    /// <summary>
+    /// scaleSet is the visual's x scale after the change.
+    /// </summary>
+    public void ChangeVisual(bool set, int skinId, out float scaleSet)
+    {
+        _skinId = skinId;
+        ActiveVisual(set);
+        ChangeType(set, skinId);
+        scaleSet = transform.localScale.x;
+    }
+
+    public void IEffect_Troi_ActiveEffect()
+    {
+    }
+
+    public void IEffect_Troi_UnActiveEffect()
+    {
+    }
+
+    private static void DisableSkeletonRenderer(SkeletonAnimation fx)
+    {
+        Renderer renderer = fx != null ? fx.GetComponent<Renderer>() : null;
+        if (renderer != null)
+        {
+            renderer.enabled = false;
+        }
     }
 
     public void HandleHit()
     {
-        if (skeleton == null || skeleton.skeleton == null) return;
+        if (_spine == null || _spine.skeleton == null) return;
 
         // Kills the previous reset first, so a quick second hit restarts the 0.1 s red flash and
         // an older callback cannot turn it white early.
         DOTween.Kill(this);
-        skeleton.skeleton.SetColor(Color.red);
+        _spine.skeleton.SetColor(Color.red);
         DOVirtual.DelayedCall(0.1f, () =>
         {
-            if (skeleton != null && skeleton.skeleton != null)
+            if (_spine != null && _spine.skeleton != null)
             {
-                skeleton.skeleton.SetColor(Color.white);
+                _spine.skeleton.SetColor(Color.white);
             }
         }).SetId(this);
     }
 
     public void ActiveVisual(bool isShow)
     {
-        if (_visualParent != null)
+        if (_spineParent != null)
         {
-            _visualParent.gameObject.SetActive(isShow);
+            _spineParent.gameObject.SetActive(isShow);
         }
     }
 
     public Transform GetTransformVisual()
     {
         // Falls back to the root transform when there is no visual parent.
-        return _visualParent != null ? _visualParent.transform : transform;
+        return _spineParent != null ? _spineParent.transform : transform;
     }
 
     public Transform GetTransform()

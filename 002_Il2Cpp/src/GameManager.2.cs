@@ -35,6 +35,7 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
 {
     _dataLoginTemp = pb;
     if (pb == null) return;
+    _myInventory = new MyInventory(this, pb.Bag);
     lienKetTaiKhoan = pb.lienKetTaiKhoan;
     timeItemUsedsTemp = pb.timeItemUseds;
     _vipData = pb.vipData;

@@ -198,6 +198,10 @@ public partial class GameManager : Singleton<GameManager>
     public string GetMyName() { return _dataLoginTemp.dataMain.Name; }
     public TypeCharacter GetMyCharacter() { return (TypeCharacter)_dataLoginTemp.dataMain.Type; }
     public long GetMyFakeId() { return _dataLoginTemp.dataMain.idShow; }
+    /// <summary>
+    /// The gold the inventory holds (MyInventory.MoneyGold).
+    /// </summary>
+    public long GetMyGold() { return _myInventory.MoneyGold; }
 
     private UnityEvent<HoaHongDataPB> _updateDataHoaHong;
     public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)

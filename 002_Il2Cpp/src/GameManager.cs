@@ -298,6 +298,10 @@ public partial class GameManager : Singleton<GameManager>
     [SerializeField] private SettingManager _setting;
     private UnityAction<bool> _subStopAuto;
     private UnityAction<bool> _subShowPetGlobal;
+    /// <summary>
+    /// Whether pets are shown on the map; PetManager sets it when the global pet display is switched.
+    /// </summary>
+    public bool ShowPetScreen;
     private MissionDailyData _missionDaily;
     private int _slNVDaXong;
 

@@ -21,23 +21,19 @@ public class ItemDiemDanh : EnhancedScrollerCellView
     private DiemDanhJson DiemDanh_Json;
 
     /// <summary>
-    /// Runs once per cell object and uses the id held at that moment.
+    /// Runs once per cell object: the collect button claims the day's gift.
     /// </summary>
     void Start()
     {
-        if (System.Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id) != null)
-        {
-            btnCollect.onClick.RemoveAllListeners();
-            tipDatabase.Instance.ShowBill(System.Enum.GetValues(typeof(PlayerCloudManager.UserInfo)).GetValue(id).ToString(),
-                btnCollect);
-        }
+        btnCollect.onClick.RemoveAllListeners();
+        btnCollect.onClick.AddListener(OnClick_Get);
     }
 
     public void SetData(DiemDanhJson _DiemDanhJson, int dayCollect = 0, bool isColected = false)
     {
         id = _DiemDanhJson.id;
         // The icon key comes from the day, e.g. day 3 gives 831.
-        var sp = BaseAssetsIcon.GetInstance().GetSpriteTorquePrefab(id * 10 + 801);
+        var sp = UtilityCode.GetIconItem(id * 10 + 801);
         icon.sprite = sp;
         switch (id)
         {

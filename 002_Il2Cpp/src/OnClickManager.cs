@@ -76,7 +76,7 @@ public partial class OnClickManager
                 // Must be non-null before this is called, because both branches iterate it.
                 foreach (var item in _listCheckAround)
                 {
-                    if (item._IdTarget == newIdTarget)
+                    if (item.TargetId == newIdTarget)
                     {
                         if (_idTargetLastSelecting != id)
                         {
@@ -97,7 +97,7 @@ public partial class OnClickManager
                 long newId = FindIdTarget(_listCheckAround);
                 foreach (var item in _listCheckAround)
                 {
-                    if (item._IdTarget == newId)
+                    if (item.TargetId == newId)
                     {
                         _infoTargetCurrent = item.AndDataPlayer();
                         break;
@@ -114,7 +114,7 @@ public partial class OnClickManager
             {
                 foreach (var item in _listCheckAround)
                 {
-                    if (item._IdTarget == newIdTarget)
+                    if (item.TargetId == newIdTarget)
                     {
                         _idTargetLastSelecting = id;
                         _idTargetSelecting = id;
@@ -130,7 +130,7 @@ public partial class OnClickManager
                 long newId = FindIdTarget(_listCheckAround);
                 foreach (var item in _listCheckAround)
                 {
-                    if (item._IdTarget == newId)
+                    if (item.TargetId == newId)
                     {
                         _infoTargetCurrent = item.AndDataEnemy();
                         break;
@@ -193,7 +193,7 @@ public partial class OnClickManager
     {
         if (_onClickCurrent != null)
         {
-            switch (_onClickCurrent.TypeTargetCurrent())
+            switch (_onClickCurrent.TypeClickTarget)
             {
                 case TypeTarget.Player:
 
@@ -201,9 +201,7 @@ public partial class OnClickManager
                 case TypeTarget.Enemy:
 
                     break;
-                case TypeTarget.UeThu:
                 case TypeTarget.UeTho:
-                case TypeTarget.Boss:
 
                     break;
                 default:
@@ -249,7 +247,7 @@ public partial class OnClickManager
     {
         if (_onClickCurrent != null)
         {
-            return _onClickCurrent.ReturnTransform();
+            return _onClickCurrent.transform;
         }
         return null;
     }
@@ -301,12 +299,20 @@ public partial class OnClickManager
 
     }
 
+    /// <summary>
+    /// The first target around, or -1 when there is none.
+    /// </summary>
+    private long FindIdTarget(List<OnClickTarget> listAround)
+    {
+        return listAround != null && listAround.Count > 0 ? listAround[0].TargetId : -1;
+    }
+
     private void OnClickSelectTarget(TargetUIInfo data, long id)
     {
         // The client's own player is never reported, so listeners are not invoked for it.
         if (data.TypeTarget == TypeTarget.Player)
         {
-            if (_playerManager.ClientPlayerId == id)
+            if (_playerManager.GetMyPlayer()?.GetPlayerID() == id)
                 return;
         }
         _actionTargetSelect?.Invoke(data);

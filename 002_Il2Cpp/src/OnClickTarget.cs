@@ -58,17 +58,6 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	public void OnPointerEnter(PointerEventData eventData)
 	{
-		// Hover cursor shows only for enemies that EnemyIsDie reports true for, and never for the
-		// local unit.
-		if (!GameController.GameNotWatchAds && !_isMe && TypeClickTarget == TypeTarget.ENEMY && EnemyIsDie())
-		{
-			Physics2DRaycaster component = PlayController.Instance.MainCamera.GetComponent<Physics2DRaycaster>();
-			if (ListClickTarget.Count > 0)
-			{
-				PlayController.Instance.C01(component);
-			}
-			PlayController.Instance.m0.Mouse(PlayController.OBj.CurosrMain);
-		}
 	}
 
 	public void OnPointerClick(PointerEventData eventData)
@@ -78,7 +67,6 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	public void OnClick()
 	{
-		if (!GameController.GameNotWatchAds)
 		{
 			// Selection visuals toggle before the _isMe check, so the own unit still shows as
 			// selected.
@@ -105,7 +93,6 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		PlayController.Instance.m0.Mouse(PlayController.OBj.CursorDefault);
 	}
 
 	public void Init(UnityEngine.Events.UnityAction call, long id)
@@ -120,24 +107,19 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 			_callback += call;
 		}
 		TargetId = id;
-		// In this mode the type and list registration are skipped, so the previous type stays.
-		if (GameController.GameNotWatchAds)
+		if (GetComponentInParent<PlayerHandler>() != null)
 		{
-			return;
+			TypeClickTarget = TypeTarget.Player;
 		}
-		if (GetComponent<Player>() != null)
+		else if (GetComponentInParent<EnemyHandle>() != null)
 		{
-			TypeClickTarget = TypeTarget.PLAYER;
-		}
-		else if (GetComponent<Enemy>() != null)
-		{
-			TypeClickTarget = TypeTarget.ENEMY;
+			TypeClickTarget = TypeTarget.Enemy;
 		}
 		else
 		{
-			TypeClickTarget = TypeTarget.NPC;
+			TypeClickTarget = TypeTarget.UeTho;
 		}
-		if (TypeClickTarget == TypeTarget.ENEMY)
+		if (TypeClickTarget == TypeTarget.Enemy)
 		{
 			// Enemy hit area is forced to a fixed 3 by 8.5 box.
 			GetComponent<BoxCollider2D>().size = new Vector2(3f, 8.5f);
@@ -155,12 +137,28 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 		_isSelected = false;
 		IsMyUeTho = false;
 		TargetId = 0L;
-		TypeClickTarget = TypeTarget.NULL;
+		TypeClickTarget = TypeTarget.None;
 		_callback = null;
 		if (ListClickTarget.Contains(this))
 		{
 			ListClickTarget.Remove(this);
 		}
+	}
+
+	public void FocusIn() => ActiveSelectVisual(true);
+
+	public void FocusOff() => ActiveSelectVisual(false);
+
+	public TargetUIInfo AndDataPlayer()
+	{
+		PlayerProperties pp = PlayerManager.Instance?.GetPlayerById(TargetId)?.GetProperties();
+		return pp == null ? new TargetUIInfo { Id = TargetId, TypeTarget = TypeTarget.Player } : new TargetUIInfo { Id = TargetId, TypeTarget = TypeTarget.Player, TargetName = pp.PlayerName, CurrentHp = pp.HeathPointCur, MaxHp = pp.HeathPointMax, Level = pp.PlayerLevel };
+	}
+
+	public TargetUIInfo AndDataEnemy()
+	{
+		EnemyProperties ep = GetComponentInParent<EnemyHandle>()?.GetProperties();
+		return ep == null ? new TargetUIInfo { Id = TargetId, TypeTarget = TypeTarget.Enemy } : new TargetUIInfo { Id = TargetId, TypeTarget = TypeTarget.Enemy, TargetName = ep.EnemyName, CurrentHp = ep.HeathPointCur, MaxHp = ep.HeathPointMax, Level = ep.EnemyLevel };
 	}
 
 	public void SetMyUeTho(bool isMe)
@@ -186,38 +184,38 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 	}
 
 	/// <summary>
-	/// Returns a power value; 0 when the unit is not found. Types other than player and enemy
-	/// report the local player's power.
+	/// Returns a level; 0 when the unit is not found. Types other than player and enemy report the
+	/// local player's level.
 	/// </summary>
 	public long GetLevelTarget()
 	{
 		int num = 0;
 		switch (TypeClickTarget)
 		{
-		case TypeTarget.PLAYER:
+		case TypeTarget.Player:
 		{
-			Hero hero = Hero.Get(TargetId, BattleManager.Instance?.bq());
+			Player hero = PlayerManager.Instance?.GetPlayerById(TargetId);
 			if (hero != null)
 			{
-				num = hero._power;
+				num = (int)hero.GetProperties().PlayerLevel;
 			}
 			break;
 		}
-		case TypeTarget.ENEMY:
+		case TypeTarget.Enemy:
 		{
-			Enemy enemy = Enemy.Get(TargetId, BattleManager.Instance?.bq());
+			EnemyHandle enemy = GetComponentInParent<EnemyHandle>();
 			if (enemy != null)
 			{
-				num = enemy._power;
+				num = (int)enemy.GetLevelEnemy();
 			}
 			break;
 		}
 		default:
 		{
-			PlayerProperties playerProperties = ModelManager.Instance.Get_PlayerProperties_V2();
+			PlayerProperties playerProperties = PlayerManager.Instance?.GetMyPlayer()?.GetProperties();
 			if (playerProperties != null)
 			{
-				num = playerProperties.Power;
+				num = (int)playerProperties.PlayerLevel;
 			}
 			break;
 		}
@@ -230,29 +228,29 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 	/// </summary>
 	public long GetEnemyId()
 	{
-		if (TypeClickTarget != TypeTarget.ENEMY)
+		if (TypeClickTarget != TypeTarget.Enemy)
 		{
 			return -1L;
 		}
-		Enemy enemy = Enemy.Get(TargetId, BattleManager.Instance?.bq());
+		EnemyHandle enemy = GetComponentInParent<EnemyHandle>();
 		if (enemy == null)
 		{
 			return 0L;
 		}
-		return enemy.EnemyID;
+		return enemy.GetId();
 	}
 
 	public bool EnemyIsDie()
 	{
-		if (TypeClickTarget != TypeTarget.ENEMY)
+		if (TypeClickTarget != TypeTarget.Enemy)
 		{
 			return false;
 		}
-		Enemy enemy = Enemy.Get(TargetId, BattleManager.Instance?.bq());
+		EnemyHandle enemy = GetComponentInParent<EnemyHandle>();
 		if (enemy == null)
 		{
 			return false;
 		}
-		return enemy._data != null;
+		return enemy.IsDie();
 	}
 }

@@ -27,11 +27,12 @@ public class PanelCanvasInfoFreze : Panelbase
 
     public override void Init()
     {
+        GetPanelMiniMap()?.Init();
     }
 
     public override void Dispose()
     {
-
+        GetPanelMiniMap()?.Dispose();
     }
 
     /// <summary>

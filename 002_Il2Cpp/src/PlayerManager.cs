@@ -285,7 +285,7 @@ public class PlayerManager : List<Player>
         var player = GetPlayerById(playerId);
         if (player != null)
         {
-            if (_parent.GetPartyInfo().Friends.Exists(f => f.PlayerId == player.Properties.PlayerID))
+            if (_parent.GetPartyInfo()?.Friends.Exists(f => f.PlayerId == player.Properties.PlayerID) == true)
             {
                 Debug.LogWarning("======================== Warning remove team member!");
             }

@@ -10,69 +10,46 @@ using UnityEngine.UI;
 
 public class PopupTrade : PopupBase
 {
-    /// <summary>
-    /// Action buttons on stackable offer slots are cleared before the popup closes. actOpen is
-    /// reset only after base.Close.
-    /// </summary>
     public override void Close()
     {
-        List<ItemSlotUI> listItemTrade = new List<ItemSlotUI>();
-        listItemTrade.AddRange(myInv);
-        listItemTrade.AddRange(targetInv);
-        for (int i = 0; i < listItemTrade.Count; i++)
-        {
-            StackableItemSlotUI itemslot = listItemTrade[i] as StackableItemSlotUI;
-            if (itemslot != null) itemslot.Clearactionbutton();
-        }
-        uiManager.popups[3].Hide();
         base.Close();
-        actOpen = false;
     }
 
     public override void Dispose()
     {
-        // Equip slots in both offers and in the bag are disposed, then the InventoryManager is
-        // disposed. That manager is looked up on npLayeredObject first and then in its children.
-        duration = true;
+        // Equip slots in both offers and in the bag are disposed.
         List<ItemSlotUI> listItemTrade = new List<ItemSlotUI>();
         listItemTrade.AddRange(myInv);
         listItemTrade.AddRange(targetInv);
         for (int i = 0; i < listItemTrade.Count; i++)
         {
-            if (listItemTrade[i] as EquipItemSlotUI)
+            if (listItemTrade[i].IsEquip)
             {
-                EquipItemSlotUI item = listItemTrade[i] as EquipItemSlotUI;
-                item.Dispose();
+                listItemTrade[i].Dispose();
             }
         }
 
         for (int i = 0; i < myBag.Count; i++)
         {
-            if (myBag[i] as EquipItemSlotUI)
+            if (myBag[i].IsEquip)
             {
-                EquipItemSlotUI item = myBag[i] as EquipItemSlotUI;
-                item.Dispose();
+                myBag[i].Dispose();
             }
         }
-        InventoryManager _instance = uiManager.npLayeredObject.GetComponent<InventoryManager>();
-        if (_instance == null) _instance = uiManager.npLayeredObject.GetComponentInChildren<InventoryManager>();
-        _instance.Equipbutton = null;
-        _instance.Dispose();
         base.Dispose();
     }
 
     public override void Show()
     {
-        Show(new[] { PlayerProperty.Get(), PlayerProperty.Get() });
-        var Data = InventoryManager.DataSlots;
-        UpdateListInBag(Data);
+        PlayerProperties me = PlayerManager.Instance.GetMyPlayer().Properties;
+        Show(new[] { me, me });
+        // The bag is filled by UpdateListInBag when the bag info arrives.
         // Both tab buttons start clickable, and the bag panel is restored to full scale and moved
         // behind its siblings.
         btnActiveHanhTrang.image.raycastTarget = true;
         btnActiveTrade.image.raycastTarget = true;
         contentBag.parent.parent.parent.localScale = Vector3.one;
         contentBag.parent.parent.parent.SetAsFirstSibling();
-        tweenUI.Show();
 
         base.Show();
         
@@ -84,19 +61,16 @@ public class PopupTrade : PopupBase
         timeTrade.gameObject.SetActive(false);
         TabTrade.gameObject.SetActive(true);
         TabHanhTrang.gameObject.SetActive(false);
-        // Equip slots in this player's offer get duration set when the popup opens.
+        // Equip slots in this player's offer take clicks when the popup opens.
         foreach (ItemSlotUI eachSlot in myInv)
         {
-            EquipItemSlotUI eq = eachSlot as EquipItemSlotUI;
-            if (eq != null)
+            if (eachSlot.IsEquip)
             {
-                eq = eachSlot as EquipItemSlotUI;
-                eq.duration = true;
+                eachSlot.thisBtn.interactable = true;
             }
         }
 
-
-
+        duration = true;
         timeTrade.gameObject.SetActive(true);
     }
 
@@ -125,10 +99,11 @@ public class PopupTrade : PopupBase
     private long myId = 0, targetId = 0;
     private Coroutine waitAcceptCoroutine;
     private bool canAcceptTrade = false;
+    private bool duration;
     #endregion
     #region FixProblem
     /// <summary>
-    /// Trade countdown. It runs only while the timer text is active and duration is set, and it
+    /// Trade countdown. It runs only while the timer text is active and the trade is open, and it
     /// closes the popup once the time reaches zero. The display truncates, so 29.98 seconds left
     /// shows as "29".
     /// </summary>
@@ -138,7 +113,7 @@ public class PopupTrade : PopupBase
         if (!duration) return;
         if (timeTradevalue <= 0.0f)
         {
-            uiManager.ClosePopup();
+            Close();
             return;
         }
         timeTradevalue -= Time.fixedDeltaTime;
@@ -158,16 +133,15 @@ public class PopupTrade : PopupBase
         yield return new WaitForSeconds(5f);
         canAcceptTrade = true;
         System.GC.Collect();
-        Resources.UnloadUnusedAssets().WithCancellation(base.cancel_task.Token);
-        GameDataStorage.tryCatchUnLoadAssetBundle();
+        Resources.UnloadUnusedAssets();
 
         btnAccecpTrade.image.raycastTarget = canAcceptTrade;
     }
 
     /// <summary>
-    /// Sends this player's gold offer to the server. Negative input is reset to 0, and input above
-    /// the player's Coin is clamped to Coin. A message goes out only when the value changes, so
-    /// with 500 coin, typing 800 twice sends 500 once.
+    /// Keeps this player's gold offer and shows it. Negative input is reset to 0, and input above
+    /// the player's gold is clamped to it. The offer changes only when the value changes, so
+    /// with 500 gold, typing 800 twice sets 500 once.
     /// </summary>
     public void SendVang(string txt)
     {
@@ -179,23 +153,21 @@ public class PopupTrade : PopupBase
         {
             inputVang.text = null;
             VangsValue = 0;
-            var data = new SetCoind_In_Trade_AddCoinSender() { coin_in_trade  = 0 };
-            _main.mainController.tradeController.Encoder(data);
+            Vangs[0].text = VangsValue.ToString();
             return;
         }
-        if(input > PlayerProperty.Get().Coin)
+        long gold = GameManager.Instance.GetMyGold();
+        if(input > gold)
         {
-            inputVang.text = PlayerProperty.Get().Coin.ToString();
-            if (VangsValue == (long)PlayerProperty.Get().Coin) return;
-            VangsValue = (long)PlayerProperty.Get().Coin;
-            var data = new SetCoind_In_Trade_AddCoinSender() { coin_in_trade = (long)PlayerProperty.Get().Coin };
-            _main.mainController.tradeController.Encoder(data);
+            inputVang.text = gold.ToString();
+            if (VangsValue == gold) return;
+            VangsValue = gold;
+            Vangs[0].text = VangsValue.ToString();
             return;
         }
         if (VangsValue == input) return;
         VangsValue = input;
-        var data1 = new SetCoind_In_Trade_AddCoinSender() { coin_in_trade = input };
-        _main.mainController.tradeController.Encoder(data1);
+        Vangs[0].text = VangsValue.ToString();
     }
 
     //update item
@@ -204,11 +176,10 @@ public class PopupTrade : PopupBase
         List<long> Id = new List<long>();
         foreach (var item in myInv)
         {
-            EquipItemSlotUI eq = item as EquipItemSlotUI;
-            if (eq != null)
+            if (item.IsEquip)
             {
-                if (eq.IsEmpty) continue;
-                Id.Add(eq._Equip_id);
+                if (item.IdItem == 0) continue;
+                Id.Add(item.IdItem);
             }
         }
         return Id;
@@ -223,11 +194,10 @@ public class PopupTrade : PopupBase
         Dictionary<int, long> Id = new Dictionary<int, long>();
         foreach (var item in myInv)
         { 
-            StackableItemSlotUI item1 = item as StackableItemSlotUI;
             {
-                if (item1 == null) continue;
-                if (item1.IsEmpty) continue;
-                Id[item1.item_id] = item1.value;
+                if (item.IsEquip) continue;
+                if (item.IdItem == 0) continue;
+                Id[(int)item.IdItem] = item.valueCount;
             }
         }
         return Id;
@@ -253,10 +223,10 @@ public class PopupTrade : PopupBase
             Debug.Log("playerProperties " + string.Format("[HandleMessage] receive  {0}", playerProperties[i]));
             // Offer slots are found by GameObject name, and only when the player's Id matches myId
             // or targetId.
-            if (playerProperties[i].Id == myId) myInv = GetComponentsInChildren<ItemSlotUI>().Where(t => t.gameObject.name == "Myitems").ToList();          ;
-            if (playerProperties[i].Id == targetId) targetInv = GetComponentsInChildren<ItemSlotUI>().Where(t => t.gameObject.name == "Targetitems").ToList();
-            names[i].text = playerProperties[i].ShortName;
-            Levels[i].text = "LvL " + playerProperties[i].Level.ToString();
+            if (playerProperties[i].PlayerID == myId) myInv = GetComponentsInChildren<ItemSlotUI>().Where(t => t.gameObject.name == "Myitems").ToList();          ;
+            if (playerProperties[i].PlayerID == targetId) targetInv = GetComponentsInChildren<ItemSlotUI>().Where(t => t.gameObject.name == "Targetitems").ToList();
+            names[i].text = playerProperties[i].PlayerName;
+            Levels[i].text = "LvL " + playerProperties[i].PlayerLevel.ToString();
             Vangs[i].text = "0";
         }
     }
@@ -265,7 +235,7 @@ public class PopupTrade : PopupBase
 
     /// <summary>
     /// Step 0 starts the accept delay, 1 shows the target's lock, 2 cancels the pending delay and
-    /// sends status 2, and 3 broadcasts.
+    /// withdraws the confirmation, and 3 confirms the trade.
     /// </summary>
     public void ActionTrade(int Step)
     {
@@ -283,11 +253,10 @@ public class PopupTrade : PopupBase
                     StopCoroutine(waitAcceptCoroutine);
                 }
                 waitAcceptCoroutine = null;
-                var data = new SetTradeStatusConfirm_In_TradeSender() { acceptConfirmTrade = 2 };
-                _main.mainController.tradeController.Encoder(data);
+                Network.SendMsgUtils.HuyConfirmTradeItem();
                 break;
             case 3:
-                BroadcastTrade();
+                Onclick_Trade();
                 break;
             default:
                 Debug.LogError("Error");
@@ -319,50 +288,28 @@ public class PopupTrade : PopupBase
     //khoa trade
     public void OnClick_LockTrade()
     {
+        // A locked offer takes no more clicks, in the offer or in the bag.
         foreach (ItemSlotUI item in myInv)
         {
-            EquipItemSlotUI eqmyinv = item as EquipItemSlotUI;
-            if (eqmyinv != null)
-            {
-                eqmyinv.duration = false;
-            }
-            else
-            {
-                StackableItemSlotUI btunmy = item as StackableItemSlotUI;
-                if (btunmy != null)
-                {
-                    btunmy.duration = false;
-                }
-            }
+            item.thisBtn.interactable = false;
         }
         foreach (ItemSlotUI eachSlot in myBag)
         {
-            EquipItemSlotUI eq = eachSlot as EquipItemSlotUI;
-            if (eq != null)
-            {
-                eq.duration = false;
-            }
-            else
-            {
-                StackableItemSlotUI btun = eachSlot as StackableItemSlotUI;
-                if (btun != null)
-                {
-                    btun.duration = false;
-                }
-            }
+            eachSlot.thisBtn.interactable = false;
         }
-        scRollViewBag.gameObject.SetActive(false);
-        _main.mainController.tradeController.Encoder(new SetTradeStatusConfirm_In_TradeSender() { acceptConfirmTrade = 1 });
+        // The bag's scroll view (content, viewport, scroll view).
+        contentBag.parent.parent.gameObject.SetActive(false);
+        Network.SendMsgUtils.LockListItemTrade(ListEquipTradeId(), ListItemTradeId());
     }
     public void Onclick_Trade()
     {
-        _main.mainController.tradeController.Encoder(new TradeProcessBroadcast_In_TradeSender { connect_state = 1 });
+        Network.SendMsgUtils.ConfirmTradeItem();
     }
     public void OnClick_AcceptTrade()
     {
         // Ignored until the 5 second delay has ended and both sides are still locked.
         if (!canAcceptTrade) return;
-        _main.mainController.tradeController.Encoder(new SetTradeStatusConfirm_In_TradeSender() { acceptConfirmTrade = 3 });
+        Network.SendMsgUtils.ConfirmTradeItem();
     }
 
     public void TargetLock()
@@ -372,7 +319,8 @@ public class PopupTrade : PopupBase
 
     public void HuyTrade()
     {
-        uiManager.ClosePopup();
+        Network.SendMsgUtils.CancelTradeItem();
+        Close();
     }
 
     /// <summary>
@@ -387,55 +335,51 @@ public class PopupTrade : PopupBase
         if (!oklock) canAcceptTrade = false;
         btnClose.gameObject.SetActive(!oklock);
         int i;
-        List<EquipItemSlotUI> eqlist = myInv.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().ToList();
-        List<StackableItemSlotUI> stacklist = myInv.Where(t => t as StackableItemSlotUI).Cast<StackableItemSlotUI>().ToList();
-        // Equip slots are refreshed when their _Equip_id matches effectId. Stackable slots are
-        // matched by item_id against item.type and take the new amount.
+        List<ItemSlotUI> eqlist = myInv.Where(t => t.IsEquip).ToList();
+        List<ItemSlotUI> stacklist = myInv.Where(t => !t.IsEquip).ToList();
+        // Equip slots are refreshed when their IdItem matches the equip's id. Stackable slots are
+        // matched by IdItem against the item's id and take the new amount.
         for (i = 0; i < me.Count; i++)
         {
-            if (me[i].type == 0)
+            if (me[i].EquipData != null)
             {
-                foreach(EquipItemSlotUI eq in eqlist)
+                foreach(ItemSlotUI eq in eqlist)
                 {
-                    if(eq._Equip_id == me[i].effectId) eq.UpdateUI();
+                    if(eq.IdItem == me[i].EquipData.id) eq.Init(me[i], me[i].itemState);
                 }
             }
             else
             {
-                foreach (StackableItemSlotUI stack in stacklist)
+                foreach (ItemSlotUI stack in stacklist)
                 {
-                    if (stack.item_id == (int)me[i].item.type)
+                    if (stack.IdItem == me[i].ItemInfo.id)
                     {
-                        stack.setup((int)me[i].item.type, me[i].item.value, 0);
-                        stack.value = me[i].item.value;
-                        stack.Refresh();
+                        stack.Init(me[i], me[i].itemState);
                     }
                 }
             }
         }
 
-        eqlist = targetInv.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().ToList();
+        eqlist = targetInv.Where(t => t.IsEquip).ToList();
 
-        stacklist = targetInv.Where(t => t as StackableItemSlotUI).Cast<StackableItemSlotUI>().ToList();
+        stacklist = targetInv.Where(t => !t.IsEquip).ToList();
 
         for (i = 0; i < target.Count; i++)
         {
-            if (target[i].type == 0)
+            if (target[i].EquipData != null)
             {
-                foreach (EquipItemSlotUI eq in eqlist)
+                foreach (ItemSlotUI eq in eqlist)
                 {
-                    if (eq._Equip_id == target[i].effectId) eq.UpdateUI();
+                    if (eq.IdItem == target[i].EquipData.id) eq.Init(target[i], target[i].itemState);
                 }
             }
             else
             {
-                foreach (StackableItemSlotUI stack in stacklist)
+                foreach (ItemSlotUI stack in stacklist)
                 {
-                    if (stack.item_id == (int)target[i].item.type)
+                    if (stack.IdItem == target[i].ItemInfo.id)
                     {
-                        stack.setup((int)target[i].item.type, target[i].item.value, 0);
-                        stack.value = target[i].item.value;
-                        stack.Refresh();
+                        stack.Init(target[i], target[i].itemState);
                     }
                 }
             }
@@ -446,7 +390,7 @@ public class PopupTrade : PopupBase
     }
 
     /// <summary>
-    /// With data, each entry goes into the first empty equip slot in the bag; entries beyond the
+    /// With data, each entry goes into the first empty slot in the bag; entries beyond the
     /// empty slots are not shown. With empty data, every bag slot is reset.
     /// </summary>
     public void UpdateListInBag(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
@@ -455,8 +399,6 @@ public class PopupTrade : PopupBase
         // since the last call are included.
         myBag = contentBag.GetComponentsInChildren<ItemSlotUI>().ToList();
         int i;
-        List<StackableItemSlotUI> stacklist = myBag.Where(t => t as StackableItemSlotUI).Cast<StackableItemSlotUI>().ToList();
-        List<EquipItemSlotUI> eqslist = myBag.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().ToList();
         try
         {
             if (Data.Count != 0)
@@ -466,12 +408,11 @@ public class PopupTrade : PopupBase
                 {
                     foreach (Struct_InfoItemSlot info in item.Values)
                     {
-                        foreach (EquipItemSlotUI bag in eqslist)
+                        foreach (ItemSlotUI bag in myBag)
                         {
-                            if (bag.IsEmpty)
+                            if (bag.IdItem == 0)
                             {
-                                bag.setup(0, 0, info.effectId);
-                                bag.UpdateUI();
+                                bag.Init(info, info.itemState);
                                 break;
                             }
                         }
@@ -480,13 +421,9 @@ public class PopupTrade : PopupBase
             }
             else
             {
-                for (i = 0; i < stacklist.Count; i++)
+                for (i = 0; i < myBag.Count; i++)
                 {
-                    stacklist[i].setup(0, 0, 0);
-                }
-                for (i = 0; i < eqslist.Count; i++)
-                {
-                    eqslist[i].setup(0, 0, 0);
+                    myBag[i].Dispose();
                 }
             }
         } catch
@@ -503,29 +440,30 @@ public class PopupTrade : PopupBase
     }
 
     /// <summary>
-    /// Moves a bag equip item into the first empty equip slot of this player's offer. When no offer
-    /// slot is free, the popup closes and nothing is sent.
+    /// Moves a bag equip item into the first empty slot of this player's offer. When no offer
+    /// slot is free, the popup closes and nothing moves. The offer goes to the server when it is
+    /// locked.
     /// </summary>
     public void PutInBagToTrade(long id,long value)
     {
-        List<EquipItemSlotUI> eqslistbag = myBag.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().ToList();
+        List<ItemSlotUI> eqslistbag = myBag.Where(t => t.IsEquip).ToList();
 
 
-        long tradeid = new long();
+        ItemSlotUI tradeslot = null;
         bool ok = true;
 
-        List<EquipItemSlotUI> remyid = eqslistbag.Where(x => x._Equip_id == id).ToList();
+        List<ItemSlotUI> remyid = eqslistbag.Where(x => x.IdItem == id).ToList();
 
-        EquipItemSlotUI remyidlist = remyid[0];
+        ItemSlotUI remyidlist = remyid[0];
 
         for (int i = 0; i < myInv.Count; i++)
         {
-            EquipItemSlotUI iteminv = myInv[i] as EquipItemSlotUI;
+            ItemSlotUI iteminv = myInv[i];
             if (iteminv != null)
             {
-                if (!iteminv.IsEmpty) continue;
+                if (iteminv.IdItem != 0) continue;
                 ok = false;
-                tradeid = iteminv._Equip_id;
+                tradeslot = iteminv;
                 break;
             }
 
@@ -533,58 +471,38 @@ public class PopupTrade : PopupBase
 
         if (ok)
         {
-            UiManager.Instance.ClosePopup();
+            Close();
             return;
         }
 
-        if (remyidlist.IsEmpty) return;
-        // owner_id 0 with the offer slot's id in trade, sent as processing 2, marks the item as in
-        // the trade.
-        remyidlist.j_equip.owner_id = 0;
-        remyidlist.j_equip.storage = 0;
-        remyidlist.j_equip.trade = tradeid;
-
-        var data = new SendRemoveItemTrade
-        {
-            processing = 2,
-            eqipInfo = remyidlist.j_equip,
-        };
-        _main.mainController.tradeController.Encoder(data);
+        if (remyidlist.IdItem == 0) return;
+        tradeslot.Init(remyidlist._struct_InfoItemSlot, remyidlist.GetState());
+        remyidlist.Dispose();
         return;
     }
 
     /// <summary>
-    /// Moves an offered equip item back to the bag. This needs at least one empty bag equip slot;
-    /// otherwise the popup closes and nothing is sent.
+    /// Moves an offered equip item back to the bag. This needs at least one empty bag slot;
+    /// otherwise the popup closes and nothing moves.
     /// </summary>
     public void PutInTradeToBag(long id,long value)
     {
-        List<EquipItemSlotUI> eqslistbag = myBag.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().ToList();
-        EquipItemSlotUI eqempty = eqslistbag.Find(t => t.IsEmpty);
+        ItemSlotUI eqempty = myBag.Find(t => t.IdItem == 0);
         if (eqempty == null)
         {
-            UiManager.Instance.ClosePopup();
+            Close();
             return;
         }
 
 
-        List<EquipItemSlotUI> remyid = myInv.Where(t => t as EquipItemSlotUI).Cast<EquipItemSlotUI>().Where(x => x._Equip_id == id).ToList();
+        List<ItemSlotUI> remyid = myInv.Where(t => t.IsEquip).Where(x => x.IdItem == id).ToList();
 
-        EquipItemSlotUI remyidlist = remyid[0];
+        ItemSlotUI remyidlist = remyid[0];
        
 
-        if (remyidlist.IsEmpty) return;
-        // owner_id 1 with trade 0, sent as processing 1, marks the item as back in the bag.
-        remyidlist.j_equip.owner_id = 1;
-        remyidlist.j_equip.storage = 0;
-        remyidlist.j_equip.trade = 0;
-
-        var data = new SendRemoveItemTrade
-        {
-            processing = 1,
-            eqipInfo = remyidlist.j_equip,
-        };
-        _main.mainController.tradeController.Encoder(data);
+        if (remyidlist.IdItem == 0) return;
+        eqempty.Init(remyidlist._struct_InfoItemSlot, remyidlist.GetState());
+        remyidlist.Dispose();
         return;
 
     }

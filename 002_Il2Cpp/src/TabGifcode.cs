@@ -47,10 +47,10 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
     public void SetUpData(DataResponsePB.ListPBLongString pb)
     {
         _data = new SmallList<string>();
-        // Replaces the list with each entry's CodeUsed, in the order received.
-        foreach (var item in pb.RepeatLongString)
+        // Replaces the list with each entry's Value (the code), in the order received.
+        foreach (var item in pb.Lists)
         {
-            _data.Add(item.CodeUsed);
+            _data.Add(item.Value);
         }
 
         _scroller.ReloadData();
@@ -58,12 +58,10 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
 
     void OnClcickSend(string txt)
     {
-        // The keyboard is hidden whatever the input is.
-        DataManager.Instance().HideKeyBoard();
-        // A code must be exactly 6 characters. Any other length shows alert string 1091.
+        // A code must be exactly 6 characters. Any other length shows the enter-data notice.
         if (txt.Length != 6)
         {
-            UImanager.ShowAlert(LoadStringResource.Get(1091));
+            CanvasNotice.Instance.ShowTextNotice(I2.Loc.LocalizationManager.GetTranslation("txt_NhapDuLieu"));
         }
     }
 
@@ -84,17 +82,16 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
     {
         ItemGiftCode cell;
         int current_sum = scroller.NumCells;
-        // Passes true while the scroller reports fewer cells than _data holds, or none, and false
-        // otherwise. Both branches take views from the same objClone pool.
+        // Both branches take views from the same objClone pool and show the code of dataIndex.
         if (current_sum < _data.Count || current_sum <= 0)
         {
             cell = scroller.GetCellView(objClone) as ItemGiftCode;
-            cell.SetData(this, _data[dataIndex], true);
+            cell.Init(_data[dataIndex]);
             return cell;
         }
 
         cell = scroller.GetCellView(objClone) as ItemGiftCode;
-        cell.SetData(this, _data[dataIndex], false);
+        cell.Init(_data[dataIndex]);
         return cell;
     }
 

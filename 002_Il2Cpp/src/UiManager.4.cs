@@ -475,8 +475,23 @@ public partial class UiManager : MonoBehaviour
         return null;
     }
   
+    /// <summary>
+    /// Called when a map is joined, before its name and the character's info are pushed: the in-game
+    /// panels are shown, and the mini map is made under the frozen canvas if it has none.
+    /// </summary>
     public void EnsureJoinMapUiPanels()
     {
+        Panelbase[] panels = { panelInfoCharacter, panelUiInGame, canvasInfo, panelCanvasInfoFreze };
+        foreach (Panelbase panel in panels)
+        {
+            if (panel != null && !panel.gameObject.activeSelf) panel.gameObject.SetActive(true);
+        }
+        if (panelCanvasInfoFreze != null && panelCanvasInfoFreze.GetPanelMiniMap() == null)
+        {
+            PanelMiniMap miniMap = new GameObject("PanelMiniMap").AddComponent<PanelMiniMap>();
+            miniMap.transform.SetParent(panelCanvasInfoFreze.transform);
+            miniMap.Init();
+        }
     }
 
     public void ShowPopupRongThan(int type)

@@ -74,13 +74,13 @@ namespace DG.Tweening
 			return Tweens.Make<Quaternion, Vector3, QuaternionOptions>(null, getter, setter, endValue, duration, (a, b, t) => Quaternion.Euler(Vector3.LerpUnclamped(a.eulerAngles, b, t)));
 		}
 
-		// Kills the tweens whose target is targetOrId; returns how many.
+		// Kills the tweens whose target or id is targetOrId; returns how many.
 		public static int Kill(object targetOrId, bool complete = false)
 		{
 			int count = 0;
 			foreach (Tween tween in _tweens.ToArray())
 			{
-				if (tween.active && ReferenceEquals(tween.target, targetOrId))
+				if (tween.active && (ReferenceEquals(tween.target, targetOrId) || (tween.id != null && tween.id.Equals(targetOrId))))
 				{
 					tween.Kill(complete);
 					count++;

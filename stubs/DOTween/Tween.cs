@@ -43,6 +43,7 @@ namespace DG.Tweening
 	public abstract class Tween
 	{
 		internal object target;
+		internal object id;
 		internal UnityEngine.GameObject link;
 		internal float duration;
 		internal float delay;
@@ -226,10 +227,12 @@ namespace DG.Tweening.Core
 		internal T1 startValue;
 		internal T2 endValue;
 		internal Func<T1, T2, float, T1> lerp;
+		internal bool hasStartValue;
 
 		internal override void Startup()
 		{
-			startValue = getter();
+			if (!hasStartValue)
+				startValue = getter();
 		}
 
 		internal override void Apply(float easedProgress)

@@ -1,5 +1,6 @@
 // Stand-in for DG.Tweening.TweenSettingsExtensions and TweenExtensions (DOTween): chained settings and control of a tween.
 using System.Collections;
+using DG.Tweening.Core;
 
 namespace DG.Tweening
 {
@@ -15,6 +16,22 @@ namespace DG.Tweening
 		{
 			t.ease = ease;
 			t.overshoot = overshoot;
+			return t;
+		}
+
+		// Starts the tween from fromValue instead of the target's current value; the end value stays.
+		public static TweenerCore<T1, T2, TPlugOptions> From<T1, T2, TPlugOptions>(this TweenerCore<T1, T2, TPlugOptions> t, T2 fromValue, bool setImmediately = true) where TPlugOptions : struct
+		{
+			t.startValue = (T1)(object)fromValue;
+			t.hasStartValue = true;
+			if (setImmediately)
+				t.setter(t.startValue);
+			return t;
+		}
+
+		public static T SetId<T>(this T t, object id) where T : Tween
+		{
+			t.id = id;
 			return t;
 		}
 

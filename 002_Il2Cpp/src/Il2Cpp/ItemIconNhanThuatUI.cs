@@ -77,6 +77,18 @@ public partial class ItemIconNhanThuatUI : UnityEngine.MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe void Setup(int idchar, int _index, SkillProperties skillProperties)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&idchar);
+		ptr[1] = (IntPtr)(&_index);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(skillProperties);
+		IL2CPP.il2cpp_runtime_invoke(ItemIconNhanThuatUI.NativeMethodInfoPtr_Setup_Public_Void_Int32_Int32_SkillProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 84279, RefRangeEnd = 84280, XrefRangeStart = 84278, XrefRangeEnd = 84279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ClearWatchOnly()

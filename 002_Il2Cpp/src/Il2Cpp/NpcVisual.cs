@@ -227,7 +227,14 @@ public class NpcVisual : UnitRenderer
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 28752, XrefRangeEnd = 28762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override void Init(params object[] data) => Init((Il2CppReferenceArray<Il2CppSystem.Object>)null);
 
-	protected override void ChangeType(object type, long skinId) { }
+	protected override unsafe void ChangeType(object type, long skinId)
+	{
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
+		ptr[1] = &skinId;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeType_Protected_Virtual_Void_Object_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 
 	public unsafe void Init([Optional] Il2CppReferenceArray<Il2CppSystem.Object> data)
 	{

@@ -70,7 +70,7 @@ namespace Il2Cpp
         }
 
 
-        private void SetSlotGif(Il2CppReferenceArray<giftJson> giftJsons)
+        private void SetSlotGif(global::giftJson[] giftJsons)
         {
             // Old slots are cleared first so a repeated call does not pile new slots on top of the
             // previous offer's rewards.
@@ -86,27 +86,7 @@ namespace Il2Cpp
                 if (gift != null)
                 {
                     var itemSlotUi = Instantiate(itemSlotUIPrefabs, contentPack);
-                    itemSlotUi.ResetAndUpdateData(itemSlotUIPrefabs.dataIsVisible);
-                
-                    itemSlotUi.SetStateSlot(4);
-                    itemSlotUi.SetupGiftWithTokenID(gift.itemID, (ulong)gift.quantity);
-                    // Replacing the whole click event drops any listeners the prefab brought with
-                    // it, so each slot opens only the item-info popup added below.
-                    itemSlotUi.GetComponent<Button>().onClick = new Button.ButtonClickedEvent();
-                    itemSlotUi.GetComponent<Button>().onClick.AddListener((UnityAction)(() =>
-                    {
-                        // Clicks are ignored until the slot has both its gift data and its icon
-                        // filled in.
-                        if (itemSlotUi.gift == null || itemSlotUi.Icon == null)
-                            return;
-                        // The item id and count are written to the blackboard before the popup
-                        // opens, so the popup can read the clicked item from there.
-                        BlackBoardManager.Instance.ValueSetBlackBoard(BlackBoardKey.ITEM_CLICK_INFO,
-                            gift.itemID);
-                        BlackBoardManager.Instance.ValueSetBlackBoard(BlackBoardKey.ITEM_CLICK_COUNT,
-                            gift.quantity);
-                        UIController.Shared.ShowSetterPopup((short)33, "{base::pop_iteminfo}", false);
-                    }));
+                    itemSlotUi.Setup(gift);
                 }
             }
         }

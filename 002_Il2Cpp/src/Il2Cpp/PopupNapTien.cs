@@ -176,20 +176,20 @@ public partial class PopupNapTien : PopupBase
         }
     }
 
-    public unsafe global::QuaVip quaVip
+    public unsafe global::Il2Cpp.QuaVip quaVip
     {
         get
         {
             nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaVip));
             nint intPtr = *(nint*)num;
-            global::QuaVip result;
+            global::Il2Cpp.QuaVip result;
             if (intPtr == 0)
             {
                 result = null;
             }
             else
             {
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::QuaVip>(intPtr);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2Cpp.QuaVip>(intPtr);
             }
             return result;
         }

@@ -30,7 +30,7 @@ namespace Il2Cpp
         public override void Init(UiManager _uiManager)
 		{
             base.Init(_uiManager);
-            this.AddEvents();
+            _uiManager.AddHandleThanhTuuData(this.LoadDataThanhTuu);
         }
 
         public override void Show()
@@ -44,29 +44,28 @@ namespace Il2Cpp
         public void LoadDataJson()
 		{
             // Sorting a copied list leaves the shared JSON array in its original order.
-            List<ThanhTuuItem_Json> ListItem = JsonReader._jsonItems.ThanhTuuJson.ToList(); // Lấy danh sách thành tựu
+            List<ThanhTuuItem_Json> ListItem = UtilityCode.GetListDataJson<ThanhTuuItem_Json>("ThanhTuu.json").ToList(); // Lấy danh sách thành tựu
 
             ListItem.Sort(delegate (ThanhTuuItem_Json x, ThanhTuuItem_Json y)
             {
-                if (x.Type == 10 && y.Type == 1)
+                if (x.typeThanhTuu == 10 && y.typeThanhTuu == 1)
                 {
                     return -1; // x < y
                 }
-                if (x.Type == 1 && y.Type == 10)
+                if (x.typeThanhTuu == 1 && y.typeThanhTuu == 10)
                 {
                     return 1; // x > y
                 }
-                if (x.Type == 10 && y.Type == 10)
+                if (x.typeThanhTuu == 10 && y.typeThanhTuu == 10)
                 {
-                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y
+                    return x.id.CompareTo(y.id); // x nhỏ hơn y
                 }
-                if (x.Type == 1 && y.Type == 1)
+                if (x.typeThanhTuu == 1 && y.typeThanhTuu == 1)
                 {
-                    // Both values start at 0 and are filled through ref, so an entry the progress
-                    // lookup leaves untouched sorts as 0.
+                    // Compares each entry's progress (numberValue).
                     int xvalue = 0, yvalue = 0;
-                    It.DD.GetAchievementProgress(x.ArrayValue, x.Id, ref xvalue);
-                    It.DD.GetAchievementProgress(y.ArrayValue, y.Id, ref yvalue);
+                    xvalue = x.numberValue;
+                    yvalue = y.numberValue;
                     if (xvalue != yvalue)
                     {
                         // Operands are swapped for descending order: progress 5 comes before 3,
@@ -74,7 +73,7 @@ namespace Il2Cpp
                         return yvalue.CompareTo(xvalue); // So sánh xem giá trị nào cao hơn
                     }
                     // So sánh `Id` (theo thứ tự tăng dần nếu giá trị `value` bằng nhau)
-                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y thì thứ tự tăng dần
+                    return x.id.CompareTo(y.id); // x nhỏ hơn y thì thứ tự tăng dần
                 }
 
                 // Any pair involving a Type other than 10 or 1 compares equal, so such entries
@@ -96,33 +95,33 @@ namespace Il2Cpp
 
         public void LoadDataThanhTuu(ThanhTuuPB thanhTuuPB)
         {
-            List<ThanhTuuItem_Json> ListItem = JsonReader._jsonItems.ThanhTuuJson.ToList(); // Lấy danh sách thành tựu
+            List<ThanhTuuItem_Json> ListItem = UtilityCode.GetListDataJson<ThanhTuuItem_Json>("ThanhTuu.json").ToList(); // Lấy danh sách thành tựu
 
             ListItem.Sort(delegate (ThanhTuuItem_Json x, ThanhTuuItem_Json y)
             {
-                if (x.Type == 10 && y.Type == 1)
+                if (x.typeThanhTuu == 10 && y.typeThanhTuu == 1)
                 {
                     return -1; // x < y
                 }
-                if (x.Type == 1 && y.Type == 10)
+                if (x.typeThanhTuu == 1 && y.typeThanhTuu == 10)
                 {
                     return 1; // x > y
                 }
-                if (x.Type == 10 && y.Type == 10)
+                if (x.typeThanhTuu == 10 && y.typeThanhTuu == 10)
                 {
-                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y
+                    return x.id.CompareTo(y.id); // x nhỏ hơn y
                 }
-                if (x.Type == 1 && y.Type == 1)
+                if (x.typeThanhTuu == 1 && y.typeThanhTuu == 1)
                 {
                     int xvalue = 0, yvalue = 0;
-                    It.DD.GetAchievementProgress(x.ArrayValue, x.Id, ref xvalue);
-                    It.DD.GetAchievementProgress(y.ArrayValue, y.Id, ref yvalue);
+                    xvalue = x.numberValue;
+                    yvalue = y.numberValue;
                     if (xvalue != yvalue)
                     {
                         return yvalue.CompareTo(xvalue); // So sánh xem giá trị nào cao hơn
                     }
                     // So sánh `Id` (theo thứ tự tăng dần nếu giá trị `value` bằng nhau)
-                    return x.Id.CompareTo(y.Id); // x nhỏ hơn y thì thứ tự tăng dần
+                    return x.id.CompareTo(y.id); // x nhỏ hơn y thì thứ tự tăng dần
                 }
 
                 return 0; // Các trường hợp còn lại
@@ -142,6 +141,18 @@ namespace Il2Cpp
             // A null list reports 0 cells, which covers a reload that runs before Start has
             // created the list.
             return ((data != null) ? new int?(data.Count) : null) ?? 0;
+        }
+
+        public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+        {
+            return cellViewPrefab.GetComponent<RectTransform>().rect.height;
+        }
+
+        public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+        {
+            ItemThanhTuu cell = scroller.GetCellView(cellViewPrefab.GetComponent<ItemThanhTuu>()) as ItemThanhTuu;
+            cell.SetData(uiManager, _data[dataIndex]);
+            return cell;
         }
     }
 }

@@ -16,6 +16,16 @@ namespace Network
 
 		public const int GET_MY_GUILD = 3;
 
+		public const int PLAYER_SET_INDEX_SKILL = 4;
+
+		public const int LOCK_LIST_ITEM_TRADE = 5;
+
+		public const int CONFIRM_TRADE_ITEM = 6;
+
+		public const int CANCEL_TRADE_ITEM = 7;
+
+		public const int HUY_CONFIRM_TRADE_ITEM = 8;
+
 		public static void SendMessage<T>(T data, int target, int type)
 		{
 			NetworkManager.Instance.SendOut(data, target, type);
@@ -40,6 +50,47 @@ namespace Network
 		public static void GetMyGuild()
 		{
 			NetworkManager.Instance.SendOut(0, GET_MY_GUILD);
+		}
+
+		/// <summary>
+		/// Equips skills: skill slot -> skill id.
+		/// </summary>
+		public static void PlayerSetIndexSkill(System.Collections.Generic.Dictionary<int, int> mapVlue)
+		{
+			SkillDataPB pb = new SkillDataPB();
+			foreach (System.Collections.Generic.KeyValuePair<int, int> slot in mapVlue)
+			{
+				pb.mapSkillSlots[slot.Key] = slot.Value;
+			}
+			SendMessage(pb, 0, PLAYER_SET_INDEX_SKILL);
+		}
+
+		/// <summary>
+		/// Locks the offer of a trade: the equipment ids and the items (id -> count).
+		/// </summary>
+		public static void LockListItemTrade(System.Collections.Generic.List<long> listEquip, System.Collections.Generic.Dictionary<int, long> mapVatPham)
+		{
+			LockTradeDataPB pb = new LockTradeDataPB { listEquips = listEquip.ToArray() };
+			foreach (System.Collections.Generic.KeyValuePair<int, long> item in mapVatPham)
+			{
+				pb.mapVatPhams[item.Key] = item.Value;
+			}
+			SendMessage(pb, 0, LOCK_LIST_ITEM_TRADE);
+		}
+
+		public static void ConfirmTradeItem()
+		{
+			NetworkManager.Instance.SendOut(0, CONFIRM_TRADE_ITEM);
+		}
+
+		public static void CancelTradeItem()
+		{
+			NetworkManager.Instance.SendOut(0, CANCEL_TRADE_ITEM);
+		}
+
+		public static void HuyConfirmTradeItem()
+		{
+			NetworkManager.Instance.SendOut(0, HUY_CONFIRM_TRADE_ITEM);
 		}
 	}
 }
