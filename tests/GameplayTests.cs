@@ -6,7 +6,7 @@ using Xunit;
 // The managers' foundations: the Singleton bases every manager derives from, and the two message
 // channels (Observer keys, PubSub scopes) the gameplay classes talk through.
 [Collection("Engine")]
-public class GameplayTests
+public partial class GameplayTests
 {
 	class Subscriber : ISubject
 	{

@@ -77,8 +77,8 @@ public partial class NetworkTests
 	static StartMenuManager JoinGame(string token, int port)
 	{
 		SceneManager.LoadScene("MainMenu");
-		// The menu has started once its first panel, the login choice, shows.
-		StepUntil(() => StartMenuManager.Instance != null && StartMenuManager.Instance.selectLogin.gameObject.activeSelf);
+		// The menu has started once its panels are hidden and its first panel, the login choice, shows.
+		StepUntil(() => StartMenuManager.Instance != null && !StartMenuManager.Instance.panelCreateCharacter.gameObject.activeSelf && StartMenuManager.Instance.selectLogin.gameObject.activeSelf);
 		StartMenuManager menu = StartMenuManager.Instance;
 		menu.dataRequire = token;
 		menu.SetServerName(new ServerInfo { id = 1, serverName = "Server 1", ip = "127.0.0.1", port = port, open = 1 });

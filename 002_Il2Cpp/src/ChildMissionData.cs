@@ -11,6 +11,15 @@ public class ChildMissionData
     public bool Success;
 
     public ChildMissionData() { }
-    public ChildMissionData(ChildMissionPB pb) { }
-    public void UpdateNumberCompleted(int newValue) { }
+    public ChildMissionData(ChildMissionPB pb)
+    {
+        ChildId = pb.childId;
+        NumberRequire = pb.numberRequire;
+        UpdateNumberCompleted(pb.numberCompleted);
+    }
+    public void UpdateNumberCompleted(int newValue)
+    {
+        NumberCompleted = newValue;
+        Success = NumberCompleted >= NumberRequire;
+    }
 }

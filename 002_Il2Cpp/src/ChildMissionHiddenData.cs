@@ -11,6 +11,15 @@ public class ChildMissionHiddenData
     public bool Success;
 
     public ChildMissionHiddenData() { }
-    public ChildMissionHiddenData(ChildMissionPB pb) { }
-    public void UpdateNumberCompleted(int newValue) { }
+    public ChildMissionHiddenData(ChildMissionPB pb)
+    {
+        ChildId = pb.childId;
+        NumberRequire = pb.numberRequire;
+        UpdateNumberCompleted(pb.numberCompleted);
+    }
+    public void UpdateNumberCompleted(int newValue)
+    {
+        NumberCompleted = newValue;
+        Success = NumberCompleted >= NumberRequire;
+    }
 }

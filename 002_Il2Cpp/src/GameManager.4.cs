@@ -431,13 +431,13 @@ public partial class GameManager : Singleton<GameManager>
     {
     }
 
+    private List<int> _listSkillPlayer;
+    private Dictionary<long, List<int>> _listSkillOtherCharacter = new Dictionary<long, List<int>>();
     /// <summary>
     /// The new array replaces the stored list wholesale. arraySkillNew must not be null, since both
     /// string.Join and ToList throw on it. The local player's list drives the skill buttons; other
-    /// characters' lists are stored by id and announced with that id.
+    /// characters' lists are stored by id and handed to the disciple of that id.
     /// </summary>
-    private List<int> _listSkillPlayer;
-    private Dictionary<long, List<int>> _listSkillOtherCharacter = new Dictionary<long, List<int>>();
     public void UpdateListSkillDeTu(long id, int[] arraySkillNew)
     {
         Debug.Log("Call UpdateListSkillDeTu " + id + "|" + string.Join(",", arraySkillNew));
@@ -445,8 +445,7 @@ public partial class GameManager : Singleton<GameManager>
         {
             if (_listSkillPlayer == null) _listSkillPlayer = new List<int>();
             _listSkillPlayer = arraySkillNew.ToList();
-            // The returned task is discarded, so this method returns before the buttons are
-            // rebuilt.
+            // The skill buttons hear of the new list through CallChangeEquipSkill.
             CallChangeEquipSkill();
             return;
         }

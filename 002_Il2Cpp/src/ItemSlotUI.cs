@@ -11,6 +11,8 @@ public class ItemSlotUI : MonoBehaviour
 {
 	public long IdItem;
 
+	public long idInfoItem;
+
 	public Image BgItem;
 
 	public Image IconItem;
@@ -21,9 +23,51 @@ public class ItemSlotUI : MonoBehaviour
 
 	public SkeletonGraphic bgSpine;
 
+	public Button thisBtn;
+
+	public ItemState itemState;
+
 	public long valueCount;
 
 	public Struct_InfoItemSlot _struct_InfoItemSlot;
+
+	/// <summary>
+	/// An equipment slot (its entry carries an EquipData) rather than a stack of items.
+	/// </summary>
+	public bool IsEquip => _struct_InfoItemSlot.EquipData != null;
+
+	public ItemState GetState()
+	{
+		return itemState;
+	}
+
+	/// <summary>
+	/// Shows one bag entry: its id (the equipment's id, or the item's type), its info id and its amount
+	/// (written under the icon for a stack of more than one).
+	/// </summary>
+	public void Init(Struct_InfoItemSlot info, ItemState state)
+	{
+		_struct_InfoItemSlot = info;
+		itemState = state;
+		IdItem = info.Id;
+		idInfoItem = info.IdInfo;
+		valueCount = info.Value;
+		IconItem.sprite = info.Icon;
+		Number.text = !IsEquip && info.Value > 1 ? info.Value.ToString() : string.Empty;
+	}
+
+	/// <summary>
+	/// Empties the slot.
+	/// </summary>
+	public void Dispose()
+	{
+		_struct_InfoItemSlot = default;
+		IdItem = 0;
+		idInfoItem = 0;
+		valueCount = 0;
+		IconItem.sprite = null;
+		Number.text = string.Empty;
+	}
 
 	/// <summary>
 	/// Shows one gift of a reward list: its item id and, above one, its count.

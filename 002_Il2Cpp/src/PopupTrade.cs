@@ -337,22 +337,22 @@ public class PopupTrade : PopupBase
         int i;
         List<ItemSlotUI> eqlist = myInv.Where(t => t.IsEquip).ToList();
         List<ItemSlotUI> stacklist = myInv.Where(t => !t.IsEquip).ToList();
-        // Equip slots are refreshed when their IdItem matches the equip's id. Stackable slots are
-        // matched by IdItem against the item's id and take the new amount.
+        // Equip and stackable slots are refreshed, with the new amount, when their IdItem matches
+        // the entry's Id.
         for (i = 0; i < me.Count; i++)
         {
             if (me[i].EquipData != null)
             {
                 foreach(ItemSlotUI eq in eqlist)
                 {
-                    if(eq.IdItem == me[i].EquipData.id) eq.Init(me[i], me[i].itemState);
+                    if(eq.IdItem == me[i].Id) eq.Init(me[i], me[i].itemState);
                 }
             }
             else
             {
                 foreach (ItemSlotUI stack in stacklist)
                 {
-                    if (stack.IdItem == me[i].ItemInfo.id)
+                    if (stack.IdItem == me[i].Id)
                     {
                         stack.Init(me[i], me[i].itemState);
                     }
@@ -370,14 +370,14 @@ public class PopupTrade : PopupBase
             {
                 foreach (ItemSlotUI eq in eqlist)
                 {
-                    if (eq.IdItem == target[i].EquipData.id) eq.Init(target[i], target[i].itemState);
+                    if (eq.IdItem == target[i].Id) eq.Init(target[i], target[i].itemState);
                 }
             }
             else
             {
                 foreach (ItemSlotUI stack in stacklist)
                 {
-                    if (stack.IdItem == target[i].ItemInfo.id)
+                    if (stack.IdItem == target[i].Id)
                     {
                         stack.Init(target[i], target[i].itemState);
                     }

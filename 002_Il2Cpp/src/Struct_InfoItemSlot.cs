@@ -20,19 +20,20 @@ public struct Struct_InfoItemSlot
 
 	public Enum_ItemEquipQuality Quality;
 
-	public long Id => 0L;
+	// An equipment entry holds EquipData, any other item ItemInfo.
+	public long Id => EquipData != null ? EquipData.id : ItemInfo != null ? ItemInfo.id : 0L;
 
 	public Sprite Icon => null;
 
-	public long IdInfo => 0L;
+	public long IdInfo => EquipData != null ? EquipData.infoId : ItemInfo != null ? ItemInfo.infoId : 0L;
 
-	public int Star => 0;
+	public int Star => EquipData != null ? EquipData.star : 0;
 
-	public long[] ListNgocKham => null;
+	public long[] ListNgocKham => EquipData?.ListNgocKham;
 
-	public bool canTrade => false;
+	public bool canTrade => EquipData != null ? EquipData.canTrade : ItemInfo != null && ItemInfo.canTrade != 0;
 
-	public ItemType Type => default(ItemType);
+	public ItemType Type => ItemInfo != null ? (ItemType)ItemInfo.itemType : ItemType.NONE;
 
-	public int KyGuiType => 0;
+	public int KyGuiType => ItemInfo != null ? ItemInfo.kiGuiType : 0;
 }
