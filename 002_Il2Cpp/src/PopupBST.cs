@@ -228,9 +228,10 @@ public class PopupBST : PopupBase
     }
     public ItemSlotUI FinEmptySlot()
     {
-        // A slot counts as empty when its ItemInfo is null, and the first such slot in list order
-        // is returned. When every slot is filled, Find returns null, so callers must check for it.
-        var emptyItem = ListItemSlot.Find(t => t._struct_InfoItemSlot.ItemInfo == null);
+        // A slot counts as empty when its entry holds no item (neither equipment nor item: Id 0), and
+        // the first such slot in list order is returned. When every slot is filled, Find returns
+        // null, so callers must check for it.
+        var emptyItem = ListItemSlot.Find(t => t._struct_InfoItemSlot.Id == 0);
         return emptyItem;
     }
     public void UpdateListAllBtnSelectDeTu(List<DeTuData> deTuPBs)

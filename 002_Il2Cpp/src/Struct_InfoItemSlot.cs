@@ -23,7 +23,7 @@ public struct Struct_InfoItemSlot
 	// An equipment entry holds EquipData, any other item ItemInfo.
 	public long Id => EquipData != null ? EquipData.id : ItemInfo != null ? ItemInfo.id : 0L;
 
-	public Sprite Icon => null;
+	public Sprite Icon => UtilityCode.GetIconItem((int)IdInfo);
 
 	public long IdInfo => EquipData != null ? EquipData.infoId : ItemInfo != null ? ItemInfo.infoId : 0L;
 

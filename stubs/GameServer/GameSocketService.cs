@@ -125,7 +125,8 @@ public static partial class GameSocketService
 			RefuseName(pb.Value, ref error);
 			if (user == null || error != null)
 			{
-				Send(stream, user, CMDClient.CREATE_CHAR_FAIL, "CREATE_CHAR_FAIL", new PBString { Value = error ?? StringConfig.CoLoiXayRaKhiLogin });
+				string reason = error ?? StringConfig.CoLoiXayRaKhiLogin;
+				Send(stream, user, CMDClient.CREATE_CHAR_FAIL, "CREATE_CHAR_FAIL " + reason, new PBString { Value = reason });
 				return user;
 			}
 			lock (characters)
