@@ -1,22 +1,5 @@
 // The Gameplay scene's root objects, built from the game's classes as the scene holds them.
 using UnityEngine;
-using UnityEngine.SceneManagement;
-
-static partial class Program
-{
-    static partial void RegisterScenes()
-    {
-        SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-    }
-}
-
-public static partial class NetworkScene
-{
-    static partial void AddSceneLoader(GameObject root)
-    {
-        root.AddComponent<SceneLoader>();
-    }
-}
 
 public static class GameplayScene
 {

@@ -2,7 +2,7 @@
 using TMPro;
 using UnityEngine;
 
-public static partial class NetworkScene
+public static class NetworkScene
 {
     /// <summary>
     /// One root object, kept across scenes by NetworkManager: the socket's managers and the loader
@@ -15,14 +15,9 @@ public static partial class NetworkScene
         root.AddComponent<Dispatcher>();
         root.AddComponent<SocketPackageManager>();
         root.AddComponent<MessageCenter>();
-        AddSceneLoader(root);
+        root.AddComponent<SceneLoader>();
         root.AddComponent<NetworkManager>();
         TextMeshProUGUI inputName = menu.panelCreateCharacter.InputName;
         inputName.gameObject.AddComponent<TMP_InputField>().textComponent = inputName;
     }
-
-    /// <summary>
-    /// SceneLoader (host/GameplayScene.cs, with the "Gameplay" scene).
-    /// </summary>
-    static partial void AddSceneLoader(GameObject root);
 }

@@ -23,7 +23,7 @@ static partial class Program
     static void Main()
     {
         SceneManager.RegisterSceneBuilder("MainMenu", MainMenuScene.Build);
-        RegisterScenes();
+        SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
         new Thread(() =>
         {
             string line;
@@ -58,11 +58,6 @@ static partial class Program
             }
         }
     }
-
-    /// <summary>
-    /// The other scenes (Gameplay: host/GameplayScene.cs).
-    /// </summary>
-    static partial void RegisterScenes();
 
     static void Run(string line, double now)
     {

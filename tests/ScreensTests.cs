@@ -120,6 +120,142 @@ public class ScreensTests
 		Object.Destroy(pad.gameObject);
 	}
 
+	// The achievements tab lists the game's achievements (DataConfig/Json/ThanhTuu.json), type 10 first; the
+	// server's progress (id -> value, gifts taken) orders the type-1 ones by progress and shows on their rows.
+	[Fact]
+	public void AchievementsTabShowsTheServersProgress()
+	{
+		UiManager ui = NewUiManager();
+		var tab = new GameObject("ThanhTuu").AddComponent<Il2Cpp.ThanhTuu>();
+		tab.cellViewPrefab = new GameObject("ItemThanhTuu", typeof(RectTransform)).AddComponent<Il2Cpp.ItemThanhTuu>().gameObject;
+		PlayerLoopRunner.Step(0.02f);
+		tab.Init(ui);
+		tab.Show();
+		Assert.Equal(new[] { 3, 1, 2 }, new[] { tab._data[0].id, tab._data[1].id, tab._data[2].id });
+
+		var progress = new DataResponsePB.ThanhTuuPB { listGiftReceiveds = new[] { 3 } };
+		progress.Maps[1] = 5;
+		progress.Maps[2] = 20;
+		ui.CallDataThanhTuuData(progress);
+		Assert.Equal(new[] { 3, 2, 1 }, new[] { tab._data[0].id, tab._data[1].id, tab._data[2].id });
+		var rows = new System.Collections.Generic.Dictionary<string, Il2Cpp.ItemThanhTuu>();
+		foreach (Il2Cpp.ItemThanhTuu row in tab.scroller.GetComponentsInChildren<Il2Cpp.ItemThanhTuu>())
+			rows[Field<TextMeshProUGUI>(row, "title").text] = row;
+		Assert.Equal(3, rows.Count);
+		Assert.Equal("5/10", Field<TextMeshProUGUI>(rows["Đạt cấp 10"], "valueContent").text);
+		Assert.False(Field<Button>(rows["Đạt cấp 10"], "btnCollect").gameObject.activeSelf);
+		Assert.True(Field<Button>(rows["Đạt cấp 20"], "btnCollect").gameObject.activeSelf);
+		Assert.True(Field<GameObject>(rows["Điểm danh 7 ngày"], "colectedObj").activeSelf);
+		ui.RemoveHandleThanhTuuData(tab.LoadDataThanhTuu);
+		Object.Destroy(tab.cellViewPrefab);
+		Object.Destroy(tab.gameObject);
+		Object.Destroy(ui.gameObject);
+	}
+
+	// The daily check-in lists the days of DiemdanhJson; the server's state (day 3, not yet collected) shows
+	// the collect button on day 3 only, and the bar filled up to the days before it.
+	[Fact]
+	public void DailyCheckInShowsTodaysCollectButton()
+	{
+		UiManager ui = NewUiManager();
+		DiemDanh diemDanh = NewDiemDanh();
+		diemDanh.Init(ui);
+		diemDanh.Show();
+		ui.CallDataInfodiemdanh(new DataResponsePB.PBIntBool { Value1 = 3, Value2 = false });
+
+		ItemDiemDanh[] rows = diemDanh.scroller.GetComponentsInChildren<ItemDiemDanh>();
+		Assert.Equal(7, rows.Length);
+		Assert.Equal("Ngay Đầu Tiên", Field<TextMeshProUGUI>(rows[0], "title").text);
+		Assert.Equal("Ngày 3", Field<TextMeshProUGUI>(rows[2], "title").text);
+		Assert.True(Field<Button>(rows[2], "btnCollect").gameObject.activeSelf);
+		Assert.False(Field<Button>(rows[1], "btnCollect").gameObject.activeSelf);
+		Assert.Equal(2 * 0.096f, Field<Image>(rows[2], "fillImg").fillAmount, 3);
+		Assert.False(Field<GameObject>(rows[3], "objBarTT").activeSelf);
+
+		ui.CallDataInfodiemdanh(new DataResponsePB.PBIntBool { Value1 = 3, Value2 = true });
+		rows = diemDanh.scroller.GetComponentsInChildren<ItemDiemDanh>();
+		Assert.True(Field<GameObject>(rows[2], "colectedObj").activeSelf);
+		Assert.False(Field<Button>(rows[2], "btnCollect").gameObject.activeSelf);
+		diemDanh.Dispose();
+		Object.Destroy(diemDanh.cellViewPrefab);
+		Object.Destroy(diemDanh.gameObject);
+		Object.Destroy(ui.gameObject);
+	}
+
+	// The currency bar shows the player's balance from the bag of the login as soon as it is shown.
+	[Fact]
+	public void MoneyBarShowsTheBalance()
+	{
+		GameManager gm = GameManager.Instance != null ? GameManager.Instance : new GameObject("GameManager").AddComponent<GameManager>();
+		var bag = new DataResponsePB.BagPB();
+		bag.Resources[(int)ItemType.BAC] = 1500;
+		bag.Resources[(int)ItemType.KIM_CUONG] = 20;
+		bag.Resources[(int)ItemType.VANG] = 7;
+		gm.SetDataTempFromLogin(new DataResponsePB.LoginInfoPB { dataMain = new DataResponsePB.MainCharacterPB { Id = 7, Name = "Hero1", Type = 1, Level = 1 }, Bag = bag });
+		UiManager ui = NewUiManager();
+		var money = new GameObject("PanelMoney").AddComponent<PanelMoney>();
+		var popup = new GameObject("popup");
+
+		money.Init(ui);
+		money.Show(popup.transform);
+		Assert.Same(popup.transform, money.transform.parent);
+		Assert.Equal("1500", Field<TextMeshProUGUI>(money, "txtSilver").text);
+		Assert.Equal("20", Field<TextMeshProUGUI>(money, "txtDiamond").text);
+		Assert.Equal("7", Field<TextMeshProUGUI>(money, "txtGold").text);
+		Object.Destroy(popup);
+		Object.Destroy(ui.gameObject);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
+	// The gift-code tab lists the codes the server sends, and a code that is not 6 characters long gets the
+	// enter-data notice.
+	[Fact]
+	public void GiftCodeTabListsCodesAndRefusesAShortCode()
+	{
+		GameObject own = CanvasNotice.Instance == null ? new GameObject("CanvasNotice", typeof(CanvasNotice)) : null;
+		UiManager ui = NewUiManager();
+		var tab = new GameObject("TabGifcode").AddComponent<TabGifcode>();
+		PlayerLoopRunner.Step(0.02f);
+		tab.Init(ui);
+		tab.Show();
+
+		var codes = new DataResponsePB.ListPBLongString();
+		codes.Lists.Add(new DataResponsePB.PBLongString { Key = 1, Value = "ABC123" });
+		codes.Lists.Add(new DataResponsePB.PBLongString { Key = 2, Value = "XYZ789" });
+		ui.CallDataListCode(codes);
+		Assert.Equal(2, tab.GetNumberOfCells(tab._scroller));
+
+		Field<TMP_InputField>(tab, "tmp_InputField").text = "ABC12";
+		Field<Button>(tab, "btnSend").onClick.Invoke();
+		PlayerLoopRunner.Step(0.02f);
+		Assert.Equal("txt_NhapDuLieu", CanvasNotice.Instance.textNoticeTxt.text);
+		tab.Dispose();
+		Object.Destroy(tab.gameObject);
+		Object.Destroy(ui.gameObject);
+		if (own != null)
+			Object.Destroy(own);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
+	static UiManager NewUiManager()
+	{
+		var ui = new GameObject("uiManager").AddComponent<UiManager>();
+		PlayerLoopRunner.Step(0.02f);
+		return ui;
+	}
+
+	/// <summary>
+	/// The check-in tab as its prefab wires it: a row prefab, and the scroller on a ScrollRect.
+	/// </summary>
+	static DiemDanh NewDiemDanh()
+	{
+		var diemDanh = new GameObject("DiemDanh").AddComponent<DiemDanh>();
+		diemDanh.cellViewPrefab = new GameObject("ItemDiemDanh").AddComponent<ItemDiemDanh>().gameObject;
+		diemDanh.scroller.gameObject.AddComponent<ScrollRect>();
+		PlayerLoopRunner.Step(0.02f);
+		return diemDanh;
+	}
+
 	static T Field<T>(object owner, string name) =>
 		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 }

@@ -30,11 +30,16 @@ public class DiemDanh : PopupBase, IEnhancedScrollerDelegate
 
     public override void Dispose()
     {
+        uiManager.RemoveHandleInfodiemdanh(Setupdate);
     }
 
+    /// <summary>
+    /// The server's check-in state (day, collected) reaches the list through UiManager.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        _uiManager.AddHandleInfodiemdanh(Setupdate);
     }
 
     public override void Show()

@@ -203,6 +203,18 @@ public partial class GameManager : Singleton<GameManager>
     /// </summary>
     public long GetMyGold() { return _myInventory.MoneyGold; }
 
+    #region Inventory
+    // The bag and the money of MyInventory, for the screens (the proxy Il2Cpp/GameManager.2.cs lists these).
+    public void AddSub_MyInv(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> callback) { _myInventory.AddSub_UpdateItem(callback); }
+    public void RemoveSub_MyInv(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> callback) { _myInventory.RemoveSub_UpdateItem(callback); }
+    public void CallSub_MyInv() { _myInventory.CallSub_UpdateItem(); }
+    public void AddSub_UpdateMoney(UnityAction<Struct_UpdateMoney> callback) { _myInventory.AddSub_UpdateMoney(callback); }
+    public void RemoveSub_UpdateMoney(UnityAction<Struct_UpdateMoney> callback) { _myInventory.RemoveSub_UpdateMoney(callback); }
+    public void CallSub_UpdateMoney() { _myInventory.CallSub_UpdateMoney(); }
+    public long GetMaxSlotsBag() { return _myInventory.ItemSlotMaxBag; }
+    public long GetMaxSlotsBox() { return _myInventory.ItemSlotMaxBox; }
+    #endregion
+
     private UnityEvent<HoaHongDataPB> _updateDataHoaHong;
     public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
     {

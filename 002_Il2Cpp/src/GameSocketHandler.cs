@@ -37,18 +37,19 @@ public partial class GameSocketHandler : BaseClassLog
 
 	public void InfoMainPlayer(object data)
 	{
-		LoadSceneGameplay((LoginInfoPB)data);
+		SceneLoader.Instance.SetNameServerCurrent(StartMenuManager.Instance._serverInfo.serverName);
+		SceneLoader.Instance.LoadSceneGameplay((LoginInfoPB)data);
 	}
 
 	public void InfoRoom(object data)
 	{
-		JoinMap((InfoMapToPlayerJoinPB)data);
+		InfoMapToPlayerJoinPB pb = (InfoMapToPlayerJoinPB)data;
+		// The join can come before "Gameplay" has loaded; SceneLoader then keeps it until it has.
+		if (GameManager.Instance == null)
+		{
+			SceneLoader.Instance.SetInfoMapTemp(pb);
+			return;
+		}
+		GameManager.Instance.JoinMap(pb);
 	}
-
-	/// <summary>
-	/// The "Gameplay" side (GameSocketHandler.Gameplay.cs).
-	/// </summary>
-	partial void LoadSceneGameplay(LoginInfoPB pb);
-
-	partial void JoinMap(InfoMapToPlayerJoinPB pb);
 }

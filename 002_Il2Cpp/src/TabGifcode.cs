@@ -24,6 +24,7 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
 
     public override void Dispose()
     {
+        uiManager.RemoveHandleListCode(SetUpData);
     }
 
     private void Start()
@@ -32,9 +33,13 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
         btnSend.onClick.AddListener(() => OnClcickSend(tmp_InputField.text));
     }
 
+    /// <summary>
+    /// The codes the server lists reach the scroller through UiManager.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        _uiManager.AddHandleListCode(SetUpData);
     }
 
     public override void Show()

@@ -199,12 +199,18 @@ public partial class UiManager : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// The money of MyInventory: the handler hears the balance at once and at each change.
+	/// </summary>
 	public void AddHandleUpdateMoneyUI(UnityAction<Struct_UpdateMoney> action)
 	{
+		GameManager.Instance.AddSub_UpdateMoney(action);
+		GameManager.Instance.CallSub_UpdateMoney();
 	}
 
 	public void RemoveHandleUpdateMoneyUI(UnityAction<Struct_UpdateMoney> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateMoney(action);
 	}
 
 	public void AddUpdateBagSize(UnityAction<int, int> action)
@@ -215,12 +221,18 @@ public partial class UiManager : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// The bag of MyInventory: the handler hears it at once and at each change.
+	/// </summary>
 	public void AddHandleUpdateBagInfo(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> action)
 	{
+		GameManager.Instance.AddSub_MyInv(action);
+		GameManager.Instance.CallSub_MyInv();
 	}
 
 	public void RemoveHandleUpdateBagInfo(UnityAction<Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>> action)
 	{
+		GameManager.Instance.RemoveSub_MyInv(action);
 	}
 
 	public void AddHanleGetInfoGiaToc(UnityAction<GuildProperties> action)

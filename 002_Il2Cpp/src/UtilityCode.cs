@@ -329,9 +329,13 @@ public static class UtilityCode
     {
         return null;
     }
+    /// <summary>
+    /// A list of the game's data (a JSON array in DataConfig/Json); null when the file is missing.
+    /// </summary>
     public static List<T> GetListDataJson<T>(string fileName)
     {
-        return null;
+        string txt = GetTextJson(fileName);
+        return txt == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<List<T>>(txt);
     }
     public static T GetDataJson<T>(string fileName)
     {
@@ -339,7 +343,8 @@ public static class UtilityCode
     }
     private static string GetTextJson(string nameFile)
     {
-        return null;
+        TextAsset dataFile = Resources.Load<TextAsset>("DataConfig/Json/" + nameFile);
+        return dataFile != null ? dataFile.text : null;
     }
 
     public static string GetStringTypeClassCharacter(int type) { return null; }

@@ -9,8 +9,8 @@ namespace Il2Cpp
 {
 	public partial class ThanhTuu : PopupBase, IEnhancedScrollerDelegate {
 		public SmallList<ThanhTuuItem_Json> _data { get; set; }
-		public EnhancedScroller scroller { get; set; }
-		public GameObject cellViewPrefab { get; set; }
+		public EnhancedScroller scroller;
+		public GameObject cellViewPrefab;
 
 		public void Start()
 		{
@@ -96,6 +96,12 @@ namespace Il2Cpp
         public void LoadDataThanhTuu(ThanhTuuPB thanhTuuPB)
         {
             List<ThanhTuuItem_Json> ListItem = UtilityCode.GetListDataJson<ThanhTuuItem_Json>("ThanhTuu.json").ToList(); // Lấy danh sách thành tựu
+            // The server's progress (achievement id -> value) and the achievements whose gift was taken.
+            foreach (ThanhTuuItem_Json item in ListItem)
+            {
+                thanhTuuPB.Maps.TryGetValue(item.id, out item.numberValue);
+                item.isColected = thanhTuuPB.listGiftReceiveds != null && thanhTuuPB.listGiftReceiveds.Contains(item.id);
+            }
 
             ListItem.Sort(delegate (ThanhTuuItem_Json x, ThanhTuuItem_Json y)
             {
