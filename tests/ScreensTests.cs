@@ -146,17 +146,19 @@ public class ScreensTests
 		Assert.False(Field<Button>(rows["Đạt cấp 10"], "btnCollect").gameObject.activeSelf);
 		Assert.True(Field<Button>(rows["Đạt cấp 20"], "btnCollect").gameObject.activeSelf);
 		Assert.True(Field<GameObject>(rows["Điểm danh 7 ngày"], "colectedObj").activeSelf);
-		ui.RemoveHandleThanhTuuData(tab.LoadDataThanhTuu);
+		tab.Dispose();
 		Object.Destroy(tab.cellViewPrefab);
 		Object.Destroy(tab.gameObject);
 		Object.Destroy(ui.gameObject);
 	}
 
 	// The daily check-in lists the days of DiemdanhJson; the server's state (day 3, not yet collected) shows
-	// the collect button on day 3 only, and the bar filled up to the days before it.
+	// the collect button on day 3 only, and the bar filled up to the days before it; the button asks the
+	// server for the day's gift.
 	[Fact]
-	public void DailyCheckInShowsTodaysCollectButton()
+	public void DailyCheckInShowsAndClaimsToday()
 	{
+		EnsureNetworkManagers();
 		UiManager ui = NewUiManager();
 		DiemDanh diemDanh = NewDiemDanh();
 		diemDanh.Init(ui);
@@ -171,6 +173,12 @@ public class ScreensTests
 		Assert.False(Field<Button>(rows[1], "btnCollect").gameObject.activeSelf);
 		Assert.Equal(2 * 0.096f, Field<Image>(rows[2], "fillImg").fillAmount, 3);
 		Assert.False(Field<GameObject>(rows[3], "objBarTT").activeSelf);
+		PlayerLoopRunner.Step(0.02f);
+		using (var server = new LoopbackServer())
+		{
+			Field<Button>(rows[2], "btnCollect").onClick.Invoke();
+			Assert.Equal(Network.SendMsgUtils.PLAYER_GET_GIFT_DIEM_DANH, server.Next().type);
+		}
 
 		ui.CallDataInfodiemdanh(new DataResponsePB.PBIntBool { Value1 = 3, Value2 = true });
 		rows = diemDanh.scroller.GetComponentsInChildren<ItemDiemDanh>();
@@ -207,11 +215,12 @@ public class ScreensTests
 		PlayerLoopRunner.Step(0.02f);
 	}
 
-	// The gift-code tab lists the codes the server sends, and a code that is not 6 characters long gets the
-	// enter-data notice.
+	// The gift-code tab lists the codes the server sends; a code that is not 6 characters long gets the
+	// enter-data notice, one of 6 goes to the server.
 	[Fact]
-	public void GiftCodeTabListsCodesAndRefusesAShortCode()
+	public void GiftCodeTabListsCodesAndSendsACodeOfSix()
 	{
+		EnsureNetworkManagers();
 		GameObject own = CanvasNotice.Instance == null ? new GameObject("CanvasNotice", typeof(CanvasNotice)) : null;
 		UiManager ui = NewUiManager();
 		var tab = new GameObject("TabGifcode").AddComponent<TabGifcode>();
@@ -229,12 +238,117 @@ public class ScreensTests
 		Field<Button>(tab, "btnSend").onClick.Invoke();
 		PlayerLoopRunner.Step(0.02f);
 		Assert.Equal("txt_NhapDuLieu", CanvasNotice.Instance.textNoticeTxt.text);
+
+		using (var server = new LoopbackServer())
+		{
+			Field<TMP_InputField>(tab, "tmp_InputField").text = "ABC123";
+			Field<Button>(tab, "btnSend").onClick.Invoke();
+			(int type, byte[] body) = server.Next();
+			Assert.Equal(Network.SendMsgUtils.USE_GIFT_CODE, type);
+			Assert.Equal("ABC123", ProtoBuf.Serializer.Deserialize<DataResponsePB.PBString>(new System.IO.MemoryStream(body)).Value);
+		}
 		tab.Dispose();
 		Object.Destroy(tab.gameObject);
 		Object.Destroy(ui.gameObject);
 		if (own != null)
 			Object.Destroy(own);
 		PlayerLoopRunner.Step(0.02f);
+	}
+
+	// The menu button of the in-game panel opens the menu, whose welfare button opens the welfare popup (its
+	// check-in tab then shows the days) and whose gift-code button opens the gift-code popup with its tab.
+	[Fact]
+	public void MenuOpensWelfareAndGiftCode()
+	{
+		if (GameManager.Instance == null)
+			new GameObject("GameManager").AddComponent<GameManager>();
+		UiManager ui = NewUiManager();
+		ui.Init();
+
+		Field<Button>(ui.panelBtnFunction, "btnMenu").onClick.Invoke();
+		PopupMenu menu = ui.GetComponentInChildren<PopupMenu>();
+		Assert.True(menu.gameObject.activeSelf);
+		menu.btnPhucLoi.onClick.Invoke();
+		Il2Cpp.PhucLoi phucLoi = ui.GetComponentInChildren<Il2Cpp.PhucLoi>();
+		Assert.True(phucLoi.gameObject.activeSelf);
+
+		DiemDanh diemDanh = Field<DiemDanh>(phucLoi, "diemDanh");
+		diemDanh.cellViewPrefab = new GameObject("ItemDiemDanh").AddComponent<ItemDiemDanh>().gameObject;
+		diemDanh.scroller.gameObject.AddComponent<ScrollRect>();
+		PlayerLoopRunner.Step(0.02f);
+		phucLoi.Onclick_ShowTab(3);
+		Assert.True(diemDanh.gameObject.activeSelf);
+		Assert.False(Field<Il2Cpp.ThanhTuu>(phucLoi, "thanhTuu").gameObject.activeSelf);
+		Assert.Equal(7, diemDanh.scroller.GetComponentsInChildren<ItemDiemDanh>().Length);
+
+		menu.btnGiftcode.onClick.Invoke();
+		Il2Cpp.PopupGiftCode giftCode = ui.GetComponentInChildren<Il2Cpp.PopupGiftCode>();
+		Assert.True(Field<TabGifcode>(giftCode, "gifcode").gameObject.activeInHierarchy);
+		giftCode.Dispose();
+		phucLoi.Dispose();
+		Object.Destroy(diemDanh.cellViewPrefab);
+		Object.Destroy(ui.gameObject);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
+	/// <summary>
+	/// The kept managers of the MainMenu scene (NetworkManager, and SocketPackageManager, which frames what is sent).
+	/// </summary>
+	static void EnsureNetworkManagers()
+	{
+		if (NetworkManager.Instance != null)
+			return;
+		UnityEngine.SceneManagement.SceneManager.RegisterSceneBuilder("MainMenu", MainMenuScene.Build);
+		UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
+		for (int i = 0; i < 50 && NetworkManager.Instance == null; i++)
+			PlayerLoopRunner.Step(0.02f);
+	}
+
+	/// <summary>
+	/// A loopback listener that the game's connection (NetworkManager.Connection) points at while it lives;
+	/// Next reads one package as AsyncConnection frames it (length, target, type, body).
+	/// </summary>
+	sealed class LoopbackServer : System.IDisposable
+	{
+		readonly AsyncConnection saved = NetworkManager.Connection;
+		readonly System.Net.Sockets.Socket socket;
+
+		public LoopbackServer()
+		{
+			var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			AsyncConnection.Del = null;
+			var connection = new AsyncConnection();
+			connection.StartConnect((System.Net.IPEndPoint)listener.LocalEndpoint);
+			socket = listener.AcceptSocket();
+			listener.Stop();
+			var deadline = System.DateTime.UtcNow.AddSeconds(10);
+			while (!connection.IsConnected())
+				Assert.True(System.DateTime.UtcNow < deadline, "timed out");
+			NetworkManager.Connection = connection;
+		}
+
+		public (int type, byte[] body) Next()
+		{
+			byte[] head = Read(12);
+			return (System.BitConverter.ToInt32(head, 8), Read(System.BitConverter.ToInt32(head, 0) - 12));
+		}
+
+		byte[] Read(int count)
+		{
+			byte[] bytes = new byte[count];
+			socket.ReceiveTimeout = 10000;
+			for (int read = 0; read < count; )
+				read += socket.Receive(bytes, read, count - read, System.Net.Sockets.SocketFlags.None);
+			return bytes;
+		}
+
+		public void Dispose()
+		{
+			NetworkManager.Connection.CloseConnect();
+			NetworkManager.Connection = saved;
+			socket.Close();
+		}
 	}
 
 	static UiManager NewUiManager()

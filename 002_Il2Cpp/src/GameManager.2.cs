@@ -114,7 +114,7 @@ protected override void Awake()
 private void OnApplicationFocus(bool hasFocus) { }
 private void PubSubRegister() { }
 private void PubSubUnRegister() { }
-private void FixedUpdate() { }
+private void FixedUpdate() { _eventFixUpdate?.Invoke(); }
 private void LateUpdate() { }
 protected override void OnApplicationQuit() { }
 private void DebugLogTimeScale() { }
@@ -131,19 +131,19 @@ public long FixedFrame { get { return afd; } private set { afd = value; } }
 
 #region Delegate Passive Update
 
-public void AddSub_FixUpdate(UnityEngine.Events.UnityAction callback) { }
-public void RemoveSub_FixUpdate(UnityEngine.Events.UnityAction callback) { }
+public void AddSub_FixUpdate(UnityEngine.Events.UnityAction callback) { _eventFixUpdate += callback; }
+public void RemoveSub_FixUpdate(UnityEngine.Events.UnityAction callback) { _eventFixUpdate -= callback; }
 
-public void AddUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { }
-public void RemoveUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { }
-public void CallUpdatePlayerApplyMovement() { }
+public void AddUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { _eventPlayerApplyMovement += callback; }
+public void RemoveUpdatePlayerApplyMovement(UnityEngine.Events.UnityAction callback) { _eventPlayerApplyMovement -= callback; }
+public void CallUpdatePlayerApplyMovement() { _eventPlayerApplyMovement?.Invoke(); }
 
-public void AddUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { }
-public void RemoveUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { }
-public void CallUpdatePlayerHandleLogic() { }
+public void AddUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { _eventPlayerHandleLogic += callback; }
+public void RemoveUpdatePlayerHandleLogic(UnityEngine.Events.UnityAction callback) { _eventPlayerHandleLogic -= callback; }
+public void CallUpdatePlayerHandleLogic() { _eventPlayerHandleLogic?.Invoke(); }
 
-public void AddSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { }
-public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { }
+public void AddSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { _subUpdateMyPos += callback; }
+public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> callback) { _subUpdateMyPos -= callback; }
 /// <summary>
 /// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
 /// comes from state held here, not from the caller.
@@ -159,51 +159,59 @@ private int afe;
 /// this class, for example through the two Call methods below.
 /// </summary>
 public int IsCantGetInput { get { return afe; } private set { afe = value; } }
-public void Call_Plus_OpenPopupUI() { }
-public void Call_Sub_IsOpenPopupUI() { }
+public void Call_Plus_OpenPopupUI() { IsCantGetInput++; }
+public void Call_Sub_IsOpenPopupUI() { IsCantGetInput--; }
 #endregion
 
 #region warning text
-public void AddSubWarningText(UnityEngine.Events.UnityAction<string> callback) { }
-public void RemoveSubWarningText(UnityEngine.Events.UnityAction<string> callback) { }
+public void AddSubWarningText(UnityEngine.Events.UnityAction<string> callback) { _warningTextCallback += callback; }
+public void RemoveSubWarningText(UnityEngine.Events.UnityAction<string> callback) { _warningTextCallback -= callback; }
 
-public void CallSubWarningText(string content) { }
+public void CallSubWarningText(string content) { _warningTextCallback?.Invoke(content); }
 #endregion
 
 #region Player Attributes
-public void AddSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { }
-public void RemoveSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { }
+public void AddSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { _subUpdateAttributes += callback; }
+public void RemoveSubUpdateMyAttributes(UnityEngine.Events.UnityAction<PlayerAttributes> callback) { _subUpdateAttributes -= callback; }
 /// <summary>
 /// Subscribers receive a PlayerAttributes, but the caller passes nothing. The value sent is
 /// whatever this class holds when the call is made.
 /// </summary>
-public void CallSubUpdateMyAttributes() { }
-public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb) { }
+public void CallSubUpdateMyAttributes() { _subUpdateAttributes?.Invoke(_playerManager.MyAttributes); }
+public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb)
+{
+    _playerManager.InitMyAttributes(pb);
+    CallSubUpdateMyAttributes();
+}
 #endregion
 
 #region PlayerProperties
 // Updates the properties of the player with new values.
 public void SetUpdateMyProperties(PropsInfoPB pb) { }
-public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { }
-public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { }
+public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
+public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
 /// <summary>
 /// As with attributes, the MyPlayerProperties sent to subscribers is not supplied by the caller.
 /// </summary>
-public void CallUpdateMyProperties() { }
+public void CallUpdateMyProperties()
+{
+    MyPlayer myPlayer = _playerManager.GetMyPlayer();
+    if (myPlayer != null) _subUpdateMyProperties?.Invoke(myPlayer.PropertiesMore);
+}
 #endregion
 
 #region Player HP Mana
-public void AddSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { }
-public void RemoveSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { }
+public void AddSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyHp += callback; }
+public void RemoveSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyHp -= callback; }
 /// <summary>
 /// This is private, so only this class can raise HP changes. Subscribers cannot fire the event
 /// themselves. The mana raiser below follows the same rule.
 /// </summary>
-private void CallSubUpdateMyHp(long curHp, long maxHp) { }
+private void CallSubUpdateMyHp(long curHp, long maxHp) { _subUpdateMyHp?.Invoke(curHp, maxHp); }
 
-public void AddSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { }
-public void RemoveSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { }
-private void CallSubUpdateMyMana(long curMana, long maxMana) { }
+public void AddSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyMana += callback; }
+public void RemoveSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyMana -= callback; }
+private void CallSubUpdateMyMana(long curMana, long maxMana) { _subUpdateMyMana?.Invoke(curMana, maxMana); }
 #endregion
 #region Player Exp
 public void AddSubUpdateMyExp(UnityEngine.Events.UnityAction<Struct_UpdateExp> callback) { _subUpdateMyEXP += callback; }
@@ -228,8 +236,8 @@ public void UpdateExpPlayer(DataResponsePB.UpdateValuePB pb) { }
 public void UpdateHieuUngPlayer(DataResponsePB.PBIntIntLong pb) { }
 #endregion
 #region Tree Skill
-public void AddSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { }
-public void RemoveSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { }
+public void AddSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { _subUpdateMyTreeSkill += callback; }
+public void RemoveSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { _subUpdateMyTreeSkill -= callback; }
 public TreeSkilData GetCurrentMyTreeSkillData() { return default; }
 public void CallUpdateMyTreeSkill() { }
 
@@ -245,8 +253,8 @@ public void UpdateSkillPoint(DataResponsePB.PBInt pb) { }
 /// Biến cố khi con người đổi thiết bị nhân thuật
 /// </summary>
 /// <param name="callback"></param>
-public void AddSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { }
-public void RemoveSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { }
+public void AddSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { _subChangeEquipBiThuat += callback; }
+public void RemoveSubChangeEquipBiThuat(UnityEngine.Events.UnityAction<System.Collections.Generic.Dictionary<int, SkillProperties>> callback) { _subChangeEquipBiThuat -= callback; }
 public void CallChangeEquipBiThuat(Dictionary<int, int> newMap) { }
 
 /// <summary>
@@ -268,15 +276,15 @@ private Dictionary<int, SkillProperties> GetAllEquipBiThuat() { return default; 
 /// Callback thay đổi nhân thuật của con người
 /// </summary>
 /// <param name="callback"></param>
-public void AddSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { }
-public void RemoveSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { }
+public void AddSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { _subUpdateMyBiThuat += callback; }
+public void RemoveSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties, SkillProperties, TypeCharacter> callback) { _subUpdateMyBiThuat -= callback; }
 
 /// <summary>
 /// Callback nhân thuật mới được mở khóa
 /// </summary>
 /// <param name="callback"></param>
-public void AddSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { }
-public void RemoveSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { }
+public void AddSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { _subNewBiThuatUnlocked += callback; }
+public void RemoveSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { _subNewBiThuatUnlocked -= callback; }
 
 public void CallUpdateMyBiThuat(int indexSkill, TypeCharacter typeCharacter) { }
 #endregion
@@ -291,22 +299,22 @@ public void CallUpdateUeThoTreeSkill(long idUeTho) { }
 /// <param name="callback">
 /// (int indexSkill, Nhân thuật hiện tại, Danh sách các nhân thuật đang dùng)
 /// </param>
-public void AddSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { }
-public void RemoveSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void AddSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipBiThuat += callback; }
+public void RemoveSubEquipBiThuat(UnityEngine.Events.UnityAction<int, SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipBiThuat -= callback; }
 public void CallEquipBiThuat(int indexSkill) { }
 /// <summary>
 /// Callback Thay Đổi bí thuật Của Võ Sĩ Linh
 /// </summary>
 /// <param name="callback">(long id uê thợ, Bí thuật 1, Bí thuật 2, Bí thuật đang trang bị)</param>
-public void AddSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
-public void RemoveSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void AddSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { _subUpdateUeThoSkill += callback; }
+public void RemoveSubUpdateUeThoSkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { _subUpdateUeThoSkill -= callback; }
 public void CallUpdateUeThoSkill(long idUeTho, int idSkill) { }
 
 ///Callback Thay Đổi bí thuật Của Võ Sĩ Linh
 /// <param name="callback">(Bí thuật 1, Bí thuật 2)</param>
 
-public void AddSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { }
-public void RemoveSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { }
+public void AddSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { _subUpdateUeThoBiThuat += callback; }
+public void RemoveSubUpdateUeThoBiThuat(UnityEngine.Events.UnityAction<SkillProperties, SkillProperties> callback) { _subUpdateUeThoBiThuat -= callback; }
 public void CallUpdateUeThoBiThuat(long idUeTho, int indexSkill) { }
 #endregion
 
@@ -316,24 +324,24 @@ public void CallUpdateUeThoBiThuat(long idUeTho, int indexSkill) { }
 /// Biến cố khi bạn đổi kỹ năng
 /// </summary>
 /// <param name="callback"></param>
-public void AddSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
-public void RemoveSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { }
+public void AddSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { _subUpdateMySkill += callback; }
+public void RemoveSubUpdateMySkill(UnityEngine.Events.UnityAction<List<long>, SkillProperties, SkillProperties, SkillProperties> callback) { _subUpdateMySkill -= callback; }
 public void CallUpdateMySkill(int indexSkill) { }
 private ObranexSkillJson GetSkillObranex(int idchar, int indexSkill) { return default; }
-public void AddSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { }
-public void RemoveSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { }
+public void AddSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { _subChangeEquipSkill += callback; }
+public void RemoveSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { _subChangeEquipSkill -= callback; }
 public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
 
 public void CallChangeEquipSkill() { }
 public Dictionary<int, SkillProperties> GetAllEquipSkill() { return default; }
-public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { }
-public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { }
+public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill += callback; }
+public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill -= callback; }
 public void CallEquipSkill(int idSkill) { }
 #endregion
 #region SKILL COOLDOWN
 
-public void AddSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { }
-public void RemoveSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { }
+public void AddSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { _subUpdateCooldownSkill += callback; }
+public void RemoveSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, float, int> callback) { _subUpdateCooldownSkill -= callback; }
 /// <summary>
 /// Only the index-based entry point is public. The variant that also takes a skill id can be
 /// reached only from inside this class.
@@ -352,13 +360,13 @@ private bool IsNhanThuatBasicForMyCharacter(SkillProperties nhanThuat) { return 
 /// Callback khi người chơi chết
 /// </summary>
 /// <param name="callback"></param>
-public void AddSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { }
-public void RemoveSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { }
+public void AddSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { _subMyPlayerDie += callback; }
+public void RemoveSub_MyPlayerDie(UnityEngine.Events.UnityAction callback) { _subMyPlayerDie -= callback; }
 
 /// <summary>
 /// This is private, so the die notification can be raised only from inside this class.
 /// </summary>
-private void CallSub_MyPlayerDie() { }
+private void CallSub_MyPlayerDie() { _subMyPlayerDie?.Invoke(); }
 
 /// <summary>
 /// This is an iterator. Calling it directly runs none of its body; it must be started with

@@ -111,7 +111,11 @@ public class ItemDiemDanh : EnhancedScrollerCellView
         }
     }
 
+    /// <summary>
+    /// Asks the server for today's check-in gift.
+    /// </summary>
     public void OnClick_Get()
     {
+        Network.SendMsgUtils.PlayerGetGiftDiemDanh();
     }
 }

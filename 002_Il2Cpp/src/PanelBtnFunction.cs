@@ -31,5 +31,9 @@ public class PanelBtnFunction : Panelbase
 	/// </summary>
 	private readonly List<Button> napLevelButtons = new List<Button>();
 
-	public override void Init() { }
+	public override void Init()
+	{
+		btnMenu.onClick.RemoveAllListeners();
+		btnMenu.onClick.AddListener(UiManager.Instance.ShowPopupMenu);
+	}
 }

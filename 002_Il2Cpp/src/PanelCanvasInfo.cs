@@ -15,7 +15,7 @@ public class PanelCanvasInfo : Panelbase
 
     protected override void Start()
     {
-
+        base.Start();
     }
 
     public override void Dispose()
@@ -23,9 +23,14 @@ public class PanelCanvasInfo : Panelbase
 
     }
 
+    /// <summary>
+    /// UiManager inits the character and function panels itself; this inits the server note and
+    /// the mini chat.
+    /// </summary>
     public override void Init()
     {
-
+        GetPanelServerNote()?.Init();
+        GetPanelMiniChat()?.Init();
     }
 
     /// <summary>

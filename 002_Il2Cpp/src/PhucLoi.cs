@@ -19,7 +19,6 @@ namespace Il2Cpp
 		[SerializeField] global::TabGifcode gifcode;
 		[SerializeField] TabGioiThieu tabGioiThieu;
 		[SerializeField] Button btnClose;
-		[SerializeField] Transform popupRoot;
 
 		public override void Init(UiManager _uiManager)
 		{
@@ -54,8 +53,6 @@ namespace Il2Cpp
 			diemDanh.Dispose();
 			gifcode.Dispose();
 		}
-
-		Transform GetPopupRoot() => popupRoot;
 
 		public void UnActiveAllTab()
 		{

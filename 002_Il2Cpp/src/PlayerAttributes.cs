@@ -9,7 +9,13 @@ public class PlayerAttributes
 	public long Intelligence;
 	public long Vitality;
 	public long ChongChiu;
+	// The message has no toughness points: ChongChiu stays 0.
 	public PlayerAttributes(DataResponsePB.DiemTiemNangDataPB pbDiemTiemNang)
 	{
+		AttributesRemain = pbDiemTiemNang.pointTotal;
+		Strength = pbDiemTiemNang.pointDamage;
+		Vitality = pbDiemTiemNang.pointHp;
+		Agility = pbDiemTiemNang.pointThanPhap;
+		Intelligence = pbDiemTiemNang.pointChakra;
 	}
 }

@@ -16,7 +16,7 @@ public class PopupDoiMk : PopupBase
 
     public override void Close()
     {
-        UiManager.Ins.ClosePopup(this.gameObject);
+        base.Close();
     }
 
     public override void Dispose()
@@ -43,7 +43,7 @@ public class PopupDoiMk : PopupBase
         if (PlayerPrefs.HasKey("isUseMkLv2") &&
             PlayerPrefs.GetInt("isUseMkLv2") == 1)
         {
-            UiManager.Ins.ShowMessage(
+            CanvasNotice.Instance.ShowTextNotice(
                 "Bạn chưa yêu cầu xóa mật khẩu cấp 2 !");
             return;
         }
@@ -52,29 +52,20 @@ public class PopupDoiMk : PopupBase
             string.IsNullOrEmpty(this.inputField_NewMk.text) ||
             string.IsNullOrEmpty(this.inputField_MK.text))
         {
-            UiManager.Ins.ShowMessage(
+            CanvasNotice.Instance.ShowTextNotice(
                 LocalizationManager.GetTranslation("txt_NhapDuLieu"));
             return;
         }
 
-        if (Password.GetMD5String(this.inputField_NewMk.text) !=
-            Password.GetMD5String(this.inputField_AcecpNewMk.text))
+        if (StartMenuManager.GetMd5Hash(this.inputField_NewMk.text) !=
+            StartMenuManager.GetMd5Hash(this.inputField_AcecpNewMk.text))
         {
-            UiManager.Ins.ShowMessage(
+            CanvasNotice.Instance.ShowTextNotice(
                 LocalizationManager.GetTranslation("txt_mkMoiKhongGiong"));
             return;
         }
 
-        if (Password.GetMD5String(this.inputField_NewMk.text) ==
-            DataGame.user.PasswordLogin)
-        {
-            UiManager.Ins.ShowMessage(
-                LocalizationManager.GetTranslation("txt_mkMoiTrungMkCu"));
-            return;
-        }
-
-        ApiManager.Ins.ApiChangePw(DataGame.user.email,
-            Password.GetMD5String(this.inputField_MK.text),
-            Password.GetMD5String(this.inputField_NewMk.text));
+        Network.SendMsgUtils.DoiMatKhau(StartMenuManager.GetMd5Hash(this.inputField_MK.text),
+            StartMenuManager.GetMd5Hash(this.inputField_NewMk.text));
     }
 }

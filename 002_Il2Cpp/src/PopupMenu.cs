@@ -9,6 +9,7 @@ public class PopupMenu : PopupBase
 {
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -17,10 +18,18 @@ public class PopupMenu : PopupBase
 
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		btnClose.onClick.AddListener(Close);
+		btnBigClose.onClick.AddListener(Close);
+		btnPhucLoi.onClick.AddListener(uiManager.ShowPhucLoi);
+		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
+		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
+		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 	}
 
 	public override void Show()
 	{
+		base.Show();
 	}
 
 	public PopupMenu()

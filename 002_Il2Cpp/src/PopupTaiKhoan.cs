@@ -35,11 +35,14 @@ public class PopupTaiKhoan : PopupBase
 	}
 	public override void Init(UiManager _uiManager)
 	{
-	
+		base.Init(_uiManager);
+		btnClose.onClick.AddListener(Close);
+		btnClose2.onClick.AddListener(Close);
+		btnDoiMK.onClick.AddListener(uiManager.ShowPopupDoiMk);
 	}
 	public override void Show()
 	{
-		
+		base.Show();
 	}
 	public void SetAvatar(PlayerProperties playerProperties)
 	{

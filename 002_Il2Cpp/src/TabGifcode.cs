@@ -63,11 +63,13 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
 
     void OnClcickSend(string txt)
     {
-        // A code must be exactly 6 characters. Any other length shows the enter-data notice.
+        // A code must be exactly 6 characters. Any other length shows the enter-data notice; a code of 6 goes to the server.
         if (txt.Length != 6)
         {
             CanvasNotice.Instance.ShowTextNotice(I2.Loc.LocalizationManager.GetTranslation("txt_NhapDuLieu"));
+            return;
         }
+        Network.SendMsgUtils.UseGiftCode(txt);
     }
 
     #region Enhanced Scroll

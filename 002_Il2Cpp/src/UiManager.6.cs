@@ -46,4 +46,69 @@ public partial class UiManager : MonoBehaviour
             popupNapTien = Instantiate(Resources.Load<GameObject>("Popup/PopupNapTien"), transform).GetComponent<PopupNapTien>();
         popupNapTien.gameObject.SetActive(true);
     }
+
+    /// <summary>
+    /// The menu (PanelBtnFunction's menu button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPopupMenu()
+    {
+        if (popupMenu == null)
+        {
+            popupMenu = Instantiate(Resources.Load<PopupMenu>("Popup/PopupMenu"), transform);
+            popupMenu.Init(this);
+        }
+        popupMenu.Show();
+    }
+
+    /// <summary>
+    /// The gift-code popup (the menu's gift-code button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPopupGiftCode()
+    {
+        if (popupGiftCode == null)
+        {
+            popupGiftCode = Instantiate(Resources.Load<PopupGiftCode>("GiftCode/PopupGiftCode"), transform);
+            popupGiftCode.Init(this);
+        }
+        popupGiftCode.Show();
+    }
+
+    /// <summary>
+    /// The account popup (the menu's account button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPopupTaiKhoan()
+    {
+        if (popupTaiKhoan == null)
+        {
+            popupTaiKhoan = Instantiate(Resources.Load<PopupTaiKhoan>("Popup/PopupTaiKhoan"), transform);
+            popupTaiKhoan.Init(this);
+        }
+        popupTaiKhoan.Show();
+    }
+
+    /// <summary>
+    /// The change-password popup (the account popup's button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPopupDoiMk()
+    {
+        if (popupDoiMk == null)
+        {
+            popupDoiMk = Instantiate(Resources.Load<PopupDoiMk>("Popup/PopupDoiMk"), transform);
+            popupDoiMk.Init(this);
+        }
+        popupDoiMk.Show();
+    }
+
+    /// <summary>
+    /// The welfare popup (the menu's welfare button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPhucLoi()
+    {
+        if (phucLoi == null)
+        {
+            phucLoi = Instantiate(Resources.Load<PhucLoi>("Popup/PopupPhucLoi"), transform);
+            phucLoi.Init(this);
+        }
+        phucLoi.Show();
+    }
 }

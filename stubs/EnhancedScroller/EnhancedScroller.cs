@@ -7,6 +7,7 @@ using UnityEngine;
 
 namespace EnhancedUI.EnhancedScroller
 {
+	[RequireComponent(typeof(UnityEngine.UI.ScrollRect))]
 	public class EnhancedScroller : MonoBehaviour
 	{
 		public enum CellViewPositionEnum

@@ -25,6 +25,7 @@ namespace Il2Cpp
         public override void Dispose()
         {
             base.Dispose();
+            uiManager.RemoveHandleThanhTuuData(this.LoadDataThanhTuu);
         }
 
         public override void Init(UiManager _uiManager)

@@ -26,6 +26,10 @@ namespace Network
 
 		public const int HUY_CONFIRM_TRADE_ITEM = 8;
 
+		public const int USE_GIFT_CODE = 9;
+
+		public const int PLAYER_GET_GIFT_DIEM_DANH = 10;
+
 		public static void SendMessage<T>(T data, int target, int type)
 		{
 			NetworkManager.Instance.SendOut(data, target, type);
@@ -91,6 +95,19 @@ namespace Network
 		public static void HuyConfirmTradeItem()
 		{
 			NetworkManager.Instance.SendOut(0, HUY_CONFIRM_TRADE_ITEM);
+		}
+
+		public static void UseGiftCode(string giftcode)
+		{
+			SendMessage(new PBString { Value = giftcode }, 0, USE_GIFT_CODE);
+		}
+
+		/// <summary>
+		/// Takes the day's check-in gift.
+		/// </summary>
+		public static void PlayerGetGiftDiemDanh()
+		{
+			NetworkManager.Instance.SendOut(0, PLAYER_GET_GIFT_DIEM_DANH);
 		}
 	}
 }
