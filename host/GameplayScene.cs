@@ -10,5 +10,6 @@ public static class GameplayScene
     public static void Build()
     {
         new GameObject("GameManager").AddComponent<GameManager>();
+        MainMenuScene.AddCanvasNotice();
     }
 }

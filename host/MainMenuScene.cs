@@ -21,7 +21,15 @@ public static class MainMenuScene
         {
             field.transform.SetParent(forgot.panelStep2.transform, false);
         }
-        // The notice canvas starts with its dialogs closed; its text notice holds its text.
+        AddCanvasNotice();
+    }
+
+    /// <summary>
+    /// The notice canvas (each scene holds one): it starts with its dialogs closed; its text notice
+    /// holds its text.
+    /// </summary>
+    public static void AddCanvasNotice()
+    {
         CanvasNotice notice = new GameObject("CanvasNotice").AddComponent<CanvasNotice>();
         notice.textNoticeTxt.transform.SetParent(notice.textNoticeObj.transform, false);
         for (int i = 0; i < notice.transform.childCount; i++)

@@ -291,6 +291,47 @@ public class ScreensTests
 		PlayerLoopRunner.Step(0.02f);
 	}
 
+	// The menu's account button opens the account popup, whose change-password button opens the change-password
+	// popup: empty fields get the enter-data notice, a new password typed twice differently the not-the-same
+	// notice, else the old and new passwords go to the server as their MD5 hashes.
+	[Fact]
+	public void AccountPopupChangesThePassword()
+	{
+		EnsureNetworkManagers();
+		GameObject own = CanvasNotice.Instance == null ? new GameObject("CanvasNotice", typeof(CanvasNotice)) : null;
+		UiManager ui = NewUiManager();
+		ui.ShowPopupMenu();
+		ui.GetComponentInChildren<PopupMenu>().btnTaiKhoan.onClick.Invoke();
+		ui.GetComponentInChildren<PopupTaiKhoan>().btnDoiMK.onClick.Invoke();
+		PopupDoiMk doiMk = ui.GetComponentInChildren<PopupDoiMk>();
+		PlayerLoopRunner.Step(0.02f);
+
+		Field<TMP_InputField>(doiMk, "inputField_MK").text = "old";
+		Field<Button>(doiMk, "btnDoiMk").onClick.Invoke();
+		PlayerLoopRunner.Step(0.02f);
+		Assert.Equal("txt_NhapDuLieu", CanvasNotice.Instance.textNoticeTxt.text);
+		Field<TMP_InputField>(doiMk, "inputField_NewMk").text = "new1";
+		Field<TMP_InputField>(doiMk, "inputField_AcecpNewMk").text = "new2";
+		Field<Button>(doiMk, "btnDoiMk").onClick.Invoke();
+		PlayerLoopRunner.Step(0.02f);
+		Assert.Equal("txt_mkMoiKhongGiong", CanvasNotice.Instance.textNoticeTxt.text);
+
+		Field<TMP_InputField>(doiMk, "inputField_AcecpNewMk").text = "new1";
+		using (var server = new LoopbackServer())
+		{
+			Field<Button>(doiMk, "btnDoiMk").onClick.Invoke();
+			(int type, byte[] body) = server.Next();
+			Assert.Equal(Network.SendMsgUtils.DOI_MAT_KHAU, type);
+			var sent = ProtoBuf.Serializer.Deserialize<DataResponsePB.PBStringString>(new System.IO.MemoryStream(body));
+			Assert.Equal(StartMenuManager.GetMd5Hash("old"), sent.Value1);
+			Assert.Equal(StartMenuManager.GetMd5Hash("new1"), sent.Value2);
+		}
+		Object.Destroy(ui.gameObject);
+		if (own != null)
+			Object.Destroy(own);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
 	/// <summary>
 	/// The kept managers of the MainMenu scene (NetworkManager, and SocketPackageManager, which frames what is sent).
 	/// </summary>

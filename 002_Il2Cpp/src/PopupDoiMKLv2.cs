@@ -14,7 +14,7 @@ public class PopupDoiMKLv2 : PopupBase
 
     public override void Close()
     {
-        UiManager.Ins.ClosePopup(this.gameObject);
+        base.Close();
     }
 
     public override void Dispose()
@@ -41,29 +41,21 @@ public class PopupDoiMKLv2 : PopupBase
             string.IsNullOrEmpty(this.inputField_NewMk.text) ||
             string.IsNullOrEmpty(this.inputField_MK.text))
         {
-            UiManager.Ins.ShowMessage(
+            CanvasNotice.Instance.ShowTextNotice(
                 LocalizationManager.GetTranslation("txt_NhapDuLieu"));
             return;
         }
 
-        if (Password.GetMD5String(this.inputField_NewMk.text) !=
-            Password.GetMD5String(this.inputField_AcecpNewMk.text))
+        if (StartMenuManager.GetMd5Hash(this.inputField_NewMk.text) !=
+            StartMenuManager.GetMd5Hash(this.inputField_AcecpNewMk.text))
         {
-            UiManager.Ins.ShowMessage(
+            CanvasNotice.Instance.ShowTextNotice(
                 LocalizationManager.GetTranslation("txt_mkMoiKhongGiong"));
             return;
         }
 
-        if (Password.GetMD5String(this.inputField_NewMk.text) ==
-            DataGame.user.PasswordLogin)
-        {
-            UiManager.Ins.ShowMessage(
-                LocalizationManager.GetTranslation("txt_mkMoiTrungMkCu"));
-            return;
-        }
-
-        ApiManager.Ins.ApiChangeMkLv2(
-            Password.GetMD5String(this.inputField_MK.text),
-            Password.GetMD5String(this.inputField_NewMk.text));
+        Network.SendMsgUtils.ChangePassLv2(
+            StartMenuManager.GetMd5Hash(this.inputField_MK.text),
+            StartMenuManager.GetMd5Hash(this.inputField_NewMk.text));
     }
 }

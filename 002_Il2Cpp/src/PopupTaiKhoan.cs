@@ -39,6 +39,7 @@ public class PopupTaiKhoan : PopupBase
 		btnClose.onClick.AddListener(Close);
 		btnClose2.onClick.AddListener(Close);
 		btnDoiMK.onClick.AddListener(uiManager.ShowPopupDoiMk);
+		btnDoiMKLv2.onClick.AddListener(uiManager.ShowPopupDoiMkLv2);
 	}
 	public override void Show()
 	{

@@ -86,24 +86,32 @@ public class Register : PopupBase
     /// </summary>
     int VaildCheck()
     {
+        return VaildCheck(userReg.text, passReg.text, passReg2.text);
+    }
+
+    /// <summary>
+    /// The rules of VaildCheck on the texts themselves; the main menu's register panel (Rigister) keeps them too.
+    /// </summary>
+    internal static int VaildCheck(string user, string pass, string pass2)
+    {
         ///not enough character for name
-        if (userReg.text.Length < 1)
+        if (user.Length < 1)
         {
             return 1;
         }
         ///not enough character for pass
-        if (passReg.text.Length < 1)
+        if (pass.Length < 1)
         {
             return 2;
         }
         ///not the same pass
-        if (passReg.text != passReg2.text)
+        if (pass != pass2)
         {
             return 3;
         }
 
         ///have space
-        if (userReg.text.Contains(" ") || passReg.text.Contains(" "))
+        if (user.Contains(" ") || pass.Contains(" "))
         {
             return 4;
         }
@@ -115,6 +123,11 @@ public class Register : PopupBase
     /// unchanged.
     /// </summary>
     void HandleValid(int valid)
+    {
+        HandleValid(_txtStatus, valid);
+    }
+
+    internal static void HandleValid(TMP_Text _txtStatus, int valid)
     {
         switch (valid)
         {

@@ -85,48 +85,17 @@ public class Rigister : MonoBehaviour
     }
 
     /// <summary>
-    /// The first rule broken, as in Register.VaildCheck: 0 ok, 1 empty name, 2 empty password,
+    /// The first rule broken (Register.VaildCheck): 0 ok, 1 empty name, 2 empty password,
     /// 3 passwords differ, 4 space in name or password.
     /// </summary>
     public int VaildCheck()
     {
-        if (userReg.text.Length < 1)
-        {
-            return 1;
-        }
-        if (passReg.text.Length < 1)
-        {
-            return 2;
-        }
-        if (passReg.text != passReg2.text)
-        {
-            return 3;
-        }
-        if (userReg.text.Contains(" ") || passReg.text.Contains(" "))
-        {
-            return 4;
-        }
-        return 0;
+        return Register.VaildCheck(userReg.text, passReg.text, passReg2.text);
     }
 
     private void HandleValid(int valid)
     {
-        switch (valid)
-        {
-            case 0:
-                _txtStatus.text = "";
-                break;
-            case 1:
-            case 2:
-                _txtStatus.text = "NOT ENOUGH CHARACTER";
-                break;
-            case 3:
-                _txtStatus.text = "PASSWORD NOT THE SAME";
-                break;
-            case 4:
-                _txtStatus.text = "NO WHITE SPACE";
-                break;
-        }
+        Register.HandleValid(_txtStatus, valid);
     }
 
     private void DeactiveInput()

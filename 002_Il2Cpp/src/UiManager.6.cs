@@ -100,6 +100,19 @@ public partial class UiManager : MonoBehaviour
     }
 
     /// <summary>
+    /// The level-2 password popup (the account popup's button), made from its prefab and readied the first time.
+    /// </summary>
+    public void ShowPopupDoiMkLv2()
+    {
+        if (popupDoiMkLv2 == null)
+        {
+            popupDoiMkLv2 = Instantiate(Resources.Load<PopupDoiMKLv2>("Popup/PopupDoiMKLv2"), transform);
+            popupDoiMkLv2.Init(this);
+        }
+        popupDoiMkLv2.Show();
+    }
+
+    /// <summary>
     /// The welfare popup (the menu's welfare button), made from its prefab and readied the first time.
     /// </summary>
     public void ShowPhucLoi()

@@ -30,6 +30,8 @@ namespace Network
 
 		public const int PLAYER_GET_GIFT_DIEM_DANH = 10;
 
+		public const int DOI_MAT_KHAU = 11;
+
 		public static void SendMessage<T>(T data, int target, int type)
 		{
 			NetworkManager.Instance.SendOut(data, target, type);
@@ -108,6 +110,14 @@ namespace Network
 		public static void PlayerGetGiftDiemDanh()
 		{
 			NetworkManager.Instance.SendOut(0, PLAYER_GET_GIFT_DIEM_DANH);
+		}
+
+		/// <summary>
+		/// Changes the account's password: value1 the old one, value2 the new one.
+		/// </summary>
+		public static void DoiMatKhau(string oldPass, string newPass)
+		{
+			SendMessage(new PBStringString { Value1 = oldPass, Value2 = newPass }, 0, DOI_MAT_KHAU);
 		}
 	}
 }
