@@ -274,7 +274,6 @@ public class ScreensTests
 
 		DiemDanh diemDanh = Field<DiemDanh>(phucLoi, "diemDanh");
 		diemDanh.cellViewPrefab = new GameObject("ItemDiemDanh").AddComponent<ItemDiemDanh>().gameObject;
-		diemDanh.scroller.gameObject.AddComponent<ScrollRect>();
 		PlayerLoopRunner.Step(0.02f);
 		phucLoi.Onclick_ShowTab(3);
 		Assert.True(diemDanh.gameObject.activeSelf);
@@ -329,6 +328,32 @@ public class ScreensTests
 		Object.Destroy(ui.gameObject);
 		if (own != null)
 			Object.Destroy(own);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
+	// The account popup's level-2 button opens the level-2 password popup, which sends the old and the new
+	// level-2 passwords as their MD5 hashes.
+	[Fact]
+	public void AccountPopupChangesTheLevel2Password()
+	{
+		EnsureNetworkManagers();
+		UiManager ui = NewUiManager();
+		ui.ShowPopupTaiKhoan();
+		ui.GetComponentInChildren<PopupTaiKhoan>().btnDoiMKLv2.onClick.Invoke();
+		PopupDoiMKLv2 doiMkLv2 = ui.GetComponentInChildren<PopupDoiMKLv2>();
+		Field<TMP_InputField>(doiMkLv2, "inputField_MK").text = "123456";
+		Field<TMP_InputField>(doiMkLv2, "inputField_NewMk").text = "654321";
+		Field<TMP_InputField>(doiMkLv2, "inputField_AcecpNewMk").text = "654321";
+		using (var server = new LoopbackServer())
+		{
+			Field<Button>(doiMkLv2, "btnDoiMk").onClick.Invoke();
+			(int type, byte[] body) = server.Next();
+			Assert.Equal(Network.SendMsgUtils.CHANGE_PASS_LV2, type);
+			var sent = ProtoBuf.Serializer.Deserialize<DataResponsePB.PBStringString>(new System.IO.MemoryStream(body));
+			Assert.Equal(StartMenuManager.GetMd5Hash("123456"), sent.Value1);
+			Assert.Equal(StartMenuManager.GetMd5Hash("654321"), sent.Value2);
+		}
+		Object.Destroy(ui.gameObject);
 		PlayerLoopRunner.Step(0.02f);
 	}
 
@@ -400,13 +425,12 @@ public class ScreensTests
 	}
 
 	/// <summary>
-	/// The check-in tab as its prefab wires it: a row prefab, and the scroller on a ScrollRect.
+	/// The check-in tab as its prefab wires it: a row prefab.
 	/// </summary>
 	static DiemDanh NewDiemDanh()
 	{
 		var diemDanh = new GameObject("DiemDanh").AddComponent<DiemDanh>();
 		diemDanh.cellViewPrefab = new GameObject("ItemDiemDanh").AddComponent<ItemDiemDanh>().gameObject;
-		diemDanh.scroller.gameObject.AddComponent<ScrollRect>();
 		PlayerLoopRunner.Step(0.02f);
 		return diemDanh;
 	}

@@ -32,6 +32,8 @@ namespace Network
 
 		public const int DOI_MAT_KHAU = 11;
 
+		public const int CHANGE_PASS_LV2 = 12;
+
 		public static void SendMessage<T>(T data, int target, int type)
 		{
 			NetworkManager.Instance.SendOut(data, target, type);
@@ -118,6 +120,14 @@ namespace Network
 		public static void DoiMatKhau(string oldPass, string newPass)
 		{
 			SendMessage(new PBStringString { Value1 = oldPass, Value2 = newPass }, 0, DOI_MAT_KHAU);
+		}
+
+		/// <summary>
+		/// Changes the second-level password: value1 the old one, value2 the new one.
+		/// </summary>
+		public static void ChangePassLv2(string oldPass, string newPass)
+		{
+			SendMessage(new PBStringString { Value1 = oldPass, Value2 = newPass }, 0, CHANGE_PASS_LV2);
 		}
 	}
 }
