@@ -48,80 +48,63 @@ public partial class UiManager : MonoBehaviour
     }
 
     /// <summary>
-    /// The menu (PanelBtnFunction's menu button), made from its prefab and readied the first time.
+    /// Shows a popup, made from its prefab under this UiManager and readied (Init) the first time.
+    /// </summary>
+    private void ShowPopup<T>(ref T popup, string prefabPath) where T : PopupBase
+    {
+        if (popup == null)
+        {
+            popup = Instantiate(Resources.Load<T>(prefabPath), transform);
+            popup.Init(this);
+        }
+        popup.Show();
+    }
+
+    /// <summary>
+    /// The menu (PanelBtnFunction's menu button).
     /// </summary>
     public void ShowPopupMenu()
     {
-        if (popupMenu == null)
-        {
-            popupMenu = Instantiate(Resources.Load<PopupMenu>("Popup/PopupMenu"), transform);
-            popupMenu.Init(this);
-        }
-        popupMenu.Show();
+        ShowPopup(ref popupMenu, "Popup/PopupMenu");
     }
 
     /// <summary>
-    /// The gift-code popup (the menu's gift-code button), made from its prefab and readied the first time.
+    /// The gift-code popup (the menu's gift-code button).
     /// </summary>
     public void ShowPopupGiftCode()
     {
-        if (popupGiftCode == null)
-        {
-            popupGiftCode = Instantiate(Resources.Load<PopupGiftCode>("GiftCode/PopupGiftCode"), transform);
-            popupGiftCode.Init(this);
-        }
-        popupGiftCode.Show();
+        ShowPopup(ref popupGiftCode, "GiftCode/PopupGiftCode");
     }
 
     /// <summary>
-    /// The account popup (the menu's account button), made from its prefab and readied the first time.
+    /// The account popup (the menu's account button).
     /// </summary>
     public void ShowPopupTaiKhoan()
     {
-        if (popupTaiKhoan == null)
-        {
-            popupTaiKhoan = Instantiate(Resources.Load<PopupTaiKhoan>("Popup/PopupTaiKhoan"), transform);
-            popupTaiKhoan.Init(this);
-        }
-        popupTaiKhoan.Show();
+        ShowPopup(ref popupTaiKhoan, "Popup/PopupTaiKhoan");
     }
 
     /// <summary>
-    /// The change-password popup (the account popup's button), made from its prefab and readied the first time.
+    /// The change-password popup (the account popup's button).
     /// </summary>
     public void ShowPopupDoiMk()
     {
-        if (popupDoiMk == null)
-        {
-            popupDoiMk = Instantiate(Resources.Load<PopupDoiMk>("Popup/PopupDoiMk"), transform);
-            popupDoiMk.Init(this);
-        }
-        popupDoiMk.Show();
+        ShowPopup(ref popupDoiMk, "Popup/PopupDoiMk");
     }
 
     /// <summary>
-    /// The level-2 password popup (the account popup's button), made from its prefab and readied the first time.
+    /// The level-2 password popup (the account popup's button).
     /// </summary>
     public void ShowPopupDoiMkLv2()
     {
-        if (popupDoiMkLv2 == null)
-        {
-            popupDoiMkLv2 = Instantiate(Resources.Load<PopupDoiMKLv2>("Popup/PopupDoiMKLv2"), transform);
-            popupDoiMkLv2.Init(this);
-        }
-        popupDoiMkLv2.Show();
+        ShowPopup(ref popupDoiMkLv2, "Popup/PopupDoiMKLv2");
     }
 
     /// <summary>
-    /// The welfare popup (the menu's welfare button), made from its prefab and readied the first time.
+    /// The welfare popup (the menu's welfare button).
     /// </summary>
     public void ShowPhucLoi()
     {
-        if (phucLoi == null)
-        {
-            phucLoi = Instantiate(Resources.Load<PhucLoi>("Popup/PopupPhucLoi"), transform);
-            phucLoi.Init(this);
-        }
-        phucLoi.Show();
+        ShowPopup(ref phucLoi, "Popup/PopupPhucLoi");
     }
 }
