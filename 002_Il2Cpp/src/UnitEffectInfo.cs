@@ -1,5 +1,4 @@
 using DataResponsePB;
-using Gameplay.GameplayEnum;
 using Spine.Unity;
 using UnityEngine;
 

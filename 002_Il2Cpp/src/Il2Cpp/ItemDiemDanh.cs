@@ -14,7 +14,7 @@ using UnityEngine.UI;
 
 namespace Il2Cpp;
 
-public partial class ItemDiemDanh : Il2CppEnhancedUI.EnhancedScroller.EnhancedScrollerCellView
+public partial class ItemDiemDanh : EnhancedScroller.EnhancedScrollerCellView
 {
 	/// <summary>
 	/// Resolves the native class, runs its static initializer, then caches field and method handles
@@ -261,18 +261,4 @@ public partial class ItemDiemDanh : Il2CppEnhancedUI.EnhancedScroller.EnhancedSc
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DiemDanh_Json)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-	private static readonly nint NativeFieldInfoPtr_icon;
-	private static readonly nint NativeFieldInfoPtr_title;
-	private static readonly nint NativeFieldInfoPtr_valueContent;
-	private static readonly nint NativeFieldInfoPtr_fillImg;
-	private static readonly nint NativeFieldInfoPtr_slots;
-	private static readonly nint NativeFieldInfoPtr_btnCollect;
-	private static readonly nint NativeFieldInfoPtr_colectedObj;
-	private static readonly nint NativeFieldInfoPtr_objBarTT;
-	private static readonly nint NativeFieldInfoPtr_id;
-	private static readonly nint NativeFieldInfoPtr_DiemDanh_Json;
-	private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_SetData_Public_Void_DiemDanhJson_Int32_Boolean_0;
-	private static readonly nint NativeMethodInfoPtr_OnClick_Get_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 }

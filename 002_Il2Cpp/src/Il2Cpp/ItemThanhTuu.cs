@@ -244,7 +244,7 @@ public partial class ItemThanhTuu : EnhancedScrollerCellView
 			System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
 			if (!(intPtr2 == IntPtr.Zero))
 			{
-				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::ItemSlotUI>>(intPtr2);
+				return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Il2Cpp.ItemSlotUI>>(intPtr2);
 			}
 			return null;
 		}

@@ -160,14 +160,6 @@ public partial class PanelInfoCharacter : Panelbase
 			: base(pointer)
 		{
 		}
-		private static readonly nint NativeFieldInfoPtr___9;
-		private static readonly nint NativeFieldInfoPtr___9__37_0;
-		private static readonly nint NativeFieldInfoPtr___9__38_0;
-		private static readonly nint NativeFieldInfoPtr___9__51_0;
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-		private static readonly nint NativeMethodInfoPtr__GetRealLevelFromExp_b__37_0_Internal_Int64_KeyValuePair_2_Int64_PlayerLevelUpInfo_0;
-		private static readonly nint NativeMethodInfoPtr__GetLevelFromExp_b__38_0_Internal_Int64_KeyValuePair_2_Int64_PlayerLevelUpInfo_0;
-		private static readonly nint NativeMethodInfoPtr__OnClick_ThoatSpecialMap_b__51_0_Internal_Void_0;
 	}
 
 	[ObfuscatedName("PanelInfoCharacter+<>c__DisplayClass45_0")]
@@ -184,7 +176,7 @@ public partial class PanelInfoCharacter : Panelbase
 				// the returned TargetUIInfo never reach the native field. There is no setter, so
 				// the struct can only be read from here.
 				IntPtr source = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass45_0.NativeFieldInfoPtr_data);
-				return IL2CPP.PointerToValueGeneric<TargetUIInfo>(source, true, false);
+				return new TargetUIInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TargetUIInfo>.NativeClassPtr, source));
 			}
 		}
 
@@ -260,11 +252,6 @@ public partial class PanelInfoCharacter : Panelbase
 			: base(pointer)
 		{
 		}
-		private static readonly nint NativeFieldInfoPtr_data;
-		private static readonly nint NativeFieldInfoPtr___4__this;
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-		private static readonly nint NativeMethodInfoPtr__ShowInforTarget_b__0_Internal_Void_0;
-		private static readonly nint NativeMethodInfoPtr__ShowInforTarget_b__1_Internal_Void_0;
 	}
 
 	public unsafe Image hpImage
@@ -1044,7 +1031,7 @@ public partial class PanelInfoCharacter : Panelbase
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	protected unsafe override void Start()
+	public unsafe override void Start()
 	{
 		IntPtr exc;
 		// The method is resolved against the object's actual class first, so an override in a
@@ -1265,85 +1252,4 @@ public partial class PanelInfoCharacter : Panelbase
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InitInfoUeTho_b__69_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
-	private static readonly nint NativeFieldInfoPtr_hpImage;
-	private static readonly nint NativeFieldInfoPtr_textHp;
-	private static readonly nint NativeFieldInfoPtr_mpImage;
-	private static readonly nint NativeFieldInfoPtr_textMp;
-	private static readonly nint NativeFieldInfoPtr_textLevelEXP;
-	private static readonly nint NativeFieldInfoPtr_EXPImage;
-	private static readonly nint NativeFieldInfoPtr_AvatarImage;
-	private static readonly nint NativeFieldInfoPtr_BtnShowPopup;
-	private static readonly nint NativeFieldInfoPtr_ListBuffIcon;
-	private static readonly nint NativeFieldInfoPtr_BuffIconHolderTrans;
-	private static readonly nint NativeFieldInfoPtr_targetUiObj;
-	private static readonly nint NativeFieldInfoPtr_BtnShowInfoTarger;
-	private static readonly nint NativeFieldInfoPtr_targetAvatar;
-	private static readonly nint NativeFieldInfoPtr_defaultSpriteAvatar;
-	private static readonly nint NativeFieldInfoPtr_targethpImg;
-	private static readonly nint NativeFieldInfoPtr_targetTxtHp;
-	private static readonly nint NativeFieldInfoPtr_targetTxtName;
-	private static readonly nint NativeFieldInfoPtr_targetTxtTypeName;
-	private static readonly nint NativeFieldInfoPtr_lockImg;
-	private static readonly nint NativeFieldInfoPtr__currentIdEnemy;
-	private static readonly nint NativeFieldInfoPtr_targetBossTGUiObj;
-	private static readonly nint NativeFieldInfoPtr_targetBossTGAvatar;
-	private static readonly nint NativeFieldInfoPtr_targetBossTGhpImg;
-	private static readonly nint NativeFieldInfoPtr_targetBossTGTxtHp;
-	private static readonly nint NativeFieldInfoPtr_targetBossTGTxtName;
-	private static readonly nint NativeFieldInfoPtr_btnThoatSpecialMap;
-	private static readonly nint NativeFieldInfoPtr__lastLevel;
-	private static readonly nint NativeFieldInfoPtr_UeThoInfoObj;
-	private static readonly nint NativeFieldInfoPtr__btnTachHopThe;
-	private static readonly nint NativeFieldInfoPtr_avatarUeTho;
-	private static readonly nint NativeFieldInfoPtr_hpBarUeTho;
-	private static readonly nint NativeFieldInfoPtr_mpBarUeTho;
-	private static readonly nint NativeFieldInfoPtr_levelUeTho;
-	private static readonly nint NativeFieldInfoPtr_statusAtkUeTho;
-	private static readonly nint NativeFieldInfoPtr_statusDefUeTho;
-	private static readonly nint NativeFieldInfoPtr_statusFollowUeTho;
-	private static readonly nint NativeFieldInfoPtr_holderbtnStatusUeTho;
-	private static readonly nint NativeFieldInfoPtr_btnSetUeThoAtk;
-	private static readonly nint NativeFieldInfoPtr_btnSetUeThoDef;
-	private static readonly nint NativeFieldInfoPtr_btnShowOffUi;
-	private static readonly nint NativeFieldInfoPtr_btnOnOffBuff;
-	private static readonly nint NativeFieldInfoPtr_isAttack;
-	private static readonly nint NativeFieldInfoPtr_deTuData1;
-	private static readonly nint NativeFieldInfoPtr_btnShowInfo;
-	private static readonly nint NativeMethodInfoPtr_Start_Protected_Virtual_Void_0;
-	private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
-	private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
-	private static readonly nint NativeMethodInfoPtr_OnServerPlayerPropertiesUpdated_Private_Void_MyPlayerProperties_0;
-	private static readonly nint NativeMethodInfoPtr_updateAvatar_Public_Void_Int32_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateHpUI_Public_Void_Int64_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateMpUI_Public_Void_Int64_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_updateExpUi_Public_Void_Struct_UpdateExp_0;
-	private static readonly nint NativeMethodInfoPtr_GetRealLevelFromExp_Public_Static_Int32_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_GetLevelFromExp_Public_Static_Int32_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_GetLevelPercent_Public_Static_Single_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateEfx_Public_Void_Dictionary_2_Int32_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_CheckBuff_Public_CharacterBuffIcon_Int32_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateTimeIconBuff_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr_SetIconBuff_Public_Void_Int32_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_RemoveIconBuff_Public_Void_CharacterBuffIcon_0;
-	private static readonly nint NativeMethodInfoPtr_ShowInforTarget_Public_Void_TargetUIInfo_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateInfoBossTg_Private_Void_TargetUIInfo_0;
-	private static readonly nint NativeMethodInfoPtr_CloseInforTarget_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr_UpdateInfoTarget_Public_Void_Int64_Int64_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_GetIdEnemyAuto_Public_Int32_0;
-	private static readonly nint NativeMethodInfoPtr_SetActiveBtnThoatSpecialMap_Public_Void_Boolean_0;
-	private static readonly nint NativeMethodInfoPtr_OnClick_ThoatSpecialMap_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_InitInfoUeTho_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr_SetOnOffUIUeTho_Public_Void_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_SetOnOffButtonTachHopThe_Public_Void_Boolean_0;
-	private static readonly nint NativeMethodInfoPtr_SetupDataUeTho_Public_Void_DeTuData_0;
-	private static readonly nint NativeMethodInfoPtr_UPdateHpMpDetu_Private_Void_Int64_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_UPdateMpDetu_Private_Void_Int64_Int64_0;
-	private static readonly nint NativeMethodInfoPtr_Onclick_ShowStatusBtnUeTho_Private_Void_0;
-	private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoAtk_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoDef_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr_Onclick_SetUeThoFollow_Public_Void_Boolean_0;
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-	private static readonly nint NativeMethodInfoPtr__InitInfoUeTho_b__69_0_Private_Void_0;
 }

@@ -523,7 +523,7 @@ public class PhucLoi : PopupBase
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_diemDanh));
 			if (!(num == 0))
 			{
-				return Il2CppObjectPool.Get<global::DiemDanh>(num);
+				return Il2CppObjectPool.Get<Il2Cpp.DiemDanh>(num);
 			}
 			return null;
 		}
@@ -541,7 +541,7 @@ public class PhucLoi : PopupBase
 			nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gifcode));
 			if (!(num == 0))
 			{
-				return Il2CppObjectPool.Get<global::TabGifcode>(num);
+				return Il2CppObjectPool.Get<Il2Cpp.TabGifcode>(num);
 			}
 			return null;
 		}

@@ -225,16 +225,5 @@ namespace Il2Cpp
             NativeMethodInfoPtr__ctor_Public_Void_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PopupDoiMKLv2>.NativeClassPtr, 100671782);
         }
-        private static readonly nint NativeFieldInfoPtr_inputField_MK;
-        private static readonly nint NativeFieldInfoPtr_inputField_NewMk;
-        private static readonly nint NativeFieldInfoPtr_inputField_AcecpNewMk;
-        private static readonly nint NativeFieldInfoPtr_btnDoiMk;
-        private static readonly nint NativeFieldInfoPtr_btnClose;
-        private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
-        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
-        private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_UiManager_0;
-        private static readonly nint NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
-        private static readonly nint NativeMethodInfoPtr_Onclick_ChangeMk_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -38,7 +38,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppTMPro;
 using UnityEngine.Bindings;
 using Task = Il2CppSystem.Threading.Tasks.Task;
-using DataResponsePB;
 
 
 namespace Il2Cpp
