@@ -10,7 +10,7 @@ using UnityEngine;
 /// Reads whole packages from the game socket each frame, parses each body by its command id
 /// (CMDClient) and hands it to the GameSocketHandler method registered for that id.
 /// </summary>
-public class MessageCenter : Singleton<MessageCenter>
+public partial class MessageCenter : Singleton<MessageCenter>
 {
 	private Dictionary<int, Action<object>> _netMessage_EventList = new Dictionary<int, Action<object>>();
 
@@ -39,7 +39,33 @@ public class MessageCenter : Singleton<MessageCenter>
 		AddHandler(CMDClient.NEED_CREATE_CHARACTER, handler.OpenCreateCharacter);
 		AddHandler(CMDClient.CREATE_CHAR_FAIL, handler.CreateCharacterFail);
 		AddHandler(CMDClient.INFOR_ROOM, handler.InfoRoom);
+		RegisterPlumbing(handler);
+		RegisterAccount(handler);
+		RegisterCharacter(handler);
+		RegisterPartner(handler);
+		RegisterSocial(handler);
+		RegisterEconomy(handler);
+		RegisterWorld(handler);
+		RegisterCombat(handler);
 	}
+
+	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
+	partial void RegisterPlumbing(GameSocketHandler handler);
+	partial void RegisterAccount(GameSocketHandler handler);
+	partial void RegisterCharacter(GameSocketHandler handler);
+	partial void RegisterPartner(GameSocketHandler handler);
+	partial void RegisterSocial(GameSocketHandler handler);
+	partial void RegisterEconomy(GameSocketHandler handler);
+	partial void RegisterWorld(GameSocketHandler handler);
+	partial void RegisterCombat(GameSocketHandler handler);
+	static partial void ParsePlumbing(int id, ref Type type);
+	static partial void ParseAccount(int id, ref Type type);
+	static partial void ParseCharacter(int id, ref Type type);
+	static partial void ParsePartner(int id, ref Type type);
+	static partial void ParseSocial(int id, ref Type type);
+	static partial void ParseEconomy(int id, ref Type type);
+	static partial void ParseWorld(int id, ref Type type);
+	static partial void ParseCombat(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -89,6 +115,14 @@ public class MessageCenter : Singleton<MessageCenter>
 			type = typeof(InfoMapToPlayerJoinPB);
 			break;
 		}
+		ParsePlumbing(id, ref type);
+		ParseAccount(id, ref type);
+		ParseCharacter(id, ref type);
+		ParsePartner(id, ref type);
+		ParseSocial(id, ref type);
+		ParseEconomy(id, ref type);
+		ParseWorld(id, ref type);
+		ParseCombat(id, ref type);
 		if (type == null)
 		{
 			return data;

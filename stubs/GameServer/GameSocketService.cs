@@ -24,12 +24,35 @@ partial class Program
 /// </summary>
 public static partial class GameSocketService
 {
-	private class Character
+	/// <summary>
+	/// A character's state, kept while the server runs; each job's file adds the fields it serves
+	/// (partial), and the login sends them (FillLogin*).
+	/// </summary>
+	private partial class Character
 	{
 		public long id;
 		public string name;
 		public int type;
+		public MainCharacterPB main;
+		public BagPB bag = new BagPB();
+		public PropsInfoPB props = new PropsInfoPB();
+		public SkillDataPB skills = new SkillDataPB();
 	}
+
+	/// <summary>
+	/// One connection: its account, once logged in, and the account's character, once it has one.
+	/// </summary>
+	private class Session
+	{
+		public Stream stream;
+		public string user;
+		public Character character;
+	}
+
+	/// <summary>
+	/// The connections whose account has logged in, for the messages one player's act sends to others.
+	/// </summary>
+	private static readonly List<Session> sessions = new List<Session>();
 
 	public const int NAME_MIN = 3;
 
@@ -69,7 +92,7 @@ public static partial class GameSocketService
 	private static void Serve(TcpClient client)
 	{
 		using NetworkStream stream = client.GetStream();
-		string user = null;
+		Session session = new Session { stream = stream };
 		try
 		{
 			while (true)
@@ -81,7 +104,7 @@ public static partial class GameSocketService
 				int type = BitConverter.ToInt32(head, 8);
 				byte[] body = new byte[length - 12];
 				stream.ReadExactly(body, 0, body.Length);
-				user = Handle(stream, user, type, body);
+				Handle(session, type, body);
 			}
 		}
 		catch (IOException)
@@ -90,20 +113,31 @@ public static partial class GameSocketService
 		catch (ObjectDisposedException)
 		{
 		}
-		Console.WriteLine("[game] " + (user ?? "?") + " disconnected");
+		lock (sessions)
+		{
+			sessions.Remove(session);
+		}
+		if (session.character != null)
+		{
+			Leave(session);
+		}
+		Console.WriteLine("[game] " + (session.user ?? "?") + " disconnected");
 		client.Close();
 	}
 
 	/// <summary>
-	/// Answers one client message; returns the account the connection is logged in as.
+	/// Answers one client message; the login and the character's creation set the session's account
+	/// and character. Each job's file serves its own ids (Handle*).
 	/// </summary>
-	private static string Handle(Stream stream, string user, int type, byte[] body)
+	private static void Handle(Session session, int type, byte[] body)
 	{
+		Stream stream = session.stream;
+		string user = session.user;
 		switch (type)
 		{
 		case SendMsgUtils.PING:
 			Console.WriteLine("[game] " + user + " -> PING");
-			return user;
+			return;
 		case SendMsgUtils.LOGIN:
 		{
 			string token = Read<PBString>(body).Value;
@@ -112,10 +146,15 @@ public static partial class GameSocketService
 			if (user == null)
 			{
 				Send(stream, user, CMDClient.LOGIN_FAIL, "LOGIN_FAIL", new PBString { Value = StringConfig.CoLoiXayRaKhiLogin });
-				return null;
+				return;
 			}
-			EnterWorld(stream, user);
-			return user;
+			session.user = user;
+			lock (sessions)
+			{
+				sessions.Add(session);
+			}
+			EnterWorld(session);
+			return;
 		}
 		case SendMsgUtils.CREATE_CHARACTER:
 		{
@@ -127,45 +166,155 @@ public static partial class GameSocketService
 			{
 				string reason = error ?? StringConfig.CoLoiXayRaKhiLogin;
 				Send(stream, user, CMDClient.CREATE_CHAR_FAIL, "CREATE_CHAR_FAIL " + reason, new PBString { Value = reason });
-				return user;
+				return;
 			}
 			lock (characters)
 			{
-				characters[user] = new Character { id = characters.Count + 1, name = pb.Value, type = pb.Key };
+				Character created = new Character { id = characters.Count + 1, name = pb.Value, type = pb.Key };
+				created.main = new MainCharacterPB { Id = created.id, Name = created.name, Type = created.type, Level = 1, idShow = created.id };
+				created.props.Id = created.id;
+				characters[user] = created;
+				CreateCharacterPlumbing(created);
+				CreateCharacterAccount(created);
+				CreateCharacterCharacter(created);
+				CreateCharacterPartner(created);
+				CreateCharacterSocial(created);
+				CreateCharacterEconomy(created);
+				CreateCharacterWorld(created);
+				CreateCharacterCombat(created);
 			}
-			EnterWorld(stream, user);
-			return user;
+			EnterWorld(session);
+			return;
 		}
-		default:
+		}
+		bool served = false;
+		if (session.character != null)
+		{
+			HandlePlumbing(session, type, body, ref served);
+			HandleAccount(session, type, body, ref served);
+			HandleCharacter(session, type, body, ref served);
+			HandlePartner(session, type, body, ref served);
+			HandleSocial(session, type, body, ref served);
+			HandleEconomy(session, type, body, ref served);
+			HandleWorld(session, type, body, ref served);
+			HandleCombat(session, type, body, ref served);
+		}
+		if (!served)
+		{
 			Console.WriteLine("[game] " + user + " -> " + type + " (" + body.Length + " bytes, not served)");
-			return user;
 		}
+	}
+
+	// Each job's file (GameSocketService.<Job>.cs) serves its requests, sets a new character up, fills
+	// the login and the map join with what it keeps, and hears of a player who leaves.
+	static partial void HandlePlumbing(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleAccount(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleCharacter(Session session, int type, byte[] body, ref bool served);
+	static partial void HandlePartner(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleSocial(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleEconomy(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
+	static partial void CreateCharacterPlumbing(Character character);
+	static partial void CreateCharacterAccount(Character character);
+	static partial void CreateCharacterCharacter(Character character);
+	static partial void CreateCharacterPartner(Character character);
+	static partial void CreateCharacterSocial(Character character);
+	static partial void CreateCharacterEconomy(Character character);
+	static partial void CreateCharacterWorld(Character character);
+	static partial void CreateCharacterCombat(Character character);
+	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
+	static partial void FillLoginAccount(Session session, LoginInfoPB login);
+	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
+	static partial void FillLoginPartner(Session session, LoginInfoPB login);
+	static partial void FillLoginSocial(Session session, LoginInfoPB login);
+	static partial void FillLoginEconomy(Session session, LoginInfoPB login);
+	static partial void FillLoginWorld(Session session, LoginInfoPB login);
+	static partial void FillLoginCombat(Session session, LoginInfoPB login);
+	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void LeaveSocial(Session session);
+	static partial void LeavePartner(Session session);
+	static partial void LeaveWorld(Session session);
+	static partial void LeaveCombat(Session session);
+
+	/// <summary>
+	/// A player's connection has closed: the jobs that keep who is where let the others know.
+	/// </summary>
+	private static void Leave(Session session)
+	{
+		LeaveSocial(session);
+		LeavePartner(session);
+		LeaveWorld(session);
+		LeaveCombat(session);
 	}
 
 	/// <summary>
 	/// The login answer: the account's character and the map it joins, or a request to create one.
 	/// </summary>
-	private static void EnterWorld(Stream stream, string user)
+	private static void EnterWorld(Session session)
 	{
 		Character character;
 		lock (characters)
 		{
-			characters.TryGetValue(user, out character);
+			characters.TryGetValue(session.user, out character);
 		}
 		if (character == null)
 		{
-			Send(stream, user, CMDClient.NEED_CREATE_CHARACTER, "NEED_CREATE_CHARACTER", null);
+			Send(session.stream, session.user, CMDClient.NEED_CREATE_CHARACTER, "NEED_CREATE_CHARACTER", null);
 			return;
 		}
+		session.character = character;
 		LoginInfoPB login = new LoginInfoPB
 		{
-			dataMain = new MainCharacterPB { Id = character.id, Name = character.name, Type = character.type, Level = 1, idShow = character.id },
-			skillData = new SkillDataPB(),
-			propInfo = new PropsInfoPB { Id = character.id }
+			dataMain = character.main,
+			skillData = character.skills,
+			Bag = character.bag,
+			propInfo = character.props
 		};
-		Send(stream, user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level 1", login);
-		InfoMapToPlayerJoinPB map = new InfoMapToPlayerJoinPB { Id = 1, mapId = 1, idArea = 1 };
-		Send(stream, user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + map.mapId, map);
+		FillLoginPlumbing(session, login);
+		FillLoginAccount(session, login);
+		FillLoginCharacter(session, login);
+		FillLoginPartner(session, login);
+		FillLoginSocial(session, login);
+		FillLoginEconomy(session, login);
+		FillLoginWorld(session, login);
+		FillLoginCombat(session, login);
+		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
+		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = 1, idArea = 1 });
+	}
+
+	/// <summary>
+	/// Sends a map join, filled by the jobs that keep what the map holds; a job may hold it back (and
+	/// send it later, e.g. after a check).
+	/// </summary>
+	private static void SendMapJoin(Session session, InfoMapToPlayerJoinPB join)
+	{
+		bool held = false;
+		FillMapJoinAccount(session, join, ref held);
+		FillMapJoinPartner(session, join, ref held);
+		FillMapJoinSocial(session, join, ref held);
+		FillMapJoinWorld(session, join, ref held);
+		FillMapJoinCombat(session, join, ref held);
+		if (!held)
+		{
+			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
+		}
+	}
+
+	/// <summary>
+	/// The connections logged in now, other than the given one (a copy, safe to walk while others
+	/// come and go).
+	/// </summary>
+	private static List<Session> Others(Session session)
+	{
+		lock (sessions)
+		{
+			return sessions.FindAll(other => other != session && other.character != null);
+		}
 	}
 
 	/// <summary>

@@ -4,9 +4,12 @@ namespace Network
 {
 	/// <summary>
 	/// Client-to-server requests. The constants are the command ids of the client's messages (the
-	/// server's ids are in CMDClient); a package carries one in its type field.
+	/// server's ids are in CMDClient); a package carries one in its type field. Each job's requests
+	/// stand in a file of their own (SendMsgUtils.<Job>.cs), in the id range it holds: Plumbing 13-39,
+	/// Account 40-59, Character 60-99, Partner 100-139, Social 140-179, Economy 180-219, World 220-259,
+	/// Combat 260-299.
 	/// </summary>
-	public class SendMsgUtils
+	public partial class SendMsgUtils
 	{
 		public const int PING = 0;
 
