@@ -97,6 +97,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     uiManager.EnsureJoinMapUiPanels();
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
+    CallSub_UpdateMyPos();
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
 }
@@ -148,7 +149,12 @@ public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> cal
 /// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
 /// comes from state held here, not from the caller.
 /// </summary>
-public void CallSub_UpdateMyPos() { }
+public void CallSub_UpdateMyPos()
+{
+    if (_myPlayer == null) return;
+    Vector3 pos = _myPlayer.transform.position;
+    _subUpdateMyPos?.Invoke(new Vector2Int(Mathf.RoundToInt(pos.x), Mathf.RoundToInt(pos.z)));
+}
 
 #endregion Delegate Update
 

@@ -653,6 +653,7 @@ public partial class GameManager : Singleton<GameManager>
     {
         _playerManager.AddMyPlayer(new MyPlayerProperties(_dataLoginTemp.dataMain), _playersHolder);
         _myPlayer = _playerManager.GetMyPlayer();
+        _playerInput.Init(_myPlayer);
     }
 
     public void UpdateSaoDenUi(PBIntLong pb)

@@ -15,4 +15,12 @@ public class MyPlayer : Player
     {
         return _PlayerProperties.SetProperties(pb);
     }
+
+    /// <summary>
+    /// The input of this client's keys or joystick (PlayerInput), for the player's controls.
+    /// </summary>
+    public void HandleInput(FrameInput input)
+    {
+        if (_PlayerHandler != null) _PlayerHandler.HandleInput(input);
+    }
 }

@@ -41,6 +41,7 @@ public class PanelMiniMap : Panelbase
     {
         // The map name and area the game sends on joining a map (GameManager.CallSub_UpdateInfoMiniMap).
         GameManager.Instance.AddSub_UpdateInfoMiniMap(LoadInfoMap);
+        GameManager.Instance.uiManager.AddHandleUpdateMyPos(UpdateMyPos);
         btnChonBangDuaTop.onClick.AddListener(Onclick_ChangeMap);
         btnClosePanelBang.onClick.AddListener(() => { panelChonBang.SetActive(false); });
     }
@@ -51,6 +52,16 @@ public class PanelMiniMap : Panelbase
             txtPos.text = "";
         base.Dispose();
         GameManager.Instance.RemoveSub_UpdateInfoMiniMap(LoadInfoMap);
+        GameManager.Instance.uiManager.RemoveHandleUpdateMyPos(UpdateMyPos);
+    }
+
+    /// <summary>
+    /// The player's position (GameManager.CallSub_UpdateMyPos).
+    /// </summary>
+    public void UpdateMyPos(Vector2Int pos)
+    {
+        if (txtPos != null)
+            txtPos.SetText(pos.x + ", " + pos.y);
     }
 
     public void Onclick_ChangeMap()

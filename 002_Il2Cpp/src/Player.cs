@@ -41,7 +41,8 @@ public class Player : MonoBehaviour
         if (_PlayerVisual == null) _PlayerVisual = gameObject.AddComponent<PlayerVisual>();
         _PlayerVisual.Init(pp);
         _PlayerHandler = GetComponentInChildren<PlayerHandler>(true);
-        if (_PlayerHandler != null) _PlayerHandler.Init(this);
+        if (_PlayerHandler == null) _PlayerHandler = gameObject.AddComponent<PlayerHandler>();
+        _PlayerHandler.Init(this);
     }
 
     /// <summary>

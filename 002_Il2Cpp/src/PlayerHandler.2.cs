@@ -88,8 +88,17 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     public void HandleMyAutoMove(Vector3 posTarget, float rangeCast, bool isMeele, UnityAction callback) {
     }
 
+    /// <summary>
+    /// Another player's move from the server: a point it goes to (server x, y = world x, z).
+    /// </summary>
     public void HandleAutoMove(ToTarget listToTargets) {
+        if (listToTargets == null) return;
+        _targets.Enqueue(listToTargets);
     }
+    /// <summary>
+    /// The points of the other player's moves still to reach, oldest first.
+    /// </summary>
+    private readonly Queue<ToTarget> _targets = new Queue<ToTarget>();
 
     public void CancelAutoMoveChase() {
     }
@@ -161,24 +170,44 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     /// belongs in FixedUpdate instead.
     /// </summary>
     private void Update() {
+        if (!_isMe) HandleAutoMove();
     }
 
     private void RefreshAttackQueueDebugInspector() {
     }
 
     private void HandleAutoMove() {
+        if (_targets.Count == 0) return;
+        ToTarget target = _targets.Peek();
+        Vector3 pos = transform.position;
+        Vector3 goal = new Vector3(target.LocationX, pos.y, target.LocationY);
+        float step = Mathf.Max(_stats.MaxSpeed, 0f) * Time.deltaTime;
+        transform.position = step > 0f ? Vector3.MoveTowards(pos, goal, step) : goal;
+        if (transform.position == goal) _targets.Dequeue();
     }
 
     public void BlockInput(bool block) {
     }
 
+    /// <summary>
+    /// The player stands at pos (server x, y = world x, z): the moves still queued are dropped.
+    /// </summary>
     public void HandleIdle(Vector2 pos, int state) {
+        _targets.Clear();
+        _speed = Vector2.zero;
+        transform.position = new Vector3(pos.x, transform.position.y, pos.y);
     }
 
     public void HandlePosSpawn(Vector2 pos, int state) {
     }
 
+    /// <summary>
+    /// The input of this client's keys or joystick; ignored while the input is blocked, unless
+    /// the game itself gives it.
+    /// </summary>
     public void HandleInput(FrameInput input, bool isSystemInput = false) {
+        if (_blockInput && !isSystemInput) return;
+        FrameInput = input;
     }
 
     /// <summary>
@@ -186,6 +215,10 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     /// Update calls. Overrides must call base to keep this step's work.
     /// </summary>
     protected virtual void FixedUpdate() {
+        if (!_isMe) return;
+        _fixedFrame++;
+        HandleHorizontal();
+        ApplyMovement();
     }
 
     private void HandleDropOneway() {
@@ -306,13 +339,38 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     protected virtual bool HorizontalInputPressed => default;
 
     protected virtual void HandleHorizontal() {
+        float target = FrameInput.Move.x * _stats.MaxSpeed;
+        float rate = FrameInput.Move.x != 0f ? _stats.Acceleration : _stats.GroundDeceleration;
+        _speed.x = rate > 0f ? Mathf.MoveTowards(_speed.x, target, rate * Time.fixedDeltaTime) : target;
     }
 
     protected virtual void HandleVertical() {
     }
 
+    /// <summary>
+    /// Moves the player by its speed (world x; the server's y is world z) and tells the server and
+    /// the minimap of each new position, and the server once of the stop.
+    /// </summary>
     public virtual void ApplyMovement() {
+        if (_speed.x == 0f) {
+            if (!_isSendedIdle) SendPositionStatic();
+            return;
+        }
+        transform.position += new Vector3(_speed.x * Time.fixedDeltaTime, 0f, 0f);
+        _isSendedIdle = false;
+        if (_parent != null) _parent.FlipVisual(_speed.x < 0f);
+        Vector3 pos = transform.position;
+        if (_fixedFrame - _lastSend >= SendMoveFrames || Vector3.Distance(pos, _lastPosSend) >= 1f) {
+            _lastSend = _fixedFrame;
+            _lastPosSend = pos;
+            Network.SendMsgUtils.SendDataMove(new List<ToTarget> { new ToTarget(pos.x, pos.z, (long)(Time.time * 1000f), UtilityCode.EncodeInput(FrameInput)) });
+        }
+        GameManager.Instance.CallSub_UpdateMyPos();
     }
+    /// <summary>
+    /// At most this many fixed steps pass between two moves sent while the player walks.
+    /// </summary>
+    private const int SendMoveFrames = 10;
     private bool _stickyFeet;
     private int stateAutoLast;
     private float _topEdge;
@@ -337,10 +395,11 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     }
 
     public void SetIsMe(bool set) {
+        _isMe = set;
     }
 
     public bool GetIsMe() {
-        return default;
+        return _isMe;
     }
 
     public bool IsDie() {
@@ -351,7 +410,15 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
         return default;
     }
 
+    /// <summary>
+    /// Tells the server where the player stands still.
+    /// </summary>
     public void SendPositionStatic() {
+        _isSendedIdle = true;
+        Vector3 pos = transform.position;
+        _lastPosSend = pos;
+        Network.SendMsgUtils.SendDataMove(new List<ToTarget> { new ToTarget(pos.x, pos.z, (long)(Time.time * 1000f), UtilityCode.EncodeInput(default(FrameInput))) });
+        GameManager.Instance.CallSub_UpdateMyPos();
     }
 
     public void SendTeleport() {
@@ -368,10 +435,22 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     /// arrives as a null array. Handle both.
     /// </summary>
     public void Init(params object[] data) {
+        _parent = data != null && data.Length > 0 ? data[0] as Player : null;
+        _rb = GetComponent<Rigidbody2D>();
+        if (_col == null) _col = GetComponent<CapsuleCollider2D>();
+        _isMe = _parent is MyPlayer;
+        _isSendedIdle = true;
+        _lastPosSend = transform.position;
+        if (_stats == null) _stats = new MovementStats();
+        if (_stats.MaxSpeed == 0f) {
+            // The prefab's movement values, as data (Data/MovementStats), where no view set them.
+            TextAsset json = Resources.Load<TextAsset>("Data/MovementStats");
+            if (json != null) Newtonsoft.Json.JsonConvert.PopulateObject(json.text, _stats);
+        }
     }
 
     public long GetID() {
-        return default;
+        return _parent != null ? _parent.GetPlayerID() : 0;
     }
 
     public void Dispose() {

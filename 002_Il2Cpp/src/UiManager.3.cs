@@ -137,10 +137,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateMyPos(UnityAction<Vector2Int> action)
 	{
+		GameManager.Instance.AddSub_UpdateMyPos(action);
 	}
 
 	public void RemoveHandleUpdateMyPos(UnityAction<Vector2Int> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateMyPos(action);
 	}
 
 	public void AddHandleUpdateToDoi(UnityAction<PartyInfo, bool> action)

@@ -314,16 +314,41 @@ public static class UtilityCode
         comboStep = default(int);
         return 0;
     }
+    /// <summary>
+    /// One int for a player's input, as moves carry it (ToTarget.Type): bit 0 left, 1 right, 2 up,
+    /// 3 down (crouch), 4 jump pressed, 5 jump held, 6 dash, 7 flying, 8 on auto, canFly from bit 9.
+    /// </summary>
     public static int EncodeInput(FrameInput frameInput, bool isFly = false, bool onAuto = false, int canFly = 0)
     {
-        return 0;
+        int state = 0;
+        if (frameInput.Move.x < 0f) state |= 1;
+        if (frameInput.Move.x > 0f) state |= 1 << 1;
+        if (frameInput.Move.y > 0f) state |= 1 << 2;
+        if (frameInput.Move.y < 0f) state |= 1 << 3;
+        if (frameInput.JumpDown) state |= 1 << 4;
+        if (frameInput.JumpHeld) state |= 1 << 5;
+        if (frameInput.DashDown) state |= 1 << 6;
+        if (isFly) state |= 1 << 7;
+        if (onAuto) state |= 1 << 8;
+        return state | (canFly << 9);
     }
+    /// <summary>
+    /// The input EncodeInput packed (down gives the crouch's -0.5).
+    /// </summary>
     public static FrameInput DecodeInput(int state, out bool isFly, out bool onAuto, out int canFly)
     {
-        isFly = default(bool);
-        onAuto = default(bool);
-        canFly = default(int);
-        return default(FrameInput);
+        isFly = (state & (1 << 7)) != 0;
+        onAuto = (state & (1 << 8)) != 0;
+        canFly = state >> 9;
+        float x = ((state & (1 << 1)) != 0 ? 1f : 0f) - ((state & 1) != 0 ? 1f : 0f);
+        float y = (state & (1 << 2)) != 0 ? 1f : ((state & (1 << 3)) != 0 ? -0.5f : 0f);
+        return new FrameInput
+        {
+            Move = new Vector2(x, y),
+            JumpDown = (state & (1 << 4)) != 0,
+            JumpHeld = (state & (1 << 5)) != 0,
+            DashDown = (state & (1 << 6)) != 0
+        };
     }
     public static List<T> GetListDataVongQuayJson<T>(string fileName)
     {

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using DataResponsePB;
+
+public partial class GameSocketHandler
+{
+	/// <summary>
+	/// Other players' moves: each player id with the points it goes through.
+	/// </summary>
+	public void PlayerMove(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		foreach (KeyValuePair<long, DataMovePB> move in ((DataMoveToClientPB)data).mapDataMoves)
+		{
+			List<ToTarget> targets = move.Value.Datas.ConvertAll(pb => new ToTarget(pb));
+			GameManager.Instance.PlayerManager.UpdatePlayerTargetMove(move.Key, targets);
+		}
+	}
+}

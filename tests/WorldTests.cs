@@ -1,0 +1,81 @@
+using System.Linq;
+using DataResponsePB;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// The world's jobs (moving, maps, areas, NPC talk and quests, dungeons) through the Gameplay scene
+// against the game server stand-in, and the rules they rest on.
+public partial class NetworkTests
+{
+	/// <summary>
+	/// A new account's character in the world, its scene loaded and the map joined.
+	/// </summary>
+	static MyPlayer EnterWorld(string user)
+	{
+		string token = NewAccountToken(user);
+		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
+		StartMenuManager menu = JoinGame(token);
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, user.Replace("_", "").Substring(0, System.Math.Min(10, user.Replace("_", "").Length)) + "1");
+		StepUntil(() => GameManager.Instance != null && GameManager.Instance.PlayerManager.GetMyPlayer() != null && ScreenTexts().Contains("Lv.1"));
+		return GameManager.Instance.PlayerManager.GetMyPlayer();
+	}
+
+	static string MiniMapText(string field)
+	{
+		PanelMiniMap miniMap = Object.FindObjectOfType<PanelMiniMap>();
+		return ((TMPro.TMP_Text)typeof(PanelMiniMap).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(miniMap)).text;
+	}
+
+	// Moving: the joystick held right moves the player; the minimap shows the new x, and letting
+	// go stops it.
+	[Fact]
+	public void HeldDirectionMovesThePlayerAndTheMiniMapFollows()
+	{
+		MyPlayer me = EnterWorld("world_move");
+		StepUntil(() => MiniMapText("txtPos") == "0, 0");
+		GameManager.Instance.GetInputJoystick(Vector2.right);
+		StepUntil(() => me.transform.position.x > 2f);
+		GameManager.Instance.GetInputJoystick(Vector2.zero);
+		for (int i = 0; i < 10; i++)
+		{
+			PlayerLoopRunner.Step(0.05f);
+		}
+		float stopped = me.transform.position.x;
+		for (int i = 0; i < 10; i++)
+		{
+			PlayerLoopRunner.Step(0.05f);
+		}
+		Assert.Equal(stopped, me.transform.position.x);
+		Assert.Equal(Mathf.RoundToInt(stopped) + ", 0", MiniMapText("txtPos"));
+	}
+
+	// Another player's move from the server (DATA_MOVE) takes that player to its point.
+	[Fact]
+	public void OtherPlayersMoveTakesThemToThePoint()
+	{
+		EnterWorld("world_other");
+		PlayerProperties other = new PlayerProperties(new OtherCharacterPB { Id = 9001, Name = "Other1", Type = 1 });
+		GameManager.Instance.PlayerManager.AddPlayer(other, GameManager.Instance.transform);
+		DataMoveToClientPB move = new DataMoveToClientPB();
+		move.mapDataMoves[9001] = new DataMovePB();
+		move.mapDataMoves[9001].Datas.Add(new ToTargetPB { Cx = 3, Cy = 0 });
+		MessageCenter.Instance._netMessageDataQueue.Enqueue(new NetResponse { id = CMDClient.DATA_MOVE, response = MessageCenter.Parse(CMDClient.DATA_MOVE, Body(move)) });
+		Player player = GameManager.Instance.PlayerManager.GetPlayerById(9001);
+		StepUntil(() => player.transform.position.x == 3f);
+	}
+
+	// A move's input packs into one int and back.
+	[Fact]
+	public void InputSurvivesEncoding()
+	{
+		FrameInput input = new FrameInput { Move = new Vector2(-1f, -0.5f), JumpHeld = true, DashDown = true };
+		FrameInput back = UtilityCode.DecodeInput(UtilityCode.EncodeInput(input, true, false, 2), out bool isFly, out bool onAuto, out int canFly);
+		Assert.Equal(input.Move, back.Move);
+		Assert.True(back.JumpHeld && back.DashDown && !back.JumpDown);
+		Assert.True(isFly);
+		Assert.False(onAuto);
+		Assert.Equal(2, canFly);
+	}
+}
