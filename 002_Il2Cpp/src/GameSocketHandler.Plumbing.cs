@@ -9,4 +9,12 @@ public partial class GameSocketHandler
 	{
 		CanvasNotice.Instance.ShowTextNotice(((PBString)data).Value);
 	}
+
+	/// <summary>
+	/// The items the server has given (a gift code, a check-in, an achievement...), in the reward popup.
+	/// </summary>
+	public void ListGiftItem(object data)
+	{
+		UiManager.Instance.ShowPopupReward((ListGiftItemPB)data);
+	}
 }

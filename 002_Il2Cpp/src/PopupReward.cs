@@ -41,19 +41,6 @@ public class PopupReward : PopupBase
         }
 
         base.Close();
-        GameController.instance.uiManager.hud.UpdateCurrency("");
-        var map = GameController.instance.player.Map.MapId;
-        if (GameController.instance.gameMode == GameController.GameMode.SweepMap)
-        {
-            // GetValueOrDefault gives null when no LuotPVE popup is showing, and then the refresh
-            // is skipped. If the popup under that key is another type, the cast throws.
-            var popup = GameController.instance.uiManager.hud.showingPopups.GetValueOrDefault(PopupName.LuotPVE);
-            if (popup != null)
-            {
-                var PopupLuotPVENew = (PopupLuotPVENew)popup;
-                PopupLuotPVENew.SetData(map);
-            }
-        }
     }
 
     public override void Dispose()
@@ -66,11 +53,7 @@ public class PopupReward : PopupBase
         base.Init(_uiManager);
         btnClose.onClick.AddListener(Close);
         btnClose1.onClick.AddListener(Close);
-        btnRoll10.onClick.AddListener(() =>
-        {
-            var map = GameController.instance.player.Map.MapId;
-            GameController.instance.combatManage.ContinueCombat(map, true);
-        });
+        LoadRewardItem();
         // When the open animation completes, it hands over to _SpineAnim.
         _openAnim.AnimationState.Complete += trackEntry =>
         {
@@ -84,15 +67,9 @@ public class PopupReward : PopupBase
                 Show();
             }
         };
-        // In CombatBoss mode the popup closes itself when _SpineAnim completes. That goes through
-        // Close, so any queued set is shown next.
         _SpineAnim.AnimationState.Complete += trackEntry =>
         {
             _SpineAnim.gameObject.SetActive(false);
-            if (GameController.instance.gameMode == GameController.GameMode.CombatBoss)
-            {
-                Close();
-            }
         };
     }
 
@@ -137,7 +114,7 @@ public class PopupReward : PopupBase
         yield return new WaitForSeconds(0.1f);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         // _isShowing stays true until this wait ends, so Close is ignored for the whole opening.
-        yield return _openAnim.AnimationState.WaitForComplete(1.3f);
+        yield return new WaitForSeconds(1.3f);
         _isShowing = false;
 
         // More than five slots uses btnClose, otherwise btnClose1, so exactly one is active. For
@@ -153,13 +130,7 @@ public class PopupReward : PopupBase
             btnClose1.gameObject.SetActive(true);
         }
 
-        // The Roll10 button only appears in SearchChess mode.
-        if (GameController.instance.gameMode == GameController.GameMode.SearchChess)
-            btnRoll10.gameObject.SetActive(true);
-        else
-        {
-            btnRoll10.gameObject.SetActive(false);
-        }
+        btnRoll10.gameObject.SetActive(false);
     }
     /// <summary>
     /// Unlike the list overloads, this does not set the close or Roll10 buttons, so they keep the
@@ -173,7 +144,7 @@ public class PopupReward : PopupBase
         SetupItem(id, value);
         yield return new WaitForSeconds(0.1f);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
-        yield return _openAnim.AnimationState.WaitForComplete(1.3f);
+        yield return new WaitForSeconds(1.3f);
         _isShowing = false;
     }
     IEnumerator Show_Iem(List<int> listUeTho, Dictionary<int, long> iteminfoList, List<DataResponsePB.EquipPB> equipPBs)
@@ -184,7 +155,7 @@ public class PopupReward : PopupBase
         SetupItem(listUeTho, iteminfoList, equipPBs);
         yield return new WaitForSeconds(0.1f);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
-        yield return _openAnim.AnimationState.WaitForComplete(1.3f);
+        yield return new WaitForSeconds(1.3f);
         _isShowing = false;
     }
 
@@ -199,81 +170,6 @@ public class PopupReward : PopupBase
 
         StartCoroutine(Show_Iem(listGiftItemPB));
     }
-    public void Show(
-        Enum_AddNewItems enum_AddNewItems, Dictionary<int, long> iteminfoList,
-        List<DataResponsePB.EquipPB> equipPBs, List<DataResponsePB.DeTuPB> detuPbs = null)
-    {
-        if (_isShowing)
-        {
-            _showQueue.Enqueue(() => Show(enum_AddNewItems, iteminfoList, equipPBs, detuPbs));
-            return;
-        }
-
-        // If all three are empty, nothing is shown or queued. iteminfoList and equipPBs must be
-        // non-null, but detuPbs may be null.
-        if (equipPBs.Count == 0 && iteminfoList.Count == 0 && (detuPbs == null || detuPbs.Count == 0))
-        {
-            return;
-        }
-        
-        // Type codes are tried in list order, and only the first one with any drops is shown; the
-        // rest of the reward is not displayed. For CombatReward, a result holding only type-10
-        // drops gets nothing for 4 and then shows the type-10 list. Other adds no code, so it
-        // shows nothing.
-        var itemTypesToSend = new List<int>(); 
-        switch (enum_AddNewItems)
-        {
-            case Enum_AddNewItems.CombatItem:
-                itemTypesToSend.Add(4);
-                break;
-            case Enum_AddNewItems.TreasureMaterial:
-                itemTypesToSend.Add(10);
-                break;
-            case Enum_AddNewItems.Chess:
-                itemTypesToSend.Add(3);
-                break;
-            case Enum_AddNewItems.HeroPieces:
-            case Enum_AddNewItems.GemsReward:
-                itemTypesToSend.Add(5);
-                break;
-            case Enum_AddNewItems.Equippment:
-                itemTypesToSend.Add(-1);
-                break;
-            case Enum_AddNewItems.UpgradeItem:
-                itemTypesToSend.Add(9);
-                break;
-            case Enum_AddNewItems.Detu:
-                itemTypesToSend.Add(-2);
-                break;
-            case Enum_AddNewItems.Other:
-
-                break;
-            case Enum_AddNewItems.CombatReward:
-            case Enum_AddNewItems.CombatResult:
-            case Enum_AddNewItems.RandomItem:
-                
-                // Các loại item còn lại
-                itemTypesToSend.Add(4);    // CombatItem
-                itemTypesToSend.Add(10);   // TreasureMaterial
-                itemTypesToSend.Add(3);    // Chess
-                itemTypesToSend.Add(5);    // HeroPieces & GemsReward
-                itemTypesToSend.Add(-1);   // Equippment
-                itemTypesToSend.Add(9);    // UpgradeItem
-                itemTypesToSend.Add(-2);   // Detu
-                break;
-        }
-
-        foreach (var itemTypeToSend in itemTypesToSend)
-        {
-            var giftDropList = GameController.instance.GetGiftDropFromResult(iteminfoList,equipPBs, detuPbs, itemTypeToSend);
-            if (giftDropList.Length > 0)
-            {
-                // _isShowing is false at this point, so this starts at once instead of queueing.
-                Show(giftDropList);
-                break;
-            }
-        }
-    }
     IEnumerator Show_Iem(DataResponsePB.GeneralItemPB[] listGiftItemPB)
     {
         _isShowing = true;
@@ -281,7 +177,7 @@ public class PopupReward : PopupBase
         SetupItem(listGiftItemPB);
         yield return new WaitForSeconds(0.1f);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
-        yield return _openAnim.AnimationState.WaitForComplete(1.3f);
+        yield return new WaitForSeconds(1.3f);
         _isShowing = false;
         if (itemSlotUIs.Count > 5)
         {
@@ -293,12 +189,7 @@ public class PopupReward : PopupBase
             btnClose.gameObject.SetActive(false);
             btnClose1.gameObject.SetActive(true);
         }
-        if (GameController.instance.gameMode == GameController.GameMode.SearchChess)
-            btnRoll10.gameObject.SetActive(true);
-        else
-        {
-            btnRoll10.gameObject.SetActive(false);
-        }
+        btnRoll10.gameObject.SetActive(false);
     }
     IEnumerator Show_Iem(Dictionary<int, long> iteminfoList, List<DataResponsePB.EquipPB> equipPBs)
     {
@@ -308,7 +199,7 @@ public class PopupReward : PopupBase
         SetupItem(iteminfoList, equipPBs);
         yield return new WaitForSeconds(0.1f);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
-        yield return _openAnim.AnimationState.WaitForComplete(1.3f);
+        yield return new WaitForSeconds(1.3f);
         _isShowing = false;
     }
 
@@ -331,15 +222,15 @@ public class PopupReward : PopupBase
         foreach (Transform t in content) Destroy(t.gameObject);
         itemSlotUIs.Clear();
 
-        var cnt = listGiftItemPB.Items.Length;
+        var cnt = listGiftItemPB.listGifts.Count;
         for (var i = 0; i < cnt; i++)
         {
             var cell = Instantiate(itemSlotUIPrefabs, content);
             var cellUI = cell.GetComponent<ItemSlotUI>();
             itemSlotUIs.Add(cellUI);
-            var item = listGiftItemPB.Items[i];
+            var item = listGiftItemPB.listGifts[i];
 
-            cellUI.SetDataByItemID(item.Id, (int)item.Value);
+            cellUI.Setup(new giftJson { infoId = item.infoId, number = item.Number });
         }
     }
 
@@ -353,7 +244,7 @@ public class PopupReward : PopupBase
         itemSlotUIs.Add(cellUI);
 
         // The long amount is narrowed unchecked, so values above int.MaxValue wrap.
-        cellUI.SetDataByItemID(id, (int)value);
+        cellUI.Setup(new giftJson { infoId = id, number = (int)value });
     }
 
     public void SetupItem(DataResponsePB.GeneralItemPB[] listGiftItemPB)
@@ -369,7 +260,7 @@ public class PopupReward : PopupBase
             itemSlotUIs.Add(cellUI);
             var item = listGiftItemPB[i];
 
-            cellUI.SetDataByItemID(item.Id, (int)item.Value);
+            cellUI.Setup(new giftJson { infoId = item.infoId, number = item.Number });
         }
     }
 
@@ -388,7 +279,7 @@ public class PopupReward : PopupBase
             itemSlotUIs.Add(cellUI);
 
             var item = keyValuePair;
-            cellUI.SetData(item.Key, (int)item.Value);
+            cellUI.Setup(new giftJson { infoId = item.Key, number = (int)item.Value });
         }
         foreach (var eqipItem in equipPBs)
         {
@@ -396,7 +287,7 @@ public class PopupReward : PopupBase
             var cellUI = cell.GetComponent<ItemSlotUI>();
             itemSlotUIs.Add(cellUI);
 
-            cellUI.SetDateEquip(eqipItem);
+            cellUI.Setup(new giftJson { infoId = eqipItem.infoId, number = 1, level = eqipItem.Level });
         }
     }
 
@@ -419,7 +310,7 @@ public class PopupReward : PopupBase
                 Debug.Log("iteminfoList: " + i);
 
                 var item = i;
-                cellUI.SetData(item, 1);
+                cellUI.Setup(new giftJson { infoId = item, number = 1 });
             }
 
         }
@@ -432,7 +323,7 @@ public class PopupReward : PopupBase
 
             var item = keyValuePair;
 
-            cellUI.SetData(item.Key, (int)item.Value);
+            cellUI.Setup(new giftJson { infoId = item.Key, number = (int)item.Value });
         }
 
 
@@ -444,7 +335,7 @@ public class PopupReward : PopupBase
                 var cellUI = cell.GetComponent<ItemSlotUI>();
                 itemSlotUIs.Add(cellUI);
 
-                cellUI.SetDateEquip(eqipItem);
+                cellUI.Setup(new giftJson { infoId = eqipItem.infoId, number = 1, level = eqipItem.Level });
             }
         }
 
