@@ -362,7 +362,7 @@ namespace UnityEngine
 
 		// ---- serialized fields and placeholders ----
 
-		// Fields Unity would serialize: public (not readonly, not [NonSerialized]) or [SerializeField].
+		// Fields Unity would serialize: public (not readonly, not [NonSerialized]) or [SerializeField], and those the view data names.
 		// gameOnly: only fields declared by the game's types, not by this stand-in's own bases.
 		internal static FieldInfo[] SerializedFields(Type type, bool gameOnly)
 		{
@@ -377,7 +377,7 @@ namespace UnityEngine
 				{
 					if (f.IsInitOnly || f.IsNotSerialized)
 						continue;
-					if ((f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && IsSerializableType(f.FieldType, 0))
+					if ((f.IsPublic || f.IsDefined(typeof(SerializeField), true) || Views.Names(t, f.Name)) && IsSerializableType(f.FieldType, 0))
 						list.Add(f);
 				}
 			}
@@ -412,6 +412,7 @@ namespace UnityEngine
 			s_PlaceholderStack.Add(type);
 			try
 			{
+				Views.Apply(target, owner);
 				foreach (FieldInfo f in SerializedFields(type, true))
 				{
 					if (f.GetValue(target) != null || f.FieldType.IsValueType)
@@ -476,7 +477,7 @@ namespace UnityEngine
 			{ typeof(UI.HorizontalOrVerticalLayoutGroup), typeof(UI.VerticalLayoutGroup) },
 		};
 
-		static object MakePlaceholder(GameObject owner, string fieldName, Type ft)
+		internal static object MakePlaceholder(GameObject owner, string fieldName, Type ft)
 		{
 			if (typeof(Component).IsAssignableFrom(ft) || ft == typeof(GameObject))
 			{
@@ -507,7 +508,7 @@ namespace UnityEngine
 			return asset;
 		}
 
-		static Transform ChildFor(GameObject owner, string name)
+		internal static Transform ChildFor(GameObject owner, string name)
 		{
 			Transform t = owner.m_Transform.Find(name);
 			if (t != null)

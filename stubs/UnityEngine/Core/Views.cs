@@ -1,0 +1,129 @@
+// Stand-in for what a scene or prefab file holds beyond blank placeholders: the view data shipped beside the
+// game's Resources (Resources/Views/<class>.json, one file per class, named by its full name: Il2Cpp.PhucLoi.json).
+// Each key of the file is a field of the class or a child path under the component's object:
+//   "btnTab": 5                          a list or array field holding 5 items, placeholders named btnTab/0 .. btnTab/4
+//   "listActionBtn": ["ketBan", "pk"]    the same with item names: listActionBtn/ketBan, listActionBtn/pk
+//   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
+//   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
+//   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
+// Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Newtonsoft.Json.Linq;
+
+namespace UnityEngine
+{
+	internal static class Views
+	{
+		static readonly Dictionary<Type, JObject> s_ByType = new Dictionary<Type, JObject>();
+		static readonly Dictionary<string, GameObject> s_Prefabs = new Dictionary<string, GameObject>();
+
+		// The view data of exactly this class, or null.
+		internal static JObject Of(Type type)
+		{
+			if (s_ByType.TryGetValue(type, out JObject data))
+				return data;
+			string file = Path.Combine(Resources.Root, "Views", type.FullName + ".json");
+			if (type.FullName != null && File.Exists(file))
+				data = JObject.Parse(File.ReadAllText(file));
+			s_ByType[type] = data;
+			return data;
+		}
+
+		internal static bool Names(Type declaring, string field) => Of(declaring)?.ContainsKey(field) == true;
+
+		// Fills the fields and children that the view data of the component's class and its bases names.
+		internal static void Apply(Object target, GameObject owner)
+		{
+			if (owner == null)
+				return;
+			for (Type t = target.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(Object); t = t.BaseType)
+			{
+				JObject data = Of(t);
+				if (data == null)
+					continue;
+				foreach (JProperty p in data.Properties())
+				{
+					FieldInfo f = t.GetField(p.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+					if (f == null)
+						Child(owner.transform, p.Name, (string)p.Value);
+					else if (IsEmpty(f.GetValue(target)))
+					{
+						object v = Value(owner, f, p.Value);
+						if (v != null)
+							f.SetValue(target, v);
+					}
+				}
+			}
+		}
+
+		static bool IsEmpty(object v) => v == null || (v is IList list && list.Count == 0) || (v is Object o && !o);
+
+		static object Value(GameObject owner, FieldInfo f, JToken spec)
+		{
+			Type ft = f.FieldType;
+			if (spec.Type == JTokenType.Integer || spec.Type == JTokenType.Array)
+			{
+				var names = new List<string>();
+				if (spec.Type == JTokenType.Integer)
+					for (int i = 0; i < (int)spec; i++)
+						names.Add(i.ToString());
+				else
+					foreach (JToken n in spec)
+						names.Add((string)n);
+				Type element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
+				IList items = ft.IsArray ? Array.CreateInstance(element, names.Count) : (IList)Activator.CreateInstance(ft);
+				Transform holder = Child(owner.transform, f.Name, "");
+				for (int i = 0; i < names.Count; i++)
+				{
+					object item = typeof(Object).IsAssignableFrom(element)
+						? Engine.MakePlaceholder(holder.gameObject, names[i], element)
+						: Activator.CreateInstance(element);
+					if (ft.IsArray)
+						items[i] = item;
+					else
+						items.Add(item);
+				}
+				return items;
+			}
+			string component = (string)spec;
+			if (string.IsNullOrEmpty(component))
+				return Engine.MakePlaceholder(owner, f.Name, ft);
+			GameObject prefab = Prefab(component);
+			if (prefab == null)
+				return null;
+			return ft == typeof(GameObject) ? prefab : typeof(Transform).IsAssignableFrom(ft) ? prefab.transform : (object)prefab.GetComponent(ft);
+		}
+
+		// One blank prefab per component class, made as Resources makes one.
+		static GameObject Prefab(string component)
+		{
+			if (s_Prefabs.TryGetValue(component, out GameObject prefab) && prefab)
+				return prefab;
+			Type type = Engine.FindType(component);
+			if (type == null || !typeof(Component).IsAssignableFrom(type))
+			{
+				Debug.LogError("View data: no component class " + component);
+				return null;
+			}
+			prefab = new GameObject(type.Name, false) { m_IsAsset = true };
+			s_Prefabs[component] = prefab;
+			Engine.AddComponent(prefab, type);
+			return prefab;
+		}
+
+		// The child at the path (made where missing), carrying the named component.
+		static Transform Child(Transform parent, string path, string component)
+		{
+			foreach (string name in path.Split('/'))
+				parent = Engine.ChildFor(parent.gameObject, name);
+			Type type = string.IsNullOrEmpty(component) ? null : Engine.FindType(component);
+			if (type != null && typeof(Component).IsAssignableFrom(type) && parent.GetComponent(type) == null)
+				Engine.AddComponent(parent.gameObject, type);
+			return parent;
+		}
+	}
+}
