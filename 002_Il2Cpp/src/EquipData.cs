@@ -84,6 +84,7 @@ public class EquipData
             }
             ListNgocKham = pb.listNgocKhams == null ? new long[0] : (long[])pb.listNgocKhams.Clone();
             typeCharUse = pb.typeUse;
+            EquipInfo = UtilityCode.GetEquipInfo(infoId);
         }
         catch
         {
@@ -172,6 +173,10 @@ public class EquipInfo
     public string buffLevel;
     public int typeSpecial;
     private List<InfoBuff> listBuff;
+    /// <summary>
+    /// The main stats of infoBuff as InitData reads them.
+    /// </summary>
+    public List<InfoBuff> ListBuff => listBuff;
     public Dictionary<int, List<InfoBuff>> mapBuffByLevel;
     public int typeCharUse;
     /// <summary>

@@ -187,7 +187,13 @@ public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb)
 
 #region PlayerProperties
 // Updates the properties of the player with new values.
-public void SetUpdateMyProperties(PropsInfoPB pb) { }
+public void SetUpdateMyProperties(PropsInfoPB pb)
+{
+    MyPlayer myPlayer = _playerManager.GetMyPlayer();
+    if (myPlayer == null || pb == null) return;
+    foreach (var pair in pb.Props) myPlayer.PropertiesMore.InitMyStats((PlayerStats)pair.Key, pair.Value);
+    CallUpdateMyProperties();
+}
 public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
 public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
 /// <summary>

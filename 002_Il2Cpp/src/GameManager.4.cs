@@ -653,6 +653,7 @@ public partial class GameManager : Singleton<GameManager>
     {
         _playerManager.AddMyPlayer(new MyPlayerProperties(_dataLoginTemp.dataMain), _playersHolder);
         _myPlayer = _playerManager.GetMyPlayer();
+        SetUpdateMyProperties(_dataLoginTemp.propInfo);
     }
 
     public void UpdateSaoDenUi(PBIntLong pb)

@@ -65,6 +65,18 @@ public class MyInventory
 		_listResource = new Dictionary<ItemState, Dictionary<int, long>>();
 		_listSlot = new Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>>();
 		if (pb == null) return;
+		UpdateBag(pb);
+	}
+
+	/// <summary>
+	/// The whole bag as the server sends it (login, BAG) replaces what is held; the listeners stay
+	/// and hear of it once.
+	/// </summary>
+	public void UpdateBag(BagPB pb)
+	{
+		_listItem.Clear();
+		_listResource.Clear();
+		_listSlot.Clear();
 		kickBoType = pb.kickBoType;
 		UpdateMaxSlot(pb.maxSlotHanhTrang, pb.maxSlotRuongDo);
 		AddListItem(pb.Equips);
@@ -200,8 +212,19 @@ public class MyInventory
 		CallSub_UpdateItem();
 	}
 
+	/// <summary>
+	/// New states of held items (item id -> ItemState): equipped, back in the bag, in the chest.
+	/// </summary>
 	public void UpdateListItem(Dictionary<long, int> data)
 	{
+		foreach (var pair in data)
+		{
+			EquipData item = GetEquipData(pair.Key);
+			if (item == null) continue;
+			item.state = (ItemState)pair.Value;
+			UpdateItem(item);
+		}
+		CallSub_UpdateItem();
 	}
 
 	public void RemoveItem(long itemID)

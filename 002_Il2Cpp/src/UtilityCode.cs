@@ -579,7 +579,7 @@ public static class UtilityCode
     /// </summary>
     public static ItemInfo GetItemInfoJson(long id)
     {
-        return null;
+        return GetListItemInfoJson()?.Find(x => x.id == id);
     }
     
     /// <summary>
@@ -587,7 +587,7 @@ public static class UtilityCode
     /// </summary>
     public static ItemInfo getItemTypeInfoJson(long id)
     {
-        return null;
+        return GetListItemInfoJson()?.Find(x => x.itemType == id);
     }
 
     /// <summary>
@@ -595,7 +595,26 @@ public static class UtilityCode
     /// </summary>
     public static List<ItemInfo> GetListItemInfoJson()
     {
-        return null;
+        if (itemInfoJson == null) itemInfoJson = GetListDataJson<ItemInfo>("IteminfoEx.json");
+        return itemInfoJson;
+    }
+
+    private static Dictionary<int, EquipInfo> equipInfoJson;
+
+    /// <summary>
+    /// The equipment table (DataConfig/Json/EquipInfo.json): an equipment's name, type, main stats
+    /// (infoBuff) and maximum level by its infoId; null for an id it lacks.
+    /// </summary>
+    public static EquipInfo GetEquipInfo(int infoId)
+    {
+        if (equipInfoJson == null)
+        {
+            var table = new Dictionary<int, EquipInfo>();
+            foreach (EquipInfo row in GetListDataJson<EquipInfo>("EquipInfo.json") ?? new List<EquipInfo>())
+                table[row.id] = new EquipInfo(row);
+            equipInfoJson = table;
+        }
+        return equipInfoJson.TryGetValue(infoId, out EquipInfo info) ? info : null;
     }
 
     public static bool IsVatPhamHoiPhuc(int type)

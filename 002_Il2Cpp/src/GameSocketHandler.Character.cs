@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using DataResponsePB;
+
+public partial class GameSocketHandler
+{
+	/// <summary>
+	/// The whole bag again: it replaces the one held (MyInventory.UpdateBag).
+	/// </summary>
+	public void GetInfoBag(object data)
+	{
+		GameManager.Instance.GetMyInventory().UpdateBag((BagPB)data);
+	}
+
+	/// <summary>
+	/// Items put into the bag: the new equipment and the new counts of the resources.
+	/// </summary>
+	public void GetUpdateInfoItem(object data)
+	{
+		AddNewItemPB pb = (AddNewItemPB)data;
+		MyInventory inventory = GameManager.Instance.GetMyInventory();
+		inventory.AddListItem(pb.listEquips);
+		inventory.UpdateVatPham(pb.mapResources, null);
+	}
+
+	/// <summary>
+	/// New equipment, as GetUpdateInfoItem.
+	/// </summary>
+	public void NewEquip(object data)
+	{
+		GetUpdateInfoItem(data);
+	}
+
+	/// <summary>
+	/// Equipment that changed (level, star, state), as it now is.
+	/// </summary>
+	public void UpdateEquip(object data)
+	{
+		GameManager.Instance.GetMyInventory().UpdateListItem(((UpdateEquipPB)data).Equips.ConvertAll(pb => new EquipData(pb)));
+	}
+
+	/// <summary>
+	/// One item's new state (equipped, in the bag, in the chest).
+	/// </summary>
+	public void GetUpdateStateItem(object data)
+	{
+		PlayerSetStateItemPB pb = (PlayerSetStateItemPB)data;
+		GameManager.Instance.GetMyInventory().UpdateListItem(new Dictionary<long, int> { [pb.idItem] = pb.State });
+	}
+
+	/// <summary>
+	/// The new counts of resources (bag and chest).
+	/// </summary>
+	public void UpdateResource(object data)
+	{
+		UpdateResourcePB pb = (UpdateResourcePB)data;
+		GameManager.Instance.GetMyInventory().UpdateVatPham(pb.Resources, pb.resourcesBoxs);
+	}
+
+	/// <summary>
+	/// Equipment that left the bag (sold, traded, consumed), by id.
+	/// </summary>
+	public void RemoveEquip(object data)
+	{
+		GameManager.Instance.GetMyInventory().RemoveListItem(new List<long>(((PBListLong)data).Lists ?? new long[0]));
+	}
+
+	/// <summary>
+	/// The slots of the bag (key) and of the chest (value).
+	/// </summary>
+	public void UpdateMaxSlotResource(object data)
+	{
+		PBIntInt pb = (PBIntInt)data;
+		GameManager.Instance.GetMyInventory().UpdateMaxSlot(pb.Key, pb.Value);
+	}
+
+	/// <summary>
+	/// The character's stats (PlayerStats -> value).
+	/// </summary>
+	public void UpdateChiSoMainCharacter(object data)
+	{
+		GameManager.Instance.SetUpdateMyProperties((PropsInfoPB)data);
+	}
+
+	/// <summary>
+	/// The potential points: left to spend and held by each stat.
+	/// </summary>
+	public void PlayerUpdatePoint(object data)
+	{
+		GameManager.Instance.UpdateMyAttributes((DiemTiemNangDataPB)data);
+	}
+}

@@ -1,0 +1,297 @@
+// Stand-in for the game's socket server: the character's bag, equipment, resources, stats and potential points, and the helpers other jobs call to change them and tell the client.
+using System.Collections.Generic;
+using System.Threading;
+using DataResponsePB;
+using EvtaNia.Includes;
+
+public static partial class GameSocketService
+{
+	private partial class Character
+	{
+		/// <summary>
+		/// The potential points: pointTotal is what is left to spend, the others what each stat holds.
+		/// </summary>
+		public DiemTiemNangDataPB points = new DiemTiemNangDataPB();
+	}
+
+	/// <summary>
+	/// The last equipment id given out, for all characters (an item keeps its id when it changes hands).
+	/// Ids start high so that they never meet a resource type, which keys the bag's stacks beside them.
+	/// </summary>
+	private static long lastEquipId = 100000;
+
+	/// <summary>
+	/// Starting bag, equipment, resources and potential points; the stats follow from them (Stats).
+	/// </summary>
+	static partial void CreateCharacterCharacter(Character character)
+	{
+		BagPB bag = character.bag;
+		bag.playerId = character.id;
+		bag.maxSlotHanhTrang = 40;
+		bag.maxSlotRuongDo = 40;
+		bag.Resources[(int)ItemType.BAC] = 10000;
+		bag.Resources[(int)ItemType.VANG] = 1000;
+		bag.Resources[(int)ItemType.KIM_CUONG] = 100;
+		bag.Resources[(int)ItemType.BINH_HOI_PHUC_NHO] = 100;
+		bag.Equips.Add(NewEquip(character, (int)TypeEquip.VU_KHI + 1, TypeEquip.VU_KHI, ItemState.TUI_DO));
+		bag.Equips.Add(NewEquip(character, (int)TypeEquip.AO + 1, TypeEquip.AO, ItemState.TRANG_BI));
+		bag.Equips.Add(NewEquip(character, (int)TypeEquip.GIAY + 1, TypeEquip.GIAY, ItemState.TUI_DO));
+		character.points.pointTotal = 5;
+		character.points.pointDamage = 1;
+		character.points.pointHp = 1;
+		character.points.pointChakra = 1;
+		character.points.pointThanPhap = 1;
+		character.points.pointGiap = 1;
+		Stats(character);
+		character.props.Props[(int)PlayerStats.CURRENT_HP] = character.props.Props[(int)PlayerStats.MAX_HP];
+		character.props.Props[(int)PlayerStats.CURRENT_MANA] = character.props.Props[(int)PlayerStats.MAX_MANA];
+	}
+
+	/// <summary>
+	/// The login carries the bag, the stats (LoginInfoPB.Bag, propInfo, set by the shared part) and the
+	/// potential points.
+	/// </summary>
+	static partial void FillLoginCharacter(Session session, LoginInfoPB login)
+	{
+		login.diemTiemNang = session.character.points;
+	}
+
+	/// <summary>
+	/// A new piece of equipment of the item table's infoId, owned by the character, in the given state.
+	/// Its main stats are those the equipment table gives its infoId (EquipInfo.infoBuff).
+	/// </summary>
+	private static EquipPB NewEquip(Character character, int infoId, TypeEquip type, ItemState state)
+	{
+		EquipPB equip = new EquipPB
+		{
+			Id = Interlocked.Increment(ref lastEquipId),
+			playerId = character.id,
+			infoId = infoId,
+			Type = (int)type,
+			State = (int)state,
+			canTrade = true
+		};
+		foreach (InfoBuff buff in UtilityCode.GetEquipInfo(infoId)?.ListBuff ?? new List<InfoBuff>())
+		{
+			equip.propsMains[buff.typeBuff] = buff.valueBuff;
+		}
+		return equip;
+	}
+
+	/// <summary>
+	/// The count of a resource (ItemType) in the character's bag.
+	/// </summary>
+	private static long ResourceOf(Character character, int type)
+	{
+		lock (character.bag)
+		{
+			return character.bag.Resources.TryGetValue(type, out long count) ? count : 0;
+		}
+	}
+
+	/// <summary>
+	/// Adds (or, negative, takes) resources (ItemType -> count) in the bag and sends the new counts
+	/// (UPDATE_RESOURCE, MyInventory.UpdateVatPham). All or nothing: false, and nothing changes or is
+	/// sent, when a count would fall below 0. For paying (shop, upgrade) and for rewards.
+	/// </summary>
+	private static bool AddResources(Session session, Dictionary<int, long> change)
+	{
+		BagPB bag = session.character.bag;
+		UpdateResourcePB update = new UpdateResourcePB();
+		lock (bag)
+		{
+			foreach (KeyValuePair<int, long> pair in change)
+			{
+				if ((bag.Resources.TryGetValue(pair.Key, out long count) ? count : 0) + pair.Value < 0)
+				{
+					return false;
+				}
+			}
+			foreach (KeyValuePair<int, long> pair in change)
+			{
+				bag.Resources.TryGetValue(pair.Key, out long count);
+				bag.Resources[pair.Key] = count + pair.Value;
+				update.Resources[pair.Key] = count + pair.Value;
+			}
+		}
+		Send(session.stream, session.user, CMDClient.UPDATE_RESOURCE, "UPDATE_RESOURCE " + Text(update.Resources), update);
+		return true;
+	}
+
+	/// <summary>
+	/// One resource: AddResources with one entry.
+	/// </summary>
+	private static bool AddResource(Session session, int type, long change)
+	{
+		return AddResources(session, new Dictionary<int, long> { [type] = change });
+	}
+
+	/// <summary>
+	/// Puts new equipment (NewEquip, or one taken from another character: it becomes this one's, in
+	/// the bag) and resources (ItemType -> count added) into the bag and sends them (UPDATE_BAG,
+	/// AddNewItemPB: the equipment, the new counts in mapResource, the counts added in resourceGift).
+	/// For drops, rewards, purchases and trades. Either list may be null.
+	/// </summary>
+	private static void GiveItems(Session session, List<EquipPB> equips, Dictionary<int, long> resources)
+	{
+		BagPB bag = session.character.bag;
+		AddNewItemPB added = new AddNewItemPB();
+		lock (bag)
+		{
+			foreach (EquipPB equip in equips ?? new List<EquipPB>())
+			{
+				equip.playerId = session.character.id;
+				equip.State = (int)ItemState.TUI_DO;
+				bag.Equips.Add(equip);
+				added.listEquips.Add(equip);
+			}
+			foreach (KeyValuePair<int, long> pair in resources ?? new Dictionary<int, long>())
+			{
+				bag.Resources.TryGetValue(pair.Key, out long count);
+				bag.Resources[pair.Key] = count + pair.Value;
+				added.mapResources[pair.Key] = count + pair.Value;
+				added.resourceGifts[pair.Key] = pair.Value;
+			}
+		}
+		Send(session.stream, session.user, CMDClient.UPDATE_BAG, "UPDATE_BAG " + added.listEquips.Count + " equipment, " + Text(added.resourceGifts), added);
+	}
+
+	/// <summary>
+	/// The character's piece of equipment of this id, wherever it is (bag, worn, chest), or null.
+	/// </summary>
+	private static EquipPB FindEquip(Character character, long equipId)
+	{
+		lock (character.bag)
+		{
+			return character.bag.Equips.Find(equip => equip.Id == equipId);
+		}
+	}
+
+	/// <summary>
+	/// Takes a piece of equipment out of the bag (sold, traded, consumed) and tells the client
+	/// (REMOVE_EQUIP, PBListLong of ids); null when the character has none of that id. A worn piece
+	/// comes off too: the stats are sent again.
+	/// </summary>
+	private static EquipPB TakeEquip(Session session, long equipId)
+	{
+		BagPB bag = session.character.bag;
+		EquipPB equip;
+		lock (bag)
+		{
+			equip = bag.Equips.Find(e => e.Id == equipId);
+			if (equip == null)
+			{
+				return null;
+			}
+			bag.Equips.Remove(equip);
+		}
+		Send(session.stream, session.user, CMDClient.REMOVE_EQUIP, "REMOVE_EQUIP " + equipId, new PBListLong { Lists = new[] { equipId } });
+		if (equip.State == (int)ItemState.TRANG_BI)
+		{
+			SendStats(session);
+		}
+		return equip;
+	}
+
+	/// <summary>
+	/// Sends changed pieces of equipment (level, star, state) as they now are (UPDATE_EQUIP).
+	/// </summary>
+	private static void SendEquips(Session session, params EquipPB[] equips)
+	{
+		UpdateEquipPB update = new UpdateEquipPB();
+		update.Equips.AddRange(equips);
+		Send(session.stream, session.user, CMDClient.UPDATE_EQUIP, "UPDATE_EQUIP " + string.Join(",", System.Array.ConvertAll(equips, e => e.Id + " level " + e.Level + " state " + (ItemState)e.State)), update);
+	}
+
+	/// <summary>
+	/// Sends the whole bag again (BAG), e.g. after many changes at once.
+	/// </summary>
+	private static void SendBag(Session session)
+	{
+		Send(session.stream, session.user, CMDClient.BAG, "BAG " + session.character.bag.Equips.Count + " equipment, " + Text(session.character.bag.Resources), session.character.bag);
+	}
+
+	/// <summary>
+	/// Works the stats out again (Stats) and sends them (UPDATE_PROPS, PropsInfoPB), after a change to
+	/// the points, the worn equipment or its level.
+	/// </summary>
+	private static void SendStats(Session session)
+	{
+		PropsInfoPB props = Stats(session.character);
+		Send(session.stream, session.user, CMDClient.UPDATE_PROPS, "UPDATE_PROPS damage " + props.Props[(int)PlayerStats.CURRENT_DAMAGE] + " hp " + props.Props[(int)PlayerStats.MAX_HP] + " power " + props.Props[(int)PlayerStats.POWER], props);
+	}
+
+	/// <summary>
+	/// Sends the potential points (UPDATE_POINT_UP, DiemTiemNangDataPB).
+	/// </summary>
+	private static void SendPoints(Session session)
+	{
+		DiemTiemNangDataPB points = session.character.points;
+		Send(session.stream, session.user, CMDClient.UPDATE_POINT_UP, "UPDATE_POINT_UP left " + points.pointTotal + " damage " + points.pointDamage + " hp " + points.pointHp + " chakra " + points.pointChakra + " than phap " + points.pointThanPhap + " giap " + points.pointGiap, points);
+	}
+
+	/// <summary>
+	/// The character's stats (PlayerStats -> value) from its level, potential points and worn
+	/// equipment (each main stat ItemTypeBuff -> value, raised 10% a level); the current hp and mana
+	/// stay as they are, at most the new maximum. Kept in character.props.
+	/// </summary>
+	private static PropsInfoPB Stats(Character character)
+	{
+		DiemTiemNangDataPB points = character.points;
+		int level = character.main.Level;
+		long damage = 10 + 2 * level + 2 * points.pointDamage;
+		long hp = 100 + 20 * level + 10 * points.pointHp;
+		long mana = 50 + 10 * level + 5 * points.pointChakra;
+		long avoid = points.pointThanPhap;
+		long defend = 2 * points.pointGiap;
+		long crit = 0;
+		lock (character.bag)
+		{
+			foreach (EquipPB equip in character.bag.Equips)
+			{
+				if (equip.State != (int)ItemState.TRANG_BI)
+				{
+					continue;
+				}
+				foreach (KeyValuePair<int, int> buff in equip.propsMains)
+				{
+					long value = buff.Value + buff.Value * equip.Level / 10;
+					switch ((ItemTypeBuff)buff.Key)
+					{
+					case ItemTypeBuff.ADD_DAMAGE: damage += value; break;
+					case ItemTypeBuff.ADD_HP: hp += value; break;
+					case ItemTypeBuff.ADD_MANA: mana += value; break;
+					case ItemTypeBuff.ADD_DEFEND: defend += value; break;
+					case ItemTypeBuff.ADD_AVOID: avoid += value; break;
+					case ItemTypeBuff.ADD_CRIT: crit += value; break;
+					}
+				}
+			}
+		}
+		Dictionary<int, long> props = character.props.Props;
+		props[(int)PlayerStats.CURRENT_DAMAGE] = damage;
+		props[(int)PlayerStats.MAX_HP] = hp;
+		props[(int)PlayerStats.MAX_MANA] = mana;
+		props[(int)PlayerStats.DEFEND] = defend;
+		props[(int)PlayerStats.AVOID] = avoid;
+		props[(int)PlayerStats.PERCENT_CRIT] = crit;
+		props[(int)PlayerStats.CHINH_XAC] = 10 + level;
+		props[(int)PlayerStats.POWER] = 10 * damage + hp + 5 * mana / 10 + 10 * defend + 10 * avoid + 10 * crit;
+		props[(int)PlayerStats.CURRENT_HP] = System.Math.Min(props.TryGetValue((int)PlayerStats.CURRENT_HP, out long curHp) ? curHp : hp, hp);
+		props[(int)PlayerStats.CURRENT_MANA] = System.Math.Min(props.TryGetValue((int)PlayerStats.CURRENT_MANA, out long curMana) ? curMana : mana, mana);
+		return character.props;
+	}
+
+	/// <summary>
+	/// "type count, ..." of a resource map, for the console.
+	/// </summary>
+	private static string Text(Dictionary<int, long> resources)
+	{
+		List<string> parts = new List<string>();
+		foreach (KeyValuePair<int, long> pair in resources)
+		{
+			parts.Add((ItemType)pair.Key + " " + pair.Value);
+		}
+		return string.Join(", ", parts);
+	}
+}
