@@ -9,6 +9,25 @@ public class Data_UeThoProperties
 {
 	public Data_UeThoProperties(DeTuData pb)
 	{
+		id = pb.id;
+		playerId = pb.playerId;
+		playerName = pb.playerName;
+		infoId = pb.infoId;
+		characterId = pb.characterId;
+		skinId = pb.skinId;
+		classId = pb.classId;
+		thamBayId = pb.thamBayId;
+		timeCooldownDanhThuong = pb.timeCooldownDanhThuong;
+		cx = pb.cx;
+		cy = pb.cy;
+		state = pb.state;
+		currentHp = pb.currentHp;
+		maxHp = pb.maxHp;
+		currentMana = pb.currentMana;
+		maxMana = pb.maxMana;
+		level = pb.level;
+		listSkillByEquip = pb.listSkillByEquip;
+		listEquipsActive = pb.listEquipsActive;
 	}
 
 	public void UpdateSkillEquipDeTu(List<int> list)

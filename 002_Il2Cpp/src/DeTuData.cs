@@ -7,21 +7,69 @@ using DataResponsePB;
 /// </summary>
 public class DeTuData
 {
-	public long currentHp { get { return 0L; } set {} }
-	public long maxHp { get { return 0L; } set {} }
-	public long currentMana { get { return 0L; } set {} }
-	public long maxMana { get { return 0L; } set {} }
+	public long currentHp { get; set; }
+	public long maxHp { get; set; }
+	public long currentMana { get; set; }
+	public long maxMana { get; set; }
 
+	/// <summary>
+	/// DeTuPB carries no name: the disciple goes by its master's name (playerId is the master's).
+	/// </summary>
 	public DeTuData(DeTuPB pb)
 	{
+		UpdateData(pb);
+		playerName = GameManager.Instance != null ? GameManager.Instance.GetMyName() : null;
 	}
 
 	public void UpdateData(DeTuPB pb)
 	{
+		id = pb.Id;
+		playerId = pb.playerId;
+		infoId = pb.infoId;
+		characterId = pb.characterId;
+		skinId = pb.skinId;
+		quality = pb.Quality;
+		star = pb.Star;
+		classId = pb.classId;
+		level = pb.Level;
+		exp = pb.Exp;
+		thamBayId = pb.thamBayId;
+		timeCooldownDanhThuong = pb.timeCooldownDanhThuong;
+		levelThucTinh = pb.levelThucTinh;
+		listChiSo = new Dictionary<int, long>(pb.listChiSoes);
+		ListEffect = new Dictionary<int, int>(pb.listHieuUngs);
+		listBuffLevel50 = new Dictionary<int, int>(pb.listBuffLevel50s);
+		listChiSoThucTinh = new Dictionary<int, int>(pb.listThucTinhs);
+		listNoiTai = new List<int>(pb.listIdNoiTais ?? new int[0]);
+		listDesBuffMain = new List<string>(pb.listDesBuffs);
+		pointDamage = pb.pointDamage;
+		pointHp = pb.pointHp;
+		pointThanPhap = pb.pointThanPhap;
+		pointChakra = pb.pointChakra;
+		listSkillActive = new List<int>(pb.listSkillActives ?? new int[0]);
+		listBiThuatActive = new List<int>(pb.listBiThuatActives ?? new int[0]);
+		listEquipsActive = new List<long>(pb.listEquips ?? new long[0]);
+		listSkillByEquip = new List<int>(pb.listSkillByTrangBis ?? new int[0]);
+		listSkillAndvalues = new Dictionary<int, int>(pb.listSkillAndvalues);
+		idSkinDTUse = pb.idSkinGallery;
+		numberTheTay = pb.numberTheTay;
 	}
 
+	/// <summary>
+	/// A new record of pb that keeps what the earlier one knew beyond it (its name, place, state, hp and mana).
+	/// </summary>
 	public DeTuData(DeTuPB pb, DeTuData data)
 	{
+		UpdateData(pb);
+		playerName = data.playerName;
+		cx = data.cx;
+		cy = data.cy;
+		state = data.state;
+		flagId = data.flagId;
+		currentHp = data.currentHp;
+		maxHp = data.maxHp;
+		currentMana = data.currentMana;
+		maxMana = data.maxMana;
 	}
 
 	/// <summary>
@@ -52,6 +100,27 @@ public class DeTuData
 
 	public DeTuData(DeTuDataSpawnPB pb)
 	{
+		id = pb.Id;
+		playerId = pb.playerId;
+		playerName = pb.nameDeTu;
+		infoId = pb.infoId;
+		characterId = pb.characterId;
+		skinId = pb.skinId;
+		quality = pb.Quality;
+		star = pb.Star;
+		classId = pb.classId;
+		level = pb.Level;
+		maxHp = pb.maxHp;
+		currentHp = pb.currentHp;
+		currentMana = pb.currentMp;
+		maxMana = pb.maxMp;
+		thamBayId = pb.thamBayId;
+		timeCooldownDanhThuong = pb.timeCooldownDanhThuong;
+		ListEffect = new Dictionary<int, int>(pb.listHieuUngs);
+		cx = pb.Cx;
+		cy = pb.Cy;
+		state = pb.State;
+		flagId = pb.flagId;
 	}
 
 	public long GetChiSo(PlayerStats type)

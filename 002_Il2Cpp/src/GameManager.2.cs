@@ -40,6 +40,8 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     timeItemUsedsTemp = pb.timeItemUseds;
     _vipData = pb.vipData;
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
+    foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
+    uiManager.SetLastDetuUsed(pb.deTuActiveId);
 }
 
 public void Initialize()
@@ -48,6 +50,7 @@ public void Initialize()
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _petManager = new PetManager(this, _petHolder);
+    _ueThoManager = new UeThoManager();
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }

@@ -25,6 +25,7 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
+		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 	}
 
 	public override void Show()

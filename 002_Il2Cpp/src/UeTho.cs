@@ -14,8 +14,22 @@ public class UeTho {
     protected Data_UeThoProperties _data;
     protected UeThoVisual _visual;
 
-    public UeTho(UeThoManager parent, DeTuData data, Transform holder, int orderLayer) { }
-    public virtual void UpdateData(DeTuData data) { }
+    /// <summary>
+    /// The disciple's view is made from its prefab under holder, at the map cell (cx, cy).
+    /// </summary>
+    public UeTho(UeThoManager parent, DeTuData data, Transform holder, int orderLayer)
+    {
+        _parent = parent;
+        _data = new Data_UeThoProperties(data);
+        _visual = UnityEngine.Object.Instantiate(Resources.Load<UeThoVisual>("Prefabs/UeTho/UeThoVisual"), holder);
+        _visual.transform.position = new Vector3(data.cx, 0, data.cy);
+        _visual.Init(this, _data);
+    }
+    public virtual void UpdateData(DeTuData data)
+    {
+        _data = new Data_UeThoProperties(data);
+        _visual.Init(this, _data);
+    }
     public virtual void UpdateInfoAttackByPlayerSelect(UeTho_Target_Model target) { }
     public int GetIdCharacterSpecial()
     {
@@ -42,15 +56,15 @@ public class UeTho {
     public void ChangeLevel(int current) { }
     public Data_UeThoProperties GetProperties()
     {
-        return default;
+        return _data;
     }
     public long GetPlayerID()
     {
-        return 0;
+        return _data.playerId;
     }
     public long GetID()
     {
-        return default;
+        return _data.id;
     }
     public bool GetStateCanHit()
     {
@@ -58,17 +72,25 @@ public class UeTho {
     }
     public Transform GetTransform()
     {
-        return default;
+        return _visual.transform;
     }
     public Transform GetVisualTransform()
     {
-        return default;
+        return _visual.transform;
     }
     public virtual void UpdateChiSo(Dictionary<int, long> Props) { }
     /// <summary>
     /// hopthe defaults to false, so a bare Dispose() call passes false.
     /// </summary>
-    public virtual void Dispose(bool hopthe = false) { }
+    public virtual void Dispose(bool hopthe = false)
+    {
+        if (_visual != null)
+        {
+            _visual.Dispose();
+            UnityEngine.Object.Destroy(_visual.gameObject);
+            _visual = null;
+        }
+    }
     public virtual void CheckNewLogic() { }
     public virtual void CallStun(bool set) { }
     public virtual void UpdateStatusTanSat(bool on) { }

@@ -646,6 +646,17 @@ public partial class UiManager : MonoBehaviour
 
     public void SetupDatetuPb(DataResponsePB.DeTuPB deTuPB)
     {
+        deTuPBs ??= new List<DeTuData>();
+        int index = deTuPBs.FindIndex(d => d.id == deTuPB.Id);
+        if (index < 0)
+        {
+            deTuPBs.Add(new DeTuData(deTuPB));
+        }
+        else
+        {
+            deTuPBs[index] = new DeTuData(deTuPB, deTuPBs[index]);
+        }
+        UeThoDetuActionS?.Invoke(deTuPBs, _LastDetuUsed);
     }
 
     public void UpdateInfoDetu(long _id, Dictionary<int, long> Props)
