@@ -9,16 +9,12 @@ using Xunit;
 public partial class NetworkTests
 {
 	/// <summary>
-	/// A new account's character in the world, its scene loaded and the map joined.
+	/// A new account's character in the world (PlumbingTests' EnterWorld), the map joined.
 	/// </summary>
-	static MyPlayer EnterWorld(string user)
+	static MyPlayer EnterWorldPlayer(string user, string name)
 	{
-		string token = NewAccountToken(user);
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(token);
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, user.Replace("_", "").Substring(0, System.Math.Min(10, user.Replace("_", "").Length)) + "1");
-		StepUntil(() => GameManager.Instance != null && GameManager.Instance.PlayerManager.GetMyPlayer() != null && ScreenTexts().Contains("Lv.1"));
+		EnterWorld(user, name);
+		StepUntil(() => GameManager.Instance.PlayerManager.GetMyPlayer() != null);
 		return GameManager.Instance.PlayerManager.GetMyPlayer();
 	}
 
@@ -33,7 +29,7 @@ public partial class NetworkTests
 	[Fact]
 	public void HeldDirectionMovesThePlayerAndTheMiniMapFollows()
 	{
-		MyPlayer me = EnterWorld("world_move");
+		MyPlayer me = EnterWorldPlayer("world_move", "Walker1");
 		StepUntil(() => MiniMapText("txtPos") == "0, 0");
 		GameManager.Instance.GetInputJoystick(Vector2.right);
 		StepUntil(() => me.transform.position.x > 2f);
@@ -55,13 +51,13 @@ public partial class NetworkTests
 	[Fact]
 	public void OtherPlayersMoveTakesThemToThePoint()
 	{
-		EnterWorld("world_other");
+		EnterWorldPlayer("world_other", "Watcher1");
 		PlayerProperties other = new PlayerProperties(new OtherCharacterPB { Id = 9001, Name = "Other1", Type = 1 });
 		GameManager.Instance.PlayerManager.AddPlayer(other, GameManager.Instance.transform);
 		DataMoveToClientPB move = new DataMoveToClientPB();
 		move.mapDataMoves[9001] = new DataMovePB();
 		move.mapDataMoves[9001].Datas.Add(new ToTargetPB { Cx = 3, Cy = 0 });
-		MessageCenter.Instance._netMessageDataQueue.Enqueue(new NetResponse { id = CMDClient.DATA_MOVE, response = MessageCenter.Parse(CMDClient.DATA_MOVE, Body(move)) });
+		Receive(CMDClient.DATA_MOVE, move);
 		Player player = GameManager.Instance.PlayerManager.GetPlayerById(9001);
 		StepUntil(() => player.transform.position.x == 3f);
 	}
