@@ -6,6 +6,19 @@ using Xunit;
 // The network path's "Gameplay" side: the name rule and entering the world.
 public partial class NetworkTests
 {
+	/// <summary>
+	/// A new account's character in the world, as the host shows it (the jobs' tests start here).
+	/// </summary>
+	static GameManager EnterWorld(string user, string name)
+	{
+		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
+		StartMenuManager menu = JoinGame(NewAccountToken(user));
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, name);
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && ScreenTexts().Contains(name));
+		return GameManager.Instance;
+	}
+
 	[Fact]
 	public void RefusedNameGetsTheCodesMessage()
 	{

@@ -10,19 +10,6 @@ using Xunit;
 // server stand-in, a second player spoken for by the test on the wire.
 public partial class NetworkTests
 {
-	/// <summary>
-	/// A new account's character in the world, as the host shows it.
-	/// </summary>
-	static GameManager EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken(user));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && ScreenTexts().Contains(name));
-		return GameManager.Instance;
-	}
-
 	static T PrivateField<T>(object owner, string name) =>
 		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 

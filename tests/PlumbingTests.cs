@@ -8,19 +8,6 @@ using Xunit;
 public partial class NetworkTests
 {
 	/// <summary>
-	/// A new account's new character in the world, the "Gameplay" scene loaded and joined.
-	/// </summary>
-	static StartMenuManager EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken(user));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Lv.1"));
-		return menu;
-	}
-
-	/// <summary>
 	/// Hands a server message to its handler as MessageCenter does with a package off the socket.
 	/// </summary>
 	static void Receive(int id, object message)
