@@ -62,6 +62,24 @@ public partial class NetworkTests
 		StepUntil(() => player.transform.position.x == 3f);
 	}
 
+	// World map: the menu's map button lists the table's maps, a map above the player's level is
+	// locked, an open one takes the player there; the server refuses a locked one asked for.
+	[Fact]
+	public void WorldMapTakesThePlayerToAnOpenMap()
+	{
+		GameManager gm = EnterWorld("world_map", "Traveler1");
+		gm.uiManager.ShowPopupMenu();
+		Object.FindObjectOfType<PopupMenu>().btnBanDo.onClick.Invoke();
+		PopupWorldMap popup = Object.FindObjectOfType<PopupWorldMap>();
+		Assert.Equal("Đồi hoa cúc", PrivateField<TMPro.TextMeshProUGUI>(popup.itemSelectInWorldMaps[2], "txtNameMap").text);
+		Assert.False(popup.itemSelectInWorldMaps[5].btnTeleMap.interactable);
+		popup.itemSelectInWorldMaps[2].btnTeleMap.onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == 2 && MiniMapText("txtMapName") == "Đồi hoa cúc");
+		Network.SendMsgUtils.MayDichChuyenThuong("5");
+		StepUntil(() => NoticeShows(StringConfig.KhongDuLevelDeSangMap));
+		Assert.Equal(2, gm.IdMapCurrent);
+	}
+
 	// A move's input packs into one int and back.
 	[Fact]
 	public void InputSurvivesEncoding()

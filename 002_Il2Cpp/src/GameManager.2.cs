@@ -46,6 +46,7 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
 
 public void Initialize()
 {
+    LoadMapInfo();
     uiManager.Init();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);

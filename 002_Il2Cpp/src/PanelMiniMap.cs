@@ -42,6 +42,7 @@ public class PanelMiniMap : Panelbase
         // The map name and area the game sends on joining a map (GameManager.CallSub_UpdateInfoMiniMap).
         GameManager.Instance.AddSub_UpdateInfoMiniMap(LoadInfoMap);
         GameManager.Instance.uiManager.AddHandleUpdateMyPos(UpdateMyPos);
+        btnShowWorld.onClick.AddListener(GameManager.Instance.uiManager.ShowPopupWorldMap);
         btnChonBangDuaTop.onClick.AddListener(Onclick_ChangeMap);
         btnClosePanelBang.onClick.AddListener(() => { panelChonBang.SetActive(false); });
     }

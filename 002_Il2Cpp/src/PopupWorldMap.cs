@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// World map popup with two tabs. Each item's position in itemSelectInWorldMaps is the MapId it
+/// World map popup with two tabs. Each item's position in itemSelectInWorldMaps is the IdMap it
 /// shows.
 /// </summary>
 public class PopupWorldMap : PopupBase
@@ -44,8 +44,7 @@ public class PopupWorldMap : PopupBase
 	{
 		// Closing only hides and reparents the shared transform; button listeners stay until
 		// Dispose.
-		UiManager.WorldMapTransform.gameObject.SetActive(value: false);
-		UiManager.WorldMapTransform.SetParent(UiManager.TransformPopup);
+		gameObject.SetActive(value: false);
 	}
 
 	public override void Dispose()
@@ -60,13 +59,12 @@ public class PopupWorldMap : PopupBase
 	public override void Init(UiManager _uiManager)
 	{
 		uiManager = _uiManager;
-		myMapinfo = ModelManager.MapInfoManager.GetMyMapinfo();
-		GetComponent<Canvas>().sortingOrder = 10;
+		GameManager.Instance.GetMapInfo.TryGetValue(GameManager.Instance.IdMapCurrent, out myMapinfo);
 	}
 
 	private void SetupMap()
 	{
-		Hero myHero = BattleManager.Instance.myHero;
+		MyPlayer myHero = GameManager.Instance.PlayerManager.GetMyPlayer();
 		// Items are not rebuilt until the local hero exists.
 		if (myHero == null)
 		{
@@ -75,44 +73,28 @@ public class PopupWorldMap : PopupBase
 		int num = 0;
 		foreach (ItemSelectInWorldMap itemSelectInWorldMap2 in itemSelectInWorldMaps)
 		{
-			// Both branches do the same lookup: the item at position n gets the map with MapId n,
-			// or null.
-			if (num < 21)
-			{
-				itemSelectInWorldMap2.Setup(ModelManager.MapInfoManager.GetMaximums().Find((MapInfo a) => a.MapId == num), myMapinfo, PlayerDataManager.PlayerProperties);
-			}
-			else
-			{
-				itemSelectInWorldMap2.Setup(ModelManager.MapInfoManager.GetMaximums().Find((MapInfo a) => a.MapId == num), myMapinfo, PlayerDataManager.PlayerProperties);
-			}
-			itemSelectInWorldMap2.btnTeleMap.onClick.RemoveAllListeners();
-			itemSelectInWorldMap2.btnTeleMap.onClick.AddListener(delegate
-			{
-				OnMapClick(num);
-			});
+			// The item at position n gets the map with IdMap n, or null; its button asks for it.
+			GameManager.Instance.GetMapInfo.TryGetValue(num, out MapInfo mapInfo);
+			itemSelectInWorldMap2.Setup(mapInfo, myMapinfo, myHero.Properties);
 			num++;
 		}
 	}
 
 	public override void Show()
 	{
-		UiManager.WorldMapTransform.gameObject.SetActive(value: true);
-		if (NPCManager.Instance.IsHavingNpcReadyForULheo())
+		gameObject.SetActive(value: true);
+		foreach (MapInfo maximum in GameManager.Instance.GetMapInfo.Values)
 		{
-			PoemQuestControl.Instance.TryFindTutorial(_TutorialFInGame.NpcUltheo, NPCManager.Instance.GetNpcULTheo().transform);
-		}
-		foreach (MapInfo maximum in ModelManager.MapInfoManager.GetMaximums())
-		{
-			// Only a map matching PlayerExtra.mapId refreshes myMapinfo and rebuilds the items.
+			// Only a map matching the current map refreshes myMapinfo and rebuilds the items.
 			// With no match, the value from Init stays.
-			if (maximum.MapId == PlayerDataManager.PlayerExtra.mapId)
+			if (maximum.IdMap == GameManager.Instance.IdMapCurrent)
 			{
 				myMapinfo = maximum;
 				SetupMap();
 				break;
 			}
 		}
-		myPlayerProperties = ModelManager.PlayerManager.GetPlayerProperties();
+		myPlayerProperties = GameManager.Instance.PlayerManager.GetMyPlayer().Properties;
 		// Clearing first keeps repeated Show calls from stacking handlers.
 		btnHanhTinh.onClick.RemoveAllListeners();
 		btnVuTru.onClick.RemoveAllListeners();
@@ -130,63 +112,29 @@ public class PopupWorldMap : PopupBase
 		for (int i = 0; i < itemSelectInWorldMaps.Count; i++)
 		{
 			// First-tab setup runs only if some item already holds the current map.
-			if (itemSelectInWorldMaps[i].MymapInfo != null && itemSelectInWorldMaps[i].MymapInfo.MapId == myMapinfo.MapId)
+			if (itemSelectInWorldMaps[i].MymapInfo != null && itemSelectInWorldMaps[i].MymapInfo.IdMap == myMapinfo.IdMap)
 			{
 				SetInfoFirst(myMapinfo);
 				break;
 			}
 		}
-		if (PoemQuestControl.Instance.TryGoToTutorial(_TutorialFInGame.ButtonWorldMap))
-		{
-			foreach (ItemSelectInWorldMap itemSelectInWorldMap in itemSelectInWorldMaps)
-			{
-				if (itemSelectInWorldMap == null)
-				{
-					continue;
-				}
-				MapInfo mapInfo = itemSelectInWorldMap.MymapInfo;
-				if (mapInfo == null)
-				{
-					continue;
-				}
-				// Each map whose enemy is a boss and whose point has positive coordinates
-				// registers a power tutorial anchored to that item's button.
-				mapInfo.Data.Format();
-				long enemyWId = mapInfo.Data.EnemyWId;
-				// An id of 0 means the map has no enemy to check.
-				if (enemyWId != 0)
-				{
-					BasicEnemyInfo enemyInfo = ModelManager.BasicEnemyInfoManager.Get(enemyWId, -1L);
-					if (enemyInfo != null && enemyInfo.Data.IsBoss == 1)
-					{
-						PointTransform point = mapInfo.Data.Point;
-						if (point != null && point.LocationX > 0 && point.LocationY > 0)
-						{
-							PoemQuestControl.Instance.AddTutorial(_TutorialFInGame.BunneWorldMapPower, ModelManager.BasicEnemyInfoManager.Get(enemyWId, -1L).Data.Rankings.Count, itemSelectInWorldMap.btnTeleMap.transform);
-						}
-					}
-				}
-			}
-		}
-		// Runs whether or not the world map tutorial step started.
-		PoemQuestControl.Instance.TryGoToTutorial(_TutorialFInGame.BunneWorldMapPower);
 		UpdateWorldMap(myMapinfo, myPlayerProperties);
 	}
 
 	private void UpdateWorldMap(MapInfo mapInfo, PlayerProperties playerProperties)
 	{
-		if (myMapinfo.MapId != mapInfo.MapId)
+		if (myMapinfo.IdMap != mapInfo.IdMap)
 		{
 			return;
 		}
 		bool flag = false;
-		// flag turns true once both requestLevel and Level are above 0. So items refresh only
-		// when, say, requestLevel is 0 and Level is 5.
-		for (int i = 0; i < mapInfo.requestLevel && i < playerProperties.Level; i++)
+		// flag turns true once both LevelRequire and PlayerLevel are above 0. So items refresh
+		// only when, say, LevelRequire is 0 and PlayerLevel is 5.
+		for (int i = 0; i < mapInfo.LevelRequire && i < playerProperties.PlayerLevel; i++)
 		{
 			flag = true;
 		}
-		if (mapInfo.requestLevel <= playerProperties.Level && !flag)
+		if (mapInfo.LevelRequire <= playerProperties.PlayerLevel && !flag)
 		{
 			Setup();
 		}
@@ -196,7 +144,7 @@ public class PopupWorldMap : PopupBase
 			{
 				MapInfo mapInfo2 = itemSelectInWorldMap.MymapInfo;
 				// Each item keeps its own map info; only the current-map argument changes.
-				itemSelectInWorldMap.Setup(mapInfo2, mapInfo, PlayerDataManager.PlayerProperties);
+				itemSelectInWorldMap.Setup(mapInfo2, mapInfo, playerProperties);
 			}
 		}
 	}
@@ -214,9 +162,9 @@ public class PopupWorldMap : PopupBase
 		// Tabs other than the first parse their GameObject name as an integer; a non-numeric name
 		// throws FormatException.
 		indexMap = ((btn != btnHanhTinh) ? int.Parse(btn.gameObject.name) : 0);
-		foreach (MapInfo maximum in ModelManager.MapInfoManager.GetMaximums())
+		foreach (MapInfo maximum in GameManager.Instance.GetMapInfo.Values)
 		{
-			if (maximum.MapId == PlayerDataManager.PlayerExtra.mapId)
+			if (maximum.IdMap == GameManager.Instance.IdMapCurrent)
 			{
 				myMapinfo = maximum;
 			}
@@ -226,12 +174,11 @@ public class PopupWorldMap : PopupBase
 		if (btn == btnVuTru)
 		{
 			SetupMap();
-			foreach (MapInfo maximum2 in ModelManager.MapInfoManager.GetMaximums())
+			foreach (MapInfo maximum2 in GameManager.Instance.GetMapInfo.Values)
 			{
-				if (maximum2.MapId == PlayerDataManager.PlayerExtra.mapId)
+				if (maximum2.IdMap == GameManager.Instance.IdMapCurrent)
 				{
 					myMapinfo = maximum2;
-					Setactive(maximum2.MapId);
 					return;
 				}
 			}
@@ -242,33 +189,16 @@ public class PopupWorldMap : PopupBase
 		{
 			if (itemSelectInWorldMap.MymapInfo != null)
 			{
-				if (itemSelectInWorldMap.MymapInfo.MapId == myMapinfo.MapId)
+				if (itemSelectInWorldMap.MymapInfo.IdMap == myMapinfo.IdMap)
 				{
 					objHanhTinh[0].SetActive(value: false);
 					objHanhTinh[1].SetActive(value: true);
-					Setactive(myMapinfo.MapId);
 					break;
 				}
 				objHanhTinh[1].SetActive(value: false);
 				objHanhTinh[0].SetActive(value: true);
-				Setactive(myMapinfo.MapId);
 			}
 		}
-		Setactive(myMapinfo.MapId);
-	}
-
-	private void OnMapClick(int index)
-	{
-		if (index < 21)
-		{
-			itemSelectInWorldMaps[index].Setup(ModelManager.MapInfoManager.GetMaximums().Find((MapInfo a) => a.MapId == index), myMapinfo, PlayerDataManager.PlayerProperties);
-		}
-		else
-		{
-			itemSelectInWorldMaps[index].Setup(ModelManager.MapInfoManager.GetMaximums().Find((MapInfo a) => a.MapId == index), myMapinfo, PlayerDataManager.PlayerProperties);
-		}
-		objHanhTinh[1].SetActive(value: false);
-		objHanhTinh[0].SetActive(value: true);
 	}
 
 	private void SetInfoFirst(MapInfo mapInfo)
@@ -279,7 +209,7 @@ public class PopupWorldMap : PopupBase
 			return;
 		}
 		// Maps with id 21 and up belong to the second tab.
-		if (mapInfo.MapId >= 21)
+		if (mapInfo.IdMap >= 21)
 		{
 			SetAvtiveBtn(btnVuTru);
 			Debug.Log("map >21");
@@ -288,11 +218,6 @@ public class PopupWorldMap : PopupBase
 		objHanhTinh[0].SetActive(value: false);
 		objHanhTinh[1].SetActive(value: true);
 		SetAvtiveBtn(btnHanhTinh);
-		Setactive(mapInfo.MapId);
 		Debug.Log("map <21");
-	}
-
-	private void Setactive(int id)
-	{
 	}
 }

@@ -10,6 +10,8 @@ namespace Network
 	{
 		public const int DATA_MOVE = 220;
 
+		public const int MAY_DICH_CHUYEN_THUONG = 221;
+
 		/// <summary>
 		/// The points the local player moves through (server x, y; Type: UtilityCode.EncodeInput).
 		/// </summary>
@@ -21,6 +23,14 @@ namespace Network
 				pb.Datas.Add(new ToTargetPB { Cx = UnityEngine.Mathf.RoundToInt(target.LocationX), Cy = UnityEngine.Mathf.RoundToInt(target.LocationY), Time = target.ArrivalTime, Type = target.Type });
 			}
 			SendMessage(pb, 0, DATA_MOVE);
+		}
+
+		/// <summary>
+		/// Asks to go to a map (the world map's button): its id.
+		/// </summary>
+		public static void MayDichChuyenThuong(string target)
+		{
+			SendMessage(new PBString { Value = target }, 0, MAY_DICH_CHUYEN_THUONG);
 		}
 	}
 }

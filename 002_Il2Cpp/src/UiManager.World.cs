@@ -1,0 +1,13 @@
+/// <summary>
+/// The world's popups: the world map, the areas, the missions, the dungeons.
+/// </summary>
+public partial class UiManager
+{
+	/// <summary>
+	/// The world map (the menu's map button, the minimap's world button).
+	/// </summary>
+	public void ShowPopupWorldMap()
+	{
+		ShowPopup(ref popupWorldMap, "Popup/PopupWorldMap");
+	}
+}
