@@ -18,4 +18,16 @@ public partial class GameSocketHandler
 			GameManager.Instance.PlayerManager.UpdatePlayerTargetMove(move.Key, targets);
 		}
 	}
+
+	/// <summary>
+	/// The areas of the player's map, for the area list.
+	/// </summary>
+	public void PlayerGetInfoAreaMap(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		GameManager.Instance.uiManager.CallUpDataArea((ListAreaInfoPB)data);
+	}
 }

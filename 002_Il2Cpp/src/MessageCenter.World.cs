@@ -9,6 +9,7 @@ public partial class MessageCenter
 	partial void RegisterWorld(GameSocketHandler handler)
 	{
 		AddHandler(CMDClient.DATA_MOVE, handler.PlayerMove);
+		AddHandler(CMDClient.PLAYER_GET_INFO_AREA, handler.PlayerGetInfoAreaMap);
 	}
 
 	static partial void ParseWorld(int id, ref Type type)
@@ -17,6 +18,9 @@ public partial class MessageCenter
 		{
 		case CMDClient.DATA_MOVE:
 			type = typeof(DataMoveToClientPB);
+			break;
+		case CMDClient.PLAYER_GET_INFO_AREA:
+			type = typeof(ListAreaInfoPB);
 			break;
 		}
 	}

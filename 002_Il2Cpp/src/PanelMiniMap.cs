@@ -43,6 +43,7 @@ public class PanelMiniMap : Panelbase
         GameManager.Instance.AddSub_UpdateInfoMiniMap(LoadInfoMap);
         GameManager.Instance.uiManager.AddHandleUpdateMyPos(UpdateMyPos);
         btnShowWorld.onClick.AddListener(GameManager.Instance.uiManager.ShowPopupWorldMap);
+        BtnChangeRooms.onClick.AddListener(GameManager.Instance.uiManager.ShowPopUpKhuVuc);
         btnChonBangDuaTop.onClick.AddListener(Onclick_ChangeMap);
         btnClosePanelBang.onClick.AddListener(() => { panelChonBang.SetActive(false); });
     }

@@ -29,20 +29,54 @@ public class PopupKhuVuc : PopupBase, IEnhancedScrollerDelegate
 
 	private void Start() { }
 
-	public override void Close() { }
+	public override void Close() { base.Close(); }
 
-	public override void Dispose() { }
+	public override void Dispose() { uiManager.RemoveHandleArea(InitData); }
 
-	public override void Init(UiManager _uiManager) { }
+	/// <summary>
+	/// Hears of the area lists (UiManager.CallUpDataArea) and fills the scroller's rows; a row holds
+	/// as many areas as its prefab has slots, unless numberOfCellsPerRow says otherwise.
+	/// </summary>
+	public override void Init(UiManager _uiManager)
+	{
+		base.Init(_uiManager);
+		uiManager.AddHandleArea(InitData);
+		BtnClose.onClick.AddListener(Close);
+		_scroller.Delegate = this;
+		if (numberOfCellsPerRow <= 0) numberOfCellsPerRow = cellViewPrefab.Btns.Length;
+	}
 
-	public override void Show() { }
+	/// <summary>
+	/// Opens and asks the server for the areas of the current map.
+	/// </summary>
+	public override void Show()
+	{
+		base.Show();
+		Network.SendMsgUtils.GetInfoArea();
+	}
 
-	public void InitData(ListAreaInfoPB _listAreaInfoPB) { }
+	/// <summary>
+	/// The areas of the map: the map's name, the player's area, one slot per area.
+	/// </summary>
+	public void InitData(ListAreaInfoPB _listAreaInfoPB)
+	{
+		listAreaInfoPB = _listAreaInfoPB;
+		_dataRoom = new SmallList<AreaInfoPB>();
+		foreach (AreaInfoPB area in listAreaInfoPB.listInfoes) _dataRoom.Add(area);
+		txtMapName.text = GameManager.Instance.GetMapInfo.TryGetValue(listAreaInfoPB.mapId, out MapInfo map) ? map.NameMap : listAreaInfoPB.mapId.ToString();
+		txtRoomIndex.text = listAreaInfoPB.Are.ToString();
+		_scroller.ReloadData();
+	}
 
-	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex) { return null; }
+	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+	{
+		PopupKhuVucItem cellView = (PopupKhuVucItem)scroller.GetCellView(cellViewPrefab);
+		cellView.LoadData(ref _dataRoom, dataIndex * numberOfCellsPerRow, listAreaInfoPB.mapId, listAreaInfoPB.typeMap, uiManager);
+		return cellView;
+	}
 
-	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex) { return 0f; }
-	public int GetNumberOfCells(EnhancedScroller scroller) { return 0; }
+	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex) { return 100f; }
+	public int GetNumberOfCells(EnhancedScroller scroller) { return _dataRoom == null ? 0 : Mathf.CeilToInt(_dataRoom.Count / (float)numberOfCellsPerRow); }
 
 	public void Onclick_ChangeTypeRoom(int id) { }
 }

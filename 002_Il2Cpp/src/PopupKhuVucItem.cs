@@ -21,20 +21,68 @@ public class PopupKhuVucItem : EnhancedScrollerCellView
 	[SerializeField] private Sprite ClearRoomSprite, HalfRoomSprite, FullRoomSprite;
 	private SmallList<AreaInfoPB> data;
 	private int currentIdMap, currentTypeMap, state;
+	/// <summary>
+	/// The index in data of this row's first slot.
+	/// </summary>
+	private int startingIndex;
 
-	void Start() { }
+	void Start()
+	{
+		for (int i = 0; i < Btns.Length; i++)
+		{
+			int index = i;
+			Btns[i].onClick.AddListener(() => OnclickItem(index));
+		}
+	}
 
-	public void OnclickMove(int id) { }
+	/// <summary>
+	/// Asks the server to move the player to the area, and closes the list.
+	/// </summary>
+	public void OnclickMove(int id)
+	{
+		Network.SendMsgUtils.ChangeArea(id);
+		GetComponentInParent<PopupKhuVuc>(true)?.Close();
+	}
 
 	/// <summary>
 	/// startingIndex is the first entry of _data shown by this row.
 	/// </summary>
 	public void LoadDataDaiChienGiaToc(ref SmallList<AreaInfoPB> _data, int startingIndex, int mapId, int typeMap, UiManager _uiManager) { }
 
-	public void LoadData(ref SmallList<AreaInfoPB> _data, int startingIndex, int mapId, int typeMap, UiManager _uiManager) { }
+	/// <summary>
+	/// Shows this row's areas: each slot its number, players of the maximum and groups; slots past
+	/// the list's end hide.
+	/// </summary>
+	public void LoadData(ref SmallList<AreaInfoPB> _data, int startingIndex, int mapId, int typeMap, UiManager _uiManager)
+	{
+		data = _data;
+		this.startingIndex = startingIndex;
+		currentIdMap = mapId;
+		currentTypeMap = typeMap;
+		uiManager = _uiManager;
+		for (int i = 0; i < Btns.Length; i++)
+		{
+			int dataIndex = startingIndex + i;
+			Btns[i].gameObject.SetActive(dataIndex < data.Count);
+			if (dataIndex >= data.Count) continue;
+			AreaInfoPB area = data[dataIndex];
+			TxtIndexs[i].text = area.idArea.ToString();
+			TxtDanSo[i].text = area.numberPlayer + "/" + area.maxPlayer;
+			TxtNhom[i].text = area.numberNhom.ToString();
+			StatusImg[i].sprite = GetStatusImage(area.numberPlayer, area.maxPlayer);
+		}
+	}
 
-	public void OnclickItem(int index) { }
-	public Sprite GetStatusImage(int value, int max) { return null; }
+	public void OnclickItem(int index) { OnclickMove(data[startingIndex + index].idArea); }
+
+	/// <summary>
+	/// The area's fill: full, half full or clear.
+	/// </summary>
+	public Sprite GetStatusImage(int value, int max)
+	{
+		if (value >= max) return FullRoomSprite;
+		return value * 2 >= max ? HalfRoomSprite : ClearRoomSprite;
+	}
 }
 
 public class khuVucDaiChienBuff

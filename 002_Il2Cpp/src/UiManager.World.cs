@@ -10,4 +10,12 @@ public partial class UiManager
 	{
 		ShowPopup(ref popupWorldMap, "Popup/PopupWorldMap");
 	}
+
+	/// <summary>
+	/// The areas of the current map (the minimap's area button).
+	/// </summary>
+	public void ShowPopUpKhuVuc()
+	{
+		ShowPopup(ref popupKhuVuc, "Popup/PopupKhuVuc");
+	}
 }

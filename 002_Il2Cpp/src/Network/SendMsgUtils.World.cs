@@ -12,6 +12,10 @@ namespace Network
 
 		public const int MAY_DICH_CHUYEN_THUONG = 221;
 
+		public const int GET_INFO_AREA = 222;
+
+		public const int CHANGE_AREA = 223;
+
 		/// <summary>
 		/// The points the local player moves through (server x, y; Type: UtilityCode.EncodeInput).
 		/// </summary>
@@ -31,6 +35,22 @@ namespace Network
 		public static void MayDichChuyenThuong(string target)
 		{
 			SendMessage(new PBString { Value = target }, 0, MAY_DICH_CHUYEN_THUONG);
+		}
+
+		/// <summary>
+		/// Asks for the areas of the current map (PLAYER_GET_INFO_AREA answers).
+		/// </summary>
+		public static void GetInfoArea()
+		{
+			NetworkManager.Instance.SendOut(0, GET_INFO_AREA);
+		}
+
+		/// <summary>
+		/// Asks to move to another area of the current map: its id.
+		/// </summary>
+		public static void ChangeArea(int idArea)
+		{
+			SendMessage(new PBInt { Value = idArea }, 0, CHANGE_AREA);
 		}
 	}
 }
