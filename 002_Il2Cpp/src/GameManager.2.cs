@@ -102,6 +102,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
     CallSub_UpdateMyPos();
+    uiManager.panelPbBoss.gameObject.SetActive((int)_typeMapCurrent > (int)TypeBattle.NORMAL_VIP);
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
 }

@@ -30,4 +30,16 @@ public partial class GameSocketHandler
 		}
 		GameManager.Instance.uiManager.CallUpDataArea((ListAreaInfoPB)data);
 	}
+
+	/// <summary>
+	/// A world boss's state (alive, time to renew), for its tab.
+	/// </summary>
+	public void InfoWorldBoss(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		GameManager.Instance.uiManager.CallDataInfoBossData((BossWordlInfoPB)data);
+	}
 }

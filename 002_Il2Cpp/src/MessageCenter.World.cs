@@ -10,6 +10,7 @@ public partial class MessageCenter
 	{
 		AddHandler(CMDClient.DATA_MOVE, handler.PlayerMove);
 		AddHandler(CMDClient.PLAYER_GET_INFO_AREA, handler.PlayerGetInfoAreaMap);
+		AddHandler(CMDClient.INFO_WORLDBOSS, handler.InfoWorldBoss);
 	}
 
 	static partial void ParseWorld(int id, ref Type type)
@@ -21,6 +22,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.PLAYER_GET_INFO_AREA:
 			type = typeof(ListAreaInfoPB);
+			break;
+		case CMDClient.INFO_WORLDBOSS:
+			type = typeof(BossWordlInfoPB);
 			break;
 		}
 	}

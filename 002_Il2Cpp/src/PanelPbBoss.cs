@@ -24,10 +24,12 @@ public class PanelPbBoss : Panelbase
         btnSize.onClick.RemoveAllListeners();
         btnSize.onClick.AddListener(() =>
         {
+            Onclick_BtnSize();
         });
         exitPb.onClick.RemoveAllListeners();
         exitPb.onClick.AddListener(() =>
         {
+            Network.SendMsgUtils.OutPhoBan();
         });
     }
     public override void Dispose()

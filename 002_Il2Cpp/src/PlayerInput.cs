@@ -46,6 +46,13 @@ public class PlayerInput : MonoBehaviour
 	public KeyCode VectorRight { get; set; } = KeyCode.D;
 
 	/// <summary>
+	/// The key that opens and closes the dungeons and bosses (PopupPhoBan).
+	/// </summary>
+	public KeyCode KeyOpenPhoBan { get; set; } = KeyCode.B;
+
+	public bool IsOpenPhoBan;
+
+	/// <summary>
 	/// Takes the player it steers (data[0], a MyPlayer).
 	/// </summary>
 	public virtual void Init(params object[] data)
@@ -66,10 +73,30 @@ public class PlayerInput : MonoBehaviour
 		{
 			return;
 		}
+		FuncToggle();
 		FrameInput = GetInput();
 		if (CheckInputMoveChange())
 		{
 			GetInputChanged();
+		}
+	}
+
+	/// <summary>
+	/// The keys that open and close a screen: each press flips it.
+	/// </summary>
+	private void FuncToggle()
+	{
+		if (Input.GetKeyDown(KeyOpenPhoBan))
+		{
+			IsOpenPhoBan = !IsOpenPhoBan;
+			if (IsOpenPhoBan)
+			{
+				GameManager.Instance.uiManager.showPopupPhoBan();
+			}
+			else
+			{
+				GameManager.Instance.uiManager.closePopupPhoBan();
+			}
 		}
 	}
 

@@ -100,6 +100,8 @@ public class SanAkara : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        uiManager.AddHandleInfoBossData(UpdateInfoDataBoss);
+        btnJoinMapBoss.onClick.AddListener(Network.SendMsgUtils.PlayerJoinSpecialByIdBossAkara);
         // Since C# 5, each foreach iteration gets its own variable, so every listener captures its
         // own header button.
         foreach (Button listBtnHeader in this.listBtnHeader)

@@ -18,4 +18,17 @@ public partial class UiManager
 	{
 		ShowPopup(ref popupKhuVuc, "Popup/PopupKhuVuc");
 	}
+
+	/// <summary>
+	/// The dungeons and bosses (PlayerInput's KeyOpenPhoBan).
+	/// </summary>
+	public void showPopupPhoBan()
+	{
+		ShowPopup(ref popupPhoBan, "Popup/PopupPhoBan");
+	}
+
+	public void closePopupPhoBan()
+	{
+		if (popupPhoBan != null) popupPhoBan.Close();
+	}
 }

@@ -16,6 +16,10 @@ namespace Network
 
 		public const int CHANGE_AREA = 223;
 
+		public const int OUT_PHO_BAN = 224;
+
+		public const int PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA = 225;
+
 		/// <summary>
 		/// The points the local player moves through (server x, y; Type: UtilityCode.EncodeInput).
 		/// </summary>
@@ -51,6 +55,22 @@ namespace Network
 		public static void ChangeArea(int idArea)
 		{
 			SendMessage(new PBInt { Value = idArea }, 0, CHANGE_AREA);
+		}
+
+		/// <summary>
+		/// Leaves the dungeon (phó bản) for the map the player came from.
+		/// </summary>
+		public static void OutPhoBan()
+		{
+			NetworkManager.Instance.SendOut(0, OUT_PHO_BAN);
+		}
+
+		/// <summary>
+		/// Enters Akara's boss map (the Akara tab's join button).
+		/// </summary>
+		public static void PlayerJoinSpecialByIdBossAkara()
+		{
+			NetworkManager.Instance.SendOut(0, PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA);
 		}
 	}
 }

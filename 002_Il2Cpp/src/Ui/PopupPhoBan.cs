@@ -59,19 +59,41 @@ public class PopupPhoBan : PopupBase {
 	public void ActionHandle(params object[] args) {
 	}
 	public override void Close() {
+		base.Close();
 	}
 	private Transform GetPopupRoot() {
 		return null;
 	}
 	public override void Dispose() {
 	}
+	/// <summary>
+	/// Finds the tabs under tabholder and readies them; each header button opens the tab it is
+	/// named after.
+	/// </summary>
 	public override void Init(UiManager _uiManager) {
+		base.Init(_uiManager);
+		btnClose.onClick.AddListener(Close);
+		sanBossAkara = tabholder.GetComponentInChildren<SanAkara>(true);
+		if (sanBossAkara != null) sanBossAkara.Init(uiManager);
+		foreach (Button header in listBtnHeader) {
+			Button btn = header;
+			btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
+		}
 	}
+	/// <summary>
+	/// Opens on the first header's tab.
+	/// </summary>
 	public override void Show() {
+		base.Show();
+		if (listBtnHeader.Count > 0) OnClick_Header_Btn(listBtnHeader[0]);
 	}
 	public void OnClick_Header_Btn(Button btn) {
+		CloseAllTab();
+		lastbtnHeader = btn;
+		if (btn.name == nameof(SanAkara)) ShowSanBossAkara();
 	}
 	public void CloseAllTab() {
+		if (sanBossAkara != null) sanBossAkara.Close();
 	}
 	public ChienDich GetChienDich() {
 		return null;
@@ -107,7 +129,7 @@ public class PopupPhoBan : PopupBase {
 		return null;
 	}
 	public SanAkara GetSanBossAkara() {
-		return null;
+		return sanBossAkara;
 	}
 	public SanDouma GetSanBossDouma() {
 		return null;
@@ -154,6 +176,7 @@ public class PopupPhoBan : PopupBase {
 	public void ShowSanBossCumber() {
 	}
 	public void ShowSanBossAkara() {
+		sanBossAkara.Show();
 	}
 	public void ShowSanBossDouma() {
 	}
