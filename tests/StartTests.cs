@@ -8,7 +8,7 @@ using Xunit;
 
 // The MainMenu scene as the host builds it, against the account service on a free loopback port.
 [Collection("Engine")]
-public class StartTests : IDisposable
+public partial class StartTests : IDisposable
 {
 	static readonly string ApiUrl = "http://127.0.0.1:" + FreePort() + "/api/v1/";
 	readonly StartMenuManager menu;

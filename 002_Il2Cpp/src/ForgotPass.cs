@@ -112,8 +112,13 @@ public partial class ForgotPass : MonoBehaviour
     {
         try
         {
-            // The response is never parsed, so this branch runs for any reply the callback
-            // receives.
+            // An answer that can't be read ("Error" from ApiUtils) throws here and goes to the catch.
+            LoginResponse result = JsonConvert.DeserializeObject<LoginResponse>(response);
+            if (result.code != ERROR_CODE.SUCCESS)
+            {
+                NotificationManager.ShowMessage(result.message, NotificationType.Error);
+                return;
+            }
             NotificationManager.ShowMessage("OTP đã gửi. Kiểm tra hộp thư", NotificationType.Success);
             ShowStep2();
         }
@@ -177,6 +182,13 @@ public partial class ForgotPass : MonoBehaviour
     {
         try
         {
+            // A refusal (a wrong code) keeps step 2 open with the service's message.
+            LoginResponse result = JsonConvert.DeserializeObject<LoginResponse>(response);
+            if (result.code != ERROR_CODE.SUCCESS)
+            {
+                NotificationManager.ShowMessage(result.message, NotificationType.Error);
+                return;
+            }
             NotificationManager.ShowMessage("Đổi mất khẩu thành công! Quay lại Đăng nhập...", NotificationType.Success);
             // The delay keeps the success message visible before the panels switch.
             StartCoroutine(BackToLoginDelay());
