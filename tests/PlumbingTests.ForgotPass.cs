@@ -9,13 +9,13 @@ public partial class StartTests
 	[Fact]
 	public void ForgottenPasswordTakesOnlyTheMailedCode()
 	{
+		TextWriter console = Console.Out;
+		StringWriter mail = new StringWriter();
 		Register("erin", "old1");
 		menu.ActiveForgotPassPanel();
 		Frame();
 		ForgotPass panel = menu.panelForgotPass;
 		panel.if_Email.text = "erin";
-		TextWriter console = Console.Out;
-		StringWriter mail = new StringWriter();
 		Console.SetOut(TextWriter.Synchronized(mail));
 		try
 		{

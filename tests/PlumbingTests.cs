@@ -1,3 +1,4 @@
+using System.Net;
 using DataResponsePB;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -50,5 +51,37 @@ public partial class NetworkTests
 		Assert.True(popup.gameObject.activeSelf);
 		Assert.Equal(new long[] { 3, 4 }, popup.itemSlotUIs.ConvertAll(slot => slot.IdItem).ToArray());
 		Assert.Equal("5", popup.itemSlotUIs[0].Number.text);
+	}
+
+	[Fact]
+	public void LogoutGoesBackToTheMenuAndTheAccountEntersAgain()
+	{
+		EnterWorld("plumb_logout", "Logout1");
+		UiManager.Instance.ShowPopupMenu();
+		PlayerLoopRunner.Step(1f / 30f);
+		Object.FindObjectOfType<PopupMenu>().btnDangXuat.onClick.Invoke();
+		StepUntil(() => SceneManager.GetActiveScene().name == "MainMenu" && StartMenuManager.Instance != null && StartMenuManager.Instance.selectLogin.gameObject.activeSelf);
+		Assert.False(NetworkManager.Connection.IsConnected());
+
+		JoinGame(NewAccountToken("plumb_logout"));
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Logout1") && ScreenTexts().Contains("Lv.1"));
+		// The kept objects and the scene's own: one of each manager.
+		System.Collections.Generic.List<GameObject> roots = new System.Collections.Generic.List<GameObject>(SceneManager.GetActiveScene().GetRootGameObjects());
+		roots.AddRange(NetworkManager.Instance.gameObject.scene.GetRootGameObjects());
+		Assert.Single(roots.FindAll(root => root.GetComponent<NetworkManager>() != null));
+		Assert.Single(roots.FindAll(root => root.GetComponent<MessageCenter>() != null));
+		Assert.Single(roots.FindAll(root => root.GetComponent<SceneLoader>() != null));
+	}
+
+	[Fact]
+	public void LoginElsewhereLogsTheOlderConnectionOut()
+	{
+		EnterWorld("plumb_other", "Other1");
+		AsyncConnection other = ConnectTo(new IPEndPoint(IPAddress.Loopback, GamePort));
+		other.SendMsg(0, Network.SendMsgUtils.LOGIN, Body(new PBString { Value = NewAccountToken("plumb_other") }));
+		StepUntil(() => NoticeShows(StringConfig.LoginOverride));
+		Assert.False(NetworkManager.Connection.IsConnected());
+		StepUntil(() => SceneManager.GetActiveScene().name == "MainMenu");
+		other.CloseConnect();
 	}
 }

@@ -18,8 +18,25 @@ public TypeBattle TypeMapCurrent => _typeMapCurrent;
 
 public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 
-public void Logout() { }
-public void LoginOverride() { }
+/// <summary>
+/// Closes the game socket and goes back to "MainMenu" (the menu's and the account popup's logout).
+/// </summary>
+public void Logout()
+{
+    NetworkManager.Connection.CloseConnect();
+    UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
+}
+
+/// <summary>
+/// The account has logged in elsewhere: the socket closes at once, and the notice shows before the
+/// player is taken back to "MainMenu".
+/// </summary>
+public void LoginOverride()
+{
+    NetworkManager.Connection.CloseConnect();
+    CanvasNotice.Instance.ShowTextNotice(StringConfig.LoginOverride);
+    DOVirtual.DelayedCall(2f, Logout);
+}
 
 #region Join map
 private LoginInfoPB _dataLoginTemp;

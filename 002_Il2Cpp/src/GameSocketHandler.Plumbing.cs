@@ -17,4 +17,12 @@ public partial class GameSocketHandler
 	{
 		UiManager.Instance.ShowPopupReward((ListGiftItemPB)data);
 	}
+
+	/// <summary>
+	/// The account has logged in on another connection: this one logs out.
+	/// </summary>
+	public void LogOutPlayer(object data)
+	{
+		GameManager.Instance.LoginOverride();
+	}
 }

@@ -2,7 +2,8 @@ using System;
 using DataResponsePB;
 
 /// <summary>
-/// The server's messages that every job rests on: its notices and rewards.
+/// The server's messages that every job rests on: its notices and rewards, and the logout when the
+/// account logs in elsewhere (OTHER_LOGIN, no body).
 /// </summary>
 public partial class MessageCenter
 {
@@ -10,6 +11,7 @@ public partial class MessageCenter
 	{
 		AddHandler(CMDClient.SERVER_NOTICE, handler.ServerNotice);
 		AddHandler(CMDClient.LIST_GIFT_ITEM, handler.ListGiftItem);
+		AddHandler(CMDClient.OTHER_LOGIN, handler.LogOutPlayer);
 	}
 
 	static partial void ParsePlumbing(int id, ref Type type)

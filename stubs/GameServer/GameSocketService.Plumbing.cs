@@ -1,4 +1,5 @@
 // Stand-in for the game's socket server: what every job's answer rests on (the notice line, the reward popup).
+using System.Collections.Generic;
 using DataResponsePB;
 
 public static partial class GameSocketService
@@ -26,5 +27,28 @@ public static partial class GameSocketService
 			}
 		}
 		Send(session.stream, session.user, CMDClient.LIST_GIFT_ITEM, "LIST_GIFT_ITEM " + gifts.listGifts.Count + " items", gifts);
+	}
+
+	/// <summary>
+	/// An account logs in again: its older connections are told (OTHER_LOGIN) and leave the world
+	/// now, before the new one enters it; the client then closes them.
+	/// </summary>
+	private static void OtherLogin(Session session)
+	{
+		List<Session> older;
+		lock (sessions)
+		{
+			older = sessions.FindAll(other => other.user == session.user);
+			sessions.RemoveAll(other => other.user == session.user);
+		}
+		foreach (Session other in older)
+		{
+			Send(other.stream, other.user, CMDClient.OTHER_LOGIN, "OTHER_LOGIN", null);
+			if (other.character != null)
+			{
+				Leave(other);
+				other.character = null;
+			}
+		}
 	}
 }

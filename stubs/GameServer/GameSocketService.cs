@@ -149,6 +149,7 @@ public static partial class GameSocketService
 				return;
 			}
 			session.user = user;
+			OtherLogin(session);
 			lock (sessions)
 			{
 				sessions.Add(session);
