@@ -1,7 +1,10 @@
 // The host: does the engine's part and no more. It builds each scene's root objects from the game's
 // classes, runs the frame loop at a steady rate and hands typed lines to the UI:
-//   click <path>          click a button (or flip a toggle) by its object path, e.g. Canvas/panelLogin/btnLogin
+//   click <path>          click the object at the path as a pointer does: a button, a toggle, or a world object that
+//                         handles a click (an enemy, a drop, an NPC, another player), e.g. Canvas/panelLogin/btnLogin
 //   type <path> <text>    fill an input field
+//   key <KeyCode> <s>     hold a key (D, LeftArrow, Space ...) for s seconds; "down" holds it until "up"
+//   axis <name> <v> <s>   move the joystick: Input.GetAxis("Horizontal" or "Vertical") reads v (-1 .. 1) for s seconds
 //   screen                print the active objects with their texts (buttons, toggles, texts, inputs)
 //   wait <seconds>        run frames before the next line (for piped input)
 //   quit                  (also at the end of the input)
@@ -76,24 +79,37 @@ static partial class Program
                 }
                 return;
             case "wait":
-                waitUntil = now + double.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture);
+                waitUntil = now + Number(parts[1]);
                 return;
             case "click":
-                Button button = target != null ? target.GetComponent<Button>() : null;
-                Toggle toggle = target != null ? target.GetComponent<Toggle>() : null;
-                if (button != null && button.interactable)
-                {
-                    button.onClick.Invoke();
-                }
-                else if (toggle != null && toggle.interactable)
-                {
-                    toggle.isOn = !toggle.isOn;
-                }
-                else
+                if (!HostInput.Click(target))
                 {
                     Console.WriteLine("no active button at " + parts[1]);
                 }
                 return;
+            case "key":
+                KeyCode key;
+                if (parts.Length > 2 && System.Enum.TryParse(parts[1], true, out key))
+                {
+                    if (parts[2] == "up")
+                    {
+                        HostInput.ReleaseKey(key);
+                    }
+                    else
+                    {
+                        HostInput.HoldKey(key, parts[2] == "down" ? float.PositiveInfinity : Number(parts[2]));
+                    }
+                    return;
+                }
+                break;
+            case "axis":
+                string[] move = parts.Length > 2 ? parts[2].Split(' ', StringSplitOptions.RemoveEmptyEntries) : new string[0];
+                if (move.Length == 2)
+                {
+                    HostInput.MoveAxis(parts[1], Number(move[0]), Number(move[1]));
+                    return;
+                }
+                break;
             case "type":
                 TMP_InputField tmpInput = target != null ? target.GetComponent<TMP_InputField>() : null;
                 InputField input = target != null ? target.GetComponent<InputField>() : null;
@@ -112,8 +128,10 @@ static partial class Program
                 }
                 return;
         }
-        Console.WriteLine("commands: click <path> | type <path> <text> | screen | wait <seconds> | quit");
+        Console.WriteLine("commands: click <path> | type <path> <text> | key <KeyCode> <seconds>|down|up | axis <Horizontal|Vertical> <value> <seconds> | screen | wait <seconds> | quit");
     }
+
+    static float Number(string text) => float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
 
     /// <summary>
     /// An active object by its path from a root object of the active scene.

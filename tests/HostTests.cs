@@ -22,15 +22,16 @@ public class HostTests
 		Transform tabs = popup.Find("btnTab");
 		Assert.Equal(5, tabs.childCount);
 
-		tabs.Find("3").GetComponent<Button>().onClick.Invoke();
+		Assert.True(HostInput.Click(tabs.Find("3").gameObject));
 		PlayerLoopRunner.Step(0.02f);
 		Assert.False(tabs.Find("3").GetComponent<Button>().interactable);
+		Assert.False(HostInput.Click(tabs.Find("3").gameObject));
 		Assert.False(popup.Find("thanhTuu").gameObject.activeSelf);
 		ItemDiemDanh[] days = popup.Find("diemDanh").GetComponentsInChildren<ItemDiemDanh>();
 		Assert.Equal(7, days.Length);
 		Assert.Equal("Ngày 2", days[1].transform.Find("title").GetComponent<TMP_Text>().text);
 
-		tabs.Find("1").GetComponent<Button>().onClick.Invoke();
+		Assert.True(HostInput.Click(tabs.Find("1").gameObject));
 		PlayerLoopRunner.Step(0.02f);
 		Assert.True(tabs.Find("3").GetComponent<Button>().interactable);
 		Assert.False(popup.Find("diemDanh").gameObject.activeSelf);
@@ -39,5 +40,53 @@ public class HostTests
 		Assert.Equal("0/10", achievements[1].transform.Find("valueContent").GetComponent<TMP_Text>().text);
 		Object.Destroy(ui.gameObject);
 		PlayerLoopRunner.Step(0.02f);
+	}
+
+	// The host's click reaches a world object as the event system's does: the nearest object from the one
+	// pointed at upwards that handles a click (here a unit's click target: its callback once, its selection shown).
+	[Fact]
+	public void ClickReachesAWorldObjectsClickHandler()
+	{
+		var unit = new GameObject("Enemy(Clone)", typeof(BoxCollider2D));
+		var target = unit.AddComponent<OnClickTarget>();
+		var visual = new GameObject("_visual");
+		visual.transform.SetParent(unit.transform, false);
+		PlayerLoopRunner.Step(0.02f);
+		int called = 0;
+		target.Init(() => called++, 7);
+
+		Assert.True(HostInput.Click(visual));
+		Assert.Equal(1, called);
+		Assert.True(HostInput.Click(unit));
+		Assert.Equal(1, called);
+		var ground = new GameObject("ground");
+		Assert.False(HostInput.Click(ground));
+		target.Dispose();
+		Object.Destroy(unit);
+		Object.Destroy(ground);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
+	// A key the host holds reads down from the next frame for its seconds (pressed on the first, let go once after),
+	// and moves the "Horizontal" axis as the default input manager's keys do; the joystick's axis, while moved, wins.
+	[Fact]
+	public void HeldKeyAndJoystickReadForTheirSeconds()
+	{
+		HostInput.HoldKey(KeyCode.D, 0.1f);
+		Assert.False(Input.GetKey(KeyCode.D));
+		PlayerLoopRunner.Step(0.05f);
+		Assert.True(Input.GetKeyDown(KeyCode.D));
+		Assert.Equal(1f, Input.GetAxis("Horizontal"));
+		PlayerLoopRunner.Step(0.04f);
+		Assert.True(Input.GetKey(KeyCode.D));
+		Assert.False(Input.GetKeyDown(KeyCode.D));
+		HostInput.MoveAxis("Horizontal", -0.5f, 0.05f);
+		Assert.Equal(-0.5f, Input.GetAxis("Horizontal"));
+		PlayerLoopRunner.Step(0.05f);
+		Assert.False(Input.GetKey(KeyCode.D));
+		Assert.True(Input.GetKeyUp(KeyCode.D));
+		Assert.Equal(0f, Input.GetAxis("Horizontal"));
+		PlayerLoopRunner.Step(0.05f);
+		Assert.False(Input.GetKeyUp(KeyCode.D));
 	}
 }

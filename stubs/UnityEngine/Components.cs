@@ -270,14 +270,5 @@ namespace UnityEngine
 		Mouse0 = 323, Mouse1, Mouse2
 	}
 
-	// Headless: no key is ever down.
-	public static class Input
-	{
-		public static bool GetKey(KeyCode key) => false;
-		public static bool GetKey(string name) => false;
-		public static bool GetKeyDown(KeyCode key) => false;
-		public static bool GetKeyDown(string name) => false;
-	}
-
 	public class Event { }
 }

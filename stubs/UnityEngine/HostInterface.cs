@@ -29,6 +29,7 @@ namespace UnityEngine
 			try
 			{
 				Time.Advance(deltaTime);
+				Input.NextFrame();
 				SceneManager.ProcessPending();
 				Coroutines.PollPending();
 				Engine.RunStarts();
