@@ -28,7 +28,7 @@ public class PopupCharacter : PopupBase
 
 	public override void Init(UiManager _uiManager)
 	{
-		base.AssignRefs(_uiManager);
+		base.Init(_uiManager);
 		this.btnCloseBig.onClick.RemoveAllListeners();
 		this.btnCloseBig.onClick.AddListener(delegate()
 		{
@@ -42,12 +42,13 @@ public class PopupCharacter : PopupBase
 		this.btnTaiKhoan.onClick.RemoveAllListeners();
 		this.btnTaiKhoan.onClick.AddListener(delegate()
 		{
-			uiManager.GetPopup<PopupTaiKhoan>().Show();
+			uiManager.ShowPopupTaiKhoan();
 			this.Close();
 		});
-		// Needs at least one data entry. Init selects the first one and opens on the character
-		// tab.
-		this.tabNhanVat.dataSelect = this.tabNhanVat.data[0];
+		// Opens on the character tab; the power follows the player's exp and stats.
+		this.tabNhanVat.Init(_uiManager);
+		GameManager.Instance.AddSubUpdateMyExp(this.UpdateExp);
+		GameManager.Instance.CallSubUpdateMyExp();
 		this.ShowTabNhanVat();
 	}
 
@@ -55,7 +56,7 @@ public class PopupCharacter : PopupBase
 	{
 		if (this._txtSucManh != null)
 		{
-			this._txtSucManh.text = DataManager.Get<SaveManager>().playerProperties.power.ToString(CultureInfo.InvariantCulture);
+			this._txtSucManh.text = GameManager.Instance.PlayerManager.GetMyPlayer().PropertiesMore.TotalCombatPower.ToString(CultureInfo.InvariantCulture);
 		}
 	}
 
@@ -77,16 +78,7 @@ public class PopupCharacter : PopupBase
 		this.hideAnchor = 1f;
 		this.showAchor = 2f;
 		this._popup.localPosition = new Vector2(0f, (float)(-(float)Screen.height) * this.hideAnchor);
-		this.scalePopupTween = this._popup.DOLocalMoveY((float)Screen.height * this.showAchor, 0.25f, false).OnUpdate(delegate
-		{
-			// On screens taller than 1000 px, the side panels are set 45 px inward on every tween
-			// update.
-			if (Screen.height > 1000)
-			{
-				this.tabNhanVat.skeAnim.leftPanel.GetComponent<RectTransform>().anchoredPosition = new Vector2(45f, 0f);
-				this.tabNhanVat.skeAnim.rightPanel.GetComponent<RectTransform>().anchoredPosition = new Vector2(-45f, 0f);
-			}
-		}).SetEase(Ease.InOutSine).OnComplete(delegate
+		this.scalePopupTween = this._popup.DOLocalMoveY((float)Screen.height * this.showAchor, 0.25f, false).SetEase(Ease.InOutSine).OnComplete(delegate
 		{
 			this._runningScale = false;
 		});
@@ -101,6 +93,8 @@ public class PopupCharacter : PopupBase
 			tween.Kill(false);
 		}
 		this._runningScale = false;
+		GameManager.Instance.RemoveSubUpdateMyExp(this.UpdateExp);
+		this.tabNhanVat.Dispose();
 		base.Dispose();
 	}
 
@@ -121,16 +115,7 @@ public class PopupCharacter : PopupBase
 
 	public override void Close()
 	{
-		// FeaturedInforUi is closed as well only when the character tab (0) is the one open.
-		if (this.CurrpopupShow != 0)
-		{
-			base.Close();
-		}
-		else
-		{
-			base.Close();
-			UiManager.instance.GetPopup<FeaturedInforUi>().Close();
-		}
+		base.Close();
 		this._runningScale = false;
 	}
 
@@ -146,132 +131,11 @@ public class PopupCharacter : PopupBase
 	}
 
 	/// <summary>
-	/// The selected button gets scale 1; DarkColorAllTabBtn leaves the rest at 0.8. The button
-	/// needs a "Tag_Icon" child with an "Icon" child, and Icon needs at least one child because
-	/// GetChild(0) throws otherwise. sideIcon 0, 1 and 2 set the alignment and offsets. Any other
-	/// value leaves them unchanged.
+	/// The selected button gets scale 1; DarkColorAllTabBtn leaves the rest at 0.8.
 	/// </summary>
 	private void BtnTabIcon(int id, Button btn)
 	{
 		btn.transform.localScale = new Vector2(1f, 1f);
-		TMP_Text component = btn.transform.Find("Tag_Icon").gameObject.GetComponent<TMP_Text>();
-		TextMeshProUGUI component2 = btn.transform.Find("Tag_Icon").gameObject.GetComponent<TextMeshProUGUI>();
-		RectTransform component3 = btn.transform.Find("Tag_Icon").gameObject.GetComponent<RectTransform>();
-		RectTransform component4 = btn.transform.Find("Tag_Icon").gameObject.transform.Find("Icon").GetComponent<RectTransform>();
-		Popup_Character_Tag_Icon character_Tag_Icon = DataManager.GetTag_Icon(id);
-		component.SetText(character_Tag_Icon.names);
-		component2.SetText(character_Tag_Icon.names);
-		switch (character_Tag_Icon.sideIcon)
-		{
-		case 0:
-			component.overflowMode = TextOverflowModes.Overflow;
-			component.alignment = TextAlignmentOptions.TopLeft;
-			component2.overflowMode = TextOverflowModes.Overflow;
-			component2.alignment = TextAlignmentOptions.TopLeft;
-			component3.anchoredPosition = Vector2.zero;
-			component4.anchoredPosition = Vector2.zero;
-			break;
-		case 1:
-			component.alignment = TextAlignmentOptions.TopRight;
-			component4.anchoredPosition = new Vector2(46f, 0f);
-			component2.alignment = TextAlignmentOptions.TopRight;
-			component3.anchoredPosition = new Vector2(60f, 0f);
-			break;
-		case 2:
-			component.alignment = TextAlignmentOptions.Top;
-			component4.anchoredPosition = new Vector2(-46f, 0f);
-			component2.alignment = TextAlignmentOptions.Top;
-			component3.anchoredPosition = new Vector2(-60f, 0f);
-			break;
-		}
-		Image component5 = component4.gameObject.GetComponent<Image>();
-		GameObject gameObject = null;
-		if (component4.GetChild(0) != null)
-		{
-			gameObject = component4.GetChild(0).gameObject;
-		}
-		// The icon id's decimal digits build the path and need at least six digits. For icon
-		// 123456 the path is Ui_FeatureChr_001/2/0112_Common/IconTag/Icon_Tag_Huy_33445566.png.
-		// Seven-digit ids use the "_icon_tag_" form, and their last digit is not used.
-		char[] array = character_Tag_Icon.icon.ToString().ToCharArray();
-		// A sprite loads only while the Image has none, so the first icon loaded stays on later
-		// calls.
-		if (component5.sprite == null)
-		{
-			if (array.Length != 7)
-			{
-				component5.sprite = Addressable.LoadAsset<Sprite>(string.Concat(new string[]
-				{
-					"Ui_FeatureChr_00",
-					array[0].ToString(),
-					"/",
-					array[1].ToString(),
-					"/0112_Common/IconTag/Icon_Tag_Huy_",
-					array[2].ToString(),
-					array[2].ToString(),
-					array[3].ToString(),
-					array[3].ToString(),
-					array[4].ToString(),
-					array[4].ToString(),
-					array[5].ToString(),
-					array[5].ToString(),
-					".png"
-				}));
-				if (gameObject != null)
-				{
-					gameObject.GetComponent<Image>().sprite = Addressable.LoadAsset<Sprite>(string.Concat(new string[]
-					{
-						"Ui_FeatureChr_00",
-						array[0].ToString(),
-						"/",
-						array[1].ToString(),
-						"/0112_Common/IconTag/Icon_Tag_Huy_",
-						array[2].ToString(),
-						array[2].ToString(),
-						array[3].ToString(),
-						array[3].ToString(),
-						array[4].ToString(),
-						array[4].ToString(),
-						array[5].ToString(),
-						array[5].ToString(),
-						".png"
-					}));
-					gameObject.GetComponent<Image>().SetNativeSize();
-				}
-				this._txtSucManh.text = DataManager.Get<SaveManager>().playerProperties.power.ToString(CultureInfo.InvariantCulture);
-			}
-			else
-			{
-				component5.sprite = Addressable.LoadAsset<Sprite>(string.Concat(new string[]
-				{
-					"Ui_FeatureChr_00",
-					array[0].ToString(),
-					"/",
-					array[1].ToString(),
-					"_icon_tag_",
-					array[2].ToString(),
-					array[2].ToString(),
-					array[3].ToString(),
-					array[3].ToString(),
-					array[4].ToString(),
-					array[4].ToString(),
-					array[5].ToString(),
-					array[5].ToString(),
-					".png"
-				}));
-				this._txtSucManh.text = DataManager.Get<SaveManager>().playerProperties.power.ToString(CultureInfo.InvariantCulture);
-			}
-		}
-		component5.SetNativeSize();
-		// skinID 0 hides the Icon's first child; any other value shows it.
-		if (character_Tag_Icon.skinID == 0)
-		{
-			component4.GetChild(0).gameObject.SetActive(false);
-		}
-		else
-		{
-			component4.GetChild(0).gameObject.SetActive(true);
-		}
 	}
 
 	public void Onclick_BtnTab(int id, Button btn)
@@ -293,30 +157,30 @@ public class PopupCharacter : PopupBase
 		this.LastIdBtnActive = id;
 		if (this.CurrpopupShow == -1)
 		{
-			Popup_Character_Tag_Icon tag_Icon = DataManager.GetTag_Icon(id);
+			PopupCharacter.UITABICON_TAKE openUi = (PopupCharacter.UITABICON_TAKE)id;
 			base.Close();
 			this.Show();
-			if (tag_Icon.openUi == PopupCharacter.UITABICON_TAKE.TABICON_GIATOC)
+			if (openUi == PopupCharacter.UITABICON_TAKE.TABICON_GIATOC)
 			{
 				this.ShowTabGiaToc();
 				return;
 			}
-			if (tag_Icon.openUi == PopupCharacter.UITABICON_TAKE.TABICON_INVENTION)
+			if (openUi == PopupCharacter.UITABICON_TAKE.TABICON_INVENTION)
 			{
 				this.ShowTabUeTho();
 				return;
 			}
-			if (tag_Icon.openUi == PopupCharacter.UITABICON_TAKE.TABICON_TASK)
+			if (openUi == PopupCharacter.UITABICON_TAKE.TABICON_TASK)
 			{
 				this.ShowTabNhiemVu();
 				return;
 			}
-			if (tag_Icon.openUi == PopupCharacter.UITABICON_TAKE.TABICON_CHARACTER)
+			if (openUi == PopupCharacter.UITABICON_TAKE.TABICON_CHARACTER)
 			{
 				this.ShowTabNhanVat();
 				return;
 			}
-			if (tag_Icon.openUi == PopupCharacter.UITABICON_TAKE.TABICON_MESSAGE)
+			if (openUi == PopupCharacter.UITABICON_TAKE.TABICON_MESSAGE)
 			{
 				this.ShowTabTinNhan();
 				return;
@@ -361,19 +225,19 @@ public class PopupCharacter : PopupBase
 	/// </summary>
 	public void OffAllTab()
 	{
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 		this.tabTinhNang.Close();
 		this.tabNhiemVu.Close();
 		this.tabGiaToc.Close();
 		this.tabUeTho.Close();
-		this.tabTinNhan.noChange.SetActive(false);
+		this.tabTinNhan.gameObject.SetActive(false);
 	}
 
 	public void ShowTabUeTho()
 	{
 		this.CurrpopupShow = 4;
 		this.SetAnchor();
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 		this.OffAllTab();
 		this.tabUeTho.gameObject.SetActive(true);
 	}
@@ -383,77 +247,61 @@ public class PopupCharacter : PopupBase
 		this.CurrpopupShow = 0;
 		this.SetAnchor();
 		this.OffAllTab();
-		this.tabNhanVat.noChange.SetActive(true);
+		this.tabNhanVat.gameObject.SetActive(true);
 	}
 
 	public void CloseTabNhanVat()
 	{
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 	}
 
 	public void ShowTabTinhNang()
 	{
 		this.CurrpopupShow = 1;
 		this.SetAnchor();
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 		this.OffAllTab();
 		this.tabTinhNang.gameObject.SetActive(true);
 	}
 
 	public void CloseTabTinhNang()
 	{
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 	}
 
 	public void ShowTabNhiemVu()
 	{
 		this.CurrpopupShow = 2;
 		this.SetAnchor();
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 		this.OffAllTab();
 		this.tabNhiemVu.gameObject.SetActive(true);
 	}
 
 	public void CloseTabNhiemVu()
 	{
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 	}
 
 	public void ShowTabTinNhan()
 	{
 		this.CurrpopupShow = 3;
 		this.SetAnchor();
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 		this.OffAllTab();
-		this.tabTinNhan.noChange.SetActive(true);
-		// The message list is enabled so page positions can be set, then disabled again when no
-		// TabChat exists under the first child.
-		TabChat tabChat = base.transform.GetChild(0).GetComponentInChildren<TabChat>();
-		this.tabTinNhan.TabMessageXmlList.enabled = true;
-		if (Pusher.Shared.placeChatTopCurr != null)
-		{
-			this.tabTinNhan.TabMessageXmlList.SetPageShowTopChat(Pusher.Shared.placeChatTopCurr.mId);
-		}
-		if (Pusher.Shared.placeChatBelowCurr != null)
-		{
-			this.tabTinNhan.TabMessageXmlList.SetPageShowBelowChat(Pusher.Shared.placeChatBelowCurr.mId);
-		}
-		if (tabChat == null)
-		{
-			this.tabTinNhan.TabMessageXmlList.enabled = false;
-		}
+		this.tabTinNhan.gameObject.SetActive(true);
 	}
 
 	public void ShowChatRieng(PlayerProperties playerProperties)
 	{
 		this.ShowTabTinNhan();
-		this.tabTinNhan.GoChat(playerProperties);
+		this.tabTinNhan.AddTabProperty(playerProperties);
 	}
 
 	public void ShowChatRiengRank(RankPB pb)
 	{
 		this.ShowTabTinNhan();
-		this.tabTinNhan.GoChatRank(pb);
+		this.tabTinNhan.ChatFromRank(pb);
 	}
 
 	public void ShowTabGiaToc()
@@ -466,23 +314,28 @@ public class PopupCharacter : PopupBase
 
 	public void CloseTabGiaToc()
 	{
-		this.tabNhanVat.noChange.SetActive(false);
+		this.tabNhanVat.gameObject.SetActive(false);
 	}
 
 	public Button btnClose;
 
 	public Button btnCloseBig;
 
+	[SerializeField]
 	private TabNhanVat _tabNhanVat;
 
 	public TabGiaToc tabGiaToc;
 
+	[SerializeField]
 	private TabTinhNang tabTinhNang;
 
+	[SerializeField]
 	private TabTinNhan tabTinNhan;
 
+	[SerializeField]
 	private TabUeTho tabUeTho;
 
+	[SerializeField]
 	private TabNhiemVu tabNhiemVu;
 
 	private Tween scalePopupTween;

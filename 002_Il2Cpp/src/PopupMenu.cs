@@ -25,6 +25,7 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
+		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 	}
 
 	public override void Show()

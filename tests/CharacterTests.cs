@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Reflection;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+// The character's jobs, as a user runs them in the world against the server stand-in: the character
+// sheet, potential points, the bag, skills, equipment upgrade and the collection book.
+public partial class NetworkTests
+{
+	/// <summary>
+	/// A new account's new character in the world ("Gameplay" loaded, the player spawned).
+	/// </summary>
+	static GameManager EnterWorld(string user, string name)
+	{
+		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
+		StartMenuManager menu = JoinGame(NewAccountToken(user));
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, name);
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && GameManager.Instance.PlayerManager.GetMyPlayer() != null);
+		return GameManager.Instance;
+	}
+
+	/// <summary>
+	/// Wires a prefab's serialized list as the scene would: count children of the given component
+	/// under the prefab's object of that path, named as given.
+	/// </summary>
+	static List<T> WireList<T>(Component owner, string field, params string[] names) where T : Component
+	{
+		List<T> list = new List<T>();
+		foreach (string name in names)
+		{
+			GameObject child = new GameObject(name, typeof(RectTransform));
+			child.transform.SetParent(owner.transform, false);
+			list.Add(child.AddComponent<T>());
+		}
+		owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(owner, list);
+		return list;
+	}
+
+	/// <summary>
+	/// The character sheet's prefab with its header buttons and equipment slots, as the scene holds them.
+	/// </summary>
+	static void WireCharacterSheet()
+	{
+		PopupCharacter prefab = Resources.Load<PopupCharacter>("Popup/PopupCharacter");
+		TabNhanVat tab = prefab.GetTabNhanVat();
+		WireList<Button>(tab, "listBtnHeader", "BtnHanhTrangTiemNang", "BtnTiemNang", "BtnBiThuat", "BtnNhanThuat", "BtnSoSuuBraverix");
+		WireList<ItemSlotUI>(tab, "ListEquipSlot", "slot0", "slot1", "slot2", "slot3", "slot4", "slot5", "slot6");
+	}
+
+	static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+	}
+
+	[Fact]
+	public void CharacterSheetShowsNameLevelAndPower()
+	{
+		GameManager game = EnterWorld("ch_sheet", "Sheet1");
+		WireCharacterSheet();
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnNhanVat.onClick.Invoke();
+		PopupCharacter popup = game.uiManager.GetPopUpCharacter();
+		TabNhanVat tab = popup.GetTabNhanVat();
+		long power = game.PlayerManager.GetMyPlayer().PropertiesMore.TotalCombatPower;
+		Assert.True(power > 0);
+		Assert.Equal("Sheet1", Field<TextMeshProUGUI>(tab, "txtName").text);
+		Assert.Equal("1", Field<TextMeshProUGUI>(tab, "txtLevel").text);
+		Assert.Equal(power.ToString(), Field<TMP_Text>(popup, "_txtSucManh").text);
+		// The worn coat fills the first equipment slot.
+		Assert.Equal(UtilityCode.GetEquipInfo(4001).id, Field<List<ItemSlotUI>>(tab, "ListEquipSlot")[1].idInfoItem);
+	}
+}
