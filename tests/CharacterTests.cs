@@ -4,6 +4,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using EvtaNia.Includes;
 using Xunit;
 
 // The character's jobs, as a user runs them in the world against the server stand-in: the character
@@ -72,5 +73,48 @@ public partial class NetworkTests
 		Assert.Equal(power.ToString(), Field<TMP_Text>(popup, "_txtSucManh").text);
 		// The worn coat fills the first equipment slot.
 		Assert.Equal(UtilityCode.GetEquipInfo(4001).id, Field<List<ItemSlotUI>>(tab, "ListEquipSlot")[1].idInfoItem);
+	}
+
+	[Fact]
+	public void PotentialPointsMoveIntoTheStat()
+	{
+		GameManager game = EnterWorld("ch_points", "Points1");
+		WireCharacterSheet();
+		UiTiemNang prefabPoints = Resources.Load<PopupCharacter>("Popup/PopupCharacter").GetTabNhanVat().uiTiemNang;
+		foreach (string button in new[] { "btnUpSucManh", "btnUpTheLuc", "btnUpNhanhNhen", "btnUpCharka", "btnUpGiap" })
+		{
+			Field<Button>(prefabPoints, button).gameObject.AddComponent<Image>();
+		}
+		game.uiManager.ShowPopUpCharacter();
+		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
+		tab.ShowUiTiemNang();
+		UiTiemNang points = tab.uiTiemNang;
+		Assert.Equal("5", Field<TextMeshProUGUI>(points, "txtPoint").text);
+		Assert.Equal("1", Field<TextMeshProUGUI>(points, "txtPointSucManh").text);
+		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
+
+		Field<Button>(points, "btnUpSucManh").onClick.Invoke();
+		PopupUpgradeTiemNang popup = game.uiManager.GetPopUpUpgradeTiemNang();
+		Assert.True(popup.gameObject.activeSelf);
+		Field<TMP_InputField>(popup, "inputFieldValue").text = "0";
+		Field<Button>(popup, "BtnSend").onClick.Invoke();
+		Assert.True(NoticeShows("Vui lòng nhập điểm tham gia."));
+
+		Field<TMP_InputField>(popup, "inputFieldValue").text = "2";
+		Field<Button>(popup, "BtnSend").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(points, "txtPoint").text == "3" && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent > damage);
+		Assert.Equal("3", Field<TextMeshProUGUI>(points, "txtPointSucManh").text);
+		Assert.False(popup.gameObject.activeSelf);
+	}
+
+	// The server keeps the points a request may spend: more than are left changes nothing.
+	[Fact]
+	public void MorePointsThanLeftAreRefused()
+	{
+		GameManager game = EnterWorld("ch_toomany", "Many1");
+		Network.SendMsgUtils.UpgradeTiemNangPoint((int)PlayerStats.MAX_HP, 6);
+		StepUntil(() => NoticeShows("Không đủ điểm tiềm năng."));
+		Assert.Equal(5, game.PlayerManager.MyAttributes.AttributesRemain);
+		Assert.Equal(1, game.PlayerManager.MyAttributes.Vitality);
 	}
 }

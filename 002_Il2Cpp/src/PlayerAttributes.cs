@@ -9,7 +9,6 @@ public class PlayerAttributes
 	public long Intelligence;
 	public long Vitality;
 	public long ChongChiu;
-	// The message has no toughness points: ChongChiu stays 0.
 	public PlayerAttributes(DataResponsePB.DiemTiemNangDataPB pbDiemTiemNang)
 	{
 		AttributesRemain = pbDiemTiemNang.pointTotal;
@@ -17,5 +16,6 @@ public class PlayerAttributes
 		Vitality = pbDiemTiemNang.pointHp;
 		Agility = pbDiemTiemNang.pointThanPhap;
 		Intelligence = pbDiemTiemNang.pointChakra;
+		ChongChiu = pbDiemTiemNang.pointGiap;
 	}
 }

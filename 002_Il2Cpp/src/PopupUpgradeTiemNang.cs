@@ -6,9 +6,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Lets the player spend points of one kind (type 0, 1 or 2) and previews the resulting stats. Type
-/// 0 moves in steps of 1 up to curentPoint / 100. Other types move in steps of 200 up to
-/// curentPoint.
+/// Lets the player spend potential points on one stat (type: the PlayerStats id of UiTiemNang's
+/// button) in steps of 1 up to the points left (curentPoint), and shows the stats they raise.
 /// </summary>
 public class PopupUpgradeTiemNang : PopupBase
 {
@@ -36,7 +35,7 @@ public class PopupUpgradeTiemNang : PopupBase
 
     public override void Close()
     {
-        uiManager.Remove<PopupUpgradeTiemNang>();
+        base.Close();
     }
 
     public override void Dispose()
@@ -63,68 +62,7 @@ public class PopupUpgradeTiemNang : PopupBase
         });
         BtnSend?.onClick.AddListener(delegate
         {
-            // Types 0, 1 and 2 send pointCanInput as it stands and then open the confirm dialog.
-            // Any other type only closes this popup.
-            switch (type)
-            {
-                default:
-                    {
-                        uiManager.Remove<PopupUpgradeTiemNang>();
-                        return;
-                    }
-                // After confirming a type 2 send, the pet list page also switches to
-                // GameContext.teamType.
-                case 2:
-                    {
-                        IEnhancedPacket request2 = new UpgradeTiemNangPointPB(GameContext.GetMainCharacter().Id, type, pointCanInput);
-                        Net.Connector.SendBytes(request2.Serialized());
-                        OnClickConfirm(delegate
-                        {
-                            Close();
-                            MenuController.Instance.uiManager.GetPage<PagePetListInfo>()?.SwitchPage(GameContext.teamType);
-                        }, delegate
-                        {
-                            Close();
-                        }, titleBtnConfirm, isCloseOtherPopup: true);
-                        break;
-                    }
-                case 1:
-                    {
-                        IEnhancedPacket request = new UpgradeTiemNangPointPB(GameContext.GetMainCharacter().Id, type, pointCanInput);
-                        // Only types 0 and 1 close activePopup before sending. Type 2 leaves it
-                        // open.
-                        if (activePopup != null)
-                        {
-                            activePopup.Close();
-                        }
-                        Net.Connector.SendBytes(request.Serialized());
-                        OnClickConfirm(delegate
-                        {
-                            Close();
-                        }, delegate
-                        {
-                            Close();
-                        }, titleBtnConfirm, isCloseOtherPopup: true);
-                        break;
-                    }
-                case 0:
-                    {
-                        IEnhancedPacket request3 = new UpgradeTiemNangPointPB(GameContext.GetMainCharacter().Id, type, pointCanInput);
-                        if (activePopup != null)
-                        {
-                            activePopup.Close();
-                        }
-                        Net.Connector.SendBytes(request3.Serialized());
-                        OnClickConfirm(delegate
-                        {
-                            Close();
-                        }, delegate
-                        {
-                            Close();
-                        }, titleBtnConfirm, isCloseOtherPopup: true);
-                        break;
-                    }
-            }
+            onClick_SendUpgrade(type, pointCanInput);
         });
         _btnGiam?.onClick.AddListener(delegate
         {
@@ -157,42 +95,18 @@ public class PopupUpgradeTiemNang : PopupBase
 
     private void OnClickTang(bool max)
     {
-        if (max)
-        {
-            // For type 0, each point costs 100 of curentPoint. For example, 1050 gives a maximum
-            // of 10, and integer division drops the remainder.
-            long point = ((type == 0) ? (curentPoint / 100) : curentPoint);
-            pointCanInput = point;
-        }
-        else
-        {
-            // The step depends on type, and the result is clamped to the same maximum that Tang
-            // Max uses.
-            pointCanInput = ((type == 0) ? (pointCanInput + 1) : (pointCanInput + 200));
-            if (pointCanInput >= ((type == 0) ? (curentPoint / 100) : curentPoint))
-            {
-                pointCanInput = ((type == 0) ? (curentPoint / 100) : curentPoint);
-            }
-        }
+        // The count is clamped at the points left.
+        pointCanInput = max ? curentPoint : System.Math.Min(pointCanInput + 1, curentPoint);
+        inputFieldValue.text = pointCanInput.ToString();
         LogInfo(type);
     }
 
     private void OnClickGiam(bool min)
     {
-        if (min)
-        {
-            pointCanInput = 0L;
-        }
-        else
-        {
-            // The count is clamped at zero, so decrementing never produces a negative amount to
-            // send.
-            pointCanInput = ((type == 0) ? (pointCanInput - 1) : (pointCanInput - 200));
-            if (pointCanInput <= 0)
-            {
-                pointCanInput = 0L;
-            }
-        }
+        // The count is clamped at zero, so decrementing never produces a negative amount to
+        // send.
+        pointCanInput = min ? 0L : System.Math.Max(pointCanInput - 1, 0L);
+        inputFieldValue.text = pointCanInput.ToString();
         LogInfo(type);
     }
 
@@ -202,81 +116,50 @@ public class PopupUpgradeTiemNang : PopupBase
         // read them.
         type = _type;
         curentPoint = point;
-        switch (type)
-        {
-            case 0:
-                titlePopup.text = "Tăng điểm thể lực";
-                break;
-            case 1:
-                titlePopup.text = "Tăng điểm nội công";
-                break;
-            case 2:
-                titlePopup.text = "Tăng điểm tiềm năng";
-                break;
-        }
-        // An unknown type keeps the previous title text, and titleInput copies whatever is shown.
-        titleInput = titlePopup.text;
+        pointCanInput = 0L;
+        inputFieldValue.text = string.Empty;
+        titlePopup.text = "Tăng điểm tiềm năng";
         Show();
         LogInfo(type);
     }
 
     public override void Show()
     {
-        uiManager.Add<PopupUpgradeTiemNang>();
+        base.Show();
     }
 
+    /// <summary>
+    /// Shows the player's stats that the points raise, as they stand now.
+    /// </summary>
     public void LogInfo(int type, string _point = null)
     {
-        // Text passed from the input field takes priority. With no text, the stored pointCanInput
-        // is previewed.
-        long point = ((!string.IsNullOrEmpty(_point)) ? long.Parse(_point) : pointCanInput);
-        NinjaCharacterDto mainCharacter = GameContext.GetMainCharacter();
+        MyPlayerProperties mainCharacter = GameManager.Instance.PlayerManager.GetMyPlayer()?.PropertiesMore;
         if (mainCharacter != null)
         {
-            // Some lines add the computed change to the character's base stat, while crit damage,
-            // dodge and accuracy show the change alone.
-            int hp = mainCharacter.hpgoc + (int)AddOrMinusPoint2Chiso(0, point)[0];
-            int mp = mainCharacter.mpgoc + (int)AddOrMinusPoint2Chiso(1, point)[1];
-            int damage = mainCharacter.dameMax + (int)AddOrMinusPoint2Chiso(0, point)[1];
-            int critDamage = (int)AddOrMinusPoint2Chiso(1, point)[2];
-            // The change is divided by 100 before being added to the base crit rate, then shown
-            // with two decimals.
-            float critRate = (float)mainCharacter.TiLeChiMang + AddOrMinusPoint2Chiso(1, point)[1] / 100f;
-            int damageReduce = mainCharacter.dameGiamMax + (int)AddOrMinusPoint2Chiso(1, point)[1];
-            int armor = mainCharacter.giap + (int)AddOrMinusPoint2Chiso(1, point)[2];
-            int dodge = (int)AddOrMinusPoint2Chiso(0, point)[3];
-            int accuracy = (int)AddOrMinusPoint2Chiso(1, point)[3];
-            txtHp.text = hp.ToString();
-            txtMp.text = mp.ToString();
-            txtSatThuong.text = damage.ToString();
-            txtStChiMang.text = critDamage.ToString();
-            txtTlChiMang.text = string.Format(critRate.ToString("F2"));
-            txtGiamSatThuong.text = damageReduce.ToString();
-            txtGiap.text = string.Format(armor.ToString(CultureInfo.InvariantCulture));
-            txtNeTranh.text = string.Format($"{dodge}%");
-            txtChinhXac.text = string.Format($"{accuracy}%");
+            txtHp.text = mainCharacter.HeathPointMax.ToString();
+            txtMp.text = mainCharacter.ManaPointMax.ToString();
+            txtSatThuong.text = mainCharacter.DamageCurrent.ToString();
+            txtStChiMang.text = mainCharacter.CritDamage.ToString();
+            txtTlChiMang.text = mainCharacter.CritRate.ToString(CultureInfo.InvariantCulture);
+            txtGiamSatThuong.text = mainCharacter.DamageReduction.ToString();
+            txtGiap.text = mainCharacter.ArmorCurrent.ToString(CultureInfo.InvariantCulture);
+            txtNeTranh.text = string.Format($"{mainCharacter.EvasionCurrent}%");
+            txtChinhXac.text = string.Format($"{mainCharacter.AccurateCurrent}%");
         }
     }
 
+    /// <summary>
+    /// Sends the points to put into the stat; the server answers with the points (PlayerUpdatePoint)
+    /// and the stats (UpdateChiSoMainCharacter).
+    /// </summary>
     public void onClick_SendUpgrade(int type, long value)
     {
-        // Type 2 must be a multiple of 200 to match its step size. Zero passes this check and is
-        // rejected by the next one.
-        if (type == 2 && value % 200L != 0)
-        {
-            string message = "Tiềm Năng Phải là bội số của 200.";
-            uiManager.OpenPopupOk(message, delegate
-            {
-            });
-            return;
-        }
         if (value <= 0)
         {
-            uiManager.OpenPopupOk("Vui lòng nhập điểm tham gia.", null);
+            CanvasNotice.Instance.ShowTextNotice("Vui lòng nhập điểm tham gia.");
             return;
         }
-        IEnhancedPacket item = new UpgradeTiemNangPointPB(GameContext.GetMainCharacter().Id, type, value);
-        Net.Connector.SendBytes(item.Serialized());
-        onClick_Close();
+        Network.SendMsgUtils.UpgradeTiemNangPoint(type, value);
+        Close();
     }
 }

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 /// <summary>
 /// The character's screens: the character sheet (with its bag, potential points and skills), the
 /// equipment upgrade and the collection book.
@@ -10,5 +12,20 @@ public partial class UiManager
     public void ShowPopUpCharacter()
     {
         ShowPopup(ref popupCharacter, "Popup/PopupCharacter");
+    }
+
+    /// <summary>
+    /// The potential points popup (UiTiemNang's stat buttons), made from its prefab and readied the
+    /// first time; hidden until shown.
+    /// </summary>
+    public PopupUpgradeTiemNang GetPopUpUpgradeTiemNang()
+    {
+        if (popupUpgradeTiemNang == null)
+        {
+            popupUpgradeTiemNang = Instantiate(Resources.Load<PopupUpgradeTiemNang>("Popup/PopupUpgradeTiemNang"), transform);
+            popupUpgradeTiemNang.gameObject.SetActive(false);
+            popupUpgradeTiemNang.Init(this);
+        }
+        return popupUpgradeTiemNang;
     }
 }

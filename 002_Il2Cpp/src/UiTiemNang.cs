@@ -60,6 +60,8 @@ public class UiTiemNang : PopupBase
         btnUpNhanhNhen.onClick.RemoveAllListeners();
         btnUpCharka.onClick.RemoveAllListeners();
         btnUpGiap.onClick.RemoveAllListeners();
+        GameManager.Instance.RemoveSubUpdateMyAttributes(UpdateTiemNang);
+        GameManager.Instance.RemoveSubUpdateMyProperties(UpdateMyPlayerProperties);
     }
 
     /// <summary>
@@ -74,6 +76,17 @@ public class UiTiemNang : PopupBase
         btnUpNhanhNhen.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.AVOID));
         btnUpCharka.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.MAX_MANA));
         btnUpGiap.onClick.AddListener(() => onClick_UpgradeTIemNang((int)PlayerStats.DEFEND));
+        // The points and the stats the server sends show at once.
+        GameManager.Instance.AddSubUpdateMyAttributes(UpdateTiemNang);
+        GameManager.Instance.AddSubUpdateMyProperties(UpdateMyPlayerProperties);
+    }
+
+    /// <summary>
+    /// The points as the server sent them (GameManager.UpdateMyAttributes).
+    /// </summary>
+    private void UpdateTiemNang(PlayerAttributes playerAttributes)
+    {
+        UpdateTiemNang();
     }
 
     public override void Show()
@@ -287,7 +300,7 @@ public class UiTiemNang : PopupBase
     /// </summary>
     public void onClick_UpgradeTIemNang(int type)
     {
-        uiManager.GetComponentInChildren<PopupUpgradeTiemNang>(true)
+        uiManager.GetPopUpUpgradeTiemNang()
             .Show(type, PlayerManager.Instance.MyAttributes.AttributesRemain);
     }
 

@@ -1,4 +1,5 @@
 // Stand-in for the game's socket server: the character's bag, equipment, resources, stats and potential points, and the helpers other jobs call to change them and tell the client.
+using System;
 using System.Collections.Generic;
 using System.Threading;
 using DataResponsePB;
@@ -54,6 +55,50 @@ public static partial class GameSocketService
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login)
 	{
 		login.diemTiemNang = session.character.points;
+	}
+
+	/// <summary>
+	/// The character's requests (Network/SendMsgUtils.Character.cs).
+	/// </summary>
+	static partial void HandleCharacter(Session session, int type, byte[] body, ref bool served)
+	{
+		switch (type)
+		{
+		case Network.SendMsgUtils.UPGRADE_TIEM_NANG_POINT:
+			served = true;
+			UpgradeTiemNangPoint(session, Read<PBIntLong>(body));
+			return;
+		}
+	}
+
+	/// <summary>
+	/// Moves potential points into a stat (key: the PlayerStats of UiTiemNang's button) and sends the
+	/// points and the stats; more points than are left, or none, get a notice.
+	/// </summary>
+	private static void UpgradeTiemNangPoint(Session session, PBIntLong pb)
+	{
+		DiemTiemNangDataPB points = session.character.points;
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_TIEM_NANG_POINT " + (PlayerStats)pb.Key + " " + pb.Value);
+		if (pb.Value <= 0 || pb.Value > points.pointTotal)
+		{
+			Notice(session, "Không đủ điểm tiềm năng.");
+			return;
+		}
+		int value = (int)pb.Value;
+		switch ((PlayerStats)pb.Key)
+		{
+		case PlayerStats.CURRENT_DAMAGE: points.pointDamage += value; break;
+		case PlayerStats.MAX_HP: points.pointHp += value; break;
+		case PlayerStats.MAX_MANA: points.pointChakra += value; break;
+		case PlayerStats.AVOID: points.pointThanPhap += value; break;
+		case PlayerStats.DEFEND: points.pointGiap += value; break;
+		default:
+			Notice(session, "Không đủ điểm tiềm năng.");
+			return;
+		}
+		points.pointTotal -= value;
+		SendPoints(session);
+		SendStats(session);
 	}
 
 	/// <summary>

@@ -10,12 +10,22 @@ namespace Network
 	{
 		public const int CHANGE_DANH_HIEU = 60;
 
+		public const int UPGRADE_TIEM_NANG_POINT = 61;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
 		public static void ChangeDanhHieu(int idDanhHieu)
 		{
 			SendMessage(new PBInt { Value = idDanhHieu }, 0, CHANGE_DANH_HIEU);
+		}
+
+		/// <summary>
+		/// Puts potential points into a stat: key = the stat (PlayerStats), value = the points.
+		/// </summary>
+		public static void UpgradeTiemNangPoint(int type, long value)
+		{
+			SendMessage(new PBIntLong { Key = type, Value = value }, 0, UPGRADE_TIEM_NANG_POINT);
 		}
 	}
 }
