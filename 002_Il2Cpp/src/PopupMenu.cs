@@ -27,6 +27,7 @@ public class PopupMenu : PopupBase
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
+		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 	}
 
 	public override void Show()
