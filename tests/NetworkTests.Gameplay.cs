@@ -31,7 +31,7 @@ public partial class NetworkTests
 	/// <summary>
 	/// The texts of the active scene's active objects, as the host's "screen" command shows them.
 	/// </summary>
-	static string ScreenTexts()
+	internal static string ScreenTexts()
 	{
 		StringBuilder texts = new StringBuilder();
 		foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())

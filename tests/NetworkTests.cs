@@ -16,7 +16,7 @@ public partial class NetworkTests
 {
 	static readonly string ApiUrl;
 
-	static readonly int GamePort;
+	internal static readonly int GamePort;
 
 	static NetworkTests()
 	{
@@ -39,7 +39,7 @@ public partial class NetworkTests
 	/// <summary>
 	/// A new account's token from the account service, as StartMenuManager.JoinLogin gets it.
 	/// </summary>
-	static string NewAccountToken(string user)
+	internal static string NewAccountToken(string user)
 	{
 		using HttpClient http = new HttpClient();
 		string body = JsonConvert.SerializeObject(new LoginRequest { username = user, password = StartMenuManager.GetMd5Hash("pw") });
@@ -52,7 +52,7 @@ public partial class NetworkTests
 	/// Runs frames until done, with the game's time going at the clock's pace as in the host (a
 	/// connect times out after 5 s of game time).
 	/// </summary>
-	static void StepUntil(Func<bool> done)
+	internal static void StepUntil(Func<bool> done)
 	{
 		System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
 		double last = 0;
@@ -69,7 +69,7 @@ public partial class NetworkTests
 	/// <summary>
 	/// Picks the game server as the server list does and joins, with a fresh account's token.
 	/// </summary>
-	static StartMenuManager JoinGame(string token)
+	internal static StartMenuManager JoinGame(string token)
 	{
 		return JoinGame(token, GamePort);
 	}
@@ -86,7 +86,7 @@ public partial class NetworkTests
 		return menu;
 	}
 
-	static void CreateCharacter(StartMenuManager menu, string name)
+	internal static void CreateCharacter(StartMenuManager menu, string name)
 	{
 		// The panel's Start, which wires its buttons, runs in the frame after it is shown.
 		PlayerLoopRunner.Step(1f / 30f);
@@ -114,7 +114,7 @@ public partial class NetworkTests
 		return MessageCenter.Instance._netMessageDataQueue.Dequeue();
 	}
 
-	static bool NoticeShows(string text)
+	internal static bool NoticeShows(string text)
 	{
 		return CanvasNotice.Instance.textNoticeObj.activeSelf && CanvasNotice.Instance.textNoticeTxt.text == text;
 	}

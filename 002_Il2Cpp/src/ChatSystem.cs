@@ -52,7 +52,11 @@ public class ChatSystem
         _subShowChat?.Invoke(new List<ChatPB>(_listChat.Values));
     }
 
+    /// <summary>
+    /// A system line joins the chat as a HE_THONG message.
+    /// </summary>
     public void AddNewChatSys(string txt)
     {
+        AddNewChat(new ChatPB { Type = (int)TypeMessage.HE_THONG, Content = txt });
     }
 }

@@ -45,6 +45,25 @@ public class FriendUiItem : EnhancedScrollerCellView
     /// </summary>
     public void LoadData(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager)
     {
+        data = _data;
+        uiManager = _uiManager;
+        idChar = new long[friendObj.Length];
+        // A slot past the end of the list is hidden.
+        for (int i = 0; i < friendObj.Length; i++)
+        {
+            int index = startingIndex + i;
+            friendObj[i].SetActive(index < data.Count);
+            if (index >= data.Count)
+            {
+                continue;
+            }
+            DataResponsePB.InfoCharacterPB pb = data[index];
+            idChar[i] = pb.playerId;
+            txtName[i].text = pb.Name;
+            txtGiaToc[i].text = pb.guildName;
+            txtLevel[i].text = pb.Level.ToString();
+            onlineStatus[i].SetActive(pb.Online);
+        }
     }
 
     /// <summary>
@@ -52,5 +71,6 @@ public class FriendUiItem : EnhancedScrollerCellView
     /// </summary>
     public void LoadDataGiaToc(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager, ChucVuGiaToc my)
     {
+        LoadData(ref _data, startingIndex, _uiManager);
     }
 }

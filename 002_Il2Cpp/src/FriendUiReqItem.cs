@@ -28,56 +28,13 @@ public class FriendUiReqItem : EnhancedScrollerCellView
 		this.ActionRemove = actionRemove;
 		this.actionAccecp = _actionAccecp;
 		this.actionCanel = _actionCanel;
-		if (this.uiBanbeReq == null)
-		{
-			PopupBanbeReq popup = UiManager.instance.GetPopup<PopupBanbeReq>();
-			this.uiBanbeReq = popup;
-		}
-		// The id sent on accept or decline does not come from infoData. It is the popup's below
-		// character, else its top character, else the saved player.
-		if (this.uiBanbeReq.MyCharacterBelow != null)
-		{
-			this.id = (long)this.uiBanbeReq.MyCharacterBelow.properties.Id;
-		}
-		else if (this.uiBanbeReq.MyCharacterTop != null)
-		{
-			this.id = (long)this.uiBanbeReq.MyCharacterTop.properties.Id;
-		}
-		else
-		{
-			this.id = (long)DataManager.Get<SaveManager>().playerProperties.Id;
-		}
+		// The id sent on accept or decline is the requester's.
+		this.id = infoData.playerId;
 		this.index = _index;
-		// Avatars below 3000 are cast to AvatarKind and use a character face sprite. Values of
-		// 3000 and up load an icon file named by the raw number.
-		if (infoData.avatar < 3000L)
-		{
-			string skinAvatarName = FactoryAvatar.GetSkinAvatarName((AvatarKind)infoData.avatar);
-			this.avatar.sprite = Addressable.LoadAsset<Sprite>("Character/Face/1_" + skinAvatarName + ".png");
-		}
-		else
-		{
-			this.avatar.sprite = Addressable.LoadAsset<Sprite>("UiFeature/Textures/0112_Common/IconPlayer/Icon" + infoData.avatar.ToString() + ".png");
-		}
-		this.avatar.SetNativeSize();
-		this.txtName.text = infoData.name;
-		this.onlineStatus.SetActive(infoData.statusOnline == 1L);
-		this.txtLevel.text = infoData.level.ToString();
-		// Tribe id 0, or a tribe whose names is null, falls back to string 20308.
-		if (infoData.idTribe != 0L)
-		{
-			if (DataManager.Gettribe((int)infoData.idTribe).names != null)
-			{
-				this.txtGiaToc.text = DataManager.Gettribe((int)infoData.idTribe).names;
-				return;
-			}
-			this.txtGiaToc.text = DataManager.GetStringById(20308);
-			return;
-		}
-		else
-		{
-			this.txtGiaToc.text = DataManager.GetStringById(20308);
-		}
+		this.txtName.text = infoData.Name;
+		this.onlineStatus.SetActive(infoData.Online);
+		this.txtLevel.text = infoData.Level.ToString();
+		this.txtGiaToc.text = infoData.guildName;
 	}
 
 	public void Onclick_remove()

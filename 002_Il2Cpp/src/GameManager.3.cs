@@ -517,8 +517,17 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subShowGuildInfo -= callback;
     }
+    /// <summary>
+    /// The count of applications to the guild: kept in its properties and shown to the listeners.
+    /// </summary>
     public void updateNumberWait(int a)
     {
+        if (this._guildProperties == null)
+        {
+            return;
+        }
+        this._guildProperties.numberWaitJoin = a;
+        _subShowGuildInfo?.Invoke(this._guildProperties);
     }
     /// <summary>
     /// Requires guild info to have been received; infoGuild is dereferenced without a check.
@@ -537,13 +546,12 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         this._guildProperties.GuildUpLevel(pb);
     }
     /// <summary>
-    /// Listeners are notified by passing a null packet through the same path used for fresh guild
-    /// info.
+    /// Listeners are notified with no guild (null) on the path used for fresh guild info.
     /// </summary>
     public void CallSub_ExitGuild(bool notice = false)
     {
         this._guildProperties = null;
-        this.CallSub_ShowGuildInfo(null);
+        _subShowGuildInfo?.Invoke(null);
     }
     public void Checkkk(string nameDisband)
     {

@@ -22,8 +22,12 @@ public class PanelServerNote : Panelbase
 
 
     }
+    /// <summary>
+    /// Takes the server's run texts (UiManager.CallUpDataServerNotive).
+    /// </summary>
     public override void Init()
     {
+        UiManager.Instance.AddHandleServerNotive(AddTextFormServer);
     }
     public override void Dispose()
     {
@@ -36,7 +40,7 @@ public class PanelServerNote : Panelbase
         if (ListServerNote.Contains(text) == false)
         {
             // Once four notes are held, the oldest is dropped for the new one, so the count stays
-            // at 4. Playback is started only on this path, never while the queue is still filling.
+            // at 4. Playback starts on either path when none is running.
             if (ListServerNote.Count > 3)
             {
                 ListServerNote.RemoveAt(0);
@@ -49,6 +53,10 @@ public class PanelServerNote : Panelbase
             else
             {
                 ListServerNote.Add(text);
+                if (ListServerNoteAction == null)
+                {
+                    ListServerNoteAction = StartCoroutine(SetTextServerNoteRun());
+                }
             }
         }
     }

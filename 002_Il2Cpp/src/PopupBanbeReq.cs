@@ -118,14 +118,29 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
         base.Init(_uiManager);
 
         this.btnClose.onClick.AddListener(this.Close);
+        // One row prefab and one list for the three kinds; each answer fills it only while its
+        // kind is shown.
+        this.cellViewPrefab = Resources.Load<FriendUiReqItem>("Popup/FriendUiReqItem");
+        this._scroller.Delegate = this;
+        GameManager.Instance.AddSub_UpdateListFriendsRequest(pb => { if (this.typeUI == 0) LoadDataFriend(pb); });
+        _uiManager.AddHanleUpdateListThanhVienGiaTocReq(pb => { if (this.typeUI == 1) LoadDataFriend(pb); });
+        _uiManager.AddHandleDataPartyReq(pb => { if (this.typeUI == 2) LoadDataFriend(pb); });
     }
 
     public void LoadDataFriend(ListCharacterPB myFriendPB)
     {
+        this._dataPlayer = new SmallList<InfoCharacterPB>(myFriendPB.Friends);
+        this._scroller.ReloadData();
     }
 
+    /// <summary>
+    /// Shows the popup with the list of the last kind asked for cleared until its answer comes.
+    /// </summary>
     public override void Show()
     {
+        base.Show();
+        this._dataPlayer = new SmallList<InfoCharacterPB>();
+        this._scroller.ReloadData();
     }
 
     public void ShowBanBeReq(UnityAction<long> _actionAccecp, UnityAction<long> _actionCanel)
@@ -153,20 +168,35 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
 
     public void RemovePlayer(int index)
     {
+        SmallList<InfoCharacterPB> kept = new SmallList<InfoCharacterPB>();
+        for (int i = 0; i < this._dataPlayer.Count; i++)
+        {
+            if (i != index)
+            {
+                kept.Add(this._dataPlayer[i]);
+            }
+        }
+        this._dataPlayer = kept;
+        this._scroller.ReloadData();
     }
 
+    /// <summary>
+    /// A row per request; its accept and refuse go to the callbacks of the kind shown.
+    /// </summary>
     public EnhancedScrollerCellView GetCellView(
                 EnhancedScroller scroller,
                 int dataIndex,
                 int cellIndex
             )
     {
-        return null;
+        FriendUiReqItem item = scroller.GetCellView(this.cellViewPrefab) as FriendUiReqItem;
+        item.LoadData(this._dataPlayer[dataIndex], dataIndex, () => RemovePlayer(dataIndex), this.actionAccecp, this.actionCanel);
+        return item;
     }
 
     public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
     {
-        return 0;
+        return ((RectTransform)this.cellViewPrefab.transform).rect.height;
     }
 
     public int GetNumberOfCells(EnhancedScroller scroller)

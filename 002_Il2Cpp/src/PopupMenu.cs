@@ -25,6 +25,10 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
+		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
+		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
+		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
+		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 	}
 
 	public override void Show()

@@ -53,6 +53,10 @@ public class TabTinhNang : PopupBase
 
 
 
+        // The three panels are children of the tab.
+        uiBanBe = GetComponentInChildren<UiBanBe>(true);
+        uiToDoi = GetComponentInChildren<UiToDoi>(true);
+        uiCaiDat = GetComponentInChildren<UiCaiDat>(true);
         uiBanBe.Init(uiManager);
         uiToDoi.Init(uiManager);
         uiCaiDat.Init(uiManager);

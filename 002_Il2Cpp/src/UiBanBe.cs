@@ -43,52 +43,110 @@ public class UiBanBe : PopupBase, IEnhancedScrollerDelegate
 
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()
 	{
+		GameManager.Instance.RemoveSub_UpdateListFriends(LoadDataFriend);
+		GameManager.Instance.RemoveSub_AddFriend(AddPlayer);
+		GameManager.Instance.RemoveSub_RemoveFriend(RemovePlayer);
 	}
 
+	/// <summary>
+	/// Rows come from the FriendUiItem prefab; the list follows the server's friend messages.
+	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		cellViewPrefab = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
+		_scroller.Delegate = this;
+		BtnFriendReq.onClick.AddListener(uiManager.ShowUiBanBeReq);
+		GameManager.Instance.AddSub_UpdateListFriends(LoadDataFriend);
+		GameManager.Instance.AddSub_AddFriend(AddPlayer);
+		GameManager.Instance.AddSub_RemoveFriend(RemovePlayer);
+		GameManager.Instance.AddSub_UpdateListFriendsRequest(pb => txtFriendReq.text = pb.Friends.Count.ToString());
 	}
 
 	public void ShowKeThu()
 	{
 	}
 
+	/// <summary>
+	/// Shows the panel and asks for the friend list.
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		IsFriend = true;
+		Network.SendMsgUtils.GetListFriend();
 	}
 
+	/// <summary>
+	/// The friends and the count of requests to the player.
+	/// </summary>
 	public void LoadDataFriend(MyFriendPB myFriendPB)
 	{
+		this.myFriendPB = myFriendPB;
+		txtFriendReq.text = myFriendPB.numberInvite.ToString();
+		_dataPlayer = new SmallList<InfoCharacterPB>(myFriendPB.Friends);
+		_scroller.ReloadData();
 	}
 
 	public void LoadDataKeThu(ListCharacterPB myEnemyPBs)
 	{
+		_dataPlayer = new SmallList<InfoCharacterPB>(myEnemyPBs.Friends);
+		_scroller.ReloadData();
 	}
 
+	/// <summary>
+	/// A new friend joins the list.
+	/// </summary>
 	public void AddPlayer(InfoCharacterPB characterPB)
 	{
+		if (_dataPlayer == null)
+		{
+			_dataPlayer = new SmallList<InfoCharacterPB>();
+		}
+		_dataPlayer.Add(characterPB);
+		_scroller.ReloadData();
 	}
 
 	public void RemovePlayer(long id)
 	{
+		if (_dataPlayer == null)
+		{
+			return;
+		}
+		SmallList<InfoCharacterPB> kept = new SmallList<InfoCharacterPB>();
+		for (int i = 0; i < _dataPlayer.Count; i++)
+		{
+			if (_dataPlayer[i].playerId != id)
+			{
+				kept.Add(_dataPlayer[i]);
+			}
+		}
+		_dataPlayer = kept;
+		_scroller.ReloadData();
 	}
 
+	/// <summary>
+	/// A row holds numberOfCellsPerRow friends, from dataIndex * numberOfCellsPerRow on.
+	/// </summary>
 	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
 	{
-		return null;
+		FriendUiItem item = scroller.GetCellView(cellViewPrefab) as FriendUiItem;
+		item.LoadData(ref _dataPlayer, dataIndex * numberOfCellsPerRow, uiManager);
+		return item;
 	}
 
 	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
 	{
-		return 0f;
+		return ((RectTransform)cellViewPrefab.transform).rect.height;
 	}
 
 	public int GetNumberOfCells(EnhancedScroller scroller)
 	{
-		return 0;
+		return _dataPlayer == null ? 0 : Mathf.CeilToInt((float)_dataPlayer.Count / numberOfCellsPerRow);
 	}
 }

@@ -1,0 +1,83 @@
+using Network;
+
+/// <summary>
+/// The screens of friends, the guild, the party and messages, opened from the menu.
+/// </summary>
+public partial class UiManager
+{
+	/// <summary>
+	/// The friends tab (the menu's friends button): its friend list first.
+	/// </summary>
+	public void ShowTabTinhNang()
+	{
+		ShowPopup(ref tabTinhNang, "Popup/TabTinhNang");
+		tabTinhNang.ShowUIBanBe();
+	}
+
+	/// <summary>
+	/// The requests to the player: friend requests, with accept and refuse.
+	/// </summary>
+	public void ShowUiBanBeReq()
+	{
+		ShowPopup(ref uiBanbeReq, "Popup/PopupBanbeReq");
+		uiBanbeReq.ShowBanBeReq(SendMsgUtils.AcceptFriend, SendMsgUtils.RefuseFriend);
+		SendMsgUtils.GetListInviteFriend();
+	}
+
+	/// <summary>
+	/// The applications to the player's guild, for its master.
+	/// </summary>
+	public void ShowUiGiaTocReq()
+	{
+		ShowPopup(ref uiBanbeReq, "Popup/PopupBanbeReq");
+		uiBanbeReq.ShowGiaTocMemberReq(SendMsgUtils.AcceptGuildMember, SendMsgUtils.RefuseGuildMember);
+		SendMsgUtils.ListGuildMemberWait();
+	}
+
+	/// <summary>
+	/// The applications to the player's party, for its master.
+	/// </summary>
+	public void ShowUiPartyReq()
+	{
+		ShowPopup(ref uiBanbeReq, "Popup/PopupBanbeReq");
+		uiBanbeReq.ShowPartyMemberReq(SendMsgUtils.AcceptDonXin, SendMsgUtils.RefuseDonXin);
+		SendMsgUtils.PlayerGetAllDonXin();
+	}
+
+	/// <summary>
+	/// The guild tab (the menu's guild button): it asks for the player's guild.
+	/// </summary>
+	public void ActivePopupGiaToc()
+	{
+		ShowPopup(ref popupGiaToc, "GiaToc/TabGiaToc");
+	}
+
+	/// <summary>
+	/// The guild founding popup (the "no guild" tab's create button).
+	/// </summary>
+	public void ShowPopupCreateGiaToc()
+	{
+		ShowPopup(ref createGiaToc, "GiaToc/CreateGiaToc");
+	}
+
+	public void ClosePopupCreateGiaToc()
+	{
+		if (createGiaToc != null)
+		{
+			createGiaToc.Close();
+		}
+	}
+
+	/// <summary>
+	/// The messages tab (the menu's messages button).
+	/// </summary>
+	public void ShowTabTinNhan()
+	{
+		ShowPopup(ref tabTinNhan, "Popup/TabTinNhan");
+	}
+
+	public TabTinNhan GetTabTinNhan()
+	{
+		return tabTinNhan;
+	}
+}
