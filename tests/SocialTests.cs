@@ -181,4 +181,57 @@ public partial class SocialTests : IDisposable
 		b.Send(SendMsgUtils.GET_LIST_FRIEND, null);
 		Assert.Equal(new[] { myId }, b.Expect<MyFriendPB>(CMDClient.FRIEND_LIST).Friends.Select(f => f.playerId));
 	}
+
+	/// <summary>
+	/// The guild tab as its prefab holds it: a header and the tabs found by name.
+	/// </summary>
+	static void WireTabGiaToc()
+	{
+		TabGiaToc tab = Resources.Load<TabGiaToc>("GiaToc/TabGiaToc");
+		if (tab.transform.Find("ChuaCoGiaToc") != null)
+		{
+			return;
+		}
+		GetField<System.Collections.Generic.List<Button>>(tab, "listBtnHeader").Add(new GameObject("BtnThongTin").AddComponent<Button>());
+		new GameObject("ChuaCoGiaToc").AddComponent<ChuaCoGiaToc>().transform.SetParent(tab.transform, false);
+		new GameObject("GiaTocThongTin").AddComponent<GiaTocThongTin>().transform.SetParent(tab.transform, false);
+		GiaTocThanhVien members = new GameObject("GiaTocThanhVien").AddComponent<GiaTocThanhVien>();
+		members.transform.SetParent(tab.transform, false);
+		members.numberOfCellsPerRow = 1;
+	}
+
+	[Fact]
+	public void GuildIsFoundedFoundJoinedAndLeft()
+	{
+		EnterWorld("soc_guild_a", "GuildA");
+		using WirePlayer b = new WirePlayer("soc_guild_b", "GuildB");
+		WireTabGiaToc();
+		ClickMenu(menu => menu.btnGiaToc);
+		NetworkTests.StepUntil(() => Shown<ChuaCoGiaToc>() != null);
+		GetField<Button>(Shown<ChuaCoGiaToc>(), "btnTao").onClick.Invoke();
+		CreateGiaToc create = Shown<CreateGiaToc>();
+		create.nameInput.text = "a b";
+		create.btnCreate.onClick.Invoke();
+		Assert.Equal(UtilityCode.ValidatePlayerDisplayName("a b", 3, 12, "gia tộc"), create.txtNameInput.text);
+		create.nameInput.text = "Rong1";
+		create.btnCreate.onClick.Invoke();
+		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtName.text == "Rong1");
+		Assert.Null(Shown<ChuaCoGiaToc>());
+		Assert.Contains("Rong1", b.Expect<PBString>(CMDClient.SERVER_NOTICE_RUNTEXT).Value);
+
+		b.Send(SendMsgUtils.SEARCH_LIST_GUILD_BY_NAME, new PBString { Value = "rong1" });
+		GuildInfoPBResponse found = b.Expect<ListGuildInfoPB>(CMDClient.SEARCH_GUILD).listGuilds.Single();
+		b.Send(SendMsgUtils.JOIN_GUILD, new PBInt { Value = found.Id });
+		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>().reqJoinAmount.text == "1");
+		Shown<GiaTocThongTin>().btnReqJoinAmount.onClick.Invoke();
+		NetworkTests.StepUntil(() => Shown<FriendUiReqItem>() != null && GetField<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "GuildB");
+		Step();
+		GetField<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
+		Assert.Equal("Rong1", b.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
+		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
+
+		Shown<GiaTocThongTin>().btnThoat.onClick.Invoke();
+		NetworkTests.StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && GetField<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
+		Assert.Null(Shown<GiaTocThongTin>());
+	}
 }

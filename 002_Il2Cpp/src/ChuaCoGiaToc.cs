@@ -20,14 +20,22 @@ public class ChuaCoGiaToc : PopupBase, IEnhancedScrollerDelegate
 
     public override void Close()
     {
+        base.Close();
     }
 
     public override void Dispose()
     {
     }
 
+    /// <summary>
+    /// Rows come from the ItemScollTimKiemGiaToc prefab; the create button opens the founding popup.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
+        base.Init(_uiManager);
+        cellViewPrefab = Resources.Load<ItemScollTimKiemGiaToc>("GiaToc/ItemScollTimKiemGiaToc");
+        _scroller.Delegate = this;
+        btnTao.onClick.AddListener(OpenPopupTaoGiaToc);
     }
 
     public void OpenPopupTimKiem()
@@ -36,18 +44,24 @@ public class ChuaCoGiaToc : PopupBase, IEnhancedScrollerDelegate
 
     public void OpenPopupTaoGiaToc()
     {
+        uiManager.ShowPopupCreateGiaToc();
     }
 
     public void LoadDataGiaToc(ListGuildInfoPB ListGuildInfo)
     {
+        _dataAllPlayer = new SmallList<GuildInfoPBResponse>(ListGuildInfo.listGuilds);
+        _dataPlayer = new SmallList<GuildInfoPBResponse>(ListGuildInfo.listGuilds);
+        _scroller.ReloadData();
     }
 
     public override void Show()
     {
+        base.Show();
     }
 
     public void Show(ListGuildInfoPB listGuildInfoPB)
     {
+        LoadDataGiaToc(listGuildInfoPB);
     }
 
     /// <summary>
@@ -56,21 +70,35 @@ public class ChuaCoGiaToc : PopupBase, IEnhancedScrollerDelegate
     /// </summary>
     public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
     {
-        return null;
+        ItemScollTimKiemGiaToc item = scroller.GetCellView(cellViewPrefab) as ItemScollTimKiemGiaToc;
+        item.LoadData(_dataPlayer[dataIndex]);
+        return item;
     }
 
     public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
     {
-        return 0f;
+        return ((RectTransform)cellViewPrefab.transform).rect.height;
     }
 
     public int GetNumberOfCells(EnhancedScroller scroller)
     {
-        return 0;
+        return _dataPlayer == null ? 0 : _dataPlayer.Count;
     }
 
+    /// <summary>
+    /// Shows the guilds whose name holds the text (all for an empty one).
+    /// </summary>
     public void SearchName(string _name)
     {
+        _dataPlayer = new SmallList<GuildInfoPBResponse>();
+        for (int i = 0; i < _dataAllPlayer.Count; i++)
+        {
+            if (_dataAllPlayer[i].Name.Contains(_name, System.StringComparison.OrdinalIgnoreCase))
+            {
+                _dataPlayer.Add(_dataAllPlayer[i]);
+            }
+        }
+        _scroller.ReloadData();
     }
 
     public ChuaCoGiaToc()

@@ -8,6 +8,7 @@ public class CreateGiaToc : PopupBase
 {
     public override void Close()
     {
+        base.Close();
     }
 
     public override void Dispose()
@@ -16,10 +17,16 @@ public class CreateGiaToc : PopupBase
 
     public override void Init(UiManager _uiManager)
     {
+        base.Init(_uiManager);
+        btnCreate.onClick.AddListener(Onclick_SendCreate);
+        btnClose.onClick.AddListener(Close);
     }
 
     public override void Show()
     {
+        base.Show();
+        nameInput.text = "";
+        txtNameInput.text = "";
     }
 
     public void SelectIconBuff(int id)
@@ -34,8 +41,19 @@ public class CreateGiaToc : PopupBase
     {
     }
 
+    /// <summary>
+    /// Sends the founding of a guild whose name the game's rule allows; else shows why not.
+    /// </summary>
     public void Onclick_SendCreate()
     {
+        string error = UtilityCode.ValidatePlayerDisplayName(nameInput.text, 3, 12, "gia tộc");
+        if (error != null)
+        {
+            txtNameInput.text = error;
+            return;
+        }
+        Network.SendMsgUtils.CreateGuild(nameInput.text, buffid);
+        Close();
     }
 
     public CreateGiaToc()

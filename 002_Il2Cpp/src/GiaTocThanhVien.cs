@@ -22,18 +22,29 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
 
     public override void Close()
     {
+        base.Close();
     }
 
     public override void Dispose()
     {
+        uiManager.RemoveHanleUpdateListThanhVienGiaToc(ReloadDataMember);
     }
 
+    /// <summary>
+    /// Members are rows of the friend list's FriendUiItem prefab.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
+        base.Init(_uiManager);
+        cellViewPrefab = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
+        _scroller.Delegate = this;
+        _uiManager.AddHanleUpdateListThanhVienGiaToc(ReloadDataMember);
+        btnReqJoinAmount.onClick.AddListener(_uiManager.ShowUiGiaTocReq);
     }
 
     public override void Show()
     {
+        base.Show();
     }
 
     /// <summary>
@@ -44,12 +55,22 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
     {
     }
 
+    /// <summary>
+    /// The guild's applications count, for its master, and its members, asked of the server.
+    /// </summary>
     public void Show(GuildProperties info)
     {
+        guildProperties = info;
+        reqJoinAmount.text = info.numberWaitJoin.ToString();
+        reqJoindObj.SetActive((ChucVuGiaToc)info.typeMember == ChucVuGiaToc.BANG_CHU);
+        Network.SendMsgUtils.ListGuildMember();
     }
 
     public void ReloadDataMember(ListCharacterPB listCharacterPB)
     {
+        _ListDataPlayer = listCharacterPB.Friends;
+        _dataPlayer = new SmallList<InfoCharacterPB>(listCharacterPB.Friends);
+        _scroller.ReloadData();
     }
 
     public void ChangeChucVu(PBIntLong pB)
@@ -58,17 +79,19 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
 
     public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
     {
-        return null;
+        FriendUiItem item = scroller.GetCellView(cellViewPrefab) as FriendUiItem;
+        item.LoadDataGiaToc(ref _dataPlayer, dataIndex * numberOfCellsPerRow, uiManager, (ChucVuGiaToc)guildProperties.typeMember);
+        return item;
     }
 
     public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
     {
-        return 0f;
+        return ((RectTransform)cellViewPrefab.transform).rect.height;
     }
 
     public int GetNumberOfCells(EnhancedScroller scroller)
     {
-        return 0;
+        return _dataPlayer == null ? 0 : Mathf.CeilToInt((float)_dataPlayer.Count / numberOfCellsPerRow);
     }
 
     public GiaTocThanhVien()

@@ -43,6 +43,7 @@ public class GiaTocThongTin : PopupBase
 
     public override void Close()
     {
+        base.Close();
     }
 
     public override void Dispose()
@@ -51,10 +52,15 @@ public class GiaTocThongTin : PopupBase
 
     public override void Init(UiManager _uiManager)
     {
+        base.Init(_uiManager);
+        btnThoat.onClick.AddListener(OnclickRoiBang);
+        btnGiaiTan.onClick.AddListener(Onclick_GiaiTan);
+        btnReqJoinAmount.onClick.AddListener(_uiManager.ShowUiGiaTocReq);
     }
 
     public override void Show()
     {
+        base.Show();
     }
 
     /// <summary>
@@ -62,17 +68,35 @@ public class GiaTocThongTin : PopupBase
     /// </summary>
     public void Show(GuildProperties guildInfoPBResponse)
     {
+        guildinfo = guildInfoPBResponse;
+        LoadData(guildInfoPBResponse);
     }
 
     public void LoadData(GuildProperties info)
     {
+        txtName.text = info.Name;
+        txtName1.text = info.Name;
+        txtMasterName.text = info.masterName;
+        txtMember.text = info.currentMember + "/" + info.maxMember;
+        txtLevel.text = info.Level.ToString();
+        txtLevel1.text = info.Level.ToString();
+        txtExp.text = info.Exp.ToString();
+        txtDayCreate.text = info.timeCreate;
+        txtRank.text = info.Rank.ToString();
+        reqJoinAmount.text = info.numberWaitJoin.ToString();
+        setupBtn((ChucVuGiaToc)info.typeMember);
     }
 
     /// <summary>
-    /// The rank passed in decides which buttons are set up.
+    /// The rank passed in decides which buttons are set up: the master's disband, upgrade and
+    /// applications.
     /// </summary>
     public void setupBtn(ChucVuGiaToc chucVuGiaToc)
     {
+        bool master = chucVuGiaToc == ChucVuGiaToc.BANG_CHU;
+        btnGiaiTan.gameObject.SetActive(master);
+        btnNangCap.gameObject.SetActive(master);
+        reqJoindObj.SetActive(master);
     }
 
     public void Onclick_ThongBao()
@@ -104,14 +128,20 @@ public class GiaTocThongTin : PopupBase
 
     public void Onclick_GiaiTan()
     {
+        GiaiTanBang();
     }
 
+    /// <summary>
+    /// Leaves the guild; the server's EXIT_GUILD brings the "no guild" tab.
+    /// </summary>
     public void OnclickRoiBang()
     {
+        Network.SendMsgUtils.ExitGuildMember();
     }
 
     public void GiaiTanBang()
     {
+        Network.SendMsgUtils.DisbandGuild();
     }
 
     private void RefreshView()

@@ -35,16 +35,24 @@ public class ItemScollTimKiemGiaToc : EnhancedScrollerCellView
 
     private void Start()
     {
+        btnXinVao.onClick.AddListener(XinGiaToc);
     }
 
     public void LoadData(DataResponsePB.GuildInfoPBResponse guildInfoPBResponse)
     {
+        id = guildInfoPBResponse.Id;
+        txtGiaTocName.text = guildInfoPBResponse.Name;
+        txtGiaTocMasterName.text = guildInfoPBResponse.masterName;
+        txtMemberCount.text = guildInfoPBResponse.currentMember + "/" + guildInfoPBResponse.maxMember;
+        txtLevel.text = guildInfoPBResponse.Level.ToString();
     }
 
     /// <summary>
-    /// Public, so it can be bound to a button's click in the inspector.
+    /// Public, so it can be bound to a button's click in the inspector. Asks to join the row's
+    /// guild.
     /// </summary>
     public void XinGiaToc()
     {
+        Network.SendMsgUtils.JoinGuild(id);
     }
 }

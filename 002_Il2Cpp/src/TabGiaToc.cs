@@ -38,9 +38,17 @@ public class TabGiaToc : PopupBase
         UiManager.Instance.popupStack.Pop();
     }
 
+    /// <summary>
+    /// The tabs follow the server's answers: the guilds to join, or the player's guild.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
-
+        base.Init(_uiManager);
+        _uiManager.AddHanleGetListGiaToc(GetListGiaToc);
+        _uiManager.AddHanleGetInfoGiaToc(GetGiaTocInfo);
+        GetChuaCoGiaTocTab()?.Init(_uiManager);
+        GetGiaTocThongTin()?.Init(_uiManager);
+        GetGiaTocThanhVien()?.Init(_uiManager);
     }
 
     public override void Show()
@@ -126,7 +134,14 @@ public class TabGiaToc : PopupBase
     /// </summary>
     public void GetGiaTocInfo(GuildProperties guildInfoPBResponse)
     {
+        CloseAllTab();
         _guildInfoPBResponse = guildInfoPBResponse;
+        // No guild (the player has left it): the guilds to join.
+        if (guildInfoPBResponse == null)
+        {
+            Network.SendMsgUtils.SearchListGuild();
+            return;
+        }
         // Update tab gia tộc thông tin
         ShowTabGiaTocThongTin(guildInfoPBResponse);
 
@@ -146,7 +161,7 @@ public class TabGiaToc : PopupBase
     public ChuaCoGiaToc GetChuaCoGiaTocTab()
     {
         // transform.Find with a plain name searches direct children only.
-        var chuaCoGiaTocObject = transform.Find("ChuaCoGiaToc").gameObject;
+        var chuaCoGiaTocObject = transform.Find("ChuaCoGiaToc")?.gameObject;
         if (chuaCoGiaTocObject != null)
         {
             var chuaCoGiaToc = chuaCoGiaTocObject.GetComponent<ChuaCoGiaToc>();
@@ -158,7 +173,7 @@ public class TabGiaToc : PopupBase
 
     public GiaTocThongTin GetGiaTocThongTin()
     {
-        var giaTocThongTinObject = transform.Find("GiaTocThongTin").gameObject;
+        var giaTocThongTinObject = transform.Find("GiaTocThongTin")?.gameObject;
         if (giaTocThongTinObject != null)
         {
             var giaTocThongTin = giaTocThongTinObject.GetComponent<GiaTocThongTin>();
@@ -170,7 +185,7 @@ public class TabGiaToc : PopupBase
 
     public GiaTocThanhVien GetGiaTocThanhVien()
     {
-        var giaTocThanhVienObject = transform.Find("GiaTocThanhVien").gameObject;
+        var giaTocThanhVienObject = transform.Find("GiaTocThanhVien")?.gameObject;
         if (giaTocThanhVienObject != null)
         {
             var giaTocThanhVien = giaTocThanhVienObject.GetComponent<GiaTocThanhVien>();
@@ -182,7 +197,7 @@ public class TabGiaToc : PopupBase
 
     public GiaTocNhanThuat GetGiaTocNhanThuat()
     {
-        var giaTocNhanThuatObject = transform.Find("GiaTocNhanThuat").gameObject;
+        var giaTocNhanThuatObject = transform.Find("GiaTocNhanThuat")?.gameObject;
         if (giaTocNhanThuatObject != null)
         {
             var giaTocNhanThuat = giaTocNhanThuatObject.GetComponent<GiaTocNhanThuat>();
@@ -194,7 +209,7 @@ public class TabGiaToc : PopupBase
 
     public GiaTocLichSu GetGiaTocLichSu()
     {
-        var giaTocLichSuObject = transform.Find("GiaTocLichSu").gameObject;
+        var giaTocLichSuObject = transform.Find("GiaTocLichSu")?.gameObject;
         if (giaTocLichSuObject != null)
         {
             var giaTocLichSu = giaTocLichSuObject.GetComponent<GiaTocLichSu>();

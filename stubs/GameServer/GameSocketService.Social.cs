@@ -177,8 +177,7 @@ public static partial class GameSocketService
 			Console.WriteLine("[game] " + user + " -> CREATE_GUILD \"" + name + "\"");
 			lock (social)
 			{
-				string error = null;
-				RefuseName(name, ref error);
+				string error = UtilityCode.ValidatePlayerDisplayName(name, NAME_MIN, NAME_MAX, "gia tộc");
 				if (error == null && me.guildId != 0)
 				{
 					error = "Bạn đã có gia tộc";
