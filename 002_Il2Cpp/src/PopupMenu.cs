@@ -28,6 +28,10 @@ public class PopupMenu : PopupBase
 		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
+		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
+		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
+		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 	}
 
 	public override void Show()
