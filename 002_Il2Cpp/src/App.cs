@@ -51,7 +51,7 @@ public class RankingItem : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
 
     private void ShowInfo()
     {
-        _uiManager.ShowPopupPlayerInfo(_rankPB.playerId);
+        _uiManager.ShowPopupCommunicateRank(_rankPB);
     }
 
     /// <summary>
@@ -67,57 +67,11 @@ public class RankingItem : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
         iconRank.enabled = true;
         txtIconRank.enabled = true;
 
-        // A state not listed here leaves txtSucManh holding the text from the cell's last use.
-        switch (state)
-        {
-            case RankingState.Main:
-                // "N0" adds group separators with no decimals, e.g. 1234567 becomes "1,234,567" in
-                // an English culture. The Power-style branches print the raw number.
-                txtSucManh.text = rankPB.money.ToString("N0");
-                break;
+        // The ranked value (the level, for the level ranks).
+        txtSucManh.text = rankPB.Value.ToString("N0");
 
-            case RankingState.RankLevel:
-                txtSucManh.text = rankPB.lvPlayer.ToString();
-                break;
-            case RankingState.GangHalloween:
-                txtSucManh.text = rankPB.lvPlayer.ToString();
-                break;
-            case RankingState.Power:
-                txtSucManh.text = rankPB.power.ToString();
-                break;
-            case RankingState.Boss:
-                txtSucManh.text = rankPB.power.ToString();
-                break;
-            case RankingState.Mina:
-                txtSucManh.text = rankPB.power.ToString();
-                break;
-            case RankingState.Flower:
-                txtSucManh.text = rankPB.power.ToString();
-                break;
-            case RankingState.Helmet:
-                txtSucManh.text = rankPB.power.ToString();
-                break;
-            case RankingState.Gang:
-            case RankingState.Land:
-            case RankingState.luc_si:
-            case RankingState.HongMoc_RecvAndSend:
-            case RankingState.HongMoc_TotalTree:
-            case RankingState.HongMoc_Level:
-            case RankingState.HongMoc_Stat:
-
-            case RankingState.Shenlong:
-            case RankingState.HongMoc_1Lan:
-            case RankingState.HongMoc_Total:
-            case RankingState.NhanXet1Ngay_1Ban_DanhGia:
-            case RankingState.NhanXet1Ngay_1Ban_BanHieu:
-            case RankingState.KhanGiaVIP:
-            case RankingState.Helloween:
-                txtSucManh.text = rankPB.money.ToString("N0");
-                break;
-        }
-
-        int rank = rankPB.rank;
-        txtIconRank.text = rankPB.rank.ToString();
+        int rank = rankPB.Rank;
+        txtIconRank.text = rankPB.Rank.ToString();
 
         // Ranks 1 to 3 use sprites[0] to sprites[2] in place of the avatar and hide the numeric
         // badge, so sprites needs at least three entries.
@@ -141,48 +95,19 @@ public class RankingItem : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
         }
         else
         {
-            AssetBundleManager.Instance.LoadAvartarPlayer(rankPB.playerId, avatar);
+            avatar.sprite = null;
         }
 
-        if (state == RankingState.Main)
-        {
-            if (rank == 1 || rank == 2 || rank == 3)
-            {
-                // 0.5882353 is 150/255, so this color is RGB (255, 150, 0).
-                txtName.color = new Color(1f, 0.5882353f, 0);
-                txtLevel.color = new Color(1f, 0.5882353f, 0);
-                txtGiaToc.color = new Color(1f, 0.5882353f, 0);
-                txtSucManh.color = new Color(1f, 0.5882353f, 0);
-            }
-            else
-            {
-                txtName.color = Color.white;
-                txtLevel.color = Color.white;
-                txtGiaToc.color = Color.white;
-                txtSucManh.color = Color.white;
-            }
-        }
-        else if (state == RankingState.RankLevel || state == RankingState.GangHalloween)
-        {
-            if (rank == 1 || rank == 2 || rank == 3)
-            {
-                txtName.color = new Color(1f, 0.5882353f, 0);
-                txtLevel.color = new Color(1f, 0.5882353f, 0);
-                txtGiaToc.color = new Color(1f, 0.5882353f, 0);
-                txtSucManh.color = new Color(1f, 0.5882353f, 0);
-            }
-            else
-            {
-                txtName.color = Color.white;
-                txtLevel.color = Color.white;
-                txtGiaToc.color = Color.white;
-                txtSucManh.color = Color.white;
-            }
-        }
+        // The top three stand out in orange (RGB 255, 150, 0).
+        Color color = rank >= 1 && rank <= 3 ? new Color(1f, 0.5882353f, 0) : Color.white;
+        txtName.color = color;
+        txtLevel.color = color;
+        txtGiaToc.color = color;
+        txtSucManh.color = color;
 
-        txtName.text = rankPB.playerName;
-        txtLevel.text = $"Cấp {GetLevelByExp(rankPB.exp)}";
-        txtGiaToc.text = rankPB.clanName;
+        txtName.text = rankPB.Name;
+        txtLevel.text = $"Cấp {rankPB.subValue}";
+        txtGiaToc.text = rankPB.subName;
     }
 
     /// <summary>
@@ -195,7 +120,7 @@ public class RankingItem : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
         textEditor.text = _rankPB.playerId.ToString();
         textEditor.SelectAll();
         textEditor.Copy();
-        EazyToast.ShowPlayer("Sao chép ID Player thành công", "Đã copy ID Player");
+        CanvasNotice.Instance.ShowTextNotice("Sao chép ID Player thành công");
     }
 
     /// <summary>
@@ -205,11 +130,11 @@ public class RankingItem : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
     /// </summary>
     private int GetLevelByExp(long exp)
     {
-        foreach (var entry in GameController.Instance.PlayerLevelUpData.OrderBy(x => x.Key))
+        foreach (var entry in UtilityCode.LevelUpInfos.OrderBy(x => x.Key))
         {
-            if (exp < entry.Value.NhuCauKp)
+            if (exp < entry.Value.exp)
             {
-                return entry.Value.Level;
+                return (int)entry.Value.level;
             }
         }
         return 200;
@@ -260,7 +185,7 @@ public class popupSendKc : PopupBase
         // Only empty text is rejected; an ID made of spaces passes this check.
         if (string.IsNullOrEmpty(inputField_IdPlayer.text))
         {
-            EazyToast.ShowClan(Tools.tr("Chưa điền ID nhân vật"), Tools.tr("Chưa điền ID nhân vật"));
+            CanvasNotice.Instance.ShowTextNotice("Chưa điền ID nhân vật");
         }
         else
         {
@@ -320,27 +245,11 @@ public class ItemShop : MonoBehaviour
             else
             {
                 PriceType1.gameObject.SetActive(true);
-                // First throws InvalidOperationException when no sprite entry has this priceType.
-                PriceType1.sprite = GameController.Instance.SpriteData.SpriteItemShopJsons.Where(x => x.Id.Equals(itemShopJson.priceType)).First().SprIconCash;
+                // The currency's icon (art: blank here).
             }
 
-            itemSlotUI.Init();
-            InforItem inforItem = GameController.Instance.BaseAssetData.GetInforItemById(itemShopJson.infoId);
-            LevelItem levelItem = GameController.Instance.NewItemData.GetInforItemStartWithTypeAndLevel(inforItem.Name, inforItem.Level);
-            itemSlotUI.ConfigSlotItem(levelItem, 40, itemShopJson.number, true);
-            // Items with CateId 2 cannot be bought here; tapping the slot only opens the pet
-            // preview.
-            if (inforItem.CateId == 2)
-            {
-                btnBuy.gameObject.SetActive(false);
-                txtPrice.gameObject.SetActive(false);
-                itemSlotUI.BtnShowInfoPopup.GetComponent<Button>().onClick.RemoveAllListeners();
-                itemSlotUI.BtnShowInfoPopup.GetComponent<Button>().onClick.AddListener(() =>
-                {
-                    popupShop._uiManager.popupShowInfoItem.ShowMask_Pet(levelItem.Type, 0, levelItem.Level);
-                });
-            }
-            else
+            itemSlotUI.Setup(new giftJson { infoId = itemShopJson.infoId, number = itemShopJson.number });
+            txtPrice.text = itemShopJson.price.ToString("N0");
             {
                 // popupShop.typeShop is read when the button is tapped, not when Setup runs, so it
                 // reflects the tab open at that moment.
@@ -349,8 +258,8 @@ public class ItemShop : MonoBehaviour
                 btnBuy.gameObject.SetActive(true);
                 // Listeners are cleared because the same pooled item is set up again on every tab
                 // switch.
-                itemSlotUI.BtnShowInfoPopup.GetComponent<Button>().onClick.RemoveAllListeners();
-                itemSlotUI.BtnShowInfoPopup.GetComponent<Button>().onClick.AddListener(showPopupBuy);
+                itemSlotUI.thisBtn.onClick.RemoveAllListeners();
+                itemSlotUI.thisBtn.onClick.AddListener(showPopupBuy);
                 btnBuy.onClick.RemoveAllListeners();
                 btnBuy.onClick.AddListener(showPopupBuy);
             }
@@ -371,7 +280,7 @@ public class ItemShop : MonoBehaviour
 
     public void Dispose()
     {
-        itemSlotUI.ClearData();
+        itemSlotUI.Dispose();
     }
 }
 
@@ -418,47 +327,39 @@ public class PopupBuyInShop : MonoBehaviour
         value = 1;
         switch (_typeShop)
         {
-            case TypeShop.DiemNangDong:
-                textNotice.text = Tools.tr($"Bạn có chắc chắn muốn mua vật phẩm {_itemShopJson.number} với giá {_itemShopJson.price} điểm nâng đồng không?");
+            case TypeShop.DIEMNANGDONG:
+                textNotice.text = ($"Bạn có chắc chắn muốn mua vật phẩm {_itemShopJson.number} với giá {_itemShopJson.price} điểm nâng đồng không?");
                 break;
 
-            case TypeShop.VatPhamMoi:
-                itemInfo = GameController.Instance.BaseAssetData.GetItemForID(id);
-                // Items of type "60" take their display name from ItemCat60. First throws if no
-                // entry has this id.
-                if (itemInfo.Type.Equals("60"))
-                {
-                    Struct_KCParameter structKCParameter = GameController.Instance.ItemCat60.Where(x => x.Id.Equals(id)).First();
-                    textNotice.text = String.Format(Tools.tr("Bạn có chắc chắn muốn mua 1 <color=red> {0} </color> với giá {1}"),
-                    structKCParameter.Name, GameController.GetPrefName(_itemShopJson.priceType));
-                }
-                else
-                {
-                    textNotice.text = String.Format(Tools.tr("Bạn có chắc chắn muốn mua 1 <color=red> {0} </color> với giá {1}"),
-                    itemInfo.Name, GameController.GetPrefName(_itemShopJson.priceType));
-                }
-
+            case TypeShop.VATPHAMMOI:
+                tMP_InputField.text = "1";
+                textNotice.text = String.Format("Bạn có chắc chắn muốn mua <color=red> {0} {1} </color> với giá {2} {3}",
+                    tMP_InputField.text, (ItemType)_itemShopJson.infoId, _itemShopJson.price, (ItemType)_itemShopJson.priceType);
                 break;
 
-            case TypeShop.Bua:
-            case TypeShop.TrangPhuc:
+            case TypeShop.BUA:
+            case TypeShop.SKIN:
 
-            case TypeShop.DeTu:
-            case TypeShop.MauMauQuy:
-                itemInfo = GameController.Instance.BaseAssetData.GetItemForID(id);
+            case TypeShop.MAUMAUQUY:
                 // The field is set to "1" before the notice, so the notice shows quantity 1.
                 // TypeShop values not listed leave textNotice with its previous message.
                 tMP_InputField.text = "1";
-                textNotice.text = String.Format(Tools.tr("Bạn có chắc chắn muốn mua <color=red> {0} {1} </color> với giá {2}"),
-                    tMP_InputField.text, itemInfo.Name, GameController.GetPrefName(_itemShopJson.priceType, _itemShopJson.price));
+                textNotice.text = String.Format("Bạn có chắc chắn muốn mua <color=red> {0} {1} </color> với giá {2} {3}",
+                    tMP_InputField.text, (ItemType)_itemShopJson.infoId, _itemShopJson.price, (ItemType)_itemShopJson.priceType);
                 break;
         }
         // Stored after the switch, so the cases above read only the argument.
         itemShopJson = _itemShopJson;
     }
 
+    /// <summary>
+    /// Asks the server to buy the shown entry, the field's quantity of it; the server answers with
+    /// the new balances and bag, or its refusal.
+    /// </summary>
     private void Onclick_Buy()
     {
+        Network.SendMsgUtils.BuyItemShop((int)typeShop, itemShopJson.id, value);
+        Close();
     }
 
     public void Close()
@@ -466,12 +367,24 @@ public class PopupBuyInShop : MonoBehaviour
         gameObject.SetActive(false);
     }
 
+    /// <summary>
+    /// One more or one fewer, never below one; the field shows the quantity.
+    /// </summary>
     private void OnClick_ChangeValue(bool Isup)
     {
+        value = Isup ? value + 1 : Math.Max(1, value - 1);
+        tMP_InputField.text = value.ToString();
     }
 
+    /// <summary>
+    /// The quantity typed in the field (text that is no number was set back to "1").
+    /// </summary>
     private void ChangeValue(string txt)
     {
+        if (int.TryParse(txt, out int number))
+        {
+            value = number;
+        }
     }
 }
 
@@ -493,7 +406,7 @@ public class PopupShop : PopupBase
     {
         // The UPDATE_MONEY listener is added only in Init, so after this removal the money text
         // stops refreshing until Init runs again.
-        EventDispatcher.Instance.RemoveEvent(EventEnum.UPDATE_MONEY, (Action<Struct_UpdateMoney>)UpdateDiemNangDong);
+        uiManager.RemoveHandleUpdateMoneyUI(UpdateDiemNangDong);
         gameObject.SetActive(false);
     }
 
@@ -516,13 +429,13 @@ public class PopupShop : PopupBase
             btnTab[i].onClick.RemoveAllListeners();
             btnTab[i].onClick.AddListener(() => Onclick_ShowTab(numberBraverix));
         }
-        EventDispatcher.Instance.AddEventListener(EventEnum.UPDATE_MONEY, (Action<Struct_UpdateMoney>)UpdateDiemNangDong);
+        _uiManager.AddHandleUpdateMoneyUI(UpdateDiemNangDong);
     }
 
     public override void Show()
     {
         gameObject.SetActive(true);
-        _txtDiemNangDong.text = GameController.Instance.Player.Money.ToString("N0");
+        GameManager.Instance.CallSub_UpdateMoney();
     }
 
     public void Show(TypeShop typeShop)
@@ -538,19 +451,19 @@ public class PopupShop : PopupBase
 
         switch (typeShop)
         {
-            case TypeShop.VatPhamMoi:
+            case TypeShop.VATPHAMMOI:
                 OnClickSelectBtn(btnTab[0]);
                 break;
 
-            case TypeShop.DiemNangDong:
+            case TypeShop.DIEMNANGDONG:
                 OnClickSelectBtn(btnTab[1]);
                 break;
 
-            case TypeShop.Bua:
+            case TypeShop.BUA:
                 OnClickSelectBtn(btnTab[2]);
                 break;
 
-            case TypeShop.MauMauQuy:
+            case TypeShop.MAUMAUQUY:
                 OnClickSelectBtn(btnTab[3]);
                 break;
         }
@@ -581,47 +494,53 @@ public class PopupShop : PopupBase
     /// </summary>
     public void SetupShopTab()
     {
+        List<ItemShopJson> playerShopJson = UtilityCode.GetListDataJson<ItemShopJson>("ItemShop");
+        if (!vatPhamMoi.Any())
+        {
+            vatPhamMoi = playerShopJson.Where(x => x.priceType.Equals((int)ItemType.KIM_CUONG)).ToList();
+        }
+
         if (!Bua.Any())
         {
-            Bua = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(59)).ToList();
+            Bua = playerShopJson.Where(x => x.priceType.Equals(59)).ToList();
         }
 
         if (!TrangBi.Any())
         {
-            TrangBi = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(0)).ToList();
+            TrangBi = playerShopJson.Where(x => x.priceType.Equals(0)).ToList();
         }
         if (!TrangPhuc.Any())
         {
-            TrangPhuc = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(205)).ToList();
+            TrangPhuc = playerShopJson.Where(x => x.priceType.Equals(205)).ToList();
         }
 
         if (!SuKien.Any())
         {
-            SuKien = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(203)).ToList();
+            SuKien = playerShopJson.Where(x => x.priceType.Equals(203)).ToList();
         }
         if (!DeTu.Any())
         {
-            DeTu = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(202)).ToList();
+            DeTu = playerShopJson.Where(x => x.priceType.Equals(202)).ToList();
         }
 
         if (!DiemNangDong.Any())
         {
-            DiemNangDong = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(201)).ToList();
+            DiemNangDong = playerShopJson.Where(x => x.priceType.Equals(201)).ToList();
         }
         if (!MauMauQuy.Any())
         {
-            MauMauQuy = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(69)).ToList();
+            MauMauQuy = playerShopJson.Where(x => x.priceType.Equals(69)).ToList();
         }
 
         if (!CoHon.Any())
         {
-            CoHon = GameController.Instance.PlayerShopJson.Where(x => x.priceType.Equals(206)).ToList();
+            CoHon = playerShopJson.Where(x => x.priceType.Equals(206)).ToList();
         }
     }
 
     private void UpdateDiemNangDong(Struct_UpdateMoney arg0)
     {
-        _txtDiemNangDong.text = GameController.Instance.Player.Money.ToString("N0");
+        _txtDiemNangDong.text = arg0.Diamond.ToString("N0");
     }
 
     /// <summary>
@@ -675,16 +594,12 @@ public class PopupShop : PopupBase
 
     public void ShowShopVatPhamMoi()
     {
-        // Lists are built only while contentItem has no children; otherwise the cached lists are
-        // used as they are.
-        if (contentItem.childCount.Equals(0))
-        {
-            SetupShopTab();
-        }
-        typeShop = TypeShop.VatPhamMoi;
+        // SetupShopTab fills only the lists still empty; the rows of the pool stand under contentItem.
+        SetupShopTab();
+        typeShop = TypeShop.VATPHAMMOI;
 
-        tabContent.GetChild(0).gameObject.SetActive(typeShop == TypeShop.TheCao);
-        tabContent.GetChild(1).gameObject.SetActive(typeShop == TypeShop.VatPhamMoi);
+        tabContent.GetChild(0).gameObject.SetActive(false);
+        tabContent.GetChild(1).gameObject.SetActive(typeShop == TypeShop.VATPHAMMOI);
 
         // The pool in itemShops is fixed, so entries past its size are not shown. With 12 pooled
         // items and 15 entries, only the first 12 appear, and unused pool items are hidden.
@@ -704,11 +619,8 @@ public class PopupShop : PopupBase
 
     public void ShowShopDiemNangDong()
     {
-        if (contentItem.childCount.Equals(0))
-        {
-            SetupShopTab();
-        }
-        typeShop = TypeShop.DiemNangDong;
+        SetupShopTab();
+        typeShop = TypeShop.DIEMNANGDONG;
 
         for (int i = 0; i < itemShops.Count; i++)
         {
@@ -726,11 +638,8 @@ public class PopupShop : PopupBase
 
     public void ShowShopBua()
     {
-        if (contentItem.childCount.Equals(0))
-        {
-            SetupShopTab();
-        }
-        typeShop = TypeShop.Bua;
+        SetupShopTab();
+        typeShop = TypeShop.BUA;
 
         for (int i = 0; i < itemShops.Count; i++)
         {
@@ -751,11 +660,8 @@ public class PopupShop : PopupBase
 
     public void ShowShopMauMauQuy()
     {
-        if (contentItem.childCount.Equals(0))
-        {
-            SetupShopTab();
-        }
-        typeShop = TypeShop.MauMauQuy;
+        SetupShopTab();
+        typeShop = TypeShop.MAUMAUQUY;
 
         for (int i = 0; i < itemShops.Count; i++)
         {

@@ -25,6 +25,7 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
+		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 	}
 
 	public override void Show()

@@ -107,14 +107,14 @@ public partial class PopupRanking : global::PopupBase
 		}
 	}
 
-    public unsafe global::Il2Cpp.RankingItem cellViewPrefab
+    public unsafe global::RankingItem cellViewPrefab
 	{
 		get
 		{
 			var __pointer = Pointer;
 			var ___fieldAddress = (IntPtr)(((byte*)__pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellViewPrefab));
 			var ___objectPointer = *(IntPtr*)___fieldAddress;
-			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2Cpp.RankingItem>(___objectPointer);
+			return ___objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::RankingItem>(___objectPointer);
 		}
 		set
 		{
