@@ -32,6 +32,7 @@ public class PopupMenu : PopupBase
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
+		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 	}
 
 	public override void Show()
