@@ -75,9 +75,10 @@ public class BtnAttackSkill : MonoBehaviour
 				Adaprter.Battle.AutoActiveSkill(this.idskill);
 			}
 		}
-		else if (this.txtCooldown.text != "")
+		else
 		{
-			this.txtCooldown.text = "";
+			// The seconds left, rounded up, while the skill cools down.
+			this.txtCooldown.text = Mathf.CeilToInt(_CurentCoolDown).ToString();
 		}
 		// Fill is the remaining fraction of the cooldown: 3 of 12 seconds left gives 0.25. A
 		// _maxCooldown of 0 makes the division yield NaN or infinity.
@@ -90,8 +91,20 @@ public class BtnAttackSkill : MonoBehaviour
 		image2.fillAmount = num;
 	}
 
+	/// <summary>
+	/// Uses the button's skill on the target; the button stays off until its cooldown ends.
+	/// </summary>
 	private void Onclick_Attack()
 	{
+		if (this.idskill == 0)
+		{
+			return;
+		}
+		if (GameManager.Instance.AttackBySkill(this.idskill))
+		{
+			this.BtnActive.OnDisable(true);
+			Adaprter.Battle.EnabledSkillBtn(this.idskill, false);
+		}
 	}
 
 	public BtnAttackSkill()

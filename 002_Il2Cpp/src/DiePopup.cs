@@ -18,15 +18,69 @@ public class DiePopup : PopupBase
 	[SerializeField] private Button btnFreeRev;
 	[SerializeField] private TextMeshProUGUI txtTime;
 
-	public override void Close() { }
+	/// <summary>
+	/// Seconds the popup waits before the player goes home by itself (a free revival).
+	/// </summary>
+	private const int TimeGoHome = 10;
 
-	public override void Dispose() { }
+	private Coroutine _delayGoHome;
 
-	public override void Init(UiManager _uiManager) { }
+	public override void Close()
+	{
+		if (_delayGoHome != null)
+		{
+			StopCoroutine(_delayGoHome);
+			_delayGoHome = null;
+		}
+		base.Close();
+	}
 
-	public override void Show() { }
+	public override void Dispose()
+	{
+		GameManager.Instance.RemoveSub_MyPlayerRevival(Hide);
+	}
 
-	public IEnumerator DelayGoHome() { return null; }
+	/// <summary>
+	/// btnRev revives in place (paid in diamonds), btnFreeRev at home; the popup closes when the
+	/// server revives the player.
+	/// </summary>
+	public override void Init(UiManager _uiManager)
+	{
+		base.Init(_uiManager);
+		btnRev.onClick.AddListener(Network.SendMsgUtils.PlayerRevival);
+		btnFreeRev.onClick.AddListener(Network.SendMsgUtils.PlayerFreeRev);
+		GameManager.Instance.AddSub_MyPlayerRevival(Hide);
+	}
+
+	public override void Show()
+	{
+		base.Show();
+		if (_delayGoHome != null)
+		{
+			StopCoroutine(_delayGoHome);
+		}
+		_delayGoHome = StartCoroutine(DelayGoHome());
+	}
+
+	/// <summary>
+	/// Counts the seconds down in txtTime; at 0 the player goes home.
+	/// </summary>
+	public IEnumerator DelayGoHome()
+	{
+		for (int time = TimeGoHome; time > 0; time--)
+		{
+			txtTime.text = time.ToString();
+			yield return new WaitForSeconds(1f);
+		}
+		txtTime.text = "0";
+		_delayGoHome = null;
+		Network.SendMsgUtils.PlayerFreeRev();
+	}
+
 	public void ShowMore() { }
-	public void Hide() { }
+
+	public void Hide()
+	{
+		Close();
+	}
 }

@@ -10,8 +10,8 @@ using UnityEngine.Events;
 using Random = UnityEngine.Random;
 
 /// <summary>
-/// Wraps one pooled EnemyHandle. The boss or normal prefab is chosen from the isBoss flag in
-/// DataScript.enemy for this idType.
+/// Wraps one EnemyHandle, made from the enemy prefab (Ingame/Enemy/Enemy) under the enemies'
+/// holder.
 /// </summary>
 public class Enemy
 {
@@ -30,102 +30,61 @@ public class Enemy
 
     public long GetEnemyIdType()
     {
-        return _enemyProperties.idType;
+        return _enemyProperties.IdType;
     }
 
     public long GetEnemyIdInMap()
     {
-        return _enemyProperties.idInMap;
+        return _enemyProperties.IdInMap;
     }
 
     public int GetEnemyIdSkin()
     {
-        return (int)_enemyProperties.idSkin;
+        return _enemyProperties.SkinID;
     }
 
+    /// <summary>
+    /// The training dummy: skin 101, as EnemyHandle tells it.
+    /// </summary>
     public bool IsWoodenDummy()
     {
-        return ((DataScript.enemy[(int)_enemyProperties.idType].classId == (int)EnemyClass.WOODEN_DUMMY)
-                || (DataScript.enemy[(int)_enemyProperties.idType].classId == (int)EnemyClass.WOODEN_DUMMY_AIM));
+        return _enemyProperties.SkinID == 101;
     }
 
     public Transform GetTransform()
     {
-        return _handle.trans;
+        return _handle.transform;
     }
 
     public Transform GetVisualTransform()
     {
-        return _handle.transVisual;
+        return _handle.GetTransformVisual();
     }
 
     private void InitVisual(Transform enemiesHolder)
     {
-        // Dispose picks the despawn key from _handle.enemyType, so a boss handle must report
-        // TypeEnemy.Boss to go back under PREFAB_ENEMY_BOSS_HANDLE.
-        if (DataScript.enemy[(int)_enemyProperties.idType].isBoss == 1)
-        {
-            _handle = Managers.Pool.Spawn(Define.PREFAB_ENEMY_BOSS_HANDLE,
-                enemiesHolder).GetComponent<EnemyBossHandle>();
-        }
-        else
-        {
-            _handle = Managers.Pool.Spawn(Define.PREFAB_ENEMY_HANDLE,
-                enemiesHolder).GetComponent<EnemyHandle>();
-            Debug.Log("SPAWN" + " " + _handle.name);
-        }
+        _handle = UnityEngine.Object.Instantiate(Resources.Load<EnemyHandle>("Ingame/Enemy/Enemy"), enemiesHolder);
+        Debug.Log("SPAWN" + " " + _handle.name);
 
-        _handle.Init(_enemyProperties);
+        _handle.Init(this);
         _isDead = false;
     }
 
     /// <summary>
-    /// data[0] must be a Vector2 start position, or the cast throws. data[1] is a PBEnemyTP, or a
-    /// Vector2 target for non-boss enemies. Anything else only places the enemy at data[0].
+    /// data[0] must be a Vector2 start position, or the cast throws: it places the enemy there.
     /// </summary>
     public void Init(params object[] data)
     {
-        _handle.startPosBeforeMove = (UnityEngine.Vector2)data[0];
-        _handle.trans.position = _handle.startPosBeforeMove;
-        switch (DataScript.enemy[(int)_enemyProperties.idType].isBoss)
-        {
-            case 1:
-            {
-                // A boss ignores a Vector2 target. Only a PBEnemyTP initialises its movement.
-                if (_handle is EnemyBossHandle hBoss &&
-                    data[1] is DataResponsePB.PBEnemyTP bossPb)
-                {
-                    hBoss.Init(_handle.startPosBeforeMove, bossPb);
-                }
-                break;
-            }
-
-            default:
-            {
-                if (data[1] is Vector2 targetPos)
-                {
-                    _handle.Init(_handle.startPosBeforeMove, targetPos);
-                }
-                else if (data[1] is DataResponsePB.PBEnemyTP pb)
-                {
-                    _handle.Init(_handle.startPosBeforeMove, pb);
-                }
-
-                break;
-            }
-        }
+        _handle.transform.position = (UnityEngine.Vector2)data[0];
     }
 
     public void Dispose()
     {
         Debug.Log("DeSPAWN " + _handle.name);
-        // State is reset before despawning, so the next Spawn of this key gets a reset handle.
-        _handle.ResetForPool();
-        Managers.Pool.Despawn(
-            _handle.enemyType == TypeEnemy.Boss 
-                ? Define.PREFAB_ENEMY_BOSS_HANDLE.ToString()
-                : Define.PREFAB_ENEMY_HANDLE.ToString(),
-            _handle.gameObject);
+        // State is reset before the object goes, so pending moves and the death animation stop;
+        // the handle hides itself 0.1 s later, and the object goes after that.
+        _handle.Dispose();
+        UnityEngine.Object.Destroy(_handle.gameObject, 0.2f);
     }
 
     public void OnEnemySelected()
@@ -138,60 +97,29 @@ public class Enemy
 
     public void ChangeHpCurrent(long newValue)
     {
-        Debug.Log("hp current của quai" + _enemyProperties.hpCurrent + "+" + newValue);
+        Debug.Log("hp current của quai" + _enemyProperties.HeathPointCur + "+" + newValue);
         // newValue is a delta, and the result is clamped to 0..hpMax. With hpMax 100: 90 + 20
         // gives 100, and 10 - 30 gives 0.
-        _enemyProperties.hpCurrent = Math.Min(_enemyProperties.hpMax, _enemyProperties.hpCurrent + newValue);
-        if (_enemyProperties.hpCurrent <= 0)
+        _enemyProperties.HeathPointCur = Math.Min(_enemyProperties.HeathPointMax, _enemyProperties.HeathPointCur + newValue);
+        if (_enemyProperties.HeathPointCur <= 0)
         {
-            _enemyProperties.hpCurrent = 0;
+            _enemyProperties.HeathPointCur = 0;
         }
-
-        _handle.hp.SetHp(_enemyProperties.hpCurrent, _enemyProperties.hpMax);
     }
 
     public float GetHpCurPercent()
     {
         // This is float division, so hpMax 0 gives NaN or Infinity instead of throwing.
-        return (float)_enemyProperties.hpCurrent / _enemyProperties.hpMax;
+        return (float)_enemyProperties.HeathPointCur / _enemyProperties.HeathPointMax;
     }
 
     public void HandleAttack(Transform posTarget)
     {
-        // Weapon 1 also calls CreateBullet. Values other than 0 and 1 play nothing.
-        switch (DataScript.enemy[(int)_enemyProperties.idType].weapon)
-        {
-            case 0:
-            {
-                _handle.HandleAttack();
-                break;
-            }
-
-            case 1:
-            {
-                _handle.HandleAttack();
-                CreateBullet(posTarget);
-                break;
-            }
-        }
+        _handle.HandleAttack();
     }
 
     public void HandleUseSkill(Transform posTarget, int idSkill)
     {
-        // Only the target == 4 branch returns. The isRanged == 2 branch also falls through to the
-        // trailing HandleUseSkill and CreateBullet.
-        if (DataScript.skill[idSkill].isRanged == 2)
-        {
-            _handle.HandleUseSkill();
-            CreateSkill(posTarget, idSkill);
-        }
-        else if (DataScript.skill[idSkill].target == 4)
-        {
-            _handle.HandleUseSkill();
-            SpawnEnemyBullet(idSkill, posTarget);
-            return;
-        }
-
         _handle.HandleUseSkill();
         CreateBullet(posTarget);
     }
@@ -234,7 +162,7 @@ public class Enemy
     public void HandleHit()
     {
         // Once hp is clamped to 0, a killing blow plays no hit reaction.
-        if (_enemyProperties.hpCurrent > 0)
+        if (_enemyProperties.HeathPointCur > 0)
         {
             _handle.HandleHit();
         }
@@ -264,12 +192,12 @@ public class Enemy
 
     public void ShowVisual(bool isShow)
     {
-        _handle.trans.gameObject.SetActive(isShow);
+        _handle.gameObject.SetActive(isShow);
     }
 
     public TypeEnemy GetTypeEnemy()
     {
-        return _handle.enemyType;
+        return _enemyProperties.TypeEnemy;
     }
 
     public float EnemyTpToTarget(DataResponsePB.PBEnemyTP pb)
@@ -290,7 +218,7 @@ public class Enemy
     
     public long GetLevel()
     {
-        return _enemyProperties.level;
+        return _enemyProperties.EnemyLevel;
     }
     
     public bool GetEnemyIsDie()
@@ -300,13 +228,13 @@ public class Enemy
 
     public void HandleUpdate(Vector2 startPos, float timeWait)
     {
-        _handle.HandlePBUpdate(startPos, timeWait);
+        _handle.HandleUpdate(startPos, timeWait);
     }
 
     public void HandleGetData(out UnityEngine.Vector2 startPos, out UnityEngine.Vector2 targetPos, out bool isMoving,
         out float time, out float timeWait, out float speedMove)
     {
-        _handle.GetPBData(out startPos, out targetPos, out isMoving, out time, out timeWait, out speedMove);
+        _handle.HandleUpdateMove(out startPos, out targetPos, out isMoving, out time, out timeWait, out speedMove);
     }
 
     public void HandleCCStun(float timeCC)
@@ -321,6 +249,6 @@ public class Enemy
 
     public void ShowBossDialog(string text)
     {
-        _handle.DialogueBoss.ShowText(text);   
+        _handle.ShowBossDialog(text);
     }
 }

@@ -91,6 +91,8 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         _spawnPos = _parent.GetProperties().PosSpawn;
         _visual.Init(_parent);
         ChangeVisual(_parent.GetProperties().SkinID);
+        // A click on the enemy makes it the target.
+        _onClickTarget.Init(() => GameManager.Instance.SelectEnemy(GetIdInMap()), GetIdInMap());
         
         _transform = transform;
         _transform.position = _parent.GetProperties().PosSpawn;

@@ -89,6 +89,9 @@ public class EnemyManager : List<Enemy>
 
 	public EnemyManager(GameManager parent, Transform enemyHolder)
 	{
+		_parent = parent;
+		_enemyHolder = enemyHolder;
+		_dictEnemyInfo = new Dictionary<int, DataResponsePB.EnemyInfoPB>();
 	}
 
 	public void SetMapEdges(Vector3 edge)
@@ -97,38 +100,80 @@ public class EnemyManager : List<Enemy>
 
 	private bool CheckExists(long idInMap)
 	{
-		return false;
+		return GetEnemyByIdInMap(idInMap) != null;
 	}
 
+	/// <summary>
+	/// Shows one enemy of the map; false when one with its idInMap is already shown.
+	/// </summary>
 	public bool CreateEnemy(EnemyProperties pp)
 	{
-		return false;
+		if (CheckExists(pp.IdInMap))
+		{
+			return false;
+		}
+		Enemy enemy = new Enemy(this, pp, _enemyHolder);
+		enemy.Init(pp.PosSpawn);
+		Add(enemy);
+		return true;
 	}
 
+	/// <summary>
+	/// An enemy that comes back after its death: the old one goes, the new one is shown with the
+	/// kind's data kept from the map join.
+	/// </summary>
 	public void RenewEnemy(DataResponsePB.EnemyDataPB pb)
 	{
+		if (!_dictEnemyInfo.TryGetValue(pb.enemyId, out DataResponsePB.EnemyInfoPB info))
+		{
+			return;
+		}
+		RemoveEnemy(pb.idInMap);
+		CreateEnemy(new EnemyProperties(pb, info, new List<Vector2>(), 1f));
 	}
 
 	public Enemy GetEnemyByIdType(long idType)
 	{
-		return null;
+		return Find(e => e.GetEnemyIdType() == idType);
 	}
 
 	public Enemy GetEnemyByIdInMap(long idInMap)
 	{
-		return null;
+		return Find(e => e.GetEnemyIdInMap() == idInMap);
 	}
 
 	public void AddEnemyInfoPb(List<DataResponsePB.EnemyInfoPB> infoEnemysListEnemies)
 	{
+		foreach (DataResponsePB.EnemyInfoPB info in infoEnemysListEnemies)
+		{
+			AddEnemyInfoPb(info);
+		}
 	}
 
 	public void AddEnemyInfoPb(DataResponsePB.EnemyInfoPB enemyInfoPB)
 	{
+		_dictEnemyInfo[enemyInfoPB.Id] = enemyInfoPB;
+	}
+
+	/// <summary>
+	/// The kind's data (name, level) of an enemy id, kept from the map join; null when unknown.
+	/// </summary>
+	public DataResponsePB.EnemyInfoPB GetEnemyInfo(int enemyId)
+	{
+		_dictEnemyInfo.TryGetValue(enemyId, out DataResponsePB.EnemyInfoPB info);
+		return info;
 	}
 
 	public void RemoveEnemy(long idInMap)
 	{
+		Enemy enemy = GetEnemyByIdInMap(idInMap);
+		if (enemy == null)
+		{
+			return;
+		}
+		Remove(enemy);
+		_parent.OnEnemyRemoved(idInMap);
+		enemy.Dispose();
 	}
 
 	public void OnEnemySelected(TargetUIInfo data, long idInmap)
@@ -145,6 +190,7 @@ public class EnemyManager : List<Enemy>
 
 	public void HandleAttack(int idInMap, Transform posTarget)
 	{
+		GetEnemyByIdInMap(idInMap)?.HandleAttack(posTarget);
 	}
 
 	public void HandleUseSkill(int idInMap, Transform posTarget, int idSkill)
@@ -155,9 +201,18 @@ public class EnemyManager : List<Enemy>
 	{
 	}
 
+	/// <summary>
+	/// Plays the enemy's death, then takes it off the map; false when no such enemy is shown.
+	/// </summary>
 	public bool HandleEnemeDie(int idInMap)
 	{
-		return false;
+		Enemy enemy = GetEnemyByIdInMap(idInMap);
+		if (enemy == null)
+		{
+			return false;
+		}
+		enemy.HandleDie(() => RemoveEnemy(idInMap));
+		return true;
 	}
 
 	private void RemoveAllImpact(ImpactSkill[] listImpact, int idInMap)
@@ -166,6 +221,7 @@ public class EnemyManager : List<Enemy>
 
 	public void HandleEnemyHit(int idInMap)
 	{
+		GetEnemyByIdInMap(idInMap)?.HandleHit();
 	}
 
 	public void HandleEnemyKnockback(int idInMap, Vector2 sourceWorldPos)
@@ -191,6 +247,10 @@ public class EnemyManager : List<Enemy>
 
 	public void RemoveAllEnemy()
 	{
+		foreach (Enemy enemy in ToArray())
+		{
+			RemoveEnemy(enemy.GetEnemyIdInMap());
+		}
 	}
 
 	public void HandleUpdate()
@@ -199,6 +259,6 @@ public class EnemyManager : List<Enemy>
 
 	public Transform GetTransformEnemy(long idInMap)
 	{
-		return null;
+		return GetEnemyByIdInMap(idInMap)?.GetTransform();
 	}
 }

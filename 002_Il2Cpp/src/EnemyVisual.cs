@@ -73,6 +73,13 @@ public class EnemyVisual : UnitRenderer
         UnsubscribeSpineAnimationCallbacks();
         ClearCombatAnimationLock();
 
+        // data[0] is the Enemy: its name shows over its head.
+        Enemy enemy = (Enemy)data[0];
+        if (_unitName != null)
+        {
+            _unitName.text = enemy.GetProperties().EnemyName;
+        }
+
         BuildAtkAnimList();
 
         PlayAnim(StateAnimEnemy.idle, true);

@@ -44,9 +44,10 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
 
 public void Initialize()
 {
-    uiManager.Init();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
+    _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
+    uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
     ChatSys = new ChatSystem();
     _helloWorld = true;
@@ -61,6 +62,7 @@ private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
     if (!await InitMap(pb)) return;
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
+    CreateEnemiesOfMap(pb);
     LoadInfoToUIWhenInitMap(pb);
     _readyToPlay = true;
 }
@@ -99,6 +101,8 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
+    CallChangeEquipSkill();
+    _myInventory?.CallSub_BtnUseHp();
 }
 #endregion
 
@@ -187,7 +191,14 @@ public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb)
 
 #region PlayerProperties
 // Updates the properties of the player with new values.
-public void SetUpdateMyProperties(PropsInfoPB pb) { }
+public void SetUpdateMyProperties(PropsInfoPB pb)
+{
+    MyPlayer myPlayer = _playerManager.GetMyPlayer();
+    if (myPlayer == null || pb == null) return;
+    foreach (KeyValuePair<int, long> prop in pb.Props) myPlayer.PropertiesMore.InitMyStats((EvtaNia.Includes.PlayerStats)prop.Key, prop.Value);
+    CallUpdateMyProperties();
+    CallSubUpdateMyHp(myPlayer.Properties.HeathPointCur, myPlayer.Properties.HeathPointMax);
+}
 public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
 public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
 /// <summary>
@@ -224,13 +235,26 @@ public void CallSubUpdateMyExp(bool levelUp = false)
     MyPlayer myPlayer = _playerManager?.GetMyPlayer();
     if (myPlayer == null) return;
     MyPlayerProperties pp = myPlayer.Properties as MyPlayerProperties;
+    long level = myPlayer.Properties.PlayerLevel;
+    // The level table gives the experience a level needs (ExpMax); without a row it stays 0.
+    Dictionary<long, PlayerLevelUpInfo> levels = UtilityCode.LevelUpInfos;
     _subUpdateMyEXP?.Invoke(new Struct_UpdateExp
     {
-        LevelCurrent = myPlayer.Properties.PlayerLevel,
-        ExpCurrent = pp != null ? pp.ExpCurrent : 0
+        LevelCurrent = level,
+        ExpCurrent = pp != null ? pp.ExpCurrent : 0,
+        ExpMax = levels != null && levels.TryGetValue(level, out PlayerLevelUpInfo info) ? info.exp : 0
     });
 }
-public void UpdateExpPlayer(DataResponsePB.UpdateValuePB pb) { }
+/// <summary>
+/// The player's experience (UPDATE_EXP): currentValue is the experience now.
+/// </summary>
+public void UpdateExpPlayer(DataResponsePB.UpdateValuePB pb)
+{
+    MyPlayerProperties pp = _playerManager.GetMyPlayer()?.PropertiesMore;
+    if (pp == null) return;
+    pp.ExpCurrent = pb.currentValue;
+    CallSubUpdateMyExp();
+}
 #endregion
 #region Player hieu ung attack
 public void UpdateHieuUngPlayer(DataResponsePB.PBIntIntLong pb) { }
@@ -332,8 +356,25 @@ public void AddSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int
 public void RemoveSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { _subChangeEquipSkill -= callback; }
 public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
 
-public void CallChangeEquipSkill() { }
-public Dictionary<int, SkillProperties> GetAllEquipSkill() { return default; }
+/// <summary>
+/// The skill bar hears of the equipped skills.
+/// </summary>
+public void CallChangeEquipSkill() { _subChangeEquipSkill?.Invoke(GetAllEquipSkill()); }
+/// <summary>
+/// Slot -> equipped skill: the login's slots (skillData.mapSkillSlots, slot -> skill id) with the
+/// skills' data (DATA_SKILL_INFO); a slot whose skill has no data is left out.
+/// </summary>
+public Dictionary<int, SkillProperties> GetAllEquipSkill()
+{
+    Dictionary<int, SkillProperties> equip = new Dictionary<int, SkillProperties>();
+    if (_dataLoginTemp?.skillData == null || _playerManager.ListSkill == null) return equip;
+    foreach (KeyValuePair<int, int> slot in _dataLoginTemp.skillData.mapSkillSlots)
+    {
+        SkillInfoPB info = _playerManager.ListSkill.listSkills.Find(s => s.idSkill == slot.Value);
+        if (info != null) equip[slot.Key] = new SkillProperties(info);
+    }
+    return equip;
+}
 public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill += callback; }
 public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill -= callback; }
 public void CallEquipSkill(int idSkill) { }
@@ -346,11 +387,51 @@ public void RemoveSub_UpdateCooldownSkill(UnityEngine.Events.UnityAction<float, 
 /// Only the index-based entry point is public. The variant that also takes a skill id can be
 /// reached only from inside this class.
 /// </summary>
-public void SetCooldownSkill(int indexSkill, int cooldown) { }
-private void SetCooldownSkillWithId(int indexSkill, int idSkill, int cooldown) { }
-private void CallUpdateAllCooldown() { }
-private void UpdateCooldownSkill() { }
-public void HandleUpdateCooldownSkill(DataResponsePB.PBIntIntLong pb) { }
+/// <summary>
+/// Starts the cooldown of a slot, in milliseconds; the fixed steps count it down.
+/// </summary>
+public void SetCooldownSkill(int indexSkill, int cooldown)
+{
+    if (_currentCooldown.Count == 0) AddSub_FixUpdate(UpdateCooldownSkill);
+    _currentCooldown[indexSkill] = cooldown;
+    _maxCooldown[indexSkill] = cooldown;
+    CallUpdateAllCooldown();
+}
+private void SetCooldownSkillWithId(int indexSkill, int idSkill, int cooldown)
+{
+    _indexToIdSkill[indexSkill] = idSkill;
+    SetCooldownSkill(indexSkill, cooldown);
+}
+private void CallUpdateAllCooldown()
+{
+    foreach (KeyValuePair<int, int> cd in _currentCooldown)
+        _subUpdateCooldownSkill?.Invoke(cd.Value / 1000f, _maxCooldown[cd.Key] / 1000f, cd.Key);
+}
+/// <summary>
+/// One fixed step of the cooldowns: a slot that reaches 0 is told so once and is ready again.
+/// </summary>
+private void UpdateCooldownSkill()
+{
+    int step = Mathf.RoundToInt(Time.fixedDeltaTime * 1000f);
+    foreach (int index in new List<int>(_currentCooldown.Keys))
+        _currentCooldown[index] = Mathf.Max(0, _currentCooldown[index] - step);
+    CallUpdateAllCooldown();
+    foreach (int index in new List<int>(_currentCooldown.Keys))
+        if (_currentCooldown[index] == 0) _currentCooldown.Remove(index);
+    if (_currentCooldown.Count == 0) RemoveSub_FixUpdate(UpdateCooldownSkill);
+}
+/// <summary>
+/// The server's cooldown of a used skill (COOL_DOWN_SKILL): Value1 the skill, Value2 its cooldown in
+/// milliseconds, Value3 the mana left.
+/// </summary>
+public void HandleUpdateCooldownSkill(DataResponsePB.PBIntIntLong pb)
+{
+    _waitAttackAnswer = false;
+    foreach (KeyValuePair<int, SkillProperties> slot in GetAllEquipSkill())
+    {
+        if (slot.Value.IdSkill == pb.Value1) SetCooldownSkillWithId(slot.Key, pb.Value1, pb.Value2);
+    }
+}
 
 private bool IsNhanThuatBasicForMyCharacter(SkillProperties nhanThuat) { return default; }
 #endregion

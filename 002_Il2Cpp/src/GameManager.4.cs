@@ -435,7 +435,15 @@ public partial class GameManager : Singleton<GameManager>
 
     public void OnClickSwitchTargetNearBossOrUeTho() { }
     public void ChangeResolutionCamera() { }
-    public bool TargetCurrentIsEnemyDie() { return true; }
+    /// <summary>
+    /// True when there is no enemy target, or the target enemy is dead or gone.
+    /// </summary>
+    public bool TargetCurrentIsEnemyDie()
+    {
+        if (_onClickManager == null || _onClickManager.IsNoTarget() || !_onClickManager.TargetIsEnemy()) return true;
+        Enemy enemy = _enemyManager.GetEnemyByIdInMap(_onClickManager.IdTargetCurrent());
+        return enemy == null || enemy.GetEnemyIsDie() || enemy.GetProperties().HeathPointCur <= 0;
+    }
 
     public void UpdateGiftCode(ListPBLongString pb) { }
 
@@ -653,6 +661,7 @@ public partial class GameManager : Singleton<GameManager>
     {
         _playerManager.AddMyPlayer(new MyPlayerProperties(_dataLoginTemp.dataMain), _playersHolder);
         _myPlayer = _playerManager.GetMyPlayer();
+        SetUpdateMyProperties(_dataLoginTemp.propInfo);
     }
 
     public void UpdateSaoDenUi(PBIntLong pb)

@@ -26,20 +26,15 @@ public class ItemDropManager
         _holderItemDrop = holder;
         _itemDropOnGrounds = new Dictionary<long, ItemDropOnGround>();
         _itemWaitToPick = new HashSet<long>();
-        // Turns the layer name into an ID and then into the layer's ordinal value, which becomes
-        // the first sort order.
-        int sortIndex = SortingLayer.NameToID(GameConstant.LayerItemDropMap);
-        indexLayer = SortingLayer.GetLayerValueFromID(sortIndex);
     }
 
     public void AddItem(DataResponsePB.BattleDropItemPB data)
     {
         // A repeated id re-initialises the existing object instead of creating a second one.
-        if (!_itemDropOnGrounds.TryGetValue(data.id, out ItemDropOnGround item))
+        if (!_itemDropOnGrounds.TryGetValue(data.Id, out ItemDropOnGround item))
         {
-            var itemTransform = UnityEngine.Object.Instantiate(_parent.PathItemDrop, _holderItemDrop);
-            item = itemTransform.GetComponent<ItemDropOnGround>();
-            _itemDropOnGrounds.Add(data.id, item);
+            item = UnityEngine.Object.Instantiate(Resources.Load<ItemDropOnGround>("Ingame/ItemDrop/ItemDrop"), _holderItemDrop);
+            _itemDropOnGrounds.Add(data.Id, item);
         }
         
         // Each call takes the next sort order, so later drops draw above earlier ones. If the
@@ -69,7 +64,7 @@ public class ItemDropManager
 
         // Only the local player's pickups fly to the player. Other players' pickups are just
         // disposed.
-        if (BattleMainController.Instance.CheckPlayerIsMe(item.GetBelongPlayer()))
+        if (_parent.GetMyId() == item.GetBelongPlayer())
         {
             MyPlayerPick(idItem, myPlayer);
         }
@@ -113,7 +108,6 @@ public class ItemDropManager
         // throw.
         foreach (var item in _itemDropOnGrounds)
         {
-            if(BattlePetController.Instance != null)BattlePetController.Instance.CheckToStopPick(item.Value.transform,item.Value.GetQuanlity());
             item.Value.Dispose();
         }
         
@@ -125,13 +119,11 @@ public class ItemDropManager
     {
         if (_itemDropOnGrounds.TryGetValue(idItem, out ItemDropOnGround itemDrop))
         {
-            Transform objDrop = itemDrop.gameObject.transform;
-            if(BattlePetController.Instance)BattlePetController.Instance.CheckToStopPick(objDrop,itemDrop.GetQuanlity());
             return itemDrop.GetQuanlity();
         }
 
-        // An unknown id reports Common.
-        return Enum_ItemEquipQuality.Common;
+        // An unknown id reports White.
+        return Enum_ItemEquipQuality.White;
     }
     
 

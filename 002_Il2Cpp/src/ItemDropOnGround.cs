@@ -8,8 +8,8 @@ using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 /// <summary>
-/// One piece of loot on the map. Hovering shows the equip panel, and clicking sends a pick request
-/// with the local player's position.
+/// One piece of loot on the map (its count in _number). Hovering highlights it, and clicking sends
+/// a pick request.
 /// </summary>
 public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClickHandler,IPointerExitHandler,IClickSelect
 {
@@ -43,15 +43,15 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
     private Tween _followTween;
     public void Init(DataResponsePB.BattleDropItemPB data,Transform holder, int indexLayer)
     {
-        _idItem = data.id;
-        _infoId = data.configId;
-        _belongPlayer = data.userId;
-        _equipQuality = (Enum_ItemEquipQuality)data.qualityClient;
-        // The icon and the count canvas share one sort order, so the text stays with its icon.
+        _idItem = data.Id;
+        _infoId = data.infoId;
+        _belongPlayer = data.playerId;
+        _equipQuality = (Enum_ItemEquipQuality)data.Quality;
         _visual.sortingOrder = indexLayer;
-        _number.GetComponent<Canvas>().sortingOrder = indexLayer;
+        _number.text = data.Number.ToString();
+        transform.position = new Vector3(data.Cx, data.Cy, 0);
 
-        if (BattleMainController.Instance.CheckPlayerIsMe(data.userId))
+        if (GameManager.Instance.GetMyId() == data.playerId)
         {
             _visual.color = Color.white;
         }
@@ -60,38 +60,16 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
             // Loot belonging to other players is tinted grey, at 160 of 255 per channel.
             _visual.color = new Color32(160, 160, 160, 255);
         }
-
-        if (data.itemType == EnumItemType.RUNE)
-        {
-            
-            ItemRuneInfo rune = GameDataController.Instance.ItemInfoData.GetItemRune((int)data.configId);
-            _number.text = "";
-            _equipQuality = (Enum_ItemEquipQuality)data.qualityClient;
-            // The sprite is set when the load finishes. Until then the renderer keeps whatever
-            // sprite it already had.
-            RequestLoadAddressableAsset.Instance.LoadAssetAsync<Sprite>(RuneInventoryController.Instance.GetIconRune(rune.Category), (spriteIcon, info) =>
-            {
-                _visual.sprite = spriteIcon;
-            });
-        }
-        else if (data.itemType == EnumItemType.EQUIP)
-        {
-            EquipInfo itemEquip = GameDataController.Instance.ItemInfoData.GetEquip((int)data.configId);
-            
-            // If the equip config is missing, this returns early. The sprite and the visual offset
-            // are left unchanged.
-            if (itemEquip == null) return;
-
-            _number.text = "";
-            
-            _equipQuality = (Enum_ItemEquipQuality)data.qualityClient;
-            RequestLoadAddressableAsset.Instance.LoadAssetAsync<Sprite>(itemEquip.IconPath, (spriteIcon, info) =>
-            {
-                _visual.sprite = spriteIcon;
-            });
-        }
         _visual.transform.localPosition = new Vector3(0, 0, 0);
 
+    }
+
+    /// <summary>
+    /// The player the item belongs to: only they may pick it until it is free to all.
+    /// </summary>
+    public long GetBelongPlayer()
+    {
+        return _belongPlayer;
     }
 
     public Enum_ItemEquipQuality GetQuanlity()
@@ -128,7 +106,7 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
     private void OnTweenComplete()
     {
 
-        PoolingManager.Instance.PushToPool(gameObject);
+        Destroy(gameObject);
     }
 
     /// <summary>
@@ -158,12 +136,12 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
             transform.position = lerpPos;
             yield return null;
         }
-        PoolingManager.Instance.PushToPool(gameObject);
+        Destroy(gameObject);
     }
 
     public void FreePick()
     {
-        gameObject.layer = LayerMask.NameToLayer(GameConstant.Player) ;
+        gameObject.layer = LayerMask.NameToLayer("Player");
     }
     public void Dispose()
     {
@@ -173,50 +151,20 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
 
     public void OnPointerEnter(PointerEventData eventData)
     {
-        // The panel opens only if this object isn't already recorded as under the cursor, so
-        // repeated enters don't reopen it.
-        if (!MainGamePointController.Intance.GetIsUnderCursor(gameObject))
-        {
-            MainGamePointController.Intance.SetUnderCursor(gameObject);
-            // The canvas raycaster is off only while the panel is shown, and is back on before
-            // this returns.
-            GraphicRaycaster raycaster = GameObject.FindGameObjectWithTag(GameConstant.CANVASGAMER).GetComponent<GraphicRaycaster>();
-            raycaster.enabled = false;
-            Transform equipInfoTransform =  GameUIManager.Instance.PanelEquipInfo.gameObject.transform;
-
-            UIService.Show(GameUIManager.Instance.PanelEquipInfo);
-            GameUIManager.Instance.PanelEquipInfo.UIInfo(GetQuanlity(), equipInfoTransform, _infoId);
-            raycaster.enabled = true;
-        }
-        // _imgSelect needs at least one element. Index 0 is the highlight.
-        _imgSelect[0].SetActive(true);
+        // Index 0, when there is one, is the highlight.
+        if (_imgSelect.Length > 0) _imgSelect[0].SetActive(true);
     }
 
     public void OnPointerClick(PointerEventData eventData)
     {
         // Nothing is removed here. The item disappears only when the manager's RemoveItem is
         // called for this id.
-        DataRequestPB.UseItemRequestPB data = new DataRequestPB.UseItemRequestPB
-        {
-            pos = new DataCommonPB.PositionPB
-            {
-                x = BattleMainController.Instance.LocalPlayer.CurrnetPos.x,
-                y = BattleMainController.Instance.LocalPlayer.CurrnetPos.y
-            },
-            id = _idItem
-        };
-        BattleNetworkHandle.Instance.RequestPickItem(data, true);
+        Network.SendMsgUtils.PickItem(_idItem);
     }
 
     public void OnPointerExit(PointerEventData eventData)
     {
-        MainGamePointController.Intance.SetUnderCursor(null);
-        GraphicRaycaster raycaster = GameObject.FindGameObjectWithTag(GameConstant.CANVASGAMER).GetComponent<GraphicRaycaster>();
-        raycaster.enabled = false;
-        GameUIManager.Instance.PanelEquipInfo.UIUninSelect();
-        UIService.Hide();
-        raycaster.enabled = true;
-        _imgSelect[0].SetActive(false);
+        if (_imgSelect.Length > 0) _imgSelect[0].SetActive(false);
     }
 
     public void OnClickSelect()

@@ -104,6 +104,7 @@ public class MyInventory
 			foreach (var pair in resourceBox) SetNumberVatphamBox(pair.Key, pair.Value);
 		CallSub_UpdateMoney();
 		CallSub_UpdateItem();
+		CallSub_BtnUseHp();
 	}
 
 	/// <summary>
@@ -252,10 +253,21 @@ public class MyInventory
 		return LaySoLuongVatPham(ItemState.TUI_DO, (ItemType)idItem);
 	}
 
+	/// <summary>
+	/// The count in the bag of the best healing bean there is (DAUTHAN_9 down to DAUTHAN_1), and
+	/// its item type; 0 when there is none.
+	/// </summary>
 	public long LaySoLuongVatPhamHoiPhuc(out int itemType)
 	{
-		// C# requires the out value to be assigned on every return path.
-		itemType = default(int);
+		for (itemType = (int)Enum_Potions.DAUTHAN_9; itemType >= (int)Enum_Potions.DAUTHAN_1; itemType--)
+		{
+			long count = LaySoLuongVatPham(ItemState.TUI_DO, (ItemType)itemType);
+			if (count > 0)
+			{
+				return count;
+			}
+		}
+		itemType = (int)Enum_Potions.DAUTHAN_1;
 		return 0L;
 	}
 
@@ -312,14 +324,21 @@ public class MyInventory
 
 	public void AddSub_BtnUseHp(UnityAction<PBIntLong> callback)
 	{
+		_subBtnUseHp += callback;
 	}
 
 	public void RemoveSub_BtnUseHp(UnityAction<PBIntLong> callback)
 	{
+		_subBtnUseHp -= callback;
 	}
 
+	/// <summary>
+	/// The heal button hears of the healing beans in the bag (Key the item type, Value the count).
+	/// </summary>
 	public void CallSub_BtnUseHp()
 	{
+		long count = LaySoLuongVatPhamHoiPhuc(out int itemType);
+		_subBtnUseHp?.Invoke(new PBIntLong { Key = itemType, Value = count });
 	}
 
 	public void UpdateSuuBraverix(int[] listSuuBraverixPb)

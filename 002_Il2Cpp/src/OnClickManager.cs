@@ -181,12 +181,12 @@ public partial class OnClickManager
 
     public bool TargetIsPlayer()
     {
-        return false;
+        return _onClickCurrent != null && _onClickCurrent.TypeClickTarget == TypeTarget.Player;
     }
 
     public bool TargetIsEnemy()
     {
-        return false;
+        return _onClickCurrent != null && _onClickCurrent.TypeClickTarget == TypeTarget.Enemy;
     }
 
     public bool CoTheTanCongMucTieu()
@@ -215,7 +215,7 @@ public partial class OnClickManager
 
     public TypeTarget TypeTargetCurrent()
     {
-        return default;
+        return _onClickCurrent != null ? _onClickCurrent.TypeClickTarget : TypeTarget.None;
     }
 
     public bool IsTargetPlayer()
@@ -230,7 +230,7 @@ public partial class OnClickManager
 
     public long IdTargetCurrent()
     {
-        return 0;
+        return _onClickCurrent != null ? _onClickCurrent.TargetId : -1;
     }
 
     public string GetTargetDisplayName()
@@ -276,9 +276,49 @@ public partial class OnClickManager
 
     #region CLICK-SELECT-MUC-TIEU
 
+    /// <summary>
+    /// Picks a target among the units around (OnClickTarget.ListClickTarget), nearest first: the
+    /// nearest, or with clickSwitch the one after the current. Dead enemies and the own player are
+    /// skipped; with none around the target is dropped.
+    /// </summary>
     public void ClickTarget(Vector2 posMyPlayer, bool clickSwitch = false, TypeTarget typeTarget = TypeTarget.None)
     {
+        long myId = _playerManager.GetMyPlayer() != null ? _playerManager.GetMyPlayer().GetPlayerID() : -1;
+        _listCheckAround = OnClickTarget.ListClickTarget.FindAll(t => t != null && t.isActiveAndEnabled
+            && (typeTarget == TypeTarget.None || t.TypeClickTarget == typeTarget)
+            && !(t.TypeClickTarget == TypeTarget.Player && t.TargetId == myId) && !t.EnemyIsDie());
+        _listCheckAround.Sort((a, b) => Vector2.Distance(posMyPlayer, a.transform.position).CompareTo(Vector2.Distance(posMyPlayer, b.transform.position)));
+        if (_listCheckAround.Count == 0)
+        {
+            _idTargetSelecting = -1;
+            _idTargetLastSelecting = -1;
+            CallSub_OffTarget();
+            return;
+        }
+        int index = clickSwitch ? (_listCheckAround.IndexOf(_onClickCurrent) + 1) % _listCheckAround.Count : 0;
+        SelectTarget(_listCheckAround[index]);
+    }
 
+    /// <summary>
+    /// A unit clicked on the map becomes the target.
+    /// </summary>
+    public void SelectTargetById(long id, TypeTarget typeTarget)
+    {
+        OnClickTarget target = OnClickTarget.ListClickTarget.Find(t => t != null && t.TargetId == id && t.TypeClickTarget == typeTarget);
+        if (target != null)
+        {
+            SelectTarget(target);
+        }
+    }
+
+    private void SelectTarget(OnClickTarget target)
+    {
+        _onClickCurrent?.Unselect();
+        _onClickCurrent = target;
+        _idTargetSelecting = target.TargetId;
+        _idTargetLastSelecting = target.TargetId;
+        _infoTargetCurrent = target.TypeClickTarget == TypeTarget.Player ? target.AndDataPlayer() : target.AndDataEnemy();
+        OnClickSelectTarget(_infoTargetCurrent, target.TargetId);
     }
 
     /// <summary>
@@ -287,7 +327,7 @@ public partial class OnClickManager
     /// <param name="posMyPlayer"></param>
     public void ClickFindPlayerByButton(Vector2 posMyPlayer)
     {
-
+        ClickTarget(posMyPlayer, !IsNoTarget() && TargetIsPlayer(), TypeTarget.Player);
     }
 
     /// <summary>
@@ -337,6 +377,12 @@ public partial class OnClickManager
 
     public void WhenRemoveOneEnemy(int idInMap)
     {
+        if (TargetIsEnemy() && _onClickCurrent.TargetId == idInMap)
+        {
+            _idTargetSelecting = -1;
+            _idTargetLastSelecting = -1;
+            CallSub_OffTarget();
+        }
     }
 
     public void WhenChangeCurOneEnemy(long idInMap, long hp, long maxHp, long level)
@@ -345,6 +391,11 @@ public partial class OnClickManager
 
     public void WhenChangeHpCurOneEnemy(long idInMap, long newValue)
     {
+        if (TargetIsEnemy() && _onClickCurrent.TargetId == idInMap)
+        {
+            _infoTargetCurrent.CurrentHp = newValue;
+            _actionTargetSelect?.Invoke(_infoTargetCurrent);
+        }
     }
 
     public void WhenChangeHpMaxOne(long id, long newValue)

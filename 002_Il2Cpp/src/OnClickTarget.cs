@@ -121,8 +121,12 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 		}
 		if (TypeClickTarget == TypeTarget.Enemy)
 		{
-			// Enemy hit area is forced to a fixed 3 by 8.5 box.
-			GetComponent<BoxCollider2D>().size = new Vector2(3f, 8.5f);
+			// Enemy hit area is forced to a fixed 3 by 8.5 box (when the prefab has one).
+			BoxCollider2D box = GetComponent<BoxCollider2D>();
+			if (box != null)
+			{
+				box.size = new Vector2(3f, 8.5f);
+			}
 		}
 		// Dedup is by TargetId, so a second instance with the same id is never added.
 		if (ListClickTarget.Find((OnClickTarget a) => a.TargetId == TargetId) == null)

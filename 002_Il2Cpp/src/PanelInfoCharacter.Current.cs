@@ -1,23 +1,72 @@
 using TMPro;
+using UnityEngine;
 
 /// <summary>
-/// The player's HUD panel (UiManager.panelInfoCharacter): shows the level of the local player.
-/// Written from its proxy (Il2Cpp/PanelInfoCharacter.cs: Init, Dispose, updateExpUi, textLevelEXP)
-/// with the members the join into the world uses; the source copy PanelInfoCharacter.cs is another
-/// version.
+/// The player's HUD panel (UiManager.panelInfoCharacter): shows the level and HP of the local
+/// player and the target's name and HP. Written from its proxy (Il2Cpp/PanelInfoCharacter.cs: Init,
+/// Dispose, updateExpUi, UpdateHpUI, ShowInforTarget, UpdateInfoTarget, CloseInforTarget and their
+/// fields) with the members the jobs use; the source copy PanelInfoCharacter.cs is another version.
 /// </summary>
 public class PanelInfoCharacter : Panelbase
 {
 	public TextMeshProUGUI textLevelEXP;
 
+	[SerializeField]
+	private TextMeshProUGUI textHp;
+
+	[SerializeField]
+	private GameObject targetUiObj;
+
+	[SerializeField]
+	private TextMeshProUGUI targetTxtName;
+
+	[SerializeField]
+	private TextMeshProUGUI targetTxtHp;
+
 	public override void Init()
 	{
 		GameManager.Instance.AddSubUpdateMyExp(updateExpUi);
+		UiManager.Instance.AddHandleUpdateHpUI(UpdateHpUI);
+		UiManager.Instance.AddSubSelectTarget(ShowInforTarget);
+		UiManager.Instance.AddSubOffTarget(CloseInforTarget);
+		CloseInforTarget();
 	}
 
 	public override void Dispose()
 	{
 		GameManager.Instance.RemoveSubUpdateMyExp(updateExpUi);
+		UiManager.Instance.RemoveHandleUpdateHpUI(UpdateHpUI);
+		UiManager.Instance.RemoveSubSelectTarget(ShowInforTarget);
+		UiManager.Instance.RemoveSubOffTarget(CloseInforTarget);
+	}
+
+	public void UpdateHpUI(long Current, long Max)
+	{
+		textHp.text = Current + "/" + Max;
+	}
+
+	/// <summary>
+	/// The target's panel: its name, level and HP.
+	/// </summary>
+	public void ShowInforTarget(TargetUIInfo data)
+	{
+		targetUiObj.SetActive(true);
+		targetTxtName.gameObject.SetActive(true);
+		targetTxtHp.gameObject.SetActive(true);
+		targetTxtName.text = data.TargetName;
+		UpdateInfoTarget(data.Level, data.CurrentHp, data.MaxHp);
+	}
+
+	public void UpdateInfoTarget(long Level, long CurrentHp, long MaxHp)
+	{
+		targetTxtHp.text = CurrentHp + "/" + MaxHp;
+	}
+
+	public void CloseInforTarget()
+	{
+		targetUiObj.SetActive(false);
+		targetTxtName.gameObject.SetActive(false);
+		targetTxtHp.gameObject.SetActive(false);
 	}
 
 	public void updateExpUi(Struct_UpdateExp data)

@@ -112,6 +112,15 @@ public class Player : MonoBehaviour
     /// </summary>
     public virtual void HandleReborn() { IsDie = false; }
 
+    /// <summary>
+    /// The player died: HP 0 until a revival.
+    /// </summary>
+    public virtual void HandleDie()
+    {
+        IsDie = true;
+        _PlayerProperties.HeathPointCur = 0;
+    }
+
     public void ChangeHpMax(long value) { _PlayerProperties.HeathPointMax = value; }
 
     public void ChangeHpCurrent(long value) { _PlayerProperties.HeathPointCur = value; }

@@ -66,6 +66,14 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
         _infoMapTemp = pb;
     }
 
+    /// <summary>
+    /// Keeps the skills' data (DATA_SKILL_INFO) that comes before "Gameplay" has loaded.
+    /// </summary>
+    public void SetDataSkillTemp(DataResponsePB.ListSkillDataPB pb)
+    {
+        _dataSkillTemp = pb;
+    }
+
     public void LoadSkillProperties(DataResponsePB.ListSkillDataPB pb)
     {
         GameManager.Instance.PlayerManager.LoadSkill(pb);

@@ -16,18 +16,22 @@ public partial class UiManager : MonoBehaviour
 {
 	public void AddHandleUpdateHpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.AddSubUpdateMyHp(action);
 	}
 
 	public void RemoveHandleUpdateHpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.RemoveSubUpdateMyHp(action);
 	}
 
 	public void AddHandleUpdateMpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.AddSubUpdateMyMana(action);
 	}
 
 	public void RemoveHandleUpdateMpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.RemoveSubUpdateMyMana(action);
 	}
 
 	public void AddHandleLevelXpUI(UnityAction<Struct_UpdateExp> action)
@@ -40,18 +44,22 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
+		GameManager.Instance.AddSubSelectTarget(callback);
 	}
 
 	public void RemoveSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
+		GameManager.Instance.RemoveSubSelectTarget(callback);
 	}
 
 	public void AddSubOffTarget(UnityAction callback)
 	{
+		GameManager.Instance.AddSubOffTarget(callback);
 	}
 
 	public void RemoveSubOffTarget(UnityAction callback)
 	{
+		GameManager.Instance.RemoveSubOffTarget(callback);
 	}
 
 	public void Addsub_ItemTimeUI(UnityAction<Dictionary<int, long>> action)
@@ -64,6 +72,7 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleDie(UnityAction action)
 	{
+		GameManager.Instance.AddSub_MyPlayerDie(action);
 	}
 
 	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)

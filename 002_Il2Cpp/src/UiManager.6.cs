@@ -33,6 +33,7 @@ public partial class UiManager : MonoBehaviour
         {
             if (panel != null) panel.Init();
         }
+        AddHandleDie(ShowPopupDie);
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }

@@ -776,13 +776,28 @@ public static class UtilityCode
     #region Config Level
 
     /// <summary>
-    /// Cấu hình nâng cấp level
+    /// Cấu hình nâng cấp level: the level table (DataConfig/Json/LevelUp.json, which the server
+    /// reads too), by level, with the experience a level needs to reach the next one. Read once;
+    /// null when the file is missing.
     /// </summary>
     public static Dictionary<long, PlayerLevelUpInfo> LevelUpInfos
     {
         get
         {
-            return null;
+            if (_levelUpInfos == null)
+            {
+                List<PlayerLevelUpInfo> rows = GetListDataJson<PlayerLevelUpInfo>("LevelUp.json");
+                if (rows == null)
+                {
+                    return null;
+                }
+                _levelUpInfos = new Dictionary<long, PlayerLevelUpInfo>();
+                foreach (PlayerLevelUpInfo row in rows)
+                {
+                    _levelUpInfos[row.level] = row;
+                }
+            }
+            return _levelUpInfos;
         }
     }
 
