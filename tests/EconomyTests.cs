@@ -10,18 +10,6 @@ using Xunit;
 public partial class NetworkTests
 {
 	/// <summary>
-	/// A new account's character in the "Gameplay" scene.
-	/// </summary>
-	static void EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken(user));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && UiManager.Instance != null && ScreenTexts().Contains(name));
-	}
-
-	/// <summary>
 	/// Opens the menu and clicks one of its buttons.
 	/// </summary>
 	static void ClickMenu(System.Func<PopupMenu, UnityEngine.UI.Button> button)
@@ -34,9 +22,6 @@ public partial class NetworkTests
 
 	static void SetField(object owner, string name, object value) =>
 		owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
-
-	static T Field<T>(object owner, string name) =>
-		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
 	/// <summary>
 	/// The shop prefab as a scene holds it: tabContent's two tabs, and a pool of rows under contentItem.

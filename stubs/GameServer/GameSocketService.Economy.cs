@@ -53,37 +53,6 @@ public static partial class GameSocketService
 			Notice(session, "Bạn không đủ tiền");
 			return;
 		}
-		ChangeResources(session, new Dictionary<int, long> { [entry.priceType] = -price, [entry.infoId] = (long)entry.number * pb.Number });
-	}
-
-	/// <summary>
-	/// How many of a resource type (money or item) the character's bag holds.
-	/// </summary>
-	private static long ResourceOf(Character character, int type)
-	{
-		lock (character)
-		{
-			return character.bag.Resources.TryGetValue(type, out long value) ? value : 0;
-		}
-	}
-
-	/// <summary>
-	/// Adds the changes (type -> amount, negative to take) to the character's bag and sends the new
-	/// counts of those types (UPDATE_RESOURCE).
-	/// </summary>
-	private static void ChangeResources(Session session, Dictionary<int, long> changes)
-	{
-		UpdateResourcePB update = new UpdateResourcePB();
-		Character character = session.character;
-		lock (character)
-		{
-			foreach (KeyValuePair<int, long> change in changes)
-			{
-				character.bag.Resources.TryGetValue(change.Key, out long value);
-				character.bag.Resources[change.Key] = value + change.Value;
-				update.Resources[change.Key] = value + change.Value;
-			}
-		}
-		Send(session.stream, session.user, CMDClient.UPDATE_RESOURCE, "UPDATE_RESOURCE " + string.Join(", ", update.Resources), update);
+		AddResources(session, new Dictionary<int, long> { [entry.priceType] = -price, [entry.infoId] = (long)entry.number * pb.Number });
 	}
 }
