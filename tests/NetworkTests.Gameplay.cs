@@ -9,13 +9,13 @@ public partial class NetworkTests
 	/// <summary>
 	/// A new account's character in the world, as the host shows it (the jobs' tests start here).
 	/// </summary>
-	static GameManager EnterWorld(string user, string name)
+	internal static GameManager EnterWorld(string user, string name)
 	{
 		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
 		StartMenuManager menu = JoinGame(NewAccountToken(user));
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && ScreenTexts().Contains(name));
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && GameManager.Instance.PlayerManager.GetMyPlayer() != null && ScreenTexts().Contains(name));
 		return GameManager.Instance;
 	}
 
@@ -44,7 +44,7 @@ public partial class NetworkTests
 	/// <summary>
 	/// The texts of the active scene's active objects, as the host's "screen" command shows them.
 	/// </summary>
-	static string ScreenTexts()
+	internal static string ScreenTexts()
 	{
 		StringBuilder texts = new StringBuilder();
 		foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())

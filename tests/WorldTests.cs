@@ -24,27 +24,29 @@ public partial class NetworkTests
 		return ((TMPro.TMP_Text)typeof(PanelMiniMap).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(miniMap)).text;
 	}
 
-	// Moving: the joystick held right moves the player; the minimap shows the new x, and letting
-	// go stops it.
+	// Moving: a held key moves the player and the minimap follows; letting go stops it, and a key
+	// that is bound to nothing moves nothing.
 	[Fact]
-	public void HeldDirectionMovesThePlayerAndTheMiniMapFollows()
+	public void HeldKeyMovesThePlayerAndTheMiniMapFollows()
 	{
 		MyPlayer me = EnterWorldPlayer("world_move", "Walker1");
 		StepUntil(() => MiniMapText("txtPos") == "0, 0");
-		GameManager.Instance.GetInputJoystick(Vector2.right);
+		HostInput.HoldKey(KeyCode.D, 10f);
 		StepUntil(() => me.transform.position.x > 2f);
-		GameManager.Instance.GetInputJoystick(Vector2.zero);
+		HostInput.ReleaseKey(KeyCode.D);
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
 		}
 		float stopped = me.transform.position.x;
+		Assert.Equal(Mathf.RoundToInt(stopped) + ", 0", MiniMapText("txtPos"));
+		HostInput.HoldKey(KeyCode.Q, 10f);
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
 		}
+		HostInput.ReleaseKey(KeyCode.Q);
 		Assert.Equal(stopped, me.transform.position.x);
-		Assert.Equal(Mathf.RoundToInt(stopped) + ", 0", MiniMapText("txtPos"));
 	}
 
 	// Another player's move from the server (DATA_MOVE) takes that player to its point.

@@ -16,18 +16,22 @@ public partial class UiManager : MonoBehaviour
 {
 	public void AddHandleUpdateHpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.AddSubUpdateMyHp(action);
 	}
 
 	public void RemoveHandleUpdateHpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.RemoveSubUpdateMyHp(action);
 	}
 
 	public void AddHandleUpdateMpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.AddSubUpdateMyMana(action);
 	}
 
 	public void RemoveHandleUpdateMpUI(UnityAction<long, long> action)
 	{
+		GameManager.Instance.RemoveSubUpdateMyMana(action);
 	}
 
 	public void AddHandleLevelXpUI(UnityAction<Struct_UpdateExp> action)
@@ -40,18 +44,22 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
+		GameManager.Instance.AddSubSelectTarget(callback);
 	}
 
 	public void RemoveSubSelectTarget(UnityAction<TargetUIInfo> callback)
 	{
+		GameManager.Instance.RemoveSubSelectTarget(callback);
 	}
 
 	public void AddSubOffTarget(UnityAction callback)
 	{
+		GameManager.Instance.AddSubOffTarget(callback);
 	}
 
 	public void RemoveSubOffTarget(UnityAction callback)
 	{
+		GameManager.Instance.RemoveSubOffTarget(callback);
 	}
 
 	public void Addsub_ItemTimeUI(UnityAction<Dictionary<int, long>> action)
@@ -64,6 +72,7 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleDie(UnityAction action)
 	{
+		GameManager.Instance.AddSub_MyPlayerDie(action);
 	}
 
 	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)
@@ -81,10 +90,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleMiniChat(UnityAction<List<ChatPB>> action)
 	{
+		GameManager.Instance.ChatSys.AddSub(action);
 	}
 
 	public void RemoveHandleMiniChat(UnityAction<List<ChatPB>> action)
 	{
+		GameManager.Instance.ChatSys.RemoveSub_ShowLogGuild(action);
 	}
 
 	public void AddHandleWorldMap(UnityAction<MapInfo, PlayerProperties> action)
@@ -147,22 +158,30 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateToDoi(UnityAction<PartyInfo, bool> action)
 	{
+		GameManager.Instance.AddSub_InfoParty(action);
 	}
 
 	public void RemoveHandleUpdateToDoi(UnityAction<PartyInfo, bool> action)
 	{
+		GameManager.Instance.RemoveSub_InfoParty(action);
 	}
 
 	public void AddHandleInviteToParty(UnityAction<long, string> action)
 	{
+		GameManager.Instance.AddSub_InviteToParty(action);
 	}
 
 	public void RemoveHandleInviteToParty(UnityAction<long, string> action)
 	{
+		GameManager.Instance.RemoveSub_InviteToParty(action);
 	}
 
+	/// <summary>
+	/// The party popup (the menu's party button).
+	/// </summary>
 	public void OpenPOpupToDoi()
 	{
+		ShowPopup(ref uiToDoi, "Popup/UiToDoi");
 	}
 
 	public void ShowPopupInviteToDoi(long id, string name)
@@ -171,14 +190,17 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)
 	{
+		_subUpdateInfoOtherToDoi += action;
 	}
 
 	public void RemoveHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)
 	{
+		_subUpdateInfoOtherToDoi -= action;
 	}
 
 	public void CallHandleUpdateInfoOtherToDoi(ListToDoiShortPB pb)
 	{
+		_subUpdateInfoOtherToDoi?.Invoke(pb);
 	}
 
 	public void ShowPopupInviteBangHoi(int id, string name)
@@ -239,42 +261,52 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHanleGetInfoGiaToc(UnityAction<GuildProperties> action)
 	{
+		GameManager.Instance.AddSub_ShowGuildInfo(action);
 	}
 
 	public void RemoveHanleGetInfoGiaToc(UnityAction<GuildProperties> action)
 	{
+		GameManager.Instance.RemoveSub_ShowGuildInfo(action);
 	}
 
 	public void AddHanleGetListGiaToc(UnityAction<ListGuildInfoPB> action)
 	{
+		GameManager.Instance.AddSub_ShowListGuildSearch(action);
 	}
 
 	public void RemoveHanleGetListGiaToc(UnityAction<ListGuildInfoPB> action)
 	{
+		GameManager.Instance.RemoveSub_ShowListGuildSearch(action);
 	}
 
 	public void AddHanleUpdateListThanhVienGiaToc(UnityAction<ListCharacterPB> action)
 	{
+		GameManager.Instance.AddSub_ShowDanhSachThanhVienGiaToc(action);
 	}
 
 	public void RemoveHanleUpdateListThanhVienGiaToc(UnityAction<ListCharacterPB> action)
 	{
+		GameManager.Instance.RemoveSub_ShowDanhSachThanhVienGiaToc(action);
 	}
 
 	public void AddHanleUpdateListThanhVienGiaTocReq(UnityAction<ListCharacterPB> action)
 	{
+		GameManager.Instance.AddSub_ShowDanhSachThanhVienXinVaoGiaToc(action);
 	}
 
 	public void RemoveHanleUpdateListThanhVienGiaTocReq(UnityAction<ListCharacterPB> action)
 	{
+		GameManager.Instance.RemoveSub_ShowDanhSachThanhVienXinVaoGiaToc(action);
 	}
 
 	public void AddHandleUpdateLogGiaToc(UnityAction<ListGuildLogInfoPB> action)
 	{
+		GameManager.Instance.AddSub_ShowLogGuild(action);
 	}
 
 	public void RemoveHandleUpdateLogGiaToc(UnityAction<ListGuildLogInfoPB> action)
 	{
+		GameManager.Instance.RemoveSub_ShowLogGuild(action);
 	}
 
 	public void AddHandleOpenTrade(UnityAction<PlayerProperties[]> action)
@@ -435,9 +467,11 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleServerNotive(UnityAction<string> unityAction)
 	{
+		serverNotiveAction += unityAction;
 	}
 
 	public void RemoveHandleServerNotive(UnityAction<string> unityAction)
 	{
+		serverNotiveAction -= unityAction;
 	}
 }

@@ -18,14 +18,14 @@ public static class AccountService
     }
 
     private static readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
-    private static HttpListener listener;
 
     /// <summary>
     /// Serves register (POST), login (POST) and servers (GET) under url, e.g. http://127.0.0.1:18080/api/v1/.
     /// </summary>
     public static void Start(string url)
     {
-        listener = new HttpListener();
+        // Each start serves its own listener (the tests start one per address).
+        HttpListener listener = new HttpListener();
         listener.Prefixes.Add(url);
         listener.Start();
         new Thread(() =>
