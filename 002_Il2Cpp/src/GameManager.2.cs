@@ -59,6 +59,7 @@ public async UniTaskVoid JoinMap(InfoMapToPlayerJoinPB pb)
 
 private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
+    SpawnOtherPlayers(pb.otherPlayers);
     if (!await InitMap(pb)) return;
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     LoadInfoToUIWhenInitMap(pb);

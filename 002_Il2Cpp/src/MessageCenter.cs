@@ -47,6 +47,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterEconomy(handler);
 		RegisterWorld(handler);
 		RegisterCombat(handler);
+		RegisterPresence(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -58,6 +59,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterEconomy(GameSocketHandler handler);
 	partial void RegisterWorld(GameSocketHandler handler);
 	partial void RegisterCombat(GameSocketHandler handler);
+	partial void RegisterPresence(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -66,6 +68,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseEconomy(int id, ref Type type);
 	static partial void ParseWorld(int id, ref Type type);
 	static partial void ParseCombat(int id, ref Type type);
+	static partial void ParsePresence(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -123,6 +126,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseEconomy(id, ref type);
 		ParseWorld(id, ref type);
 		ParseCombat(id, ref type);
+		ParsePresence(id, ref type);
 		if (type == null)
 		{
 			return data;

@@ -198,6 +198,7 @@ public static partial class GameSocketService
 			HandleEconomy(session, type, body, ref served);
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
+			HandlePresence(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -215,6 +216,7 @@ public static partial class GameSocketService
 	static partial void HandleEconomy(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
+	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -236,10 +238,12 @@ public static partial class GameSocketService
 	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
 	static partial void LeaveCombat(Session session);
+	static partial void LeavePresence(Session session);
 
 	/// <summary>
 	/// A player's connection has closed: the jobs that keep who is where let the others know.
@@ -250,6 +254,7 @@ public static partial class GameSocketService
 		LeavePartner(session);
 		LeaveWorld(session);
 		LeaveCombat(session);
+		LeavePresence(session);
 	}
 
 	/// <summary>
@@ -284,7 +289,7 @@ public static partial class GameSocketService
 		FillLoginWorld(session, login);
 		FillLoginCombat(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
-		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = 1, idArea = 1 });
+		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
 	}
 
 	/// <summary>
@@ -299,6 +304,7 @@ public static partial class GameSocketService
 		FillMapJoinSocial(session, join, ref held);
 		FillMapJoinWorld(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
+		FillMapJoinPresence(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);

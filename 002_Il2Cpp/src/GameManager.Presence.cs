@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using DataResponsePB;
+
+public partial class GameManager
+{
+	/// <summary>
+	/// Another player of the map, shown under the players' holder with its name.
+	/// </summary>
+	public void PlayerJoinRoom(OtherCharacterPB pb)
+	{
+		_playerManager.AddPlayer(new PlayerProperties(pb), _playersHolder);
+	}
+
+	/// <summary>
+	/// Another player has left the map: it goes from the players' list and the scene.
+	/// </summary>
+	public void RemovePlayerInMap(long playerId)
+	{
+		_playerManager.RemovePlayer(playerId);
+	}
+
+	/// <summary>
+	/// The players of a map joined take the place of those of the map left.
+	/// </summary>
+	private void SpawnOtherPlayers(List<OtherCharacterPB> otherPlayers)
+	{
+		foreach (Player player in _playerManager.ToArray())
+			if (!(player is MyPlayer))
+				_playerManager.RemovePlayer(player.Properties.PlayerID);
+		foreach (OtherCharacterPB pb in otherPlayers)
+			PlayerJoinRoom(pb);
+	}
+}

@@ -1,0 +1,126 @@
+// The game server stand-in's presence: who is in which map and area, told to the others of the map.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using DataResponsePB;
+
+public static partial class GameSocketService
+{
+	/// <summary>
+	/// Where the character is: its map, area and position (the world's moving keeps x and y), and whether
+	/// it stands in that map now (from its map join until it leaves).
+	/// </summary>
+	private partial class Character
+	{
+		public int mapId = 1;
+		public int idArea = 1;
+		public int x;
+		public int y;
+		public bool inMap;
+	}
+
+	/// <summary>
+	/// Every map join (SendMapJoin, sent when nothing holds it) moves the character: the players of the
+	/// map it leaves see it go, those of the map it enters come in the join's otherPlayers and see it arrive.
+	/// </summary>
+	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held)
+	{
+		if (held)
+		{
+			return;
+		}
+		Character character = session.character;
+		if (character.inMap)
+		{
+			BroadcastQuit(session);
+		}
+		character.mapId = join.mapId;
+		character.idArea = join.idArea;
+		character.inMap = true;
+		join.otherPlayers.Clear();
+		foreach (Session other in InMap(session))
+		{
+			join.otherPlayers.Add(OtherOf(other.character));
+		}
+		BroadcastJoin(session);
+	}
+
+	/// <summary>
+	/// A player whose connection closes leaves its map.
+	/// </summary>
+	static partial void LeavePresence(Session session)
+	{
+		if (session.character.inMap)
+		{
+			BroadcastQuit(session);
+			session.character.inMap = false;
+		}
+	}
+
+	/// <summary>
+	/// The other logged-in players standing in the session's map and area.
+	/// </summary>
+	private static List<Session> InMap(Session session)
+	{
+		Character character = session.character;
+		return Others(session).FindAll(other => other.character.inMap && other.character.mapId == character.mapId && other.character.idArea == character.idArea);
+	}
+
+	/// <summary>
+	/// PLAYER_JOIN_ROOM with the session's character to the others of its map.
+	/// </summary>
+	private static void BroadcastJoin(Session session)
+	{
+		OtherCharacterPB pb = OtherOf(session.character);
+		foreach (Session other in InMap(session))
+		{
+			SendOther(other, CMDClient.PLAYER_JOIN_ROOM, "PLAYER_JOIN_ROOM " + pb.Name + " map " + session.character.mapId, pb);
+		}
+	}
+
+	/// <summary>
+	/// PLAYER_QUIT_ROOM with the session's character's id to the others of its map.
+	/// </summary>
+	private static void BroadcastQuit(Session session)
+	{
+		foreach (Session other in InMap(session))
+		{
+			SendOther(other, CMDClient.PLAYER_QUIT_ROOM, "PLAYER_QUIT_ROOM " + session.character.name, new PBLong { Value = session.character.id });
+		}
+	}
+
+	/// <summary>
+	/// Sends to another player from this player's thread: a connection that has just closed is left to
+	/// its own thread, which takes it out.
+	/// </summary>
+	private static void SendOther(Session other, int type, string text, object message)
+	{
+		try
+		{
+			Send(other.stream, other.user, type, text, message);
+		}
+		catch (IOException)
+		{
+		}
+		catch (ObjectDisposedException)
+		{
+		}
+	}
+
+	/// <summary>
+	/// A character as the others of its map see it.
+	/// </summary>
+	private static OtherCharacterPB OtherOf(Character character)
+	{
+		return new OtherCharacterPB
+		{
+			Id = character.id,
+			Name = character.name,
+			Type = character.type,
+			idSkin = character.main.idSkin,
+			Level = character.main.Level,
+			Cx = character.x,
+			Cy = character.y
+		};
+	}
+}
