@@ -9,4 +9,20 @@ public partial class GameSocketHandler
 	{
 		CanvasNotice.Instance.ShowTextNotice(((PBString)data).Value);
 	}
+
+	/// <summary>
+	/// The items the server has given (a gift code, a check-in, an achievement...), in the reward popup.
+	/// </summary>
+	public void ListGiftItem(object data)
+	{
+		UiManager.Instance.ShowPopupReward((ListGiftItemPB)data);
+	}
+
+	/// <summary>
+	/// The account has logged in on another connection: this one logs out.
+	/// </summary>
+	public void LogOutPlayer(object data)
+	{
+		GameManager.Instance.LoginOverride();
+	}
 }
