@@ -123,3 +123,59 @@ public partial class NetworkTests
 		connection.CloseConnect();
 	}
 }
+
+public partial class NetworkTests
+{
+	// Top-up: the menu's top-up opens on the gold bar -> diamond exchange, one row per row of its
+	// table, each open while the gold bars cover it; an exchange takes the bars and adds the diamonds.
+	[Fact]
+	public void TopUpListsTheDiamondExchangeByTheGoldBarsHeld()
+	{
+		EnterWorld("eco_topup", "TopUp1");
+		ClickMenu(menu => menu.btnNapTien);
+		DoiKimCuong tab = UiManager.Instance.GetComponentInChildren<DoiKimCuong>();
+		List<DoiKimCuongJson> table = UtilityCode.GetListDataJson<DoiKimCuongJson>("DoiKimCuong");
+		List<DoiKimCuongItemUI> rows = Field<List<DoiKimCuongItemUI>>(tab, "spawnedItems");
+		Assert.Equal(table.Count, rows.Count);
+		long bars = GameManager.Instance.GetSoLuongVatPham(ItemType.THOI_VANG);
+		for (int i = 0; i < rows.Count; i++)
+		{
+			Assert.Equal(bars >= table[i].thoiVang, Field<UnityEngine.UI.Button>(rows[i], "btnDoi").interactable);
+		}
+
+		(AsyncConnection connection, BagPB bag) = LoggedIn("eco_exchange", "Exchange1");
+		connection.SendMsg(0, Network.SendMsgUtils.DOI_KIM_CUONG, Body(new PBInt { Value = table[0].id }));
+		UpdateResourcePB update = Next<UpdateResourcePB>(connection, CMDClient.UPDATE_RESOURCE);
+		Assert.Equal(bag.Resources[(int)ItemType.THOI_VANG] - table[0].thoiVang, update.Resources[(int)ItemType.THOI_VANG]);
+		Assert.Equal(bag.Resources[(int)ItemType.KIM_CUONG] + table[0].kimCuong, update.Resources[(int)ItemType.KIM_CUONG]);
+		connection.SendMsg(0, Network.SendMsgUtils.DOI_KIM_CUONG, Body(new PBInt { Value = table[table.Count - 1].id }));
+		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		connection.CloseConnect();
+	}
+
+	// Paying real money is answered unpaid and changes no balance; the top-up link is the billing
+	// page, which says unpaid too; the VIP data stays at nothing topped up.
+	[Fact]
+	public void RealMoneyPaymentStaysUnpaid()
+	{
+		EnterWorld("eco_pay", "Payer1");
+		long diamonds = GameManager.Instance.GetSoLuongVatPham(ItemType.KIM_CUONG);
+		UiManager.Instance.ShowPopupChangeAtm(20000, 100, EvtaNia.Includes.PAY_MENT_TYPE.GOI_NAP, 1);
+		popupChangeAtm atm = UiManager.Instance.GetComponentInChildren<popupChangeAtm>();
+		atm.Onclick_BuyAtm();
+		StepUntil(() => NoticeShows(Billing.UNPAID));
+		atm.Onclick_BuyNgoc();
+		Assert.Equal(diamonds, GameManager.Instance.GetSoLuongVatPham(ItemType.KIM_CUONG));
+
+		ClickMenu(menu => menu.btnNapTienLink);
+		PopupMenu popupMenu = UiManager.Instance.GetComponentInChildren<PopupMenu>();
+		StepUntil(() => !string.IsNullOrEmpty(popupMenu.linkNapTien));
+		using System.Net.Http.HttpClient http = new System.Net.Http.HttpClient();
+		Assert.Contains("\"paid\":false", http.GetStringAsync(popupMenu.linkNapTien).Result);
+
+		ClickMenu(menu => menu.btnNapTien);
+		UiManager.Instance.GetComponentInChildren<PopupNapTien>().Onclick_ShowTab(2);
+		QuaVip vip = UiManager.Instance.GetComponentInChildren<QuaVip>();
+		StepUntil(() => Field<long>(vip, "currentThoiVang") == 0 && Field<List<int>>(vip, "listDaNhan") != null);
+	}
+}

@@ -10,6 +10,85 @@ public class DoiKimCuong : PopupBase
     {
     }
 
+    public override void Close()
+    {
+        uiManager.RemoveHandleUpdateBagInfo(OnBagChanged);
+        base.Close();
+    }
+
+    /// <summary>
+    /// The exchange's rows come from DoiKimCuong.json (gold bars -> diamonds).
+    /// </summary>
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+        configs = UtilityCode.GetListDataJson<DoiKimCuongJson>("DoiKimCuong");
+        spawnedItems = new global::System.Collections.Generic.List<DoiKimCuongItemUI>();
+    }
+
+    public override void Show()
+    {
+        base.Show();
+        ShowTab(true);
+    }
+
+    /// <summary>
+    /// The diamond tab lists its rows and follows the gold bars held (a row can be exchanged while
+    /// they cover it).
+    /// </summary>
+    private void ShowTab(bool kimCuong)
+    {
+        contentKimCuong.gameObject.SetActive(kimCuong);
+        if (kimCuong)
+        {
+            SpawnItems();
+            uiManager.AddHandleUpdateBagInfo(OnBagChanged);
+        }
+    }
+
+    private void OnBagChanged(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> bag)
+    {
+        RefreshUI();
+    }
+
+    /// <summary>
+    /// One row per exchange, made once from the row prefab.
+    /// </summary>
+    private void SpawnItems()
+    {
+        if (spawnedItems.Count > 0) return;
+        foreach (DoiKimCuongJson cfg in configs)
+        {
+            DoiKimCuongItemUI item = Instantiate(itemPrefab, contentKimCuong);
+            item.gameObject.SetActive(true);
+            item.Setup(cfg, OnClickDoiKimCuong);
+            spawnedItems.Add(item);
+        }
+        itemPrefab.gameObject.SetActive(false);
+    }
+
+    private void RefreshUI()
+    {
+        long thoiVang = GameManager.Instance.GetSoLuongVatPham(ItemType.THOI_VANG);
+        foreach (DoiKimCuongItemUI item in spawnedItems)
+        {
+            item.UpdateState(thoiVang);
+        }
+    }
+
+    /// <summary>
+    /// Asks the server for the row's exchange; it answers with the new counts or its refusal.
+    /// </summary>
+    private void OnClickDoiKimCuong(DoiKimCuongJson cfg)
+    {
+        Network.SendMsgUtils.DoiKimCuong(cfg.id);
+    }
+
+    private void OnClickDoiXu()
+    {
+        CanvasNotice.Instance.ShowTextNotice("Chức năng chưa được mở");
+    }
+
     [Header("Tab Kim Cương — danh sách mốc")]
     [SerializeField]
     private Transform contentKimCuong;

@@ -26,6 +26,7 @@ public class PopupMenu : PopupBase
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
+		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 	}
 
 	public override void Show()

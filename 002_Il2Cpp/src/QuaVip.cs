@@ -27,28 +27,28 @@ public class QuaVip : PopupBase
     {
         // This removes the handler added in Init. Without it the event keeps calling into a
         // destroyed popup.
-        UImanager.OnQuaVipDataReceived -= OnVipDataReceived;
+        uiManager.RemoveHandleVip(OnVipDataReceived);
     }
 
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        UImanager.OnQuaVipDataReceived += OnVipDataReceived;
+        configs = UtilityCode.GetListDataJson<QuaVipThoiVangJson>("QuaVipThoiVang");
+        _uiManager.AddHandleVip(OnVipDataReceived);
     }
 
     public override void Show()
     {
         this.OpenAnimation();
-        // The loading overlay stays up until OnVipDataReceived hides it.
-        UImanager.ShowLoading();
+        // The rows are made when the server's VIP data arrives.
+        Network.SendMsgUtils.VipData();
     }
 
     public void OnVipDataReceived(DataResponsePB.VipDataPB pb)
     {
-        UImanager.HideLoading();
-        currentThoiVang = pb.Balance;
-        // A milestone counts as claimed only if its id appears in RecordedIds.
-        listDaNhan = new List<int>(pb.RecordedIds);
+        currentThoiVang = pb.thoiVangNap;
+        // A milestone counts as claimed only if its id appears in listQuaVipThoiVangNhans.
+        listDaNhan = new List<int>(pb.listQuaVipThoiVangNhans ?? new int[0]);
         GenerateItems();
     }
 
@@ -86,6 +86,6 @@ public class QuaVip : PopupBase
     private void OnClickNhanQua(int mocId)
     {
         // Only the milestone id is sent. Nothing on the row changes here.
-        UImanager.ProceedGetVipReward(mocId);
+        Network.SendMsgUtils.GetVipReward(mocId);
     }
 }

@@ -357,10 +357,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleVip(UnityAction<VipDataPB> unityAction)
 	{
+		GameManager.Instance.AddSub_VIP(unityAction);
 	}
 
 	public void RemoveHandleVip(UnityAction<VipDataPB> unityAction)
 	{
+		GameManager.Instance.RemoveSub_VIP(unityAction);
 	}
 
 	public void AddHandlePopupPk(long myId, PlayerProperties target, int Ryo)

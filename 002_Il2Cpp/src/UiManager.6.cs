@@ -42,9 +42,7 @@ public partial class UiManager : MonoBehaviour
     /// </summary>
     public void ShowPopupNapTien()
     {
-        if (popupNapTien == null)
-            popupNapTien = Instantiate(Resources.Load<GameObject>("Popup/PopupNapTien"), transform).GetComponent<PopupNapTien>();
-        popupNapTien.gameObject.SetActive(true);
+        ShowPopup(ref popupNapTien, "Popup/PopupNapTien");
     }
 
     /// <summary>

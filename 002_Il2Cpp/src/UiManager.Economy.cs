@@ -21,6 +21,32 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The top-up page (the menu's top-up link): its address comes from the server (LINK_PAYMENT).
+	/// </summary>
+	public void ShowLinkNapTien()
+	{
+		Network.SendMsgUtils.GetLinkPayment();
+	}
+
+	/// <summary>
+	/// The server's top-up address: kept on the menu and opened.
+	/// </summary>
+	public void OpenLinkNapTien(string link)
+	{
+		if (popupMenu != null) popupMenu.linkNapTien = link;
+		Application.OpenURL(link);
+	}
+
+	/// <summary>
+	/// The payment of a pack (its price in money and in rubies, its kind and id).
+	/// </summary>
+	public void ShowPopupChangeAtm(long valueMoney, long valueNgoc, PAY_MENT_TYPE type, int id)
+	{
+		ShowPopup(ref popupChangeAtm, "Popup/popupChangeAtm");
+		popupChangeAtm.Show(valueMoney, valueNgoc, type, id);
+	}
+
+	/// <summary>
 	/// A ranked player's card (a ranking row's button).
 	/// </summary>
 	public void ShowPopupCommunicateRank(RankPB pb)

@@ -27,7 +27,7 @@ public class popupChangeAtm : PopupBase
 		this.btnNap.onClick.AddListener(delegate()
 		{
 			this.Close();
-			UiManager.instance.GetPopup<PopupNap>().Show();
+			_uiManager.ShowLinkNapTien();
 		});
 		this.btnClose.onClick.RemoveAllListeners();
 		this.btnClose.onClick.AddListener(delegate()
@@ -48,21 +48,19 @@ public class popupChangeAtm : PopupBase
 	{
 		this.pAY_MENT_TYPE = _pAY_MENT_TYPE;
 		this.id = _id;
-		this.txtMoney.text = valueMoney.GetLongMoneyString();
-		this.txtNgoc.text = ValueNgoc.GetLongMoneyString();
+		this.txtMoney.text = valueMoney.ToString("N0");
+		this.txtNgoc.text = ValueNgoc.ToString("N0");
 		this.Show();
 	}
 
 	public void Onclick_BuyAtm()
 	{
-		forShopPayment forShopPayment = new forShopPayment();
-		forShopPayment.ShopPayment(this.id.GetMoneyXuID(Currency.goldAdd));
+		Network.SendMsgUtils.PayMent((int)this.pAY_MENT_TYPE, this.id);
 	}
 
 	public void Onclick_BuyNgoc()
 	{
-		forShopPayment forShopPayment = new forShopPayment();
-		forShopPayment.ShopPayment(this.id.GetMoneyXuID(Currency.ruby));
+		Network.SendMsgUtils.PayMent((int)this.pAY_MENT_TYPE, this.id);
 	}
 
 	private PAY_MENT_TYPE pAY_MENT_TYPE;

@@ -9,12 +9,63 @@ namespace Network
 	{
 		public const int BUY_ITEM_SHOP = 180;
 
+		public const int DOI_KIM_CUONG = 181;
+
+		public const int PAY_MENT = 182;
+
+		public const int GET_LINK_PAYMENT = 183;
+
+		public const int VIP_DATA = 184;
+
+		public const int GET_VIP_REWARD = 185;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
 		public static void BuyItemShop(int shopType, int id, int number)
 		{
 			SendMessage(new BuyItemShopRequestPB { shopType = shopType, Id = id, Number = number }, 0, BUY_ITEM_SHOP);
+		}
+
+		/// <summary>
+		/// Exchanges gold bars for diamonds: a row of DoiKimCuong.json.
+		/// </summary>
+		public static void DoiKimCuong(int id)
+		{
+			SendMessage(new PBInt { Value = id }, 0, DOI_KIM_CUONG);
+		}
+
+		/// <summary>
+		/// Pays a pack with real money (key = PAY_MENT_TYPE, value = the pack's id); the billing
+		/// service answers.
+		/// </summary>
+		public static void PayMent(int payMentType, int id)
+		{
+			SendMessage(new PBIntInt { Key = payMentType, Value = id }, 0, PAY_MENT);
+		}
+
+		/// <summary>
+		/// Asks for the address of the top-up page (LINK_PAYMENT).
+		/// </summary>
+		public static void GetLinkPayment()
+		{
+			NetworkManager.Instance.SendOut(0, GET_LINK_PAYMENT);
+		}
+
+		/// <summary>
+		/// Asks for the VIP data: the gold bars topped up and the VIP gifts taken (VIP_DATA).
+		/// </summary>
+		public static void VipData()
+		{
+			NetworkManager.Instance.SendOut(0, VIP_DATA);
+		}
+
+		/// <summary>
+		/// Takes the VIP gift of a milestone (QuaVipThoiVang.json).
+		/// </summary>
+		public static void GetVipReward(int id)
+		{
+			SendMessage(new PBInt { Value = id }, 0, GET_VIP_REWARD);
 		}
 	}
 }

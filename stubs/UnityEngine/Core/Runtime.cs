@@ -147,6 +147,11 @@ namespace UnityEngine
 	{
 		public static void Quit() => PlayerLoopRunner.QuitRequested = true;
 
+		/// <summary>
+		/// No browser runs here: the address is printed on the console.
+		/// </summary>
+		public static void OpenURL(string url) => Console.WriteLine("[Application] OpenURL " + url);
+
 		public static string streamingAssetsPath
 		{
 			get
