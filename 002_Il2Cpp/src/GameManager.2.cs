@@ -18,8 +18,25 @@ public TypeBattle TypeMapCurrent => _typeMapCurrent;
 
 public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 
-public void Logout() { }
-public void LoginOverride() { }
+/// <summary>
+/// Closes the game socket and goes back to "MainMenu" (the menu's and the account popup's logout).
+/// </summary>
+public void Logout()
+{
+    NetworkManager.Connection.CloseConnect();
+    UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
+}
+
+/// <summary>
+/// The account has logged in elsewhere: the socket closes at once, and the notice shows before the
+/// player is taken back to "MainMenu".
+/// </summary>
+public void LoginOverride()
+{
+    NetworkManager.Connection.CloseConnect();
+    CanvasNotice.Instance.ShowTextNotice(StringConfig.LoginOverride);
+    DOVirtual.DelayedCall(2f, Logout);
+}
 
 #region Join map
 private LoginInfoPB _dataLoginTemp;
@@ -40,6 +57,8 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     timeItemUsedsTemp = pb.timeItemUseds;
     _vipData = pb.vipData;
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
+    foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
+    uiManager.SetLastDetuUsed(pb.deTuActiveId);
 }
 
 public void Initialize()
@@ -48,6 +67,7 @@ public void Initialize()
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _petManager = new PetManager(this, _petHolder);
+    _ueThoManager = new UeThoManager();
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }
@@ -97,6 +117,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     uiManager.EnsureJoinMapUiPanels();
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
+    CallSub_UpdateMyPos();
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
 }
@@ -148,7 +169,12 @@ public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> cal
 /// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
 /// comes from state held here, not from the caller.
 /// </summary>
-public void CallSub_UpdateMyPos() { }
+public void CallSub_UpdateMyPos()
+{
+    if (_myPlayer == null) return;
+    Vector3 pos = _myPlayer.transform.position;
+    _subUpdateMyPos?.Invoke(new Vector2Int(Mathf.RoundToInt(pos.x), Mathf.RoundToInt(pos.z)));
+}
 
 #endregion Delegate Update
 
@@ -187,7 +213,13 @@ public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb)
 
 #region PlayerProperties
 // Updates the properties of the player with new values.
-public void SetUpdateMyProperties(PropsInfoPB pb) { }
+public void SetUpdateMyProperties(PropsInfoPB pb)
+{
+    MyPlayer myPlayer = _playerManager.GetMyPlayer();
+    if (myPlayer == null || pb == null) return;
+    foreach (var pair in pb.Props) myPlayer.PropertiesMore.InitMyStats((PlayerStats)pair.Key, pair.Value);
+    CallUpdateMyProperties();
+}
 public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
 public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
 /// <summary>
