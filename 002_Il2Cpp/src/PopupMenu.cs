@@ -34,6 +34,7 @@ public class PopupMenu : PopupBase
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
+		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 	}
 
 	public override void Show()
