@@ -48,6 +48,7 @@ public class DiemDanh : PopupBase, IEnhancedScrollerDelegate
         // The file is read again from Resources on every Show.
         LoadDataJson();
         scroller.ReloadData();
+        Network.SendMsgUtils.PlayerGetInfoDiemDanh();
     }
 
     public void LoadDataJson()

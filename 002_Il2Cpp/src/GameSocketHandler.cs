@@ -38,6 +38,7 @@ public partial class GameSocketHandler : BaseClassLog
 	public void InfoMainPlayer(object data)
 	{
 		SceneLoader.Instance.SetNameServerCurrent(StartMenuManager.Instance._serverInfo.serverName);
+		SceneLoader.Instance.UserNameCurrent = StartMenuManager.Instance.dataUserName;
 		SceneLoader.Instance.LoadSceneGameplay((LoginInfoPB)data);
 	}
 

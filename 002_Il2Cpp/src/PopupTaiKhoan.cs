@@ -41,10 +41,17 @@ public class PopupTaiKhoan : PopupBase
 		btnDoiMK.onClick.AddListener(uiManager.ShowPopupDoiMk);
 		btnDoiMKLv2.onClick.AddListener(uiManager.ShowPopupDoiMkLv2);
 		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
+		btnSetPassLv2.onClick.AddListener(uiManager.ShowPopupSetPassLv2);
 	}
+	/// <summary>
+	/// Shows the account's name, the server's name and the character's shown id.
+	/// </summary>
 	public override void Show()
 	{
 		base.Show();
+		TaiKhoan.text = SceneLoader.Instance.UserNameCurrent;
+		MayChu.text = SceneLoader.Instance.NameServerCurrent;
+		fakeId.text = GameManager.Instance.GetMyFakeId().ToString();
 	}
 	public void SetAvatar(PlayerProperties playerProperties)
 	{

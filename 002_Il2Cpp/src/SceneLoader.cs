@@ -38,6 +38,16 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
         _nameServerCurrent = newName;
     }
 
+    /// <summary>
+    /// The name of the server joined, for the account popup.
+    /// </summary>
+    public string NameServerCurrent => _nameServerCurrent;
+
+    /// <summary>
+    /// The logged-in account's name (the login panel's), for the account popup.
+    /// </summary>
+    public string UserNameCurrent { get; set; }
+
     private void OnSceneGameplayLoaded(Scene scene, LoadSceneMode mode)
     {
         string sceneName = scene.name;

@@ -3,8 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Popup for giving the current account a new password. An empty confirmation field means a random
-/// 15-character one.
+/// Popup for giving the account its second-level password: the typed one is sent (its MD5) once the
+/// choice panel's yes is pressed.
 /// </summary>
 public class SetPassLv2 : PopupBase
 {
@@ -31,13 +31,15 @@ public class SetPassLv2 : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        btnClose.onClick.AddListener(Close);
+        btnDoiMk.onClick.AddListener(Onclick_ChangeMk);
     }
 
     public override void Show()
     {
+        base.Show();
         inputField_MK.text = "";
         inputField_AcecpNewMk.text = "";
-        isDone = false;      
     }
 
     public void Onclick_ChangeMk()
@@ -45,48 +47,13 @@ public class SetPassLv2 : PopupBase
         // The choice panel appears after 2 s whether or not the request is later sent.
         ShowPopupLuaChon();
         var Mk = inputField_MK.text;      
-        string mk2 = "";
-        if (inputField_AcecpNewMk.text != "")
-        {
-            mk2 = inputField_AcecpNewMk.text;              
-        }
-        else
-        {
-            mk2 = RandomNamePass(15);
-        }
-        // Listeners are cleared first so repeated clicks do not stack handlers. Both passwords are
+        // Listeners are cleared first so repeated clicks do not stack handlers. The password is
         // captured at this click, not when yes is pressed.
         btnDongY.onClick.RemoveAllListeners();
             btnDongY.onClick.AddListener(() =>
         {
-            LoadIn();
-            ChangeAccountPassword(Mk, mk2, (changePassRes) =>
-            {
-                LoadOff();
-                // A null result means the change succeeded.
-                if (changePassRes == null)
-                {
-                    LoadIn();
-                    GetAccountInfo((accountInfoResult) =>
-                    {
-                        LoadOff();
-                        if (Utilities.IsValueAcceptedInResult(accountInfoResult))
-                        {
-                            // The new password is stored for the selected account only after the
-                            // account info comes back accepted.
-                            Server.Ins.randAccount[Server.Ins.selectAcc] = new Server.UserRegister(accountInfoResult.AccountInfo.Username, mk2);
-                            Server.Ins.auto = false;
-                            Close();
-                            uiManager.ShowRegisterAccount();
-                        }
-                    });
-                }
-                else
-                {
-                    LoadOff();
-                    ShowSimplePopup("ERROR", ">" + changePassRes.ErrorMessage);
-                }
-            });
+            Network.SendMsgUtils.SetPassLv2(StartMenuManager.GetMd5Hash(Mk));
+            Close();
         });
         btnTuChoi.onClick.RemoveAllListeners();
         btnTuChoi.onClick.AddListener(() =>

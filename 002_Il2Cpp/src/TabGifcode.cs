@@ -47,6 +47,7 @@ public class TabGifcode : PopupBase, IEnhancedScrollerDelegate
         this.OpenAnimation();
         // The delegate is assigned on every Show. SetUpData's reload relies on it.
         _scroller.Delegate = this;
+        Network.SendMsgUtils.GetInfoGiftCode();
     }
 
     public void SetUpData(DataResponsePB.ListPBLongString pb)

@@ -18,4 +18,12 @@ public partial class UiManager
 		}
 		popupReward.Show(listGiftItemPB);
 	}
+
+	/// <summary>
+	/// The level-2 password popup that sets one (the account popup's btnSetPassLv2).
+	/// </summary>
+	public void ShowPopupSetPassLv2()
+	{
+		ShowPopup(ref setPassLv2, "Popup/SetPassLv2");
+	}
 }

@@ -170,6 +170,23 @@ public static class AccountService
     }
 
     /// <summary>
+    /// The game's password change: the old password's MD5 must be the account's record; the new
+    /// one replaces it for the next login. False if the old one does not match.
+    /// </summary>
+    public static bool ChangePassword(string user, string oldPassword, string newPassword)
+    {
+        lock (accounts)
+        {
+            if (user == null || !accounts.TryGetValue(user, out Account account) || account.password != oldPassword || string.IsNullOrEmpty(newPassword))
+            {
+                return false;
+            }
+            account.password = newPassword;
+            return true;
+        }
+    }
+
+    /// <summary>
     /// One server: the game socket service of this stand-in, at the address and port of the settings.
     /// </summary>
     private static ListServer Servers()

@@ -40,6 +40,7 @@ namespace Il2Cpp
             // The list is reloaded and re-sorted on each Show, so progress order reflects current
             // values.
             this.LoadDataJson();
+            Network.SendMsgUtils.ThanhTuuData();
         }
 
         public void LoadDataJson()
