@@ -15,8 +15,20 @@ public partial class NetworkTests
 		StartMenuManager menu = JoinGame(NewAccountToken(user));
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, name);
+		AnswerCaptcha();
 		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && ScreenTexts().Contains(name));
 		return GameManager.Instance;
+	}
+
+	/// <summary>
+	/// The captcha the server asks for before the first map join after a login, typed right.
+	/// </summary>
+	static void AnswerCaptcha()
+	{
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && UiManager.Instance != null && UiManager.Instance.GetCaptChaManager()._captchaSimpleCode.gameObject.activeInHierarchy && !string.IsNullOrEmpty(UiManager.Instance.GetCaptChaManager()._captchaSimpleCode.codeText.text));
+		CaptchaSimpleCode captcha = UiManager.Instance.GetCaptChaManager()._captchaSimpleCode;
+		captcha.inputField.text = captcha.codeText.text;
+		captcha.btnConfirm.onClick.Invoke();
 	}
 
 	[Fact]
@@ -38,6 +50,7 @@ public partial class NetworkTests
 		StartMenuManager menu = JoinGame(token);
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, "Hero1");
+		AnswerCaptcha();
 		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Hero1") && ScreenTexts().Contains("Lv.1"));
 	}
 

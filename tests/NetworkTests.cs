@@ -151,7 +151,7 @@ public partial class NetworkTests
 		Assert.Equal(CMDClient.LOGIN_SUCCESS, login.id);
 		Assert.Equal("Again1", ((LoginInfoPB)login.response).dataMain.Name);
 		Assert.Equal(2, ((LoginInfoPB)login.response).dataMain.Type);
-		Assert.Equal(CMDClient.INFOR_ROOM, NextResponse(second).id);
+		Assert.Equal(CMDClient.CHECK_CAPTCHA, NextResponse(second).id);
 		second.CloseConnect();
 	}
 

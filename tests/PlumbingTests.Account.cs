@@ -4,6 +4,7 @@ using System.Text;
 using DataResponsePB;
 using Newtonsoft.Json;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -107,5 +108,29 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Đặt mật khẩu cấp 2 thành công"));
 		Network.SendMsgUtils.ChangePassLv2(StartMenuManager.GetMd5Hash("other"), StartMenuManager.GetMd5Hash("lv2new"));
 		StepUntil(() => NoticeShows("Mật khẩu cấp 2 cũ không đúng"));
+	}
+
+	[Fact]
+	public void CaptchaHoldsTheFirstMapJoinUntilTheRightCode()
+	{
+		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
+		StartMenuManager menu = JoinGame(NewAccountToken("plumb_captcha"));
+		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
+		CreateCharacter(menu, "Captcha1");
+		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && UiManager.Instance != null && UiManager.Instance.GetCaptChaManager()._captchaSimpleCode.gameObject.activeInHierarchy);
+		CaptchaSimpleCode captcha = UiManager.Instance.GetCaptChaManager()._captchaSimpleCode;
+		Assert.Matches("^[0-9]{4}$", captcha.codeText.text);
+		captcha.inputField.text = "12345";
+		captcha.btnConfirm.onClick.Invoke();
+		Assert.Equal("Incorrect Answer", captcha.txtError.text);
+		for (int i = 0; i < 10; i++)
+		{
+			PlayerLoopRunner.Step(1f / 30f);
+		}
+		Assert.DoesNotContain("Captcha1", ScreenTexts());
+
+		AnswerCaptcha();
+		StepUntil(() => ScreenTexts().Contains("Captcha1") && ScreenTexts().Contains("Lv.1"));
+		Assert.False(UiManager.Instance.GetCaptChaManager().gameObject.activeSelf);
 	}
 }

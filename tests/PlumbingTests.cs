@@ -51,6 +51,7 @@ public partial class NetworkTests
 		Assert.False(NetworkManager.Connection.IsConnected());
 
 		JoinGame(NewAccountToken("plumb_logout"));
+		AnswerCaptcha();
 		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Logout1") && ScreenTexts().Contains("Lv.1"));
 		// The kept objects and the scene's own: one of each manager.
 		System.Collections.Generic.List<GameObject> roots = new System.Collections.Generic.List<GameObject>(SceneManager.GetActiveScene().GetRootGameObjects());

@@ -1,4 +1,5 @@
 using DataResponsePB;
+using UnityEngine.SceneManagement;
 
 public partial class GameSocketHandler
 {
@@ -24,5 +25,33 @@ public partial class GameSocketHandler
 	public void ThanhTuuData(object data)
 	{
 		UiManager.Instance.CallDataThanhTuuData((ThanhTuuPB)data);
+	}
+
+	private PBIntString _captchaTemp;
+
+	/// <summary>
+	/// The server asks for a captcha (kind, data) before it sends the map join. It can come before
+	/// "Gameplay" has loaded; it then waits for the scene.
+	/// </summary>
+	public void JoinMapNeedCaptcha(object data)
+	{
+		PBIntString pb = (PBIntString)data;
+		if (UiManager.Instance == null)
+		{
+			_captchaTemp = pb;
+			SceneManager.sceneLoaded += ShowCaptchaTemp;
+			return;
+		}
+		UiManager.Instance.GetCaptChaManager().ShowRandomCaptcha(pb.Key, pb.Value);
+	}
+
+	private void ShowCaptchaTemp(Scene scene, LoadSceneMode mode)
+	{
+		if (UiManager.Instance == null)
+		{
+			return;
+		}
+		SceneManager.sceneLoaded -= ShowCaptchaTemp;
+		JoinMapNeedCaptcha(_captchaTemp);
 	}
 }

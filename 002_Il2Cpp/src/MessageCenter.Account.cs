@@ -11,6 +11,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.LIST_GIFT_CODE, handler.UpdateListGiftCode);
 		AddHandler(CMDClient.INFO_DIEM_DANH, handler.UpdateInfoDiemDanh);
 		AddHandler(CMDClient.THANH_TUU, handler.ThanhTuuData);
+		AddHandler(CMDClient.CHECK_CAPTCHA, handler.JoinMapNeedCaptcha);
 	}
 
 	static partial void ParseAccount(int id, ref Type type)
@@ -25,6 +26,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.THANH_TUU:
 			type = typeof(ThanhTuuPB);
+			break;
+		case CMDClient.CHECK_CAPTCHA:
+			type = typeof(PBIntString);
 			break;
 		}
 	}

@@ -26,4 +26,23 @@ public partial class UiManager
 	{
 		ShowPopup(ref setPassLv2, "Popup/SetPassLv2");
 	}
+
+	/// <summary>
+	/// The captcha under this UiManager (the scene's own, else made from its prefab on first use).
+	/// </summary>
+	public CaptchaManager GetCaptChaManager()
+	{
+		CaptchaManager captchaManager = transform.GetComponentInChildren<CaptchaManager>(true);
+		if (captchaManager != null)
+		{
+			return captchaManager;
+		}
+		GameObject gameObject = (GameObject)Instantiate(Resources.Load("Popup/CaptchaManager"));
+		gameObject.transform.SetParent(transform);
+		gameObject.transform.localScale = Vector3.one;
+		gameObject.transform.localPosition = Vector3.zero;
+		gameObject.name = "CaptchaManager";
+		captchaManager = gameObject.GetComponent<CaptchaManager>();
+		return captchaManager;
+	}
 }

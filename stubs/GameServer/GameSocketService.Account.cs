@@ -199,10 +199,59 @@ public static partial class GameSocketService
 			Notice(session, answer);
 			break;
 		}
+		case SendMsgUtils.SEND_CAPTCHA_SUCCESS:
+		{
+			string code = Read<PBString>(body).Value;
+			Console.WriteLine("[game] " + user + " -> SEND_CAPTCHA_SUCCESS " + code);
+			InfoMapToPlayerJoinPB join = null;
+			lock (captchas)
+			{
+				if (captchas.TryGetValue(session, out (string code, InfoMapToPlayerJoinPB join) asked) && asked.code == code)
+				{
+					captchas.Remove(session);
+					captchaPassed.Add(session);
+					join = asked.join;
+				}
+			}
+			if (join == null)
+			{
+				Notice(session, "Mã xác nhận không đúng");
+				break;
+			}
+			Send(session.stream, user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
+			break;
+		}
 		default:
 			return;
 		}
 		served = true;
+	}
+
+	/// <summary>
+	/// The captcha asked of a connection (its code and the map join it holds), and the connections
+	/// that have answered theirs.
+	/// </summary>
+	private static readonly Dictionary<Session, (string code, InfoMapToPlayerJoinPB join)> captchas = new Dictionary<Session, (string code, InfoMapToPlayerJoinPB join)>();
+
+	private static readonly HashSet<Session> captchaPassed = new HashSet<Session>();
+
+	/// <summary>
+	/// The first map join after a login waits for a captcha (CHECK_CAPTCHA: key 1, the simple code;
+	/// value, the code to type); SEND_CAPTCHA_SUCCESS with the code releases it.
+	/// </summary>
+	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held)
+	{
+		string code = Random.Shared.Next(1000, 10000).ToString();
+		lock (captchas)
+		{
+			if (captchaPassed.Contains(session))
+			{
+				return;
+			}
+			captchas[session] = (code, join);
+		}
+		held = true;
+		Send(session.stream, session.user, CMDClient.CHECK_CAPTCHA, "CHECK_CAPTCHA " + code, new PBIntString { Key = 1, Value = code });
 	}
 
 	/// <summary>

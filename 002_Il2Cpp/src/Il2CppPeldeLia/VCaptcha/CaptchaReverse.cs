@@ -10,13 +10,13 @@ namespace Il2CppPeldeLia.VCaptcha;
 
 public partial class CaptchaReverse : MonoBehaviour
 {
-    public unsafe Il2Cpp.CaptchaManager _captchaManager
+    public unsafe global::CaptchaManager _captchaManager
     {
         get
         {
             nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CaptchaReverse.NativeFieldInfoPtr__captchaManager));
             nint num = *ptr;
-            return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2Cpp.CaptchaManager>(num);
+            return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::CaptchaManager>(num);
         }
         set
         {
@@ -67,11 +67,11 @@ public partial class CaptchaReverse : MonoBehaviour
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 159583L, XrefRangeEnd = 159593L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Init(Il2Cpp.CaptchaManager parent, string data)
+    public unsafe void Init(global::CaptchaManager parent, string data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        Il2Cpp.CaptchaManager i1 = parent;
+        global::CaptchaManager i1 = parent;
         string i2 = data;
         IntPtr* ptr = stackalloc IntPtr[2]
         {
