@@ -133,4 +133,27 @@ public partial class NetworkTests
 		StepUntil(() => ScreenTexts().Contains("Captcha1") && ScreenTexts().Contains("Lv.1"));
 		Assert.False(UiManager.Instance.GetCaptChaManager().gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void SettingsSurviveClosingAndARestart()
+	{
+		EnterWorld("plumb_settings", "Settings1");
+		UiManager.Instance.ShowPopupMenu();
+		Press(Object.FindObjectOfType<PopupMenu>(), "btnCaiDat");
+		UiCaiDat settings = Object.FindObjectOfType<UiCaiDat>();
+		Wired<Toggle>(settings, "_hienThiPet").isOn = true;
+		Wired<Toggle>(settings, "_hienThiBieuTuongGiaToc").isOn = true;
+		Assert.False(Wired<Toggle>(settings, "_hienThiPet").isOn);
+		Press(settings, "closeBtn");
+		Assert.False(settings.gameObject.activeSelf);
+		UiManager.Instance.ShowUiCaiDat();
+		Assert.True(settings.gameObject.activeSelf);
+		Assert.True(Wired<Toggle>(settings, "_hienThiBieuTuongGiaToc").isOn);
+
+		// A restart reads the saved choices.
+		SettingManager restarted = ScriptableObject.CreateInstance<SettingManager>();
+		restarted.LoadSeting();
+		Assert.True(restarted.ShowBieuTuongGiaToc);
+		Assert.False(restarted.ShowPet);
+	}
 }

@@ -26,6 +26,7 @@ public class PopupMenu : PopupBase
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
+		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 	}
 

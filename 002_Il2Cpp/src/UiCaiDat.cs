@@ -5,8 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Settings popup. Every change is written to TimerManager.Instance.GameData and saved with
-/// SaveGameData right away.
+/// Settings popup. Every change is written to the player's SettingManager (GameManager.GetSetting)
+/// and saved with SaveSetting right away.
 /// </summary>
 public class UiCaiDat : PopupBase
 {
@@ -62,42 +62,33 @@ public class UiCaiDat : PopupBase
     public override void Init(UiManager _uiManager)
     {
         uiManager = _uiManager;
-        UI = uiManager.parentObject.GetComponent<UI>();
-
-        // Deduplicated and sorted by width. A dropdown option index is the same as an index into
-        // qr, and GameData.ScreenRatio stores that index. For example, 1920x1080 and 1280x720
-        // become "1280 x 720" and "1920 x 1080", and ScreenRatio 1 means 1920x1080.
-        var qr = QualitySettings.GetResolutions().Distinct().OrderBy(r => r.width).ToArray();
-        var screenRatio = qr.Select(r => $"{r.width} x {r.height}").ToList();
-        _screenRatio.ClearOptions();
-        _screenRatio.AddOptions(screenRatio);
 
         // Must run before RefreshDoHoaButtons below, so images found by path are in place when
         // their alpha is set.
         EnsureDoHoaButtons();
 
         // ===== 3 nút đồ hoạ =====
-        EventManager.OnDoHoaChanged += this.OnChangeDoHoa;
-
-        // The buttons only call SetQuickMode. The highlight is redrawn in OnChangeDoHoa when
-        // OnDoHoaChanged is raised.
+        // Each button keeps its mode in the settings and redraws the highlight.
         if (_btnRatThap != null) _btnRatThap.onClick.AddListener(() =>
         {
-            GraphicsManager.Instance.SetQuickMode(Enum_DoHoaMode.RatThap);
+            OnChangeDoHoa(Setting.DoHoaMode = Enum_DoHoaMode.RatThap);
+            Setting.SaveSetting();
         });
 
         if (_btnThap != null) _btnThap.onClick.AddListener(() =>
         {
-            GraphicsManager.Instance.SetQuickMode(Enum_DoHoaMode.Thap);
+            OnChangeDoHoa(Setting.DoHoaMode = Enum_DoHoaMode.Thap);
+            Setting.SaveSetting();
         });
 
         if (_btnTieuChuan != null) _btnTieuChuan.onClick.AddListener(() =>
         {
-            GraphicsManager.Instance.SetQuickMode(Enum_DoHoaMode.TieuChuan);
+            OnChangeDoHoa(Setting.DoHoaMode = Enum_DoHoaMode.TieuChuan);
+            Setting.SaveSetting();
         });
 
         // Refresh ngay theo mode hiện tại
-        RefreshDoHoaButtons(GraphicsManager.Instance.CurrentMode);
+        RefreshDoHoaButtons(Setting.DoHoaMode);
 
         _hienThiPet.onValueChanged.RemoveAllListeners();
         _hienThiPet.onValueChanged.AddListener(this.OnChangeHienThiPet);
@@ -109,84 +100,43 @@ public class UiCaiDat : PopupBase
         this.sliderdSound.onValueChanged.AddListener(this.On_ChangeValueSound);
         // The listeners are attached before the saved values are assigned. If a value differs from
         // the slider's current one, the handler runs, saves it and updates the volume.
-        this.sliderMusic.value = TimerManager.Instance.GameData.MusicVolume;
-        this.sliderdSound.value = TimerManager.Instance.GameData.SoundVolume;
+        this.sliderMusic.value = Setting.MusicVolume;
+        this.sliderdSound.value = Setting.GlobalSoundVolume;
 
         // isOn is set while the listener added above is still attached. A change here runs
         // OnChangeHienThiPet, which saves and, when true, turns _hienThiBieuTuongGiaToc off before
         // its saved value is loaded next.
-        _hienThiPet.isOn = TimerManager.Instance.GameData.HienThiPet;
+        _hienThiPet.isOn = Setting.ShowPet;
         _hienThiPet.onValueChanged.RemoveAllListeners();
         _hienThiPet.onValueChanged.AddListener((bool arg0) => { OnChangeHienThiPet(arg0); });
 
-        _hienThiBieuTuongGiaToc.isOn = TimerManager.Instance.GameData.HienThiBieuTuongGiaToc;
+        _hienThiBieuTuongGiaToc.isOn = Setting.ShowBieuTuongGiaToc;
         _hienThiBieuTuongGiaToc.onValueChanged.RemoveAllListeners();
         _hienThiBieuTuongGiaToc.onValueChanged.AddListener((bool arg0) =>
         {
             OnChangeHienThiBieuTuongGiaToc(arg0);
         });
 
-        _hienThiBangTen.isOn = TimerManager.Instance.GameData.HienThiBangTen;
+        _hienThiBangTen.isOn = Setting.ShowBangTen;
         _hienThiBangTen.onValueChanged.RemoveAllListeners();
         _hienThiBangTen.onValueChanged.AddListener((bool arg0) => { OnChangeHienThiBangten(arg0); });
 
-        _hienThiAura.isOn = TimerManager.Instance.GameData.HienThiAura;
+        _hienThiAura.isOn = Setting.ShowAura;
         _hienThiAura.onValueChanged.RemoveAllListeners();
         _hienThiAura.onValueChanged.AddListener((bool arg0) => { OnChangeHienThiAura(arg0); });
 
-        _hienThiDiChuyenAnalog.isOn = TimerManager.Instance.GameData.HienThiDiChuyenAnalog;
+        _hienThiDiChuyenAnalog.isOn = Setting.ShowDiChuyenAnalog;
         _hienThiDiChuyenAnalog.onValueChanged.RemoveAllListeners();
         _hienThiDiChuyenAnalog.onValueChanged.AddListener((bool arg0) =>
         {
             OnChangeHienThiDiChuyenAnalog(arg0);
         });
 
-        EventManager.OnHienThiPetThanhDong += (b) => this.OnChangeHienThiPet(b);
-        EventManager.OnHienThiBieuTuongGiaToc += (b) => this.OnChangeHienThiBieuTuongGiaToc(b);
-        EventManager.OnHienThiBangTen += (b) => this.OnChangeHienThiBangten(b);
-        EventManager.OnHienThiDiChuyenAnalog += (b) => this.OnChangeHienThiDiChuyenAnalog(b);
-        EventManager.OnHienThiAura += (b) => this.OnChangeHienThiAura(b);
         this.closeBtn.onClick.RemoveAllListeners();
         this.closeBtn.onClick.AddListener(() =>
         {
             this.Close();
         });
-
-        // Stores the position of item in qr as ScreenRatio and applies it with the saved
-        // FullScreen flag. Resolution is a struct, so IndexOf matches by value.
-        void applyResolution(Resolution item)
-        {
-            TimerManager.Instance.GameData.ScreenRatio = qr.ToList().IndexOf(item);
-            GraphicsManager.Instance.SetDoiDoPhanGiai(item.width, item.height, TimerManager.Instance.GameData.FullScreen);
-        }
-
-        // Runs at the end of the frame. The loop body breaks on its first pass, so it only does
-        // anything when qr is not empty.
-        Timing.RunCoroutine(CoroutineExtension.WaitEndFrame(() =>
-        {
-            foreach (var item in qr)
-            {
-                // -1 means no resolution has been saved yet.
-                if (TimerManager.Instance.GameData.ScreenRatio == -1)
-                {
-                    if (item.width == Screen.width && item.height == Screen.height)
-                    {
-                        applyResolution(item);
-                    }
-                    SetScreenRatio(Screen.currentResolution.height);
-                    break;
-                }
-                else
-                {
-                    // The saved index is used directly as both the dropdown value and the index
-                    // into qr.
-                    SetScreenRatio(TimerManager.Instance.GameData.ScreenRatio);
-                    applyResolution(qr[TimerManager.Instance.GameData.ScreenRatio]);
-                    break;
-                }
-            }
-
-        }));
     }
 
     void EnsureDoHoaButtons()
@@ -288,9 +238,8 @@ public class UiCaiDat : PopupBase
         {
             _hienThiBieuTuongGiaToc.isOn = false;
         }
-        TimerManager.Instance.GameData.HienThiPet = arg0;
-        TimerManager.Instance.SaveGameData();
-        EventManager.TriggerOnHienThiPet(arg0);
+        Setting.ShowPet = arg0;
+        Setting.SaveSetting();
     }
 
     void OnChangeHienThiBieuTuongGiaToc(bool arg0)
@@ -299,105 +248,57 @@ public class UiCaiDat : PopupBase
         {
             _hienThiPet.isOn = false;
         }
-        TimerManager.Instance.GameData.HienThiBieuTuongGiaToc = arg0;
-        TimerManager.Instance.SaveGameData();
-        EventManager.TriggerOnHienThiBieuTuongGiaToc(arg0);
+        Setting.ShowBieuTuongGiaToc = arg0;
+        Setting.SaveSetting();
     }
 
     void OnChangeHienThiBangten(bool arg0)
     {
-        TimerManager.Instance.GameData.HienThiBangTen = arg0;
-        TimerManager.Instance.SaveGameData();
-        EventManager.TriggerOnHienThiBangTen(arg0);
+        Setting.ShowBangTen = arg0;
+        Setting.SaveSetting();
     }
 
     void OnChangeHienThiAura(bool arg0)
     {
-        TimerManager.Instance.GameData.HienThiAura = arg0;
-        TimerManager.Instance.SaveGameData();
-        EventManager.TriggerOnHienThiAura(arg0);
+        Setting.ShowAura = arg0;
+        Setting.SaveSetting();
     }
 
     void OnChangeHienThiDiChuyenAnalog(bool arg0)
     {
-        TimerManager.Instance.GameData.HienThiDiChuyenAnalog = arg0;
-        TimerManager.Instance.SaveGameData();
-        EventManager.TriggerOnHienThiDiChuyenAnalog(arg0);
+        Setting.ShowDiChuyenAnalog = arg0;
+        Setting.SaveSetting();
     }
 
     public override void Show()
     {
         base.Show();
 
-        // Clear dropdown cũ để tránh cộng dồn option.
-        _screenRatio.ClearOptions();
-        // Built with the same Distinct and OrderBy as in Init, so indices saved there point at the
-        // same resolutions.
-        var qr = QualitySettings.GetResolutions().Distinct().OrderBy(r => r.width).ToArray();
-        var screenRatio = qr.Select(r => $"{r.width} x {r.height}").ToList();
-        _screenRatio.AddOptions(screenRatio);
-
-        // The value is set before the listener is replaced. Only a listener left from an earlier
-        // Show can react to it.
-        SetScreenRatio(TimerManager.Instance.GameData.ScreenRatio);
-        _screenRatio.onValueChanged.RemoveAllListeners();
-        _screenRatio.onValueChanged.AddListener((int arg0) =>
-        {
-            TimerManager.Instance.GameData.ScreenRatio = arg0;
-            TimerManager.Instance.SaveGameData();
-            // arg0 is an option index. It equals the index in qr because both come from this
-            // array.
-            Resolution item = qr[arg0];
-            GraphicsManager.Instance.ApllyResolution(item.width, item.height);
-        });
-
         void onToggleFullscreen(bool set)
         {
-            TimerManager.Instance.GameData.FullScreen = set;
-            TimerManager.Instance.SaveGameData();
-
-            // QualitySettings và GameData luôn đồng bộ khi người dùng bấm toggle.
-            Resolution item = qr[_screenRatio.value];
-            GraphicsManager.Instance.ApllyResolution(item.width, item.height);
+            Setting.SetFullScreen = set;
+            Setting.SaveSetting();
         }
         // Set before AddListener, so loading the saved value does not run the new handler.
-        _toggleFullscreen.isOn = TimerManager.Instance.GameData.FullScreen;
+        _toggleFullscreen.isOn = Setting.SetFullScreen;
         _toggleFullscreen.onValueChanged.AddListener(onToggleFullscreen);
     }
 
     void On_ChangeValueSound(float value)
     {
         // The slider value is truncated to int: 7.6 is stored as 7 and 0.9 as 0.
-        TimerManager.Instance.GameData.SoundVolume = (int)value;
-        TimerManager.Instance.SaveGameData();
-        SoundManager.Instance.notThatNe();
+        Setting.GlobalSoundVolume = (int)value;
+        Setting.SaveSetting();
     }
 
     void On_ChangeValueMusic(float value)
     {
-        TimerManager.Instance.GameData.MusicVolume = (int)value;
-        TimerManager.Instance.SaveGameData();
-        SoundManager.Instance.UpdateVolumes();
+        Setting.MusicVolume = (int)value;
+        Setting.SaveSetting();
     }
 
-    void OnChangeBatFullMa(bool @set)
-    {
-        TimerManager.Instance.GameData.BatFullMa = set;
-        TimerManager.Instance.SaveGameData();
-    }
-
-    private void SetChatLuongCaoNhat()
-    {
-        GraphicsManager.Instance.SetChatLuong(Enum_ChatLuongDoHoa.CaoNhat);
-    }
-
-    private void SetChatLuongThap()
-    {
-        GraphicsManager.Instance.SetChatLuong(Enum_ChatLuongDoHoa.Thap);
-    }
-
-    private void SetChatLuongCao()
-    {
-        GraphicsManager.Instance.SetChatLuong(Enum_ChatLuongDoHoa.Cao);
-    }
+    /// <summary>
+    /// The player's settings, kept by GameManager.
+    /// </summary>
+    private SettingManager Setting => GameManager.Instance.GetSetting();
 }

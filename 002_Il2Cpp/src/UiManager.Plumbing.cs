@@ -45,4 +45,12 @@ public partial class UiManager
 		captchaManager = gameObject.GetComponent<CaptchaManager>();
 		return captchaManager;
 	}
+
+	/// <summary>
+	/// The settings popup (the menu's btnCaiDat).
+	/// </summary>
+	public void ShowUiCaiDat()
+	{
+		ShowPopup(ref uiCaiDat, "Popup/UiCaiDat");
+	}
 }
