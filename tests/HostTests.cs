@@ -13,6 +13,9 @@ public class HostTests
 	{
 		if (GameManager.Instance == null)
 			new GameObject("GameManager").AddComponent<GameManager>();
+		// The tabs ask the server for their data as they show: no server here (an earlier test's
+		// connection closes), so the shipped data alone shows.
+		NetworkManager.Connection.CloseConnect();
 		var ui = new GameObject("uiManager").AddComponent<UiManager>();
 		PlayerLoopRunner.Step(0.02f);
 		ui.Init();

@@ -42,7 +42,7 @@ public partial class NetworkTests
 	}
 
 	[Fact]
-	public void GiftCodeGivenByTheServerRewardsOnceAndCheckInOncePerDay()
+	public void WelfareGiftCodeOnceCheckInOncePerDayAndAchievements()
 	{
 		EnterWorld("plumb_gift", "Gift1");
 		Resources.Load<GameObject>("Prefabs/UI/Item_Icon").AddComponent<ItemSlotUI>();
@@ -74,6 +74,14 @@ public partial class NetworkTests
 		StepUntil(() => checkIn.Value2 && Object.FindObjectOfType<PopupReward>().itemSlotUIs[0].IdItem == 1);
 		new GameObject("day").AddComponent<ItemDiemDanh>().OnClick_Get();
 		StepUntil(() => NoticeShows("Hôm nay bạn đã điểm danh rồi"));
+
+		// Achievements: the level (1) and the days checked in (3).
+		ThanhTuuPB progress = null;
+		UiManager.Instance.AddHandleThanhTuuData(pb => progress = pb);
+		Network.SendMsgUtils.ThanhTuuData();
+		StepUntil(() => progress != null);
+		Assert.Equal(1, progress.Maps[1]);
+		Assert.Equal(1, progress.Maps[3]);
 	}
 
 	[Fact]

@@ -262,6 +262,8 @@ public class ScreensTests
 	{
 		if (GameManager.Instance == null)
 			new GameObject("GameManager").AddComponent<GameManager>();
+		// The tabs ask the server for their data as they show; with no connection nothing is sent.
+		GameObject network = NetworkManager.Instance == null ? new GameObject("NetworkManager", typeof(NetworkManager)) : null;
 		UiManager ui = NewUiManager();
 		ui.Init();
 
@@ -287,6 +289,8 @@ public class ScreensTests
 		phucLoi.Dispose();
 		Object.Destroy(diemDanh.cellViewPrefab);
 		Object.Destroy(ui.gameObject);
+		if (network != null)
+			Object.Destroy(network);
 		PlayerLoopRunner.Step(0.02f);
 	}
 

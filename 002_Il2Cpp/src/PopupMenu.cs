@@ -25,7 +25,7 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
-		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
+		btnDangXuat.onClick.AddListener(() => GameManager.Instance.Logout());
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 	}

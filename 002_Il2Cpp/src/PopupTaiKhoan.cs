@@ -40,7 +40,7 @@ public class PopupTaiKhoan : PopupBase
 		btnClose2.onClick.AddListener(Close);
 		btnDoiMK.onClick.AddListener(uiManager.ShowPopupDoiMk);
 		btnDoiMKLv2.onClick.AddListener(uiManager.ShowPopupDoiMkLv2);
-		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
+		btnDangXuat.onClick.AddListener(() => GameManager.Instance.Logout());
 		btnSetPassLv2.onClick.AddListener(uiManager.ShowPopupSetPassLv2);
 	}
 	/// <summary>
