@@ -64,6 +64,9 @@ public partial class NetworkTests
 		Press(tab, "btnSend");
 		StepUntil(() => NoticeShows("Mã quà tặng đã được sử dụng"));
 
+		// Only this test's listeners: the welfare tabs of an earlier test's scene are gone.
+		UiDefaultLoad._UpdateInfodiemdanh = null;
+		UiDefaultLoad._UpdateThanhTuuData = null;
 		PBIntBool checkIn = null;
 		UiManager.Instance.AddHandleInfodiemdanh(info => checkIn = info);
 		Network.SendMsgUtils.PlayerGetInfoDiemDanh();

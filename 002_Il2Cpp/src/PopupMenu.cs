@@ -28,6 +28,12 @@ public class PopupMenu : PopupBase
 		btnDangXuat.onClick.AddListener(() => GameManager.Instance.Logout());
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
+		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
+		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
+		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
+		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
+		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 	}
 
 	public override void Show()
