@@ -28,6 +28,7 @@ public class PopupMenu : PopupBase
 		btnDangXuat.onClick.AddListener(() => GameManager.Instance.Logout());
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
+		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
