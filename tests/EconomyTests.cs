@@ -75,7 +75,13 @@ public partial class NetworkTests
 		Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, NextResponse(connection).id);
 		connection.SendMsg(0, Network.SendMsgUtils.CREATE_CHARACTER, Body(new PBIntString { Key = 1, Value = name }));
 		NetResponse login = NextResponse(connection);
-		Assert.Equal(CMDClient.INFOR_ROOM, NextResponse(connection).id);
+		// The first map join after a login waits for the captcha's code (the skills' data may come first).
+		NetResponse captcha = NextResponse(connection);
+		Assert.Equal(CMDClient.CHECK_CAPTCHA, captcha.id);
+		connection.SendMsg(0, Network.SendMsgUtils.SEND_CAPTCHA_SUCCESS, Body(new PBString { Value = ((PBIntString)captcha.response).Value }));
+		while (NextResponse(connection).id != CMDClient.INFOR_ROOM)
+		{
+		}
 		return (connection, ((LoginInfoPB)login.response).Bag);
 	}
 
