@@ -12,19 +12,6 @@ using Xunit;
 public partial class NetworkTests
 {
 	/// <summary>
-	/// A new account's new character in the world ("Gameplay" loaded, the player spawned).
-	/// </summary>
-	static GameManager EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken(user));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && GameManager.Instance.PlayerManager.GetMyPlayer() != null);
-		return GameManager.Instance;
-	}
-
-	/// <summary>
 	/// Wires a prefab's serialized list as the scene would: count children of the given component
 	/// under the prefab's object of that path, named as given.
 	/// </summary>

@@ -26,6 +26,7 @@ public class PopupMenu : PopupBase
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 	}
 
 	public override void Show()
