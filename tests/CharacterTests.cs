@@ -11,34 +11,6 @@ using Xunit;
 // sheet, potential points, the bag, skills, equipment upgrade and the collection book.
 public partial class NetworkTests
 {
-	/// <summary>
-	/// Wires a prefab's serialized list as the scene would: count children of the given component
-	/// under the prefab's object of that path, named as given.
-	/// </summary>
-	static List<T> WireList<T>(Component owner, string field, params string[] names) where T : Component
-	{
-		List<T> list = new List<T>();
-		foreach (string name in names)
-		{
-			GameObject child = new GameObject(name, typeof(RectTransform));
-			child.transform.SetParent(owner.transform, false);
-			list.Add(child.AddComponent<T>());
-		}
-		owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(owner, list);
-		return list;
-	}
-
-	/// <summary>
-	/// The character sheet's prefab with its header buttons and equipment slots, as the scene holds them.
-	/// </summary>
-	static void WireCharacterSheet()
-	{
-		PopupCharacter prefab = Resources.Load<PopupCharacter>("Popup/PopupCharacter");
-		TabNhanVat tab = prefab.GetTabNhanVat();
-		WireList<Button>(tab, "listBtnHeader", "BtnHanhTrangTiemNang", "BtnTiemNang", "BtnBiThuat", "BtnNhanThuat", "BtnSoSuuBraverix");
-		WireList<ItemSlotUI>(tab, "ListEquipSlot", "slot0", "slot1", "slot2", "slot3", "slot4", "slot5", "slot6");
-	}
-
 	static T Field<T>(object owner, string name)
 	{
 		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
@@ -48,7 +20,6 @@ public partial class NetworkTests
 	public void CharacterSheetShowsNameLevelAndPower()
 	{
 		GameManager game = EnterWorld("ch_sheet", "Sheet1");
-		WireCharacterSheet();
 		game.uiManager.ShowPopupMenu();
 		Field<PopupMenu>(game.uiManager, "popupMenu").btnNhanVat.onClick.Invoke();
 		PopupCharacter popup = game.uiManager.GetPopUpCharacter();
@@ -66,12 +37,6 @@ public partial class NetworkTests
 	public void PotentialPointsMoveIntoTheStat()
 	{
 		GameManager game = EnterWorld("ch_points", "Points1");
-		WireCharacterSheet();
-		UiTiemNang prefabPoints = Resources.Load<PopupCharacter>("Popup/PopupCharacter").GetTabNhanVat().uiTiemNang;
-		foreach (string button in new[] { "btnUpSucManh", "btnUpTheLuc", "btnUpNhanhNhen", "btnUpCharka", "btnUpGiap" })
-		{
-			Field<Button>(prefabPoints, button).gameObject.AddComponent<Image>();
-		}
 		game.uiManager.ShowPopUpCharacter();
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		tab.ShowUiTiemNang();

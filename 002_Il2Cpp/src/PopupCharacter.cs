@@ -321,21 +321,16 @@ public class PopupCharacter : PopupBase
 
 	public Button btnCloseBig;
 
-	[SerializeField]
 	private TabNhanVat _tabNhanVat;
 
 	public TabGiaToc tabGiaToc;
 
-	[SerializeField]
 	private TabTinhNang tabTinhNang;
 
-	[SerializeField]
 	private TabTinNhan tabTinNhan;
 
-	[SerializeField]
 	private TabUeTho tabUeTho;
 
-	[SerializeField]
 	private TabNhiemVu tabNhiemVu;
 
 	private Tween scalePopupTween;

@@ -32,23 +32,18 @@ public class TabNhanVat : PopupBase
 
 
     // Ui Hanh Trang
-    [SerializeField]
     private UiHanhTrang uiHanhTrang;
     
     // Ui Tiem Nang (Exp)
-    [SerializeField]
     private UiTiemNang _uiTiemNang;
     
     // Ui Bi Thuat
-    [SerializeField]
     private UiBiThuat uiBiThuat;
     
     // Ui Nhân Thuat
-    [SerializeField]
     private UiNhanThuat uiNhanThuat;
     
     // Ui So Suu Braverix 
-    [SerializeField]
     private SoSuuBraverix uiSoSuuBraverix;
 
     // Ui Xem Thong Tin player khac

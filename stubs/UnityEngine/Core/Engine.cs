@@ -491,7 +491,11 @@ namespace UnityEngine
 				if (concrete.IsAbstract || concrete.IsInterface || concrete.ContainsGenericParameters || s_PlaceholderStack.Contains(concrete))
 					return null;
 				GameObject child = ChildFor(owner, fieldName).m_GameObject;
-				return GetComponent(child, concrete) ?? AddComponent(child, concrete);
+				Component made = GetComponent(child, concrete) ?? AddComponent(child, concrete);
+				// A button as the editor makes one draws with an Image on its object (its target graphic).
+				if (made is UI.Button && GetComponent(child, typeof(UI.Image)) == null)
+					AddComponent(child, typeof(UI.Image));
+				return made;
 			}
 			if (ft.IsAbstract || ft.ContainsGenericParameters || s_PlaceholderStack.Contains(ft) || ft == typeof(TextAsset) || ft == typeof(Object))
 				return null;
