@@ -69,4 +69,40 @@ public partial class NetworkTests
 		Assert.Equal(5, game.PlayerManager.MyAttributes.AttributesRemain);
 		Assert.Equal(1, game.PlayerManager.MyAttributes.Vitality);
 	}
+
+	[Fact]
+	public void BagItemEquipsAndRaisesTheStat()
+	{
+		GameManager game = EnterWorld("ch_bag", "Bag1");
+		game.uiManager.ShowPopUpCharacter();
+		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
+		tab.ShowUiHanhTrang();
+		UiHanhTrang bag = tab.GetUiHanhTrang();
+		// The sword and the boots, then silver, gold, diamonds and potions, as the server sent them.
+		Assert.Equal(6, bag.ListItemSlot.Count);
+		Assert.Equal("10000", bag.ListItemSlot[2].Number.text);
+		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
+
+		ItemSlotUI sword = bag.ListItemSlot[0];
+		sword.thisBtn.onClick.Invoke();
+		PopupShowInfoEquip info = Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip");
+		Assert.Equal("Kiếm gỗ", Field<TextMeshProUGUI>(info, "nameItem").text);
+		Field<Button>(info, "btnUse").onClick.Invoke();
+		StepUntil(() => bag.ListItemSlot.Count == 5 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
+		Assert.Contains(Field<List<ItemSlotUI>>(tab, "ListEquipSlot"), slot => slot.idInfoItem == 1001);
+	}
+
+	// A stack's use costs one item and does what the item does; an item with no use is refused and
+	// the count stays.
+	[Fact]
+	public void UsingAPotionCostsOneAndHeals()
+	{
+		GameManager game = EnterWorld("ch_potion", "Potion1");
+		MyInventory inventory = game.GetMyInventory();
+		Network.SendMsgUtils.PlayerSetStateItem((int)ItemType.BINH_HOI_PHUC_NHO, (int)ItemType.BINH_HOI_PHUC_NHO, ItemState.SU_DUNG, 1);
+		StepUntil(() => inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.BINH_HOI_PHUC_NHO) == 99);
+		Network.SendMsgUtils.PlayerSetStateItem((int)ItemType.VANG, (int)ItemType.VANG, ItemState.SU_DUNG, 1);
+		StepUntil(() => NoticeShows("Không thể dùng vật phẩm này."));
+		Assert.Equal(1000, inventory.MoneyGold);
+	}
 }

@@ -57,6 +57,17 @@ public class ItemSlotUI : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Opens the slot's info: the equipment's (PopupShowInfoEquip) or the item's (PopupShowInfoItem).
+	/// </summary>
+	public void onBtnClick()
+	{
+		if (IsEquip)
+			UiManager.Instance.ShowPopupShowInfoEquip(_struct_InfoItemSlot.EquipData);
+		else
+			UiManager.Instance.ShowPopupShowInfoItem(_struct_InfoItemSlot);
+	}
+
+	/// <summary>
 	/// Empties the slot.
 	/// </summary>
 	public void Dispose()

@@ -48,8 +48,17 @@ public class PopupCharacter : PopupBase
 		// Opens on the character tab; the power follows the player's exp and stats.
 		this.tabNhanVat.Init(_uiManager);
 		GameManager.Instance.AddSubUpdateMyExp(this.UpdateExp);
+		GameManager.Instance.AddSubUpdateMyProperties(this.UpdateSucManh);
 		GameManager.Instance.CallSubUpdateMyExp();
 		this.ShowTabNhanVat();
+	}
+
+	/// <summary>
+	/// The power as the stats the server sends change it.
+	/// </summary>
+	private void UpdateSucManh(MyPlayerProperties properties)
+	{
+		this.UpdateExp(default(Struct_UpdateExp));
 	}
 
 	private void UpdateExp(Struct_UpdateExp data)
@@ -94,6 +103,7 @@ public class PopupCharacter : PopupBase
 		}
 		this._runningScale = false;
 		GameManager.Instance.RemoveSubUpdateMyExp(this.UpdateExp);
+		GameManager.Instance.RemoveSubUpdateMyProperties(this.UpdateSucManh);
 		this.tabNhanVat.Dispose();
 		base.Dispose();
 	}

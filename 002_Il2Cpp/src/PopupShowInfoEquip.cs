@@ -224,4 +224,52 @@ public class PopupShowInfoEquip : PopupBase
 
 		public int number;
 	}
+
+	public override void Init(UiManager _uiManager)
+	{
+		base.Init(_uiManager);
+		btnClose.onClick.AddListener(Close);
+		btnBigClose.onClick.AddListener(Close);
+		btnCancel.onClick.AddListener(Close);
+	}
+
+	/// <summary>
+	/// Shows a piece of equipment: its name (the equipment table), level, type and main stats, with
+	/// the button its state allows.
+	/// </summary>
+	public void Show(EquipData equipData)
+	{
+		id = equipData.id;
+		equipData1 = equipData;
+		Show();
+	}
+
+	public override void Show()
+	{
+		base.Show();
+		EquipInfo info = equipData1.EquipInfo;
+		nameItem.text = info != null ? info.name : equipData1.infoId.ToString();
+		txtCuongHoa.text = "+" + equipData1.level;
+		loaiItem.text = equipData1.type.ToString();
+		List<string> lines = new List<string>();
+		foreach (InfoBuff buff in info?.ListBuff ?? new List<InfoBuff>())
+			lines.Add((ItemTypeBuff)buff.typeBuff + " +" + (buff.valueBuff + buff.valueBuff * equipData1.level / 10));
+		txtCoBan.text = string.Join("\n", lines);
+		SetupBtn(equipData1.state);
+	}
+
+	/// <summary>
+	/// Use equips a piece in the bag and takes off a worn one; the server answers with its new state
+	/// and the stats.
+	/// </summary>
+	public void SetupBtn(ItemState state)
+	{
+		btnUse.onClick.RemoveAllListeners();
+		btnUse.gameObject.SetActive(state == ItemState.TUI_DO || state == ItemState.TRANG_BI);
+		btnUse.onClick.AddListener(delegate
+		{
+			Network.SendMsgUtils.PlayerSetStateItem((int)equipData1.type, id, state == ItemState.TRANG_BI ? ItemState.TUI_DO : ItemState.TRANG_BI, 1);
+			Close();
+		});
+	}
 }

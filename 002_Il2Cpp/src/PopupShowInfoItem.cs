@@ -53,4 +53,52 @@ public class PopupShowInfoItem : PopupBase
     private Image iconBgSpine; // 0xC0
     [SerializeField]
     private Button btnHuongDan; // 0xC8
+
+    private Struct_InfoItemSlot item;
+
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+        btnClose.onClick.AddListener(Close);
+        btnClose2.onClick.AddListener(Close);
+        btnBigClose.onClick.AddListener(Close);
+        btnUse.onClick.AddListener(UseItem);
+    }
+
+    /// <summary>
+    /// Shows a stack of items: its name and description (the item table) and the count held.
+    /// </summary>
+    public void Show(Struct_InfoItemSlot info)
+    {
+        item = info;
+        id = info.Id;
+        value = info.Value;
+        Show();
+    }
+
+    public override void Show()
+    {
+        base.Show();
+        nameItem.text = item.ItemInfo.name;
+        itemDescriptionTxt.text = item.ItemInfo.description;
+        itemCount.text = value.ToString();
+        SetupBtn();
+    }
+
+    /// <summary>
+    /// Only a stack in the bag can be used.
+    /// </summary>
+    public void SetupBtn()
+    {
+        btnUse.gameObject.SetActive(item.itemState == ItemState.TUI_DO);
+    }
+
+    /// <summary>
+    /// Uses one item of the stack; the server answers with the new count and what the item does.
+    /// </summary>
+    public void UseItem()
+    {
+        Network.SendMsgUtils.PlayerSetStateItem((int)id, id, ItemState.SU_DUNG, 1);
+        Close();
+    }
 }

@@ -236,6 +236,8 @@ public class TabNhanVat : PopupBase
                 if (type >= ListEquipSlot.Count)
                     continue;
                 ListEquipSlot[type].Init(item, ItemState.TRANG_BI);
+                ListEquipSlot[type].thisBtn.onClick.RemoveAllListeners();
+                ListEquipSlot[type].thisBtn.onClick.AddListener(ListEquipSlot[type].onBtnClick);
                 type++;
             }
         }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DG.Tweening.Plugins.Core.PathCore;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -49,14 +48,27 @@ public partial class UiHanhTrang : PopupBase
     protected override void OnDisable()
     {
         base.OnDisable();
-
-
     }
 
+    /// <summary>
+    /// The bag follows MyInventory (UiManager.AddHandleUpdateBagInfo): every change rebuilds the
+    /// slots. The sort buttons pick the view; the multi-drop buttons choose items to throw away.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-
+        for (int i = 0; i < btnSort.Length; i++)
+        {
+            int index = i;
+            btnSort[i].onClick.AddListener(() => Onclick_SetSortHanhTrang((Enum_TypeSortHanhTrang)index, index));
+        }
+        btnSelectMultiDrop.onClick.AddListener(OnSelectMultiDrop);
+        btnCancelMultiDrop.onClick.AddListener(OnCancelMultiDrop);
+        btnConfirmMultiDrop.onClick.AddListener(OnConfirmMultiDrop);
+        btnConfirmMultiDrop.gameObject.SetActive(false);
+        btnCancelMultiDrop.gameObject.SetActive(false);
+        selectedItemsToDrop = new List<long>();
+        uiManager.AddHandleUpdateBagInfo(UpdateListHanhTrang);
     }
 
     // Logic cho button chọn nhiều vật phẩm
@@ -75,14 +87,6 @@ public partial class UiHanhTrang : PopupBase
 
             // Interactable button select để tránh spam
             btnSelectMultiDrop.interactable = false;
-
-            // Thay đổi màu button để user biết đang ở trong mode chọn
-            var colors = btnSelectMultiDrop.colors;
-            // Yellow marks the mode as active. The select button is also disabled above so the
-            // mode cannot be entered twice, and OnCancelMultiDrop restores both the color and the
-            // button.
-            colors.normalColor = Color.yellow; // Màu vàng khi active
-            btnSelectMultiDrop.colors = colors;
         }
     }
 
@@ -93,26 +97,12 @@ public partial class UiHanhTrang : PopupBase
         isMultiDropMode = false;
         selectedItemsToDrop.Clear();
 
-        // Reset tất cả checkbox trên các item slots
-        foreach (var slot in ListItemSlot)
-        {
-            if (slot.checkBox != null)
-            {
-                // Each checkbox is unticked through the same call used to select, passing false.
-                // Slots without a checkbox are skipped.
-                slot.checkBox.OnSelectedItem(slot.infoItem, false);
-            }
-        }
-
         // Ẩn button confirm và cancel
         btnConfirmMultiDrop.gameObject.SetActive(false);
         btnCancelMultiDrop.gameObject.SetActive(false);
 
         // Restore button select về trạng thái bình thường
         btnSelectMultiDrop.interactable = true;
-        var colors = btnSelectMultiDrop.colors;
-        colors.normalColor = Color.white; // Màu bình thường
-        btnSelectMultiDrop.colors = colors;
     }
 
     // Logic cho button xác nhận drop hàng loạt
@@ -126,14 +116,13 @@ public partial class UiHanhTrang : PopupBase
             return;
         }
 
-        // Leaving the mode first clears the selection and unticks the current slots before the
-        // refresh below destroys them.
+        // Each chosen slot is thrown away whole: its equipment, or its whole stack.
+        foreach (ItemSlotUI slot in ListItemSlot)
+        {
+            if (selectedItemsToDrop.Contains(slot.IdItem))
+                Network.SendMsgUtils.PlayerSetStateItem((int)slot._struct_InfoItemSlot.Type, slot.IdItem, ItemState.DROP, (int)slot.valueCount);
+        }
         OnCancelMultiDrop();
-        // sau khi hoan thanh thao tac thi show lai
-        UpdateListHanhTrang(Globals.Instance.playerData.mDictAllItem);
-        // The detail popup is closed because the slot it was opened from no longer exists after
-        // the refresh.
-        uiManager.popupUsingItem.OnClickCloseDetail();
     }
 
     // Helper method để toggle selection của item
@@ -159,56 +148,28 @@ public partial class UiHanhTrang : PopupBase
     public override void Dispose()
     {
         base.Dispose();
+        uiManager.RemoveHandleUpdateBagInfo(UpdateListHanhTrang);
 
-        // MainDispose runs before Destroy for each slot, the same order used when refreshing.
         foreach (ItemSlotUI item in ListItemSlot)
         {
-            item.MainDispose();
+            item.Dispose();
             Destroy(item.gameObject);
         }
         ListItemSlot.Clear();
     }
 
     /// <summary>
-    /// Each time the popup opens, it requests the player's All view and rebuilds the slots from the
-    /// player's items. It then re-enables clicks on every slot before the scroll view recalculates.
+    /// Each time the bag opens it shows the character's All view, built from the bag as it is.
     /// </summary>
     public override void Show()
     {
-        uiManager.ShowHanhTrang(Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll);
         base.Show();
-        uiManager.GetShowedPopupIfHas(PopupType.UsingItem).Close();
-
-        UpdateListHanhTrang(Globals.Instance.playerData.mDictAllItem);
-
-        // The slots must exist before being made clickable, and the scroll view is updated only
-        // once the final slot count is known.
-        for (int i = 0; i < ListItemSlot.Count; ++i)
-        {
-            ItemSlotUI item = ListItemSlot[i];
-            item.SetOnClick(true);
-            item.interactable = true;
-        }
-        scollView.UpdateView();
-        SoundManager.Instance.PlaySfx(SoundManager.SfxType.OPEN_POPUP);
+        ShowHanhTrang(Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll);
     }
 
     public void Show1()
     {
-        uiManager.ShowHanhTrang(Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll);
-        base.Show();
-        uiManager.GetShowedPopupIfHas(PopupType.UsingItem).Close();
-
-        UpdateListHanhTrang(Globals.Instance.playerData.mDictAllItem);
-
-        for (int i = 0; i < ListItemSlot.Count; ++i)
-        {
-            ItemSlotUI item = ListItemSlot[i];
-            item.SetOnClick(true);
-            item.interactable = true;
-        }
-        scollView.UpdateView();
-        SoundManager.Instance.PlaySfx(SoundManager.SfxType.OPEN_POPUP);
+        Show();
     }
 
     public override void Close()
@@ -219,25 +180,20 @@ public partial class UiHanhTrang : PopupBase
 
     private void UpdateListHanhTrang(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        UnityEngine.Profiling.Profiler.BeginSample("UiHanhTrang_Refresh");
-        // This is called for its side effect of caching objectPage. InitBagSlot reads objectPage
-        // directly to parent new slots, so this must run before any sort method below.
-        GameObject objPage = GetPageObj();
         // Every refresh destroys all slots and builds new ones from Data. The click handlers
         // attached to the old slots are discarded with them.
         if (ListItemSlot.Count > 0)
         {
             foreach (ItemSlotUI item in ListItemSlot)
             {
-                item.MainDispose();
+                item.Dispose();
                 Destroy(item.gameObject);
             }
             ListItemSlot.Clear();
         }
 
         // There is no default branch, so a view not listed here leaves the bag empty after the
-        // clear above. Each sort method indexes Data by ItemState directly, so Data must contain
-        // every state the chosen method reads or the indexer throws KeyNotFoundException.
+        // clear above.
         switch (typeShow)
         {
             case Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll:
@@ -249,7 +205,7 @@ public partial class UiHanhTrang : PopupBase
             case Enum_TypeShowHanhTrang.TuiDoNhanVat_SortItem:
                 TuiDoNhanVat_SortItem(Data);
                 break;
-            case Enum_TypeShowHanhTrang.TuiDo_SortBook:
+            case Enum_TypeShowHanhTrang.TuiDoNhanVat_SortBook:
                 TuiDo_SortBook(Data);
                 break;
             case Enum_TypeShowHanhTrang.TuiDoNhanVat_SortEvent:
@@ -268,131 +224,43 @@ public partial class UiHanhTrang : PopupBase
                 TuiDoDeTu_SortEquip(Data);
                 break;
         }
-
-        UnityEngine.Profiling.Profiler.EndSample();
-    }
-
-    void InitBagSlot(int index, Struct_InfoItemSlot item, string sortName = null)
-    {
-        // Every return path below ends this sample. An early return added without EndSample leaves
-        // the profiler samples unbalanced.
-        UnityEngine.Profiling.Profiler.BeginSample("UiHanhTrang_InitBag");
-        // Only the five equipment types use the equip prefab and return from this branch. Every
-        // other type falls through to a plain ItemSlotUI.
-        if (item.infoItem.type == (int)ItemType.WEAPON || item.infoItem.type == (int)ItemType.ARMOR || item.infoItem.type == (int)ItemType.HELMET
-            || item.infoItem.type == (int)ItemType.SHOE || item.infoItem.type == (int)ItemType.ACCESSORY)
-        {
-            var equipItemSlot = Globals.GetPrefabUI("ItemUiEquip", objectPage.transform.GetChild(2).GetChild(2)).GetComponent<ItemSlotUI_Equip>();
-            // The slot already exists at this point, so a missing dataEquipChoTui must destroy it
-            // again. The item is logged and never added to ListItemSlot.
-            if (item.dataEquipChoTui == null)
-            {
-                LogNullEquipData(item, sortName);
-                Destroy(equipItemSlot.gameObject);
-                UnityEngine.Profiling.Profiler.EndSample();
-                return;
-            }
-            ListItemSlot.Add(equipItemSlot);
-            equipItemSlot.dataEquipChoTui = item.dataEquipChoTui;
-            equipItemSlot.SetEquipItemData(item.dataEquipChoTui, item.dataTemp);
-            equipItemSlot.SetOnClick(true);
-            // This is read once when the slot is built and captured by the click handler below. It
-            // is not recomputed on click, so a later lock change shows only after the list is
-            // rebuilt.
-            int sChoPhepNangCap = 0;
-            if (equipItemSlot.itemData != null)
-            {
-                sChoPhepNangCap = equipItemSlot.itemData.CheckLock();
-            }
-
-            // Only one equip slot is highlighted at a time: the handler hides the previous slot's
-            // checkActive and marks this one.
-            equipItemSlot.OnClickSlot += (e) =>
-            {
-                UiLoad.Instance.ShowLoadAndHide(0.5f);
-                uiManager.popupUsingItem.Show(e, item.idTuiDo, sChoPhepNangCap);
-
-                if (this.equipItemSlot != null)
-                    this.equipItemSlot.checkActive.SetActive(false);
-
-                this.equipItemSlot = equipItemSlot;
-                this.equipItemSlot.checkActive.SetActive(true);
-            };
-            // A level_power of 0 or less shows no set. Otherwise color is treated as 1-based, so
-            // color 1 picks ColorItemSet[0].
-            if (equipItemSlot.level_power <= 0)
-                equipItemSlot.SetObjSet(null);
-            else
-                equipItemSlot.SetObjSet(LinkAssetManager.Instance.GetListSet(GlobalFuntions.CountItemInSet(equipItemSlot.itemData), Globals.Instance.ColorItemSet[equipItemSlot.itemData.color - 1]));
-            UnityEngine.Profiling.Profiler.EndSample();
-            return;
-        }
-
-        var itemSlot = Globals.GetPrefabUI("ItemSlotUI", objectPage.transform.GetChild(2).GetChild(2)).GetComponent<ItemSlotUI>();
-        itemSlot.SetOnClick(true);
-        // Clicking info on an unlocked item while BagUI is active switches this popup to the
-        // companion's All view.
-        itemSlot.SetOnFuncInformation((e) =>
-        {
-            if (e.isUnlock && uiManager.BagUI.isActiveAndEnabled)
-            {
-                ShowHanhTrang(Enum_TypeShowHanhTrang.TuiDoDeTu_SortAll);
-            }
-        });
-        itemSlot.SetFullDetail(item.infoItem, item.rangSao, null);
-        ListItemSlot.Add(itemSlot);
-        // Only items with isShow open the detail popup on click. The others get no click handler
-        // and show their count instead.
-        if (itemSlot.item.isShow)
-        {
-            itemSlot.OnClickSlot += (e) =>
-            {
-                UiLoad.Instance.ShowLoadAndHide(0.5f);
-                uiManager.popupUsingItem.Show(e, item.idTuiDo, 0);
-                if (this.itemSlot != null)
-                    this.itemSlot.checkActive.SetActive(false);
-
-                this.itemSlot = itemSlot;
-                this.itemSlot.checkActive.SetActive(true);
-            };
-        }
-        else
-        {
-            // With a storage amount, the count reads "owned/storage", so sl 3 and slKho 10 give
-            // "3/10". Auto-sizing up to 25 lets longer pairs still fit.
-            if (item.slKho > 0)
-            {
-                itemSlot.slotCount_txt.text = memoryText.GetString(item.sl) + "/" + item.slKho;
-                itemSlot.slotCount_txt.enableAutoSizing = true;
-                itemSlot.slotCount_txt.fontSizeMax = 25;
-            }
-            else
-                itemSlot.slotCount_txt.text = item.sl.ToString();
-        }
-        UnityEngine.Profiling.Profiler.EndSample();
+        LogSortCount(HanhTrangDebugCategory.UiUpdateList, typeShow.ToString(), ListItemSlot.Count);
     }
 
     /// <summary>
-    /// This logs an equipment item skipped for lacking dataEquipChoTui. sortName is null except
-    /// when called from the Event view.
+    /// One slot of the bag under the page: a click opens the item's info, or, while choosing items
+    /// to drop, chooses it.
+    /// </summary>
+    void InitBagSlot(int index, Struct_InfoItemSlot item, string sortName = null)
+    {
+        if (item.EquipData == null && item.ItemInfo == null)
+        {
+            LogNullEquipData(item, sortName);
+            return;
+        }
+        ItemSlotUI itemSlot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), GetPageObj().transform);
+        itemSlot.Init(item, item.itemState);
+        itemSlot.thisBtn.onClick.AddListener(() =>
+        {
+            if (isMultiDropMode)
+                ToggleSelectDropItem(itemSlot.IdItem);
+            else
+                itemSlot.onBtnClick();
+        });
+        ListItemSlot.Add(itemSlot);
+    }
+
+    /// <summary>
+    /// A bag entry with neither equipment nor an item of the item table is skipped.
     /// </summary>
     private void LogNullEquipData(Struct_InfoItemSlot item, string sortName)
     {
-        Globals.Logging.Log(
-            $"[DONE][UiHanhTrang][Sort:{sortName}] SKIP null dataEquipChoTui | " +
-            $"ItemID={item.infoItem.id}, " +
-            $"ItemName={item.infoItem.name}, " +
-            $"IsTrangBi={IsTrangBiSlot((ItemType)item.infoItem.type)}, " +
-            $"IsVatPham={IsVatPhamDeTu(item)}, " +
-            $"IsKho={(item.slKho > 0)}, " +
-            $"IsCoSoiSequin={item.coSoiChiSequin}, " +
-            $"IsTheBuff={IsTheBuffDeTu(item)}"
-        );
+        Debug.Log($"[UiHanhTrang][Sort:{sortName}] SKIP no item info | ItemID={item.Id}");
     }
 
     private void LogSortCount(HanhTrangDebugCategory category, string sortName, int count)
     {
-        Globals.Logging.Log($"[DONE][UiHanhTrang][Sort:{sortName}] {category}={count}");
+        Debug.Log($"[UiHanhTrang][Sort:{sortName}] {category}={count}");
     }
 
     private static bool IsEquipDanhChoDeTu(Struct_InfoItemSlot item)
@@ -410,349 +278,82 @@ public partial class UiHanhTrang : PopupBase
     private static bool IsTrangBiSlot(ItemType type)
         => false;
 
+    /// <summary>
+    /// The slots of the bag (TUI_DO) that a view keeps.
+    /// </summary>
+    private void InitBagSlots(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, System.Func<Struct_InfoItemSlot, bool> keep, string sortName)
+    {
+        if (!Data.TryGetValue(ItemState.TUI_DO, out var bagItems))
+            return;
+        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in bagItems)
+        {
+            if (keep(item.Value))
+                InitBagSlot(0, item.Value, sortName);
+        }
+    }
+
     private void TuiDoNhanVat_SortAll(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> book in Data[ItemState.DatabaseBook])
-        {
-            InitBagSlot(1, book.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseEvent])
-        {
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.EquipedItem])
-        {
-            InitBagSlot(2, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseItem])
-        {
-            InitBagSlot(0, item.Value);
-        }
+        InitBagSlots(Data, item => true, "All");
     }
 
     private void TuiDoNhanVat_SortEquip(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> book in Data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortEquip(book.Value))
-                continue;
-            InitBagSlot(1, book.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortEquip(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseEvent])
-        {
-            if (!ConditionTuiDo_SortEquip(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (!ConditionTuiDo_SortEquip(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseItem])
-        {
-            if (!ConditionTuiDo_SortEquip(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.EquipedItem])
-        {
-            if (!ConditionTuiDo_SortEquip(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
+        InitBagSlots(Data, item => item.EquipData != null, "Equip");
     }
 
     private void TuiDoNhanVat_SortItem(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(1, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseEvent])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseItem])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.EquipedItem])
-        {
-            if (!ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
+        InitBagSlots(Data, item => item.EquipData == null, "Item");
     }
 
-    void TuiDo_SortBook(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
+    /// <summary>
+    /// The bag holds no books or event items of their own kind: these views stay empty.
+    /// </summary>
+    private void TuiDo_SortBook(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortBook(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseEvent])
-        {
-            if (!ConditionTuiDo_SortBook(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (!ConditionTuiDo_SortBook(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (!ConditionTuiDo_SortBook(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
     }
 
     private void TuiDoNhanVat_SortEvent(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in data[ItemState.DatabaseEvent])
-        {
-            if (!ConditionTuiDo_SortEvent(item.Value))
-                continue;
-            InitBagSlot(0, item.Value, sortName: "Event");
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in data[ItemState.DatabaseBook])
-        {
-            if (!ConditionTuiDo_SortEvent(item.Value))
-                continue;
-            InitBagSlot(1, item.Value, sortName: "Event");
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in data[ItemState.DatabaseVpTranhBua])
-        {
-            if (!ConditionTuiDo_SortEvent(item.Value))
-                continue;
-            InitBagSlot(0, item.Value, sortName: "Event");
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in data[ItemState.DatabaseItem])
-        {
-            if (!ConditionTuiDo_SortEvent(item.Value))
-                continue;
-            InitBagSlot(0, item.Value, sortName: "Event");
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in data[ItemState.EquipedItem])
-        {
-            if (!ConditionTuiDo_SortEvent(item.Value))
-                continue;
-            InitBagSlot(2, item.Value, sortName: "Event");
-        }
     }
 
-    void TuiDoDeTu_SortAll(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
+    private void TuiDoDeTu_SortAll(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        // These counts are only written to the log at the end and do not affect which slots are
-        // built.
-        int trangBiCount = 0, vatPhamCount = 0, binhCount = 0, theBuffCount = 0;
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            // Entries with a null value, infoItem or dataTemp are skipped and get no slot.
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-            trangBiCount++;
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-            vatPhamCount++;
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            var value = item.Value;
-            if (value.dataEquipChoTui == null && IsBinhHoiPhuc(value))
-            {
-                InitBagSlot(0, value);
-                binhCount++;
-            }
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            var value = item.Value;
-            if (value.dataEquipChoTui == null && IsTheBuffDeTu(value))
-            {
-                InitBagSlot(0, value);
-                theBuffCount++;
-            }
-        }
-
-        LogSortCount(HanhTrangDebugCategory.DetuTrangBi, "DeTuAll", trangBiCount);
-        LogSortCount(HanhTrangDebugCategory.DetuVatPham, "DeTuAll", vatPhamCount);
-        LogSortCount(HanhTrangDebugCategory.DetuBinhHoiPhuc, "DeTuAll", binhCount);
-        LogSortCount(HanhTrangDebugCategory.DetuTheBuff, "DeTuAll", theBuffCount);
+        TuiDoNhanVat_SortAll(Data);
     }
 
-    void TuiDoDeTu_SortEvent(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
+    private void TuiDoDeTu_SortEquip(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseEvent])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(1, item.Value);
-        }
+        TuiDoNhanVat_SortEquip(Data);
     }
 
-    void TuiDoDeTu_SortItem(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
+    private void TuiDoDeTu_SortItem(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseVpTranhBua])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(1, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            if (IsBinhHoiPhuc(item.Value))
-                InitBagSlot(0, item.Value);
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            if (ConditionTuiDo_SortItem(item.Value))
-                continue;
-            InitBagSlot(0, item.Value);
-        }
+        TuiDoNhanVat_SortItem(Data);
     }
 
-    void TuiDoDeTu_SortEquip(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
+    private void TuiDoDeTu_SortEvent(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-        int trangBiCount = 0, kyHieuCount = 0;
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-            trangBiCount++;
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.DatabaseBook])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            if (ConditionTuiDo_DeTu_SortBook(item.Value))
-            {
-                InitBagSlot(0, item.Value);
-                kyHieuCount++;
-            }
-        }
-        foreach (KeyValuePair<long, Struct_InfoItemSlot> item in Data[ItemState.RepositoryItem])
-        {
-            if (item.Value == null || item.Value.infoItem == null || item.Value.dataTemp == null)
-                continue;
-            InitBagSlot(0, item.Value);
-        }
-
-        LogSortCount(HanhTrangDebugCategory.DetuEquipTrangBi, "DeTuEquip", trangBiCount);
-        LogSortCount(HanhTrangDebugCategory.DetuEquipKyHieu, "DeTuEquip", kyHieuCount);
     }
 
     /// <summary>
     /// The type is set before the rebuild because UpdateListHanhTrang dispatches on typeShow.
-    /// SetSortHanhTrang receives the same type first.
     /// </summary>
     public void ShowHanhTrang(Enum_TypeShowHanhTrang type = Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll)
     {
         typeShow = type;
-
-        SetSortHanhTrang(type);
-        UpdateListHanhTrang(Globals.Instance.playerData.mDictAllItem);
+        GameManager.Instance.CallSub_MyInv();
     }
 
+    /// <summary>
+    /// The slots stand under the scroll view.
+    /// </summary>
     private GameObject GetPageObj()
     {
-        // Unity's overloaded bool check also treats a destroyed object as missing, so the page is
-        // looked up again as the third child.
         if (!objectPage)
         {
-            objectPage = transform.GetChild(2).gameObject;
+            objectPage = scollView.gameObject;
         }
 
         return objectPage;
@@ -760,35 +361,9 @@ public partial class UiHanhTrang : PopupBase
 
     private void UpdateNumberSlotBag(int sizeBag, int sizeKhoDo)
     {
-        UnityEngine.Profiling.Profiler.BeginSample("UiHanhTrang_SlotBag");
-        GameObject objPage = GetPageObj();
-        TMPro.TextMeshProUGUI txt = objPage.transform.GetChild(2).GetChild(6).GetComponent<TMPro.TextMeshProUGUI>();
-
         // Writing the counts also resets the view to the player's All tab.
         typeShow = Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll;
-
-        // bag selects the layout: 2 shows the extra panel and 1 hides it, while any other value
-        // leaves both texts unchanged. It is reset to 0 afterwards, so each value applies once.
-        if (bag == 2)
-        {
-            Transform panel = objPage.transform.GetChild(2).GetChild(1).GetChild(8);
-
-            panel.gameObject.SetActive(true);
-            // For example, numberSlotBags 35 shows "10/20" here and a capacity of 30 on the main
-            // counter.
-            panel.GetChild(1).GetComponent<Text>().text = "" + (Globals.Instance.playerData.numberSlotBags - 25) + "/20";
-            txt.text = "" + sizeBag + "/" + (Globals.Instance.playerData.numberSlotBags - 5);
-        }
-        else if (bag == 1)
-        {
-            Transform panel = objPage.transform.GetChild(2).GetChild(1).GetChild(8);
-
-            panel.gameObject.SetActive(false);
-
-            txt.text = "" + sizeBag + "/" + (Globals.Instance.playerData.numberSlotBags - 5);
-        }
         bag = 0;
-        UnityEngine.Profiling.Profiler.EndSample();
     }
 
     public List<ItemSlotUI> SetAllItemSlot()
@@ -798,43 +373,21 @@ public partial class UiHanhTrang : PopupBase
 
     private void Onclick_SetSortHanhTrang(Enum_TypeSortHanhTrang typeSort, int indexButton)
     {
-        // The new view is the current view's integer value plus the tab offset, so the result
-        // depends on which view is active. From any view, SortAll adds 0 and keeps it, while
-        // SortBook adds 3. The members of Enum_TypeShowHanhTrang must line up with these offsets
-        // for the cast to land on a defined member.
-        typeShow = (Enum_TypeShowHanhTrang)((int)typeSort + (int)typeShow);
-        SetSortHanhTrang(typeShow);
+        // The character's views and the disciple's stand 100 apart: the tab's offset is added to
+        // the first view of the bag shown.
+        Enum_TypeShowHanhTrang first = (int)typeShow >= (int)Enum_TypeShowHanhTrang.TuiDoDeTu_SortAll ? Enum_TypeShowHanhTrang.TuiDoDeTu_SortAll : Enum_TypeShowHanhTrang.TuiDoNhanVat_SortAll;
         InteractableButtonSort(indexButton);
-        UpdateListHanhTrang(Globals.Instance.playerData.mDictAllItem);
-
-        for (int i = 0; i < ListItemSlot.Count; ++i)
-        {
-            ItemSlotUI item = ListItemSlot[i];
-            item.SetOnClick(true);
-            item.interactable = true;
-        }
-        scollView.UpdateView();
+        ShowHanhTrang((Enum_TypeShowHanhTrang)((int)typeSort + (int)first));
     }
 
+    /// <summary>
+    /// The chosen sort button is off, the others on.
+    /// </summary>
     private void InteractableButtonSort(int indexButton)
     {
-        // indexButton is a position in btnSort. That button gets white text with its third child
-        // shown, and every other button gets grey text with its second child shown instead.
         for (int i = 0; i < btnSort.Length; i++)
         {
-            Button b = btnSort[i];
-            if (i == indexButton)
-            {
-                b.transform.GetChild(0).GetComponent<Text>().color = new Color(1, 1, 1, 1);
-                b.transform.GetChild(1).gameObject.SetActive(false);
-                b.transform.GetChild(2).gameObject.SetActive(true);
-            }
-            else
-            {
-                b.transform.GetChild(0).GetComponent<Text>().color = Color.grey;
-                b.transform.GetChild(1).gameObject.SetActive(true);
-                b.transform.GetChild(2).gameObject.SetActive(false);
-            }
+            btnSort[i].interactable = i != indexButton;
         }
     }
 }

@@ -20,12 +20,47 @@ public partial class UiManager
     /// </summary>
     public PopupUpgradeTiemNang GetPopUpUpgradeTiemNang()
     {
-        if (popupUpgradeTiemNang == null)
+        return MakePopup(ref popupUpgradeTiemNang, "Popup/PopupUpgradeTiemNang");
+    }
+
+    /// <summary>
+    /// A popup that is shown with its data: made from its prefab under this UiManager, hidden and
+    /// readied (Init) the first time.
+    /// </summary>
+    private T MakePopup<T>(ref T popup, string prefabPath) where T : PopupBase
+    {
+        if (popup == null)
         {
-            popupUpgradeTiemNang = Instantiate(Resources.Load<PopupUpgradeTiemNang>("Popup/PopupUpgradeTiemNang"), transform);
-            popupUpgradeTiemNang.gameObject.SetActive(false);
-            popupUpgradeTiemNang.Init(this);
+            popup = Instantiate(Resources.Load<T>(prefabPath), transform);
+            popup.gameObject.SetActive(false);
+            popup.Init(this);
         }
-        return popupUpgradeTiemNang;
+        return popup;
+    }
+
+    /// <summary>
+    /// The info of a piece of equipment, with its equip or unequip button (ItemSlotUI.onBtnClick).
+    /// </summary>
+    public void ShowPopupShowInfoEquip(EquipData equip)
+    {
+        MakePopup(ref popupShowInfoEquip, "Popup/PopupShowInfoEquip").Show(equip);
+    }
+
+    public void ClosePopupShowInfoEquip()
+    {
+        popupShowInfoEquip?.Close();
+    }
+
+    /// <summary>
+    /// The info of a stack of items, with its use button (ItemSlotUI.onBtnClick).
+    /// </summary>
+    public void ShowPopupShowInfoItem(Struct_InfoItemSlot item)
+    {
+        MakePopup(ref popupShowInfoItem, "Popup/PopupShowInfoItem").Show(item);
+    }
+
+    public void ClosePopupShowInfoItem()
+    {
+        popupShowInfoItem?.Close();
     }
 }

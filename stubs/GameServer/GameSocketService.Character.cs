@@ -68,7 +68,89 @@ public static partial class GameSocketService
 			served = true;
 			UpgradeTiemNangPoint(session, Read<PBIntLong>(body));
 			return;
+		case Network.SendMsgUtils.PLAYER_SET_STATE_ITEM:
+			served = true;
+			SetStateItem(session, Read<PlayerSetStateItemPB>(body));
+			return;
 		}
+	}
+
+	/// <summary>
+	/// Equips a piece of equipment from the bag (a worn piece of the same type goes back to the
+	/// bag), takes one off, uses items of a stack (a potion heals 100 hp) or drops either; answers
+	/// with the new states (UPDATE_STATE_ITEM) or counts and the stats.
+	/// </summary>
+	private static void SetStateItem(Session session, PlayerSetStateItemPB pb)
+	{
+		Character character = session.character;
+		ItemState state = (ItemState)pb.State;
+		Console.WriteLine("[game] " + session.user + " -> PLAYER_SET_STATE_ITEM " + pb.idItem + " " + state + " " + pb.Number);
+		EquipPB equip = FindEquip(character, pb.idItem);
+		if (state == ItemState.DROP)
+		{
+			if (equip != null)
+			{
+				TakeEquip(session, equip.Id);
+			}
+			else if (!AddResource(session, pb.Type, -Math.Max(pb.Number, 1)))
+			{
+				Notice(session, "Không đủ vật phẩm.");
+			}
+			return;
+		}
+		if (state == ItemState.SU_DUNG)
+		{
+			UseItem(session, pb.Type, Math.Max(pb.Number, 1));
+			return;
+		}
+		if (equip == null || (state != ItemState.TRANG_BI && state != ItemState.TUI_DO) || (state == ItemState.TRANG_BI && equip.State != (int)ItemState.TUI_DO) || (state == ItemState.TUI_DO && equip.State != (int)ItemState.TRANG_BI))
+		{
+			Notice(session, "Không thể dùng vật phẩm này.");
+			return;
+		}
+		List<EquipPB> changed = new List<EquipPB>();
+		lock (character.bag)
+		{
+			if (state == ItemState.TRANG_BI)
+			{
+				foreach (EquipPB worn in character.bag.Equips.FindAll(e => e.State == (int)ItemState.TRANG_BI && e.Type == equip.Type))
+				{
+					worn.State = (int)ItemState.TUI_DO;
+					changed.Add(worn);
+				}
+			}
+			equip.State = (int)state;
+			changed.Add(equip);
+		}
+		foreach (EquipPB item in changed)
+		{
+			Send(session.stream, session.user, CMDClient.UPDATE_STATE_ITEM, "UPDATE_STATE_ITEM " + item.Id + " " + (ItemState)item.State, new PlayerSetStateItemPB { Type = item.Type, idItem = item.Id, State = item.State, Number = 1 });
+		}
+		SendStats(session);
+	}
+
+	/// <summary>
+	/// Uses number items of a stack: a healing potion gives back 100 hp each; other items can't be
+	/// used from the bag.
+	/// </summary>
+	private static void UseItem(Session session, int type, int number)
+	{
+		if ((ItemType)type != ItemType.BINH_HOI_PHUC_NHO)
+		{
+			Notice(session, "Không thể dùng vật phẩm này.");
+			return;
+		}
+		if (!AddResource(session, type, -number))
+		{
+			Notice(session, "Không đủ vật phẩm.");
+			return;
+		}
+		Dictionary<int, long> props = session.character.props.Props;
+		lock (session.character.bag)
+		{
+			props[(int)PlayerStats.CURRENT_HP] += 100L * number;
+		}
+		SendStats(session);
 	}
 
 	/// <summary>

@@ -12,6 +12,8 @@ namespace Network
 
 		public const int UPGRADE_TIEM_NANG_POINT = 61;
 
+		public const int PLAYER_SET_STATE_ITEM = 62;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
@@ -26,6 +28,15 @@ namespace Network
 		public static void UpgradeTiemNangPoint(int type, long value)
 		{
 			SendMessage(new PBIntLong { Key = type, Value = value }, 0, UPGRADE_TIEM_NANG_POINT);
+		}
+
+		/// <summary>
+		/// Changes an item's state: equips (TRANG_BI) or takes off (TUI_DO) a piece of equipment (its
+		/// id), uses (SU_DUNG) or drops (DROP) number items of a stack (its type) or a piece of equipment.
+		/// </summary>
+		public static void PlayerSetStateItem(int type, long idItem, ItemState state, int number)
+		{
+			SendMessage(new PlayerSetStateItemPB { Type = type, idItem = idItem, State = (int)state, Number = number }, 0, PLAYER_SET_STATE_ITEM);
 		}
 	}
 }
