@@ -11,34 +11,6 @@ using Xunit;
 // sheet, potential points, the bag, skills, equipment upgrade and the collection book.
 public partial class NetworkTests
 {
-	/// <summary>
-	/// Wires a prefab's serialized list as the scene would: count children of the given component
-	/// under the prefab's object of that path, named as given.
-	/// </summary>
-	static List<T> WireList<T>(Component owner, string field, params string[] names) where T : Component
-	{
-		List<T> list = new List<T>();
-		foreach (string name in names)
-		{
-			GameObject child = new GameObject(name, typeof(RectTransform));
-			child.transform.SetParent(owner.transform, false);
-			list.Add(child.AddComponent<T>());
-		}
-		owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(owner, list);
-		return list;
-	}
-
-	/// <summary>
-	/// The character sheet's prefab with its header buttons and equipment slots, as the scene holds them.
-	/// </summary>
-	static void WireCharacterSheet()
-	{
-		PopupCharacter prefab = Resources.Load<PopupCharacter>("Popup/PopupCharacter");
-		TabNhanVat tab = prefab.GetTabNhanVat();
-		WireList<Button>(tab, "listBtnHeader", "BtnHanhTrangTiemNang", "BtnTiemNang", "BtnBiThuat", "BtnNhanThuat", "BtnSoSuuBraverix");
-		WireList<ItemSlotUI>(tab, "ListEquipSlot", "slot0", "slot1", "slot2", "slot3", "slot4", "slot5", "slot6");
-	}
-
 	static T Field<T>(object owner, string name)
 	{
 		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
@@ -48,7 +20,6 @@ public partial class NetworkTests
 	public void CharacterSheetShowsNameLevelAndPower()
 	{
 		GameManager game = EnterWorld("ch_sheet", "Sheet1");
-		WireCharacterSheet();
 		game.uiManager.ShowPopupMenu();
 		Field<PopupMenu>(game.uiManager, "popupMenu").btnNhanVat.onClick.Invoke();
 		PopupCharacter popup = game.uiManager.GetPopUpCharacter();
@@ -66,12 +37,6 @@ public partial class NetworkTests
 	public void PotentialPointsMoveIntoTheStat()
 	{
 		GameManager game = EnterWorld("ch_points", "Points1");
-		WireCharacterSheet();
-		UiTiemNang prefabPoints = Resources.Load<PopupCharacter>("Popup/PopupCharacter").GetTabNhanVat().uiTiemNang;
-		foreach (string button in new[] { "btnUpSucManh", "btnUpTheLuc", "btnUpNhanhNhen", "btnUpCharka", "btnUpGiap" })
-		{
-			Field<Button>(prefabPoints, button).gameObject.AddComponent<Image>();
-		}
 		game.uiManager.ShowPopUpCharacter();
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		tab.ShowUiTiemNang();
@@ -103,5 +68,41 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không đủ điểm tiềm năng."));
 		Assert.Equal(5, game.PlayerManager.MyAttributes.AttributesRemain);
 		Assert.Equal(1, game.PlayerManager.MyAttributes.Vitality);
+	}
+
+	[Fact]
+	public void BagItemEquipsAndRaisesTheStat()
+	{
+		GameManager game = EnterWorld("ch_bag", "Bag1");
+		game.uiManager.ShowPopUpCharacter();
+		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
+		tab.ShowUiHanhTrang();
+		UiHanhTrang bag = tab.GetUiHanhTrang();
+		// The sword and the boots, then silver, gold, diamonds and potions, as the server sent them.
+		Assert.Equal(6, bag.ListItemSlot.Count);
+		Assert.Equal("10000", bag.ListItemSlot[2].Number.text);
+		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
+
+		ItemSlotUI sword = bag.ListItemSlot[0];
+		sword.thisBtn.onClick.Invoke();
+		PopupShowInfoEquip info = Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip");
+		Assert.Equal("Kiếm gỗ", Field<TextMeshProUGUI>(info, "nameItem").text);
+		Field<Button>(info, "btnUse").onClick.Invoke();
+		StepUntil(() => bag.ListItemSlot.Count == 5 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
+		Assert.Contains(Field<List<ItemSlotUI>>(tab, "ListEquipSlot"), slot => slot.idInfoItem == 1001);
+	}
+
+	// A stack's use costs one item and does what the item does; an item with no use is refused and
+	// the count stays.
+	[Fact]
+	public void UsingAPotionCostsOneAndHeals()
+	{
+		GameManager game = EnterWorld("ch_potion", "Potion1");
+		MyInventory inventory = game.GetMyInventory();
+		Network.SendMsgUtils.PlayerSetStateItem((int)ItemType.BINH_HOI_PHUC_NHO, (int)ItemType.BINH_HOI_PHUC_NHO, ItemState.SU_DUNG, 1);
+		StepUntil(() => inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.BINH_HOI_PHUC_NHO) == 99);
+		Network.SendMsgUtils.PlayerSetStateItem((int)ItemType.VANG, (int)ItemType.VANG, ItemState.SU_DUNG, 1);
+		StepUntil(() => NoticeShows("Không thể dùng vật phẩm này."));
+		Assert.Equal(1000, inventory.MoneyGold);
 	}
 }
