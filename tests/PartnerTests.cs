@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using DataResponsePB;
 using UnityEngine;
@@ -76,5 +79,89 @@ public partial class NetworkTests
 
 		tab.btnThuHoi.onClick.Invoke();
 		StepUntil(() => players.GetComponentsInChildren<UeThoVisual>().Length == 0 && tab.btnTrieuHoi.gameObject.activeSelf);
+	}
+
+	/// <summary>
+	/// A second player spoken for by the test: its own connection, the wire format and the
+	/// project's message classes (MessageCenter.Parse).
+	/// </summary>
+	sealed class WirePlayer : System.IDisposable
+	{
+		readonly TcpClient client = new TcpClient();
+
+		public LoginInfoPB login;
+
+		public WirePlayer(string user, string name)
+		{
+			client.Connect(IPAddress.Loopback, GamePort);
+			client.ReceiveTimeout = 10000;
+			Send(Network.SendMsgUtils.LOGIN, new PBString { Value = NewAccountToken(user) });
+			Receive(CMDClient.NEED_CREATE_CHARACTER);
+			Send(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = name });
+			login = (LoginInfoPB)Receive(CMDClient.LOGIN_SUCCESS);
+		}
+
+		public void Send(int type, object message)
+		{
+			byte[] package = Package(type, message);
+			client.GetStream().Write(package, 0, package.Length);
+		}
+
+		/// <summary>
+		/// The next message of the given id, those before it skipped.
+		/// </summary>
+		public object Receive(int type)
+		{
+			System.IO.Stream stream = client.GetStream();
+			while (true)
+			{
+				byte[] head = new byte[12];
+				stream.ReadExactly(head, 0, 12);
+				byte[] body = new byte[BitConverter.ToInt32(head, 0) - 12];
+				stream.ReadExactly(body, 0, body.Length);
+				if (BitConverter.ToInt32(head, 8) == type)
+				{
+					return MessageCenter.Parse(type, body);
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			client.Close();
+		}
+	}
+
+	// The menu's PK button opens the PK popup with the player's flag; a flag button sets the flag
+	// on the server, which tells the popup (its name, its button hidden) and the other players.
+	[Fact]
+	public void PkFlagShowsOnThePopupAndReachesTheOtherPlayer()
+	{
+		GameManager game = EnterWorld("pt_pk", "Pker1");
+		using WirePlayer other = new WirePlayer("pt_pk2", "Pker2");
+		PopupPk prefab = Resources.Load<PopupPk>("Popup/PopupPk");
+		if (prefab.btnAction.Count == 0)
+		{
+			foreach (GameManager.FlagPlayer flag in System.Enum.GetValues(typeof(GameManager.FlagPlayer)))
+			{
+				GameObject btn = new GameObject(flag.ToString(), typeof(Image), typeof(Button));
+				btn.transform.SetParent(prefab.transform, false);
+				prefab.btnAction.Add(btn.GetComponent<Button>());
+			}
+		}
+		UiManager ui = UiManager.Instance;
+		ui.ShowPopupMenu();
+		ui.GetComponentInChildren<PopupMenu>().btnPk.onClick.Invoke();
+		PopupPk popup = ui.GetComponentInChildren<PopupPk>();
+		Assert.Equal("KhoChien", popup.txtTrangThai.text);
+		Assert.False(popup.btnAction[0].gameObject.activeSelf);
+
+		popup.btnAction[(int)GameManager.FlagPlayer.Pk].onClick.Invoke();
+		StepUntil(() => popup.txtTrangThai.text == "Pk");
+		Assert.False(popup.btnAction[(int)GameManager.FlagPlayer.Pk].gameObject.activeSelf);
+		Assert.True(popup.btnAction[0].gameObject.activeSelf);
+		PBLongBoolInt seen = (PBLongBoolInt)other.Receive(CMDClient.SET_FLAG_ID);
+		Assert.Equal(game.GetMyId(), seen.Value1);
+		Assert.Equal((int)GameManager.FlagPlayer.Pk, seen.Value3);
 	}
 }

@@ -1,4 +1,6 @@
+using DataResponsePB;
 using UnityEngine;
+using UnityEngine.Events;
 
 /// <summary>
 /// The disciples, pets, dragon, PK and trade on the map.
@@ -32,6 +34,38 @@ public partial class GameManager
 		if (pb.playerId == GetMyId())
 		{
 			uiManager.SetLastDetuUsed(home ? 0 : pb.id);
+		}
+	}
+
+	/// <summary>
+	/// The player's PK flag (FlagPlayer).
+	/// </summary>
+	public int GetMyFlagPk()
+	{
+		return _myFlagPk;
+	}
+
+	public void AddSubSetFlag(UnityAction<int> callback)
+	{
+		_subSetFlag += callback;
+	}
+
+	public void RemoveSubSetFlag(UnityAction<int> callback)
+	{
+		_subSetFlag -= callback;
+	}
+
+	/// <summary>
+	/// A player's flag set (value1 the player, value2 on, value3 the flag); the player's own is
+	/// told to the PK popup.
+	/// </summary>
+	public void SetFlagId(PBLongBoolInt pb)
+	{
+		_playerManager.UpdateFlagPlayer(pb.Value1, pb.Value3, pb.Value2, GetPartyInfo());
+		if (pb.Value1 == GetMyId())
+		{
+			_myFlagPk = pb.Value3;
+			_subSetFlag?.Invoke(_myFlagPk);
 		}
 	}
 }

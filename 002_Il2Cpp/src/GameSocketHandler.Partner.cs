@@ -17,4 +17,12 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.PlayerActiveDetu(new DeTuData((DeTuDataSpawnPB)data));
 	}
+
+	/// <summary>
+	/// A player's PK flag.
+	/// </summary>
+	public void SetFlagId(object data)
+	{
+		GameManager.Instance.SetFlagId((PBLongBoolInt)data);
+	}
 }

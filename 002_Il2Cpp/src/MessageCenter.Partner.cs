@@ -10,6 +10,7 @@ public partial class MessageCenter
 	{
 		AddHandler(CMDClient.DE_TU_DATA, handler.UpdateOrAddDetuData);
 		AddHandler(CMDClient.PLAYER_ACITVE_DETU, handler.PlayerActiveDetu);
+		AddHandler(CMDClient.SET_FLAG_ID, handler.SetFlagId);
 	}
 
 	static partial void ParsePartner(int id, ref Type type)
@@ -21,6 +22,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.PLAYER_ACITVE_DETU:
 			type = typeof(DeTuDataSpawnPB);
+			break;
+		case CMDClient.SET_FLAG_ID:
+			type = typeof(PBLongBoolInt);
 			break;
 		}
 	}

@@ -26,6 +26,7 @@ public class PopupMenu : PopupBase
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
+		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 	}
 
 	public override void Show()

@@ -43,4 +43,12 @@ public partial class UiManager
 	{
 		UeThoDetuActionS -= action;
 	}
+
+	/// <summary>
+	/// The PK popup (the menu's PK button).
+	/// </summary>
+	public void ShowPopupPk()
+	{
+		ShowPopup(ref popupPk, "Popup/PopupPk");
+	}
 }

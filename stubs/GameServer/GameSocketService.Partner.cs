@@ -17,6 +17,11 @@ public static partial class GameSocketService
 		/// The id of the disciple out beside the character, 0 when none is.
 		/// </summary>
 		public long activeDeTu;
+
+		/// <summary>
+		/// The character's PK flag (GameManager.FlagPlayer).
+		/// </summary>
+		public int flag;
 	}
 
 	static partial void CreateCharacterPartner(Character character)
@@ -42,6 +47,10 @@ public static partial class GameSocketService
 		case SendMsgUtils.PLAYER_ACTIVE_DETU:
 			served = true;
 			ActiveDeTu(session, Read<PBIntLong>(body));
+			return;
+		case SendMsgUtils.SET_FLAG:
+			served = true;
+			SetFlag(session, Read<PBInt>(body).Value);
 			return;
 		}
 	}
@@ -80,11 +89,29 @@ public static partial class GameSocketService
 			Cx = 1,
 			Cy = 0
 		};
-		string text = "PLAYER_ACITVE_DETU " + deTu.Id + " " + (Enum_StateDeTu)pb.Key;
-		Send(session.stream, session.user, CMDClient.PLAYER_ACITVE_DETU, text, spawn);
+		SendAll(session, CMDClient.PLAYER_ACITVE_DETU, "PLAYER_ACITVE_DETU " + deTu.Id + " " + (Enum_StateDeTu)pb.Key, spawn);
+	}
+
+	/// <summary>
+	/// Sets the character's PK flag and tells every player (SET_FLAG_ID: the player, on, the flag).
+	/// </summary>
+	private static void SetFlag(Session session, int flag)
+	{
+		Console.WriteLine("[game] " + session.user + " -> SET_FLAG " + (GameManager.FlagPlayer)flag);
+		session.character.flag = flag;
+		PBLongBoolInt pb = new PBLongBoolInt { Value1 = session.character.id, Value2 = true, Value3 = flag };
+		SendAll(session, CMDClient.SET_FLAG_ID, "SET_FLAG_ID " + session.character.name + " " + (GameManager.FlagPlayer)flag, pb);
+	}
+
+	/// <summary>
+	/// A player's act that every player sees: sent to the player and to the others.
+	/// </summary>
+	private static void SendAll(Session session, int type, string text, object message)
+	{
+		Send(session.stream, session.user, type, text, message);
 		foreach (Session other in Others(session))
 		{
-			Send(other.stream, other.user, CMDClient.PLAYER_ACITVE_DETU, text, spawn);
+			Send(other.stream, other.user, type, text, message);
 		}
 	}
 }

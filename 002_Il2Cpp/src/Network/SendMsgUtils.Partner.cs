@@ -9,6 +9,8 @@ namespace Network
 	{
 		public const int PLAYER_ACTIVE_DETU = 100;
 
+		public const int SET_FLAG = 101;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -16,6 +18,14 @@ namespace Network
 		public static void PlayerActiveDetu(long idDeTu, int state)
 		{
 			SendMessage(new PBIntLong { Key = state, Value = idDeTu }, 0, PLAYER_ACTIVE_DETU);
+		}
+
+		/// <summary>
+		/// Sets the player's PK flag (GameManager.FlagPlayer).
+		/// </summary>
+		public static void SetFlag(int flagId)
+		{
+			SendMessage(new PBInt { Value = flagId }, 0, SET_FLAG);
 		}
 	}
 }
