@@ -16,28 +16,6 @@ public partial class NetworkTests
 	static T PrivateField<T>(object owner, string name) =>
 		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
-	/// <summary>
-	/// The disciple popup's prefab as a scene holds it: its TabUeTho under tabHolder, with the four header buttons.
-	/// </summary>
-	static void WireUeThoPopup()
-	{
-		UeThoPopup prefab = Resources.Load<UeThoPopup>("Popup/UeThoPopup");
-		Transform tabHolder = PrivateField<Transform>(prefab, "tabHolder");
-		if (tabHolder.GetComponentInChildren<TabUeTho>(true) != null)
-		{
-			return;
-		}
-		GameObject tabObj = new GameObject("TabUeTho");
-		tabObj.transform.SetParent(tabHolder, false);
-		TabUeTho tab = tabObj.AddComponent<TabUeTho>();
-		for (int i = 0; i < 4; i++)
-		{
-			GameObject header = new GameObject("btnHeader" + i, typeof(Image), typeof(Button));
-			header.transform.SetParent(tabObj.transform, false);
-			tab.listBtnHeader.Add(header.GetComponent<Button>());
-		}
-	}
-
 	// The menu's disciple button opens the disciple popup with the disciple given at creation; summoning
 	// shows it beside the player and turns the summon button into the recall button; a second summon
 	// of the same disciple is refused by the server, and no second one shows.
@@ -45,7 +23,6 @@ public partial class NetworkTests
 	public void DiscipleIsSummonedBesideThePlayerOnce()
 	{
 		GameManager game = EnterWorld("pt_detu", "Detu1");
-		WireUeThoPopup();
 		UiManager ui = UiManager.Instance;
 		ui.ShowPopupMenu();
 		ui.GetComponentInChildren<PopupMenu>().btnDeTu.onClick.Invoke();
@@ -126,16 +103,6 @@ public partial class NetworkTests
 	{
 		GameManager game = EnterWorld("pt_pk", "Pker1");
 		using WirePlayer other = new WirePlayer("pt_pk2", "Pker2");
-		PopupPk prefab = Resources.Load<PopupPk>("Popup/PopupPk");
-		if (prefab.btnAction.Count == 0)
-		{
-			foreach (GameManager.FlagPlayer flag in System.Enum.GetValues(typeof(GameManager.FlagPlayer)))
-			{
-				GameObject btn = new GameObject(flag.ToString(), typeof(Image), typeof(Button));
-				btn.transform.SetParent(prefab.transform, false);
-				prefab.btnAction.Add(btn.GetComponent<Button>());
-			}
-		}
 		UiManager ui = UiManager.Instance;
 		ui.ShowPopupMenu();
 		ui.GetComponentInChildren<PopupMenu>().btnPk.onClick.Invoke();
@@ -150,5 +117,20 @@ public partial class NetworkTests
 		PBLongBoolInt seen = (PBLongBoolInt)other.Receive(CMDClient.SET_FLAG_ID);
 		Assert.Equal(game.GetMyId(), seen.Value1);
 		Assert.Equal((int)GameManager.FlagPlayer.Pk, seen.Value3);
+	}
+
+	// A pet item of the bag used: the server sends the pet, which comes out beside the player; a pet
+	// the bag does not hold gets the notice and no second pet.
+	[Fact]
+	public void PetItemUsedShowsThePet()
+	{
+		GameManager game = EnterWorld("pt_pet", "Petter1");
+		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_1);
+		Transform pets = PrivateField<Transform>(game, "_petHolder");
+		StepUntil(() => pets.Find("Pet_11001") != null);
+
+		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_2);
+		StepUntil(() => NoticeShows("Không có vật phẩm này"));
+		Assert.Single(pets.GetComponentsInChildren<PetVisual>());
 	}
 }

@@ -68,4 +68,17 @@ public partial class GameManager
 			_subSetFlag?.Invoke(_myFlagPk);
 		}
 	}
+
+	/// <summary>
+	/// A player's pet (Enum_SkinPet) comes out beside it; a second pet replaces the first.
+	/// </summary>
+	public void UsePet(long idPlayer, int idPet)
+	{
+		Player master = _playerManager.GetPlayerById(idPlayer);
+		if (master == null)
+		{
+			return;
+		}
+		_petManager.AddPet(new Data_PetProperties(idPlayer, idPet), master.transform);
+	}
 }

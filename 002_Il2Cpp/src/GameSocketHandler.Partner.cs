@@ -25,4 +25,13 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.SetFlagId((PBLongBoolInt)data);
 	}
+
+	/// <summary>
+	/// A player's pet: key = the pet (Enum_SkinPet), value = the player.
+	/// </summary>
+	public void UsePet(object data)
+	{
+		PBIntLong pb = (PBIntLong)data;
+		GameManager.Instance.UsePet(pb.Value, pb.Key);
+	}
 }

@@ -11,6 +11,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.DE_TU_DATA, handler.UpdateOrAddDetuData);
 		AddHandler(CMDClient.PLAYER_ACITVE_DETU, handler.PlayerActiveDetu);
 		AddHandler(CMDClient.SET_FLAG_ID, handler.SetFlagId);
+		AddHandler(CMDClient.USE_PET, handler.UsePet);
 	}
 
 	static partial void ParsePartner(int id, ref Type type)
@@ -22,6 +23,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.PLAYER_ACITVE_DETU:
 			type = typeof(DeTuDataSpawnPB);
+			break;
+		case CMDClient.USE_PET:
+			type = typeof(PBIntLong);
 			break;
 		case CMDClient.SET_FLAG_ID:
 			type = typeof(PBLongBoolInt);

@@ -22,10 +22,16 @@ public static partial class GameSocketService
 		/// The character's PK flag (GameManager.FlagPlayer).
 		/// </summary>
 		public int flag;
+
+		/// <summary>
+		/// The character's pet out (Enum_SkinPet), 0 when none is.
+		/// </summary>
+		public int pet;
 	}
 
 	static partial void CreateCharacterPartner(Character character)
 	{
+		character.bag.Resources[(int)Enum_SkinPet.Pet_1] = 1;
 		character.disciples.Add(new DeTuPB { Id = character.id * 1000 + 1, playerId = character.id, Level = 1, Star = 1, characterId = character.type, classId = character.type });
 	}
 
@@ -51,6 +57,10 @@ public static partial class GameSocketService
 		case SendMsgUtils.SET_FLAG:
 			served = true;
 			SetFlag(session, Read<PBInt>(body).Value);
+			return;
+		case SendMsgUtils.USE_PET:
+			served = true;
+			UsePet(session, Read<PBInt>(body).Value);
 			return;
 		}
 	}
@@ -113,5 +123,21 @@ public static partial class GameSocketService
 		{
 			Send(other.stream, other.user, type, text, message);
 		}
+	}
+
+	/// <summary>
+	/// A pet item of the bag used: the pet comes out beside its master, for every player to see
+	/// (USE_PET: the pet, the master); one the bag does not hold is refused.
+	/// </summary>
+	private static void UsePet(Session session, int idPet)
+	{
+		Console.WriteLine("[game] " + session.user + " -> USE_PET " + idPet);
+		if (ResourceOf(session.character, idPet) <= 0)
+		{
+			Notice(session, "Không có vật phẩm này");
+			return;
+		}
+		session.character.pet = idPet;
+		SendAll(session, CMDClient.USE_PET, "USE_PET " + (Enum_SkinPet)idPet + " of " + session.character.name, new PBIntLong { Key = idPet, Value = session.character.id });
 	}
 }

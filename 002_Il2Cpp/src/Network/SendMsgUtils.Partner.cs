@@ -11,6 +11,8 @@ namespace Network
 
 		public const int SET_FLAG = 101;
 
+		public const int USE_PET = 102;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -26,6 +28,14 @@ namespace Network
 		public static void SetFlag(int flagId)
 		{
 			SendMessage(new PBInt { Value = flagId }, 0, SET_FLAG);
+		}
+
+		/// <summary>
+		/// Uses a pet item of the bag: its item id is the pet (Enum_SkinPet).
+		/// </summary>
+		public static void UsePet(int idPet)
+		{
+			SendMessage(new PBInt { Value = idPet }, 0, USE_PET);
 		}
 	}
 }
