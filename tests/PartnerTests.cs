@@ -133,4 +133,52 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không có vật phẩm này"));
 		Assert.Single(pets.GetComponentsInChildren<PetVisual>());
 	}
+
+	/// <summary>
+	/// The other player asks this one to trade; this one says yes on the notice and the trade popup opens.
+	/// </summary>
+	static PopupTrade TradeAskedAndAccepted(WirePlayer other, long myId)
+	{
+		other.Send(Network.SendMsgUtils.ASK_TRADE, new PBLong { Value = myId });
+		CanvasNotice notice = CanvasNotice.Instance;
+		StepUntil(() => notice.yesNoObj.activeSelf && notice.textYesNo.text.Contains(other.login.dataMain.Name));
+		notice.yesBtn.onClick.Invoke();
+		Assert.Equal(myId, ((PBLong)other.Receive(CMDClient.ACCEPT_TRADE)).Value);
+		PopupTrade popup = null;
+		StepUntil(() => (popup = UiManager.Instance.GetComponentInChildren<PopupTrade>()) != null);
+		return popup;
+	}
+
+	// A trade asked by the other player and accepted on the yes/no notice opens the trade popup with
+	// both players; a cancel after the other's offer is locked leaves both bags as they were (the
+	// offer is still the other's to trade); locked by both and confirmed by both after the wait, the
+	// offered equipment moves into this player's bag.
+	[Fact]
+	public void TradeMovesTheLockedItemsAndACancelMovesNothing()
+	{
+		GameManager game = EnterWorld("pt_trade", "Trader1");
+		using WirePlayer other = new WirePlayer("pt_trade2", "Trader2");
+		long equipId = other.login.Bag.Equips.Find(e => e.State == (int)ItemState.TUI_DO).Id;
+		LockTradeDataPB offer = new LockTradeDataPB { listEquips = new[] { equipId } };
+
+		PopupTrade popup = TradeAskedAndAccepted(other, game.GetMyId());
+		Assert.Contains("Trader1", popup.GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text));
+		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
+		other.Receive(CMDClient.TRADE_DATA);
+		PrivateField<Button>(popup, "btnClose").onClick.Invoke();
+		other.Receive(CMDClient.CANCEL_TRADE);
+		Assert.False(popup.gameObject.activeSelf);
+		Assert.Null(game.GetMyInventory().GetEquipData(equipId));
+
+		popup = TradeAskedAndAccepted(other, game.GetMyId());
+		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
+		PrivateField<Button>(popup, "btnLockTrade").onClick.Invoke();
+		Button accept = PrivateField<Button>(popup, "btnAccecpTrade");
+		StepUntil(() => accept.gameObject.activeSelf && accept.image.raycastTarget);
+		accept.onClick.Invoke();
+		other.Send(Network.SendMsgUtils.CONFIRM_TRADE_ITEM, new PBLong());
+		TradeDataCompletedPB done = (TradeDataCompletedPB)other.Receive(CMDClient.TRADE_SUCCESS);
+		Assert.Equal(new[] { equipId }, done.listEquipRemoves);
+		StepUntil(() => !popup.gameObject.activeSelf && game.GetMyInventory().GetEquipData(equipId) != null);
+	}
 }

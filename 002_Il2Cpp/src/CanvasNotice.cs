@@ -176,6 +176,27 @@ public class CanvasNotice : Singleton<CanvasNotice>
 		StartCoroutine(enumeratorNotice);
 	}
 
+	/// <summary>
+	/// A question with yes and no: either button hides it and runs its action (null: none).
+	/// </summary>
+	public void ShowNoticeYesNo(string msg, UnityAction yes, UnityAction no)
+	{
+		textYesNo.text = msg;
+		yesBtn.onClick.RemoveAllListeners();
+		noBtn.onClick.RemoveAllListeners();
+		yesBtn.onClick.AddListener(() =>
+		{
+			yesNoObj.SetActive(false);
+			yes?.Invoke();
+		});
+		noBtn.onClick.AddListener(() =>
+		{
+			yesNoObj.SetActive(false);
+			no?.Invoke();
+		});
+		yesNoObj.SetActive(true);
+	}
+
 	private IEnumerator Iem_ShowTextNotice(string msg)
 	{
 		textNoticeTxt.text = msg;

@@ -51,6 +51,7 @@ public void Initialize()
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _petManager = new PetManager(this, _petHolder);
     _ueThoManager = new UeThoManager();
+    AddSub_PlayerAcceptTrade(uiManager.ShowPopupTrade);
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }

@@ -702,7 +702,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
     public void PlayerAcceptTrade(DataResponsePB.PBLong pb)
     {
-        List<PlayerProperties> list = new List<PlayerProperties>();
+        List<PlayerProperties> list = new List<PlayerProperties> { _playerManager.GetMyPlayer().Properties, _playerManager.GetPlayerById(pb.Value)?.Properties ?? new PlayerProperties { PlayerID = pb.Value } };
         var action = _subPlayerAcceptTrade;
         if (action == null)
         {
@@ -718,8 +718,27 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subPlayerLockItemTrade -= callback;
     }
+    /// <summary>
+    /// Both offers as they stand (player 1 or 2 may be this player): each side's slots, gold 0
+    /// (LockTradeDataPB carries none) and lock, this player's first; both locked starts the wait
+    /// before confirming (HandleActionTrade(0)).
+    /// </summary>
     public void PlayerLockItemTrade(DataResponsePB.TradeDataPB pb)
     {
+        bool first = pb.Player1 == GetMyId();
+        var me = TradeSlots(first ? pb.listEquip1s : pb.listEquip2s, first ? pb.mapVatPham1s : pb.mapVatPham2s);
+        var target = TradeSlots(first ? pb.listEquip2s : pb.listEquip1s, first ? pb.mapVatPham2s : pb.mapVatPham1s);
+        bool[] locks = first ? new[] { pb.player1Lock, pb.player2Lock } : new[] { pb.player2Lock, pb.player1Lock };
+        _subPlayerLockItemTrade?.Invoke(me, target, new long[2], locks);
+        if (locks[0] && locks[1]) uiManager.HandleActionTrade(0);
+    }
+
+    private static List<Struct_InfoItemSlot> TradeSlots(List<DataResponsePB.EquipPB> equips, Dictionary<int, long> items)
+    {
+        var slots = new List<Struct_InfoItemSlot>();
+        foreach (var equip in equips) slots.Add(new Struct_InfoItemSlot { EquipData = new EquipData(equip), itemState = ItemState.TUI_DO });
+        foreach (var item in items) slots.Add(new Struct_InfoItemSlot { ItemInfo = UtilityCode.GetItemInfoJson(item.Key), itemState = ItemState.TUI_DO, Value = item.Value });
+        return slots;
     }
 
     public void Handle_AcceptActionPk()

@@ -34,4 +34,47 @@ public partial class GameSocketHandler
 		PBIntLong pb = (PBIntLong)data;
 		GameManager.Instance.UsePet(pb.Value, pb.Key);
 	}
+
+	/// <summary>
+	/// Another player asks to trade: key = the player, value = its name.
+	/// </summary>
+	public void PlayerAskTrade(object data)
+	{
+		PBLongString pb = (PBLongString)data;
+		UiManager.Instance.ShowPopupInviteTrade(pb.Key, pb.Value);
+	}
+
+	/// <summary>
+	/// The trade with the player of this id has begun.
+	/// </summary>
+	public void PlayerAcceptTrade(object data)
+	{
+		GameManager.Instance.PlayerAcceptTrade((PBLong)data);
+	}
+
+	/// <summary>
+	/// Both offers and their locks.
+	/// </summary>
+	public void PlayerLockItemTrade(object data)
+	{
+		GameManager.Instance.PlayerLockItemTrade((TradeDataPB)data);
+	}
+
+	/// <summary>
+	/// The trade was cancelled: both bags stay as they were.
+	/// </summary>
+	public void PlayerCancelTrade(object data)
+	{
+		UiManager.Instance.CloseTrade();
+	}
+
+	/// <summary>
+	/// The trade is done: what came in and went out of the bag.
+	/// </summary>
+	public void TradeSuccess(object data)
+	{
+		TradeDataCompletedPB pb = (TradeDataCompletedPB)data;
+		GameManager.Instance.GetMyInventory().UpdateTrade(pb.listEquipAdds.ConvertAll(equip => new EquipData(equip)), new System.Collections.Generic.List<long>(pb.listEquipRemoves ?? new long[0]), pb.mapVatPhamUpdates);
+		UiManager.Instance.CloseTrade();
+	}
 }

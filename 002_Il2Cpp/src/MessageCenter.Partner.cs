@@ -12,6 +12,11 @@ public partial class MessageCenter
 		AddHandler(CMDClient.PLAYER_ACITVE_DETU, handler.PlayerActiveDetu);
 		AddHandler(CMDClient.SET_FLAG_ID, handler.SetFlagId);
 		AddHandler(CMDClient.USE_PET, handler.UsePet);
+		AddHandler(CMDClient.ASK_TRADE, handler.PlayerAskTrade);
+		AddHandler(CMDClient.ACCEPT_TRADE, handler.PlayerAcceptTrade);
+		AddHandler(CMDClient.TRADE_DATA, handler.PlayerLockItemTrade);
+		AddHandler(CMDClient.CANCEL_TRADE, handler.PlayerCancelTrade);
+		AddHandler(CMDClient.TRADE_SUCCESS, handler.TradeSuccess);
 	}
 
 	static partial void ParsePartner(int id, ref Type type)
@@ -23,6 +28,18 @@ public partial class MessageCenter
 			break;
 		case CMDClient.PLAYER_ACITVE_DETU:
 			type = typeof(DeTuDataSpawnPB);
+			break;
+		case CMDClient.ASK_TRADE:
+			type = typeof(PBLongString);
+			break;
+		case CMDClient.ACCEPT_TRADE:
+			type = typeof(PBLong);
+			break;
+		case CMDClient.TRADE_DATA:
+			type = typeof(TradeDataPB);
+			break;
+		case CMDClient.TRADE_SUCCESS:
+			type = typeof(TradeDataCompletedPB);
 			break;
 		case CMDClient.USE_PET:
 			type = typeof(PBIntLong);

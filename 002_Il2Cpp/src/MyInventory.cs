@@ -187,8 +187,16 @@ public class MyInventory
 		else SetResource(state, type, current + value);
 	}
 
+	/// <summary>
+	/// A trade done: the equipment received comes in, the equipment given goes out, and the items
+	/// take their new counts (type -> count).
+	/// </summary>
 	public void UpdateTrade(List<EquipData> equipAdd, List<long> equipSub, Dictionary<int, long> mapVatpham)
 	{
+		foreach (EquipData item in equipAdd) AddItem(item);
+		foreach (long id in equipSub) RemoveItem(id);
+		foreach (var pair in mapVatpham) SetNumberVatpham(pair.Key, pair.Value);
+		CallSub_UpdateItem();
 	}
 
 	public void AddListItem(List<EquipPB> listItem)

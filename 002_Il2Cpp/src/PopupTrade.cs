@@ -15,6 +15,24 @@ public class PopupTrade : PopupBase
         base.Close();
     }
 
+    /// <summary>
+    /// Wires the buttons and hears of the trade's steps, both offers and the bag.
+    /// </summary>
+    public override void Init(UiManager _uiManager)
+    {
+        base.Init(_uiManager);
+        btnClose.onClick.AddListener(HuyTrade);
+        btnLockTrade.onClick.AddListener(OnClick_LockTrade);
+        btnAccecpTrade.onClick.AddListener(OnClick_AcceptTrade);
+        btnsendVang.onClick.AddListener(() => SendVang(inputVang.text));
+        btnActiveTrade.onClick.AddListener(OpenTabTrade);
+        btnActiveHanhTrang.onClick.AddListener(OpenTabHanhTrang);
+        uiManager.AddHandleActionTrade(ActionTrade);
+        uiManager.AddHandleUpdateTradeItemLock(UpdateList);
+        uiManager.AddHandleActionItemInTrade(ActionItemInTrade);
+        uiManager.AddHandleUpdateBagInfo(UpdateListInBag);
+    }
+
     public override void Dispose()
     {
         // Equip slots in both offers and in the bag are disposed.
@@ -57,6 +75,8 @@ public class PopupTrade : PopupBase
 
     public void Show(PlayerProperties[] playerProperties)
     {
+        myId = playerProperties[0].PlayerID;
+        targetId = playerProperties[1].PlayerID;
         SetupPlayertrade(playerProperties);
         timeTrade.gameObject.SetActive(false);
         TabTrade.gameObject.SetActive(true);

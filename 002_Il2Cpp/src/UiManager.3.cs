@@ -183,12 +183,17 @@ public partial class UiManager : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// Another player asks to trade: yes accepts.
+	/// </summary>
 	public void ShowPopupInviteTrade(long id, string name)
 	{
+		CanvasNotice.Instance.ShowNoticeYesNo(name + " mời bạn giao dịch", () => AcecpGiaoDich(id), null);
 	}
 
 	private void AcecpGiaoDich(long id)
 	{
+		Network.SendMsgUtils.AcceptTrade(id);
 	}
 
 	public void AddHandleUpdateLogMission(UnityAction<string, int> action)
@@ -285,34 +290,45 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleActionTrade(UnityAction<int> callback)
 	{
+		_subActionTrade += callback;
 	}
 
 	public void RemoveHandleActionTrade(UnityAction<int> callback)
 	{
+		_subActionTrade -= callback;
 	}
 
+	/// <summary>
+	/// A step of the trade popup (PopupTrade.ActionTrade).
+	/// </summary>
 	public void HandleActionTrade(int Step)
 	{
+		_subActionTrade?.Invoke(Step);
 	}
 
 	public void AddHandleActionItemInTrade(UnityAction<bool, long, long> action)
 	{
+		_subActionItemInTrade += action;
 	}
 
 	public void RemoveHandleActionItemInTrade(UnityAction<bool, long, long> action)
 	{
+		_subActionItemInTrade -= action;
 	}
 
 	public void CallHandleActionItemInTrade(bool toBag, long id, long value)
 	{
+		_subActionItemInTrade?.Invoke(toBag, id, value);
 	}
 
 	public void AddHandleUpdateTradeItemLock(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> action)
 	{
+		GameManager.Instance.AddSub_PlayerLockItemTrade(action);
 	}
 
 	public void RemoveHandleUpdateTradeItemLock(UnityAction<List<Struct_InfoItemSlot>, List<Struct_InfoItemSlot>, long[], bool[]> action)
 	{
+		GameManager.Instance.RemoveSub_PlayerLockItemTrade(action);
 	}
 
 	public void AddHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)

@@ -51,4 +51,30 @@ public partial class UiManager
 	{
 		ShowPopup(ref popupPk, "Popup/PopupPk");
 	}
+
+	/// <summary>
+	/// The trade popup between this player and another (both accepted), made from its prefab the
+	/// first time.
+	/// </summary>
+	public void ShowPopupTrade(PlayerProperties[] playerProperties)
+	{
+		if (popupTrade == null)
+		{
+			popupTrade = Instantiate(UnityEngine.Resources.Load<PopupTrade>("Popup/PopupTrade"), transform);
+			popupTrade.Init(this);
+		}
+		popupTrade.gameObject.SetActive(true);
+		popupTrade.Show(playerProperties);
+	}
+
+	/// <summary>
+	/// The trade ended (done, cancelled, out of time): the popup closes.
+	/// </summary>
+	public void CloseTrade()
+	{
+		if (popupTrade != null)
+		{
+			popupTrade.Close();
+		}
+	}
 }

@@ -27,6 +27,29 @@ public static partial class GameSocketService
 		/// The character's pet out (Enum_SkinPet), 0 when none is.
 		/// </summary>
 		public int pet;
+
+		/// <summary>
+		/// The player this character asked to trade with (its id), 0 when none.
+		/// </summary>
+		public long tradeAsk;
+
+		/// <summary>
+		/// The trade this character is in, or null.
+		/// </summary>
+		public Trade trade;
+	}
+
+	/// <summary>
+	/// One trade between a pair of players: each side's locked offer (null until locked) and
+	/// whether it has confirmed.
+	/// </summary>
+	private class Trade
+	{
+		public Session[] players = new Session[2];
+		public LockTradeDataPB[] offers = new LockTradeDataPB[2];
+		public bool[] confirms = new bool[2];
+
+		public int Side(Session session) => players[0] == session ? 0 : 1;
 	}
 
 	static partial void CreateCharacterPartner(Character character)
@@ -44,6 +67,8 @@ public static partial class GameSocketService
 	static partial void LeavePartner(Session session)
 	{
 		session.character.activeDeTu = 0;
+		session.character.tradeAsk = 0;
+		EndTrade(session.character.trade, session);
 	}
 
 	static partial void HandlePartner(Session session, int type, byte[] body, ref bool served)
@@ -61,6 +86,31 @@ public static partial class GameSocketService
 		case SendMsgUtils.USE_PET:
 			served = true;
 			UsePet(session, Read<PBInt>(body).Value);
+			return;
+		case SendMsgUtils.ASK_TRADE:
+			served = true;
+			AskTrade(session, Read<PBLong>(body).Value);
+			return;
+		case SendMsgUtils.ACCEPT_TRADE:
+			served = true;
+			AcceptTrade(session, Read<PBLong>(body).Value);
+			return;
+		case SendMsgUtils.LOCK_LIST_ITEM_TRADE:
+			served = true;
+			LockTrade(session, Read<LockTradeDataPB>(body));
+			return;
+		case SendMsgUtils.CONFIRM_TRADE_ITEM:
+			served = true;
+			ConfirmTrade(session, true);
+			return;
+		case SendMsgUtils.HUY_CONFIRM_TRADE_ITEM:
+			served = true;
+			ConfirmTrade(session, false);
+			return;
+		case SendMsgUtils.CANCEL_TRADE_ITEM:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> CANCEL_TRADE_ITEM");
+			EndTrade(session.character.trade);
 			return;
 		}
 	}
@@ -139,5 +189,186 @@ public static partial class GameSocketService
 		}
 		session.character.pet = idPet;
 		SendAll(session, CMDClient.USE_PET, "USE_PET " + (Enum_SkinPet)idPet + " of " + session.character.name, new PBIntLong { Key = idPet, Value = session.character.id });
+	}
+
+	/// <summary>
+	/// The logged-in player whose character has this id, or null.
+	/// </summary>
+	private static Session Player(Session session, long id)
+	{
+		return Others(session).Find(other => other.character.id == id);
+	}
+
+	/// <summary>
+	/// Asks another player to trade (ASK_TRADE: the asker, its name); a player not here, or either
+	/// side already trading, is refused.
+	/// </summary>
+	private static void AskTrade(Session session, long id)
+	{
+		Console.WriteLine("[game] " + session.user + " -> ASK_TRADE " + id);
+		Session other = Player(session, id);
+		if (other == null || session.character.trade != null || other.character.trade != null)
+		{
+			Notice(session, "Người chơi không thể giao dịch lúc này");
+			return;
+		}
+		session.character.tradeAsk = id;
+		Send(other.stream, other.user, CMDClient.ASK_TRADE, "ASK_TRADE from " + session.character.name, new PBLongString { Key = session.character.id, Value = session.character.name });
+	}
+
+	/// <summary>
+	/// Accepts the trade the player of this id asked for: one trade for the pair begins (each gets
+	/// ACCEPT_TRADE with the other's id).
+	/// </summary>
+	private static void AcceptTrade(Session session, long id)
+	{
+		Console.WriteLine("[game] " + session.user + " -> ACCEPT_TRADE " + id);
+		Session asker = Player(session, id);
+		if (asker == null || asker.character.tradeAsk != session.character.id || asker.character.trade != null || session.character.trade != null)
+		{
+			Notice(session, "Người chơi không thể giao dịch lúc này");
+			return;
+		}
+		asker.character.tradeAsk = 0;
+		Trade trade = new Trade();
+		trade.players[0] = asker;
+		trade.players[1] = session;
+		asker.character.trade = trade;
+		session.character.trade = trade;
+		Send(asker.stream, asker.user, CMDClient.ACCEPT_TRADE, "ACCEPT_TRADE with " + session.character.name, new PBLong { Value = session.character.id });
+		Send(session.stream, session.user, CMDClient.ACCEPT_TRADE, "ACCEPT_TRADE with " + asker.character.name, new PBLong { Value = asker.character.id });
+	}
+
+	/// <summary>
+	/// Locks a side's offer, which must be in its bag (equipment in the bag, not worn; items it holds
+	/// enough of); both sides then see both offers (TRADE_DATA).
+	/// </summary>
+	private static void LockTrade(Session session, LockTradeDataPB offer)
+	{
+		Console.WriteLine("[game] " + session.user + " -> LOCK_LIST_ITEM_TRADE " + (offer.listEquips ?? new long[0]).Length + " equipment, " + Text(offer.mapVatPhams));
+		Trade trade = session.character.trade;
+		if (trade == null)
+		{
+			return;
+		}
+		foreach (long equipId in offer.listEquips ?? new long[0])
+		{
+			EquipPB equip = FindEquip(session.character, equipId);
+			if (equip == null || equip.State != (int)ItemState.TUI_DO)
+			{
+				Notice(session, "Vật phẩm không thể giao dịch");
+				return;
+			}
+		}
+		foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+		{
+			if (item.Value <= 0 || ResourceOf(session.character, item.Key) < item.Value)
+			{
+				Notice(session, "Vật phẩm không thể giao dịch");
+				return;
+			}
+		}
+		trade.offers[trade.Side(session)] = offer;
+		TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
+		Offer(trade, 0, data.listEquip1s, data.mapVatPham1s);
+		Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
+		foreach (Session player in trade.players)
+		{
+			Send(player.stream, player.user, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
+		}
+	}
+
+	/// <summary>
+	/// A side's locked offer as TRADE_DATA shows it: its equipment and its items.
+	/// </summary>
+	private static void Offer(Trade trade, int side, List<EquipPB> equips, Dictionary<int, long> items)
+	{
+		LockTradeDataPB offer = trade.offers[side];
+		if (offer == null)
+		{
+			return;
+		}
+		foreach (long equipId in offer.listEquips ?? new long[0])
+		{
+			equips.Add(FindEquip(trade.players[side].character, equipId));
+		}
+		foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+		{
+			items[item.Key] = item.Value;
+		}
+	}
+
+	/// <summary>
+	/// A side confirms (both offers locked) or withdraws its confirmation; when both have confirmed,
+	/// the locked offers change bags and each side gets TRADE_SUCCESS.
+	/// </summary>
+	private static void ConfirmTrade(Session session, bool confirm)
+	{
+		Console.WriteLine("[game] " + session.user + " -> " + (confirm ? "CONFIRM_TRADE_ITEM" : "HUY_CONFIRM_TRADE_ITEM"));
+		Trade trade = session.character.trade;
+		if (trade == null || trade.offers[0] == null || trade.offers[1] == null)
+		{
+			return;
+		}
+		trade.confirms[trade.Side(session)] = confirm;
+		if (!trade.confirms[0] || !trade.confirms[1])
+		{
+			return;
+		}
+		TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
+		for (int side = 0; side < 2; side++)
+		{
+			Session from = trade.players[side];
+			Session to = trade.players[1 - side];
+			LockTradeDataPB offer = trade.offers[side];
+			List<EquipPB> equips = new List<EquipPB>();
+			foreach (long equipId in offer.listEquips ?? new long[0])
+			{
+				equips.Add(TakeEquip(from, equipId));
+			}
+			Dictionary<int, long> taken = new Dictionary<int, long>();
+			foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+			{
+				taken[item.Key] = -item.Value;
+			}
+			AddResources(from, taken);
+			GiveItems(to, equips, offer.mapVatPhams);
+			done[side].listEquipRemoves = offer.listEquips ?? new long[0];
+			done[1 - side].listEquipAdds.AddRange(equips);
+		}
+		for (int side = 0; side < 2; side++)
+		{
+			Session player = trade.players[side];
+			foreach (int type in trade.offers[0].mapVatPhams.Keys)
+			{
+				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+			}
+			foreach (int type in trade.offers[1].mapVatPhams.Keys)
+			{
+				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+			}
+			player.character.trade = null;
+			Send(player.stream, player.user, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
+		}
+	}
+
+	/// <summary>
+	/// Ends a trade before it is done (cancelled, a player left: gone): both bags stay as they were,
+	/// and each side still here gets CANCEL_TRADE.
+	/// </summary>
+	private static void EndTrade(Trade trade, Session gone = null)
+	{
+		if (trade == null)
+		{
+			return;
+		}
+		foreach (Session player in trade.players)
+		{
+			player.character.trade = null;
+			if (player != gone)
+			{
+				Send(player.stream, player.user, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
+			}
+		}
 	}
 }

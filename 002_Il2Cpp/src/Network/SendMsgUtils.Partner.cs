@@ -13,6 +13,10 @@ namespace Network
 
 		public const int USE_PET = 102;
 
+		public const int ASK_TRADE = 103;
+
+		public const int ACCEPT_TRADE = 104;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -36,6 +40,22 @@ namespace Network
 		public static void UsePet(int idPet)
 		{
 			SendMessage(new PBInt { Value = idPet }, 0, USE_PET);
+		}
+
+		/// <summary>
+		/// Asks another player to trade.
+		/// </summary>
+		public static void AskTrade(long idPlayer)
+		{
+			SendMessage(new PBLong { Value = idPlayer }, 0, ASK_TRADE);
+		}
+
+		/// <summary>
+		/// Accepts the trade the player of this id asked for.
+		/// </summary>
+		public static void AcceptTrade(long idPlayer)
+		{
+			SendMessage(new PBLong { Value = idPlayer }, 0, ACCEPT_TRADE);
 		}
 	}
 }

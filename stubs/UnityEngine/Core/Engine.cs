@@ -491,6 +491,9 @@ namespace UnityEngine
 				if (concrete.IsAbstract || concrete.IsInterface || concrete.ContainsGenericParameters || s_PlaceholderStack.Contains(concrete))
 					return null;
 				GameObject child = ChildFor(owner, fieldName).m_GameObject;
+				// A button as the editor makes one carries its Image (its targetGraphic).
+				if (concrete == typeof(UI.Button) && GetComponent(child, typeof(UI.Image)) == null)
+					AddComponent(child, typeof(UI.Image));
 				return GetComponent(child, concrete) ?? AddComponent(child, concrete);
 			}
 			if (ft.IsAbstract || ft.ContainsGenericParameters || s_PlaceholderStack.Contains(ft) || ft == typeof(TextAsset) || ft == typeof(Object))

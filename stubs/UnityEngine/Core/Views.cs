@@ -5,6 +5,7 @@
 //   "listActionBtn": ["ketBan", "pk"]    the same with item names: listActionBtn/ketBan, listActionBtn/pk
 //   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
 //   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
+//   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 using System;
@@ -92,6 +93,11 @@ namespace UnityEngine
 			string component = (string)spec;
 			if (string.IsNullOrEmpty(component))
 				return Engine.MakePlaceholder(owner, f.Name, ft);
+			if (component.Contains('/'))
+			{
+				Transform at = Child(owner.transform, component, "");
+				return ft == typeof(GameObject) ? at.gameObject : typeof(Transform).IsAssignableFrom(ft) ? at : (object)(at.GetComponent(ft) ?? Engine.AddComponent(at.gameObject, ft));
+			}
 			GameObject prefab = Prefab(component);
 			if (prefab == null)
 				return null;
