@@ -13,9 +13,6 @@ using Xunit;
 // server stand-in, a second player spoken for by the test on the wire.
 public partial class NetworkTests
 {
-	static T PrivateField<T>(object owner, string name) =>
-		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
 	// The menu's disciple button opens the disciple popup with the disciple given at creation; summoning
 	// shows it beside the player and turns the summon button into the recall button; a second summon
 	// of the same disciple is refused by the server, and no second one shows.
@@ -32,7 +29,7 @@ public partial class NetworkTests
 		Assert.True(tab.btnTrieuHoi.gameObject.activeSelf);
 
 		tab.btnTrieuHoi.onClick.Invoke();
-		Transform players = PrivateField<Transform>(game, "_playersHolder");
+		Transform players = Field<Transform>(game, "_playersHolder");
 		StepUntil(() => players.GetComponentsInChildren<UeThoVisual>().Length == 1 && tab.btnThuHoi.gameObject.activeSelf);
 		Assert.Contains("Detu1", players.GetComponentInChildren<UeThoVisual>().GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text));
 		Assert.False(tab.btnTrieuHoi.gameObject.activeSelf);
@@ -126,7 +123,7 @@ public partial class NetworkTests
 	{
 		GameManager game = EnterWorld("pt_pet", "Petter1");
 		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_1);
-		Transform pets = PrivateField<Transform>(game, "_petHolder");
+		Transform pets = Field<Transform>(game, "_petHolder");
 		StepUntil(() => pets.Find("Pet_11001") != null);
 
 		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_2);
@@ -165,15 +162,15 @@ public partial class NetworkTests
 		Assert.Contains("Trader1", popup.GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text));
 		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
 		other.Receive(CMDClient.TRADE_DATA);
-		PrivateField<Button>(popup, "btnClose").onClick.Invoke();
+		Field<Button>(popup, "btnClose").onClick.Invoke();
 		other.Receive(CMDClient.CANCEL_TRADE);
 		Assert.False(popup.gameObject.activeSelf);
 		Assert.Null(game.GetMyInventory().GetEquipData(equipId));
 
 		popup = TradeAskedAndAccepted(other, game.GetMyId());
 		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
-		PrivateField<Button>(popup, "btnLockTrade").onClick.Invoke();
-		Button accept = PrivateField<Button>(popup, "btnAccecpTrade");
+		Field<Button>(popup, "btnLockTrade").onClick.Invoke();
+		Button accept = Field<Button>(popup, "btnAccecpTrade");
 		StepUntil(() => accept.gameObject.activeSelf && accept.image.raycastTarget);
 		accept.onClick.Invoke();
 		other.Send(Network.SendMsgUtils.CONFIRM_TRADE_ITEM, new PBLong());

@@ -77,4 +77,14 @@ public partial class UiManager
 			popupTrade.Close();
 		}
 	}
+
+	/// <summary>
+	/// Another player's contact card (the target panel's info button), made from its prefab the
+	/// first time.
+	/// </summary>
+	public void ShowPopupCommunicate(PlayerProperties playerProperties)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.LoadData(playerProperties);
+	}
 }
