@@ -73,7 +73,7 @@ public partial class NetworkTests
 		gm.uiManager.ShowPopupMenu();
 		Object.FindObjectOfType<PopupMenu>().btnBanDo.onClick.Invoke();
 		PopupWorldMap popup = Object.FindObjectOfType<PopupWorldMap>();
-		Assert.Equal("Đồi hoa cúc", PrivateField<TMPro.TextMeshProUGUI>(popup.itemSelectInWorldMaps[2], "txtNameMap").text);
+		Assert.Equal("Đồi hoa cúc", Field<TMPro.TextMeshProUGUI>(popup.itemSelectInWorldMaps[2], "txtNameMap").text);
 		Assert.False(popup.itemSelectInWorldMaps[5].btnTeleMap.interactable);
 		popup.itemSelectInWorldMaps[2].btnTeleMap.onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == 2 && MiniMapText("txtMapName") == "Đồi hoa cúc");
