@@ -28,12 +28,11 @@ public class ChuaCoGiaToc : PopupBase, IEnhancedScrollerDelegate
     }
 
     /// <summary>
-    /// Rows come from the ItemScollTimKiemGiaToc prefab; the create button opens the founding popup.
+    /// The create button opens the founding popup.
     /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        cellViewPrefab = Resources.Load<ItemScollTimKiemGiaToc>("GiaToc/ItemScollTimKiemGiaToc");
         _scroller.Delegate = this;
         btnTao.onClick.AddListener(OpenPopupTaoGiaToc);
     }

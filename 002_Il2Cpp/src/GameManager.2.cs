@@ -40,6 +40,8 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     timeItemUsedsTemp = pb.timeItemUseds;
     _vipData = pb.vipData;
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
+    foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
+    uiManager.SetLastDetuUsed(pb.deTuActiveId);
 }
 
 public void Initialize()
@@ -48,6 +50,7 @@ public void Initialize()
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _petManager = new PetManager(this, _petHolder);
+    _ueThoManager = new UeThoManager();
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }
@@ -187,7 +190,13 @@ public void UpdateMyAttributes(DataResponsePB.DiemTiemNangDataPB pb)
 
 #region PlayerProperties
 // Updates the properties of the player with new values.
-public void SetUpdateMyProperties(PropsInfoPB pb) { }
+public void SetUpdateMyProperties(PropsInfoPB pb)
+{
+    MyPlayer myPlayer = _playerManager.GetMyPlayer();
+    if (myPlayer == null || pb == null) return;
+    foreach (var pair in pb.Props) myPlayer.PropertiesMore.InitMyStats((PlayerStats)pair.Key, pair.Value);
+    CallUpdateMyProperties();
+}
 public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
 public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
 /// <summary>

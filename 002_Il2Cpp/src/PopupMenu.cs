@@ -29,6 +29,7 @@ public class PopupMenu : PopupBase
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
+		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 	}
 
 	public override void Show()

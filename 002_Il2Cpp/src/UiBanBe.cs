@@ -54,12 +54,11 @@ public class UiBanBe : PopupBase, IEnhancedScrollerDelegate
 	}
 
 	/// <summary>
-	/// Rows come from the FriendUiItem prefab; the list follows the server's friend messages.
+	/// The list follows the server's friend messages.
 	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
-		cellViewPrefab = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
 		_scroller.Delegate = this;
 		BtnFriendReq.onClick.AddListener(uiManager.ShowUiBanBeReq);
 		GameManager.Instance.AddSub_UpdateListFriends(LoadDataFriend);
