@@ -151,4 +151,28 @@ public partial class NetworkTests
 		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && PrivateField<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
 		Assert.Null(Shown<GiaTocThongTin>());
 	}
+
+	[Fact]
+	public void PartyIsFoundAndJoinedAndBothShowTwoOfFive()
+	{
+		EnterWorld("soc_party_a", "PartyA");
+		using WirePlayer b = new WirePlayer("soc_party_b", "PartyB");
+		b.Send(SendMsgUtils.PLAYER_CREATE_TO_DOI, null);
+		Assert.Single(b.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI).Friends);
+		ClickMenu(menu => menu.btnToDoi);
+		UiToDoi ui = Shown<UiToDoi>();
+		Assert.Equal("0/5", PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text);
+		Assert.True(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+		ItemToDoi row = null;
+		StepUntil(() => (row = Shown<ItemToDoi>()) != null && PrivateField<TMPro.TextMeshProUGUI>(row, "txtName").text == "PartyB");
+		Assert.Equal("1/" + GameSocketService.PARTY_SIZE, PrivateField<TMPro.TextMeshProUGUI>(row, "MemberValue").text);
+
+		PrivateField<Button>(row, "btnReqJoin").onClick.Invoke();
+		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_XIN_JOIN_TO_DOI).Name);
+		b.Send(SendMsgUtils.ACCEPT_DON_XIN, new PBLong { Value = GameManager.Instance.GetMyId() });
+		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
+		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");
+		Assert.Equal(new[] { "PartyB", "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
+		Assert.False(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+	}
 }

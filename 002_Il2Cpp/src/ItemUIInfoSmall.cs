@@ -29,4 +29,22 @@ public class ItemUIInfoSmall : MonoBehaviour
 	// Token: 0x0400168A RID: 5770
 	[SerializeField]
 	private Button btnClick;
+
+	/// <summary>
+	/// Shows a party member; a click runs the action (none when null).
+	/// </summary>
+	public void Setup(UnityEngine.Events.UnityAction action, PartyInfoCharacter info)
+	{
+		id = info.PlayerId;
+		txtName.text = info.PlayerName;
+		txtGiaToc.text = info.GuildName;
+		txtLevel.text = info.PlayerLevel.ToString();
+		onlineStatus.SetActive(info.PlayerIsOnline);
+		flag.SetActive(info.PlayerIsMaster);
+		btnClick.onClick.RemoveAllListeners();
+		if (action != null)
+		{
+			btnClick.onClick.AddListener(action);
+		}
+	}
 }

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Spine.Unity;
-using Spine;
-using Cysharp.Threading.Tasks;
 using UnityEngine.UI;
 using System.Collections.Generic;
 
@@ -30,10 +27,16 @@ public class UiToDoi : PopupBase
 
     public override void Close()
     {
-        UiManager.Instance.PopupStack.RemoveLastPopup(this.gameObject);
+        Dispose();
+        UiManager.Instance.popupStack.Pop();
         Destroy(this.gameObject);
     }
-    public override void Dispose() {}
+    public override void Dispose()
+    {
+        uiManager.RemoveHandleUpdateToDoi(UpdateToDoiInfo);
+        uiManager.RemoveHandleUpdateInfoOtherToDoi(UpdateInfoOtherToDoi);
+        uiManager.RemoveHandleLockParty(SetLockToDoi);
+    }
     /// <summary>
     /// Element line colours are returned to lineOff when the popup is destroyed.
     /// </summary>
@@ -47,7 +50,7 @@ public class UiToDoi : PopupBase
 
     public override void Init(UiManager _uiManager)
     {
-        IsResponse = true;
+        base.Init(_uiManager);
 
         lineON = new Color32(252, 56, 3, 255);
         lineOff = new Color32(69, 152, 184, 255);
@@ -76,55 +79,40 @@ public class UiToDoi : PopupBase
 
          // btn tao to doi
         btnTaoToDoi.onClick.RemoveAllListeners();
-        btnTaoToDoi.onClick.AddListener(() =>
-        {
-            UiManager.Instance.Show<UiTaoToDoi>();
-        });
+        btnTaoToDoi.onClick.AddListener(Network.SendMsgUtils.PlayerCreateToDoi);
 
 
          // btn list request
         btnListReq.onClick.RemoveAllListeners();
-        btnListReq.onClick.AddListener(() =>
-        {
-            UiManager.Instance.Show<UiListReqJoinToDoi>();
-        });
+        btnListReq.onClick.AddListener(uiManager.ShowUiPartyReq);
 
          // btn rời to đội
         btnRoiToDoi.onClick.AddListener(() =>
          {
-             UiPopupBaseParent.ShowCustomPopup("Xác nhận rời tổ đội !", (bool result) =>
-             {
-                 if (result)
-                 {
-                     // The popup closes as soon as the quit request is sent, without waiting for a
-                     // reply.
-                     ToDoiManager.Srv_Rep_QuitPartyAcceptInvite(UiManager.IdSelectedCharacter);
-                     Close();
-                 }
-             });
+             // The popup closes as soon as the quit request is sent, without waiting for a
+             // reply.
+             Network.SendMsgUtils.PlayerQuitToDoi();
+             Close();
          });
 
          //btn lock
         btnlockOff.onClick.AddListener(() => OnChangevalue_ToggleLock(true));
         btnlockOn.onClick.AddListener(() => OnChangevalue_ToggleLock(false));
 
-		btnTuDuyetOff.onClick.AddListener(() => OnClick_TuDuyet(true));
-		btnTuDuyetOn.onClick.AddListener(() => OnClick_TuDuyet(false));
 		// btn giai tán
 		btnGiaiTan.onClick.RemoveAllListeners();
         btnGiaiTan.onClick.AddListener(() =>
         {
-            UiPopupBaseParent.ShowCustomPopup("Xác nhận giải tán !", (bool result) =>
-            {
-                if (result)
-                {
-                    ToDoiManager.Srv_Rep_ReplyDisbandParty();
-                    Close();
-                }
-            });
+            Network.SendMsgUtils.PlayerDisbandToDoi();
+            Close();
         });
 
-        UpdateToDoiInfo(ToDoiManager.ToDoiInfo, ToDoiManager.IsMasterToDoi(UiManager.IdSelectedCharacter));
+        // The party, the other parties and the lock follow the server's messages.
+        uiManager.AddHandleUpdateToDoi(UpdateToDoiInfo);
+        uiManager.AddHandleUpdateInfoOtherToDoi(UpdateInfoOtherToDoi);
+        uiManager.AddHandleLockParty(SetLockToDoi);
+        PartyInfo partyInfo = GameManager.Instance.GetPartyInfo();
+        UpdateToDoiInfo(partyInfo, partyInfo != null && partyInfo.MasterId == GameManager.Instance.GetMyId());
     }
 
     private void OnClickTimToDoi()
@@ -134,15 +122,15 @@ public class UiToDoi : PopupBase
 
     private void UpdateInfoOtherToDoi(DataResponsePB.ListToDoiShortPB obj)
     {
-        // Expects at least five itemUIInfoSmalls. Party entries beyond the fifth are not shown.
-        for (int i = 0; i < 5; i++)
+        // One ItemToDoi row per party, five at the most. Party entries beyond the fifth are not shown.
+        for (int i = 0; i < itemToDois.Count; i++)
         {
-            if (i < obj.infosList.Count)
+            if (i < obj.listDatas.Count)
             {
-                itemUIInfoSmalls[i].gameObject.SetActive(true);
-                itemUIInfoSmalls[i].Init(obj.infosList[i]);
+                itemToDois[i].gameObject.SetActive(true);
+                itemToDois[i].Setup(obj.listDatas[i]);
             }
-            else itemUIInfoSmalls[i].gameObject.SetActive(false);
+            else itemToDois[i].gameObject.SetActive(false);
         }
 
         btnXemToDoi.gameObject.SetActive(true);
@@ -157,40 +145,29 @@ public class UiToDoi : PopupBase
     {
         _timToDoiScoll.gameObject.SetActive(false);
 
-        ToDoiManager.Srv_Action_ReqListToDoi();
-
-        string serverName = "";
-        // If no server entry matches SERVER_ID, the server part of the message stays empty.
-        for (int i = 0; i < AppInfo.ListServerName.Count; i++)
-        {
-            if (AppInfo.ListServerName[i].Id == AppInfo.SERVER_ID)
-            {
-                serverName = AppInfo.ListServerName[i].Name;
-                break;
-            }
-        }
-
-        string msg = "Yên cầu tạo nhóm mới vui lòng truy cập facebook HOANGLAM với tên game " + AppInfo.CHARACTER_CURRENT_NAME_LOGGED + " đến từ " + serverName;
-        GetComponent<Toast>().Init(msg);
-
+        Network.SendMsgUtils.GetInfoToDoi();
     }
 
     private void SetLockToDoi(DataResponsePB.PBBool isLock)
     {
-        // Exactly one of the two lock buttons is shown, chosen by IsOk.
-        btnlockOn.gameObject.SetActive(isLock.IsOk == true);
-        btnlockOff.gameObject.SetActive(isLock.IsOk != true);
+        // Exactly one of the two lock buttons is shown, chosen by Value.
+        btnlockOn.gameObject.SetActive(isLock.Value == true);
+        btnlockOff.gameObject.SetActive(isLock.Value != true);
     }
 
+    /// <summary>
+    /// A null PartyInfo is no party (GameManager.CallSub_InfoParty).
+    /// </summary>
     public void UpdateToDoiInfo(PartyInfo partyInfo , bool _isMaster)
     {
         isMaster = _isMaster;
+        int count = partyInfo != null ? partyInfo.Friends.Count : 0;
         // For example, three members show "3/5".
-        txtToDoiCount.text = partyInfo.InfosList.Count + "/5";
+        txtToDoiCount.text = count + "/5";
 
-        bool isToDoi = partyInfo.InfosList.Count > 0 ? true : false;
+        bool isToDoi = count > 0 ? true : false;
         //Set giao diện rời
-        btnRoiToDoi.gameObject.SetActive(isToDoi == false ? true : false);
+        btnRoiToDoi.gameObject.SetActive(isToDoi);
 
         // tạo tổ đội
         btnTaoToDoi.gameObject.SetActive(isToDoi == true ? false : true);
@@ -208,31 +185,26 @@ public class UiToDoi : PopupBase
             ReloadData(null);
             return;
         }
-        SetLockToDoi(partyInfo.Lock);
+        SetLockToDoi(new DataResponsePB.PBBool { Value = partyInfo.Lock });
 
-        // Exactly one auto-confirm button is shown, following AutoConfirm.
-        isTuDuyet = partyInfo.AutoConfirm;
-        btnTuDuyetOn.gameObject.SetActive(isTuDuyet == true);
-        btnTuDuyetOff.gameObject.SetActive(!isTuDuyet == true);
-
-        ReloadData(partyInfo.InfosList);
+        ReloadData(partyInfo.Friends);
     }
 
     private void ReloadData(List<PartyInfoCharacter> _data)
     {
         // data keeps the list reference passed in. After UpdateToDoiInfo this is
-        // partyInfo.InfosList, so AddThanhVien and RemoveThanhVien change that same list.
+        // partyInfo.Friends, so AddThanhVien and RemoveThanhVien change that same list.
         data = _data;
-        for (int i = 0; i < itemToDois.Count; i++)
+        for (int i = 0; i < itemUIInfoSmalls.Length; i++)
         {
             if (data != null && i < data.Count)
             {
-                itemToDois[i].gameObject.SetActive(true);
-                itemToDois[i].Init(data[i], isMaster);
+                itemUIInfoSmalls[i].gameObject.SetActive(true);
+                itemUIInfoSmalls[i].Setup(null, data[i]);
             }
             else
             {
-                itemToDois[i].gameObject.SetActive(false);
+                itemUIInfoSmalls[i].gameObject.SetActive(false);
             }
         }
 
@@ -247,26 +219,8 @@ public class UiToDoi : PopupBase
 
 
         //Set giao diện rời
-        btnRoiToDoi.gameObject.SetActive(isToDoi == false ? true : false);
-
-
-
-
-        #region Set text thông tin nhân vật
-		Color32 NormalColor = new Color32(96 , 65 , 49 , 255);
-        for(int id =0; id < txtElementLine.Length; id++){ txtElementLine[id].text = ""; }
-      	CheckElement();
-        for(int id=0; id < txtElementLine.Length; id++)
-        {
-           // The colour is chosen from the text before it is replaced on the next line, so the
-           // clearing loop must run first.
-           if(txtElementLine[id].text.Length != AppInfo.GetTextLineFromPos(id).Length) txtElementLine[id].color = NormalColor; else txtElementLine[id].color = lineOff;
-           txtElementLine[id].text = AppInfo.GetTextLineFromPos(id);          
-        }
-
-        #endregion
+        btnRoiToDoi.gameObject.SetActive(isToDoi);
     }
-
     public void AddThanhVien(PartyInfoCharacter infoCharacterPB)
     {
         if (data == null)
@@ -280,7 +234,7 @@ public class UiToDoi : PopupBase
     public void RemoveThanhVien(long id)
     {
         // An unknown id or null data leaves the list unchanged, but the rows are still redrawn.
-        int index = data != null ? data.FindIndex(x => x.Id == id) : -1;
+        int index = data != null ? data.FindIndex(x => x.PlayerId == id) : -1;
         if (index >= 0)
             data.RemoveAt(index);
 
@@ -289,88 +243,21 @@ public class UiToDoi : PopupBase
 
     public void Disband(ToDoiGiaiTanInfo obj)
     {
-        RemoveThanhVien(obj.Id);
+        data = null;
 
         ReloadData(data);
     }
 
 
-    public void CheckElement()
-    {
-        for (var i = 0; data != null && i < data.Count; i++)
-        {
-            // Element is read from each member's first InfosList entry, so a member with an empty
-            // InfosList throws here. Types outside 1–8 are not counted.
-            switch (data[i].InfosList[0].ElementType)
-            {
-                case 1://Lôi
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team1++;
-                    break;
-                case 2://Thủy
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team2++;
-                    break;
-                case 3://Thổ
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team3++;
-                    break;
-                case 4://Kim
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team4++;
-                    break;
-                case 5://Hỏa
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team5++;
-                    break;
-                case 6://Mộc
-
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team6++;
-
-                    break;
-                case 7://Sáng
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team7++;
-                    break;
-                case 8://Tối
-                    AppInfo.dataLoadSaves.TraiSinhTrai.Team8++;
-                    break;
-
-            }
-        }
-
-        Debug.LogError( AppInfo.dataLoadSaves.TraiSinhTrai.Team1  + "Hehe"  + AppInfo.dataLoadSaves.TraiSinhTrai.Team6);
-
-    }
-
-
     /// <summary>
-    /// true sends 1 and false sends 0. The Off button passes true and the On button passes false.
-    /// </summary>
-    public void OnClick_TuDuyet(bool Lock){
-		if(Lock){
-			DataMoi.Srv_Custom_GetAutoConfirm(1);
-		}else{
-			DataMoi.Srv_Custom_GetAutoConfirm(0);
-		}
-	}
-    /// <summary>
-    /// Lock true sends 0 and false sends 1, per the note below. This is the opposite mapping from
-    /// OnClick_TuDuyet. The request is sent only when isMaster.
+    /// The Off button locks (true), the On button opens (false). The request is sent only when
+    /// isMaster.
     /// </summary>
     private void OnChangevalue_ToggleLock(bool Lock)
     {
-        //0 khóa to doi
-        //1 mở khóa .
         if (isMaster == true)
         {
-            if (Lock)
-            {
-                ToDoiManager.Srv_Action_ReqLockPartyMaster(0);
-            }
-            else
-            {
-                ToDoiManager.Srv_Action_ReqLockPartyMaster(1);
-            }
+            Network.SendMsgUtils.LockToDoi(Lock);
         }
     }
 }
