@@ -175,4 +175,68 @@ public partial class NetworkTests
 		Assert.Equal(new[] { "PartyB", "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
 		Assert.False(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void EmptyChatLineSendsNothingAndATypedOneReachesTheOthersMiniChat()
+	{
+		EnterWorld("soc_chat_a", "ChatA");
+		using WirePlayer b = new WirePlayer("soc_chat_b", "ChatB");
+		PanelMiniChat mini = Shown<PanelMiniChat>();
+		PrivateField<Button>(mini, "btnSendChat").onClick.Invoke();
+		PrivateField<TMPro.TMP_InputField>(mini, "inputField").text = "hi";
+		PrivateField<Button>(mini, "btnSendChat").onClick.Invoke();
+		ChatPB line = b.Expect<ChatPB>(CMDClient.CHAT);
+		Assert.Equal(("ChatA", "hi", (int)TypeChatSend.THE_GIOI), (line.nameChat, line.Content, line.Type));
+		Assert.Equal("", PrivateField<TMPro.TMP_InputField>(mini, "inputField").text);
+
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "hello" });
+		StepUntil(() => mini._scroller.GetComponentsInChildren<ItemPanelMiniChat>().Select(row => PrivateField<TMPro.TextMeshProUGUI>(row, "txtNote").text).SequenceEqual(new[] { "[Bạn]: hi", "[ChatB]: hello" }));
+	}
+
+	// The messages tab shows the world's lines and the system lines, a private line opens its
+	// writer's tab, and the reply typed there goes to that player alone.
+	[Fact]
+	public void MessagesTabShowsLinesAndAnswersAPrivateOne()
+	{
+		EnterWorld("soc_msg_a", "MsgA");
+		using WirePlayer b = new WirePlayer("soc_msg_b", "MsgB");
+		long myId = GameManager.Instance.GetMyId();
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "xin chao" });
+		b.Send(SendMsgUtils.ADD_FRIEND, new PBLong { Value = myId });
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeMessage.CHAT_RIENG, Content = "rieng", targetId = myId });
+		StepUntil(() => UiManager.Instance.dataAll != null && UiManager.Instance.dataAll.Count == 3);
+		ClickMenu(menu => menu.btnTinNhan);
+		TabTinNhan tab = Shown<TabTinNhan>();
+		Assert.Equal(new[] { "[MsgB]: xin chao", "[Hệ Thống] : MsgB muốn kết bạn" }, tab._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Select(row => PrivateField<TMPro.TextMeshProUGUI>(row, "txtNote").text));
+		Assert.Contains((int)Enum_RedDoteNotice.LOI_MOI_KET_BAN, UiDefaultLoad.ReddotNoticeList);
+
+		ItemTabPopupTinNhan privateTab = tab.tabChatRieng[b.Id];
+		Assert.Equal("MsgB", privateTab.txtName.text);
+		privateTab.btn.onClick.Invoke();
+		Assert.Equal("[MsgB]: rieng", PrivateField<TMPro.TextMeshProUGUI>(tab._scroller.GetComponentInChildren<ItemPopupTinNhan>(), "txtNote").text);
+		PrivateField<TMPro.TMP_InputField>(tab, "inputField").text = "tra loi";
+		PrivateField<Button>(tab, "btnSend").onClick.Invoke();
+		ChatPB reply;
+		do
+		{
+			reply = b.Expect<ChatPB>(CMDClient.CHAT);
+		}
+		while (reply.playerId == b.Id);
+		Assert.Equal(("tra loi", (int)TypeMessage.CHAT_RIENG, b.Id), (reply.Content, reply.Type, reply.targetId));
+	}
+
+	// A guild's founding crosses the other players' screens from the first run text; a request for
+	// an unknown player gets the notice.
+	[Fact]
+	public void FoundingRunTextAndUnknownPlayerNotice()
+	{
+		EnterWorld("soc_note_a", "NoteA");
+		using WirePlayer b = new WirePlayer("soc_note_b", "NoteB");
+		b.Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "Note1" });
+		PanelServerNote note = Shown<PanelServerNote>();
+		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(note, "serverNoteText").text == "NoteB đã lập gia tộc Note1");
+
+		SendMsgUtils.AddFriend(-1);
+		StepUntil(() => NoticeShows("Không tìm thấy người chơi"));
+	}
 }

@@ -4,8 +4,6 @@ using UnityEngine.UI;
 using TMPro;
 using System.Collections.Generic;
 using EnhancedUI.EnhancedScroller;
-using Newtonsoft.Json;
-using JalnoVia.ExtensionMethod;
 
 /// <summary>
 /// Chat list cell for EnhancedScroller. LoadData and GetSize must build the same text, or the
@@ -24,8 +22,7 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
     [SerializeField]
     private ContentSizeFitter contentSizeFittertext;
     /// <summary>
-    /// Cells are reused, so the text and the profile button are reset first. data.messages must be
-    /// JSON for ChatMessage, and it is parsed on every call.
+    /// Cells are reused, so the text and the profile button are reset first.
     /// </summary>
     public void LoadData(long myId, DataResponsePB.ChatPB data, TypeMessage typeMessage)
     {
@@ -36,45 +33,16 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
         switch (typeMessage)
         {
             case TypeMessage.HE_THONG:
-                note = "[Hệ Thống] : " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
-                Icon.sprite = UiManager.gI().itemAtlasOld.GetSprite("mm_cai_tien_ttk_tt_16");
+                note = "[Hệ Thống] : " + data.Content;
                 break;
             default:
-                if (data.fromId == myId)
+                if (data.playerId == myId)
                 {
-                    note = "[Bạn]: " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
-                    UiManager.gI().GetIcon(data.fromAvatar, Icon, data.fromClazz, data.fromSex);
-                    if (data.reputation > 0)
-                    {
-                        Icon.sprite = UiManager.gI().itemAtlasOld.GetSprite("mm_khung_avatar01");
-                    }
+                    note = "[Bạn]: " + data.Content;
                 }
                 else
                 {
-                    note = ((data.reputation > 0) ? "[<color=yellow><b>" + data.fromName + "</b></color>]" : "[" + data.fromName + "]") + ": " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
-                    UiManager.gI().GetIcon(data.fromAvatar, Icon, data.fromClazz, data.fromSex);
-
-                    // Listeners are removed before adding, so a reused cell does not run handlers
-                    // from earlier messages.
-                    btnshownhanvat.onClick.RemoveAllListeners();
-                    btnshownhanvat.onClick.AddListener(() =>
-                    {
-                        if (data != null)
-                        {
-                            UiManager.gI().ShowPopUpPriviewMail(data.fromId, data.messages, TypeNofication.Pb, false);
-                        }
-                    });
-                    btnshownhanvat.gameObject.SetActive(true);
-                    if (data.reputation > 0)
-                    {
-                        // The button's parent needs a uniquely named child "Border"; if it is
-                        // missing, the dictionary lookup throws.
-                        GameObject parent = btnshownhanvat.transform.parent.gameObject;
-                        int count = parent.transform.GetUniqueChildCount();
-                        Dictionary<string, GameObject> uniqueChilds = parent.transform.GetUniqueChildCount(count);
-                        Image border = uniqueChilds["Border"].GetComponent<Image>();
-                        border.sprite = UiManager.gI().itemAtlasOld.GetSprite("mm_khung_avatar01");
-                    }
+                    note = "[" + data.nameChat + "]: " + data.Content;
                 }
                 break;
         }
@@ -94,19 +62,17 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
         switch (typeMessage)
         {
             case TypeMessage.HE_THONG:
-                note = "[Hệ Thống] : " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
+                note = "[Hệ Thống] : " + data.Content;
                 break;
             default:
-                // The own-message test uses the Global character id. It must equal the myId passed
-                // to LoadData, or the prefix and the height will differ. FindObjectOfType searches
-                // the scene on every call.
-                if (data.fromId == UnityEngine.Object.FindObjectOfType<Global>().mMyInfo.characterId)
+                // The own-message test uses the player's id, as LoadData's myId.
+                if (data.playerId == GameManager.Instance.GetMyId())
                 {
-                    note = "[Bạn]: " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
+                    note = "[Bạn]: " + data.Content;
                 }
                 else
                 {
-                    note = ((data.reputation > 0) ? "[<color=yellow><b>" + data.fromName + "</b></color>]" : "[" + data.fromName + "]") + ": " + JsonConvert.DeserializeObject<ChatMessage>(data.messages).message;
+                    note = "[" + data.nameChat + "]: " + data.Content;
                 }
                 break;
         }

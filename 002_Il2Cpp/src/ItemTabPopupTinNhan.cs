@@ -1,9 +1,14 @@
+using TMPro;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
-/// One channel tab of the chat popup (TabTinNhan's tabChatAll, tabGiaToc, tabToDoi, private chats). The
-/// class is named only by TabTinNhan's fields; nothing calls a member of it.
+/// One channel tab of the chat popup (TabTinNhan's tabChatAll, tabGiaToc, tabToDoi, private chats):
+/// its button and its name.
 /// </summary>
 public class ItemTabPopupTinNhan : MonoBehaviour
 {
+	public Button btn;
+
+	public TextMeshProUGUI txtName;
 }

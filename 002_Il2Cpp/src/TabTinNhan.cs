@@ -51,10 +51,11 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 	{
 		get
 		{
-			return 0;
+			return _myId;
 		}
 		set
 		{
+			_myId = value;
 		}
 	}
 
@@ -64,30 +65,75 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()
 	{
+		uiManager.RemoveHandleMiniChat(UpdateDataChat);
 	}
 
+	/// <summary>
+	/// The channel tabs, the send button, and the chat lines as they come (GameManager.ChatSys).
+	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		myId = GameManager.Instance.GetMyId();
+		tabChatRieng = new Dictionary<long, ItemTabPopupTinNhan>();
+		_scroller.Delegate = this;
+		btnClose.onClick.AddListener(Close);
+		btnSend.onClick.AddListener(Onclick_SendChat);
+		tabChatAll.btn.onClick.AddListener(() => Onlclick_ShowChat(tabChatAll.btn, TypeMessage.CHAT_ALL));
+		tabGiaToc.btn.onClick.AddListener(() => Onlclick_ShowChat(tabGiaToc.btn, TypeMessage.BANG_HOI));
+		tabToDoi.btn.onClick.AddListener(() => Onlclick_ShowChat(tabToDoi.btn, TypeMessage.TO_DOI));
+		typechat = TypeMessage.CHAT_ALL;
+		uiManager.AddHandleMiniChat(UpdateDataChat);
 	}
 
 	private void SetTabHightlight(TypeMessage selected)
 	{
 	}
 
+	/// <summary>
+	/// Shows the lines kept so far (UiManager.dataAll); the system lines count as read.
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		UpdateDataChat(uiManager.dataAll ?? new List<DataResponsePB.ChatPB>());
+		Network.SendMsgUtils.ReadAllChatHeThong();
 	}
 
+	/// <summary>
+	/// The lines of the chosen channel: world, near and system lines on the first tab, the
+	/// guild's, the party's, or those with one player.
+	/// </summary>
 	public void UpdateDataChat(List<DataResponsePB.ChatPB> chatPBs)
 	{
+		uiManager.dataAll = chatPBs;
+		_dataPlayer = new SmallList<DataResponsePB.ChatPB>();
+		foreach (DataResponsePB.ChatPB chat in chatPBs)
+		{
+			TypeMessage type = (TypeMessage)chat.Type;
+			bool shown = typechat == TypeMessage.CHAT_ALL ? type == TypeMessage.CHAT_ALL || type == TypeMessage.CHAT_MAP || type == TypeMessage.HE_THONG
+				: typechat == TypeMessage.CHAT_RIENG ? type == TypeMessage.CHAT_RIENG && (chat.playerId == targetId || chat.targetId == targetId)
+				: type == typechat;
+			if (shown)
+			{
+				_dataPlayer.Add(chat);
+			}
+			if (type == TypeMessage.CHAT_RIENG && chat.playerId != myId)
+			{
+				AddTab(chat);
+			}
+		}
+		ReloadData();
 	}
 
 	public void ReloadData()
 	{
+		_scroller.ReloadData(1f);
 	}
 
 	private IEnumerator ScrollToLatestNextFrame()
@@ -102,6 +148,7 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 
 	public void SetAvtiveBtn(Button btn)
 	{
+		LastBtn = btn;
 	}
 
 	public void UpdateTab()
@@ -120,12 +167,38 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 	{
 	}
 
+	/// <summary>
+	/// A tab for the private lines with the chat's writer (once per player).
+	/// </summary>
 	public void AddTab(DataResponsePB.ChatPB chatPB)
 	{
+		if (tabChatRieng.ContainsKey(chatPB.playerId))
+		{
+			return;
+		}
+		ItemTabPopupTinNhan tab = Instantiate(itemTabPopupTinNhanPrefabs, tabContent);
+		tab.txtName.text = chatPB.nameChat;
+		long id = chatPB.playerId;
+		tab.btn.onClick.AddListener(() =>
+		{
+			SetAvtiveBtn(tab.btn);
+			Onlcick_ChangeTypeChat(TypeMessage.CHAT_RIENG, id);
+		});
+		tabChatRieng[id] = tab;
 	}
 
+	/// <summary>
+	/// Sends the typed line on the chosen channel (to targetId for a private one); an empty line
+	/// sends nothing.
+	/// </summary>
 	public void Onclick_SendChat()
 	{
+		if (string.IsNullOrWhiteSpace(inputField.text))
+		{
+			return;
+		}
+		Network.SendMsgUtils.Chat((int)typechat, inputField.text, typechat == TypeMessage.CHAT_RIENG ? targetId : 0);
+		inputField.text = "";
 	}
 
 	/// <summary>
@@ -133,20 +206,27 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public void Onlcick_ChangeTypeChat(TypeMessage typeMessage, long _targetId = 0)
 	{
+		typechat = typeMessage;
+		targetId = _targetId;
+		UpdateDataChat(uiManager.dataAll ?? new List<DataResponsePB.ChatPB>());
 	}
 
 	public void Onlclick_ShowChat(Button btn, TypeMessage idShowChat)
 	{
+		SetAvtiveBtn(btn);
+		Onlcick_ChangeTypeChat(idShowChat);
 	}
 
 	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
 	{
-		return null;
+		ItemPopupTinNhan item = scroller.GetCellView(cellViewPrefab) as ItemPopupTinNhan;
+		item.LoadData(myId, _dataPlayer[dataIndex], (TypeMessage)_dataPlayer[dataIndex].Type);
+		return item;
 	}
 
 	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
 	{
-		return 0;
+		return cellViewPrefab.GetSize(_dataPlayer[dataIndex], (TypeMessage)_dataPlayer[dataIndex].Type);
 	}
 
 	/// <summary>
@@ -155,6 +235,6 @@ public class TabTinNhan : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public int GetNumberOfCells(EnhancedScroller scroller)
 	{
-		return 0;
+		return _dataPlayer == null ? 0 : _dataPlayer.Count;
 	}
 }

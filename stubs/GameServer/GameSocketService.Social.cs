@@ -101,6 +101,7 @@ public static partial class GameSocketService
 					}
 					Notice(session, "Đã gửi lời mời kết bạn tới " + other.name);
 					SystemLine(other, me.name + " muốn kết bạn");
+					RedDot(other, Enum_RedDoteNotice.LOI_MOI_KET_BAN);
 					SendTo(other, s => SendFriendInvites(s));
 				}
 			}
@@ -218,6 +219,7 @@ public static partial class GameSocketService
 				Notice(session, "Đã gửi đơn xin vào gia tộc " + guild.name);
 				Character master = CharacterById(guild.masterId);
 				SystemLine(master, me.name + " xin vào gia tộc");
+				RedDot(master, Enum_RedDoteNotice.YEU_CAU_THAM_GIA_BANG_HOI);
 				SendTo(master, s => SendGuildWaitCount(s, guild));
 			}
 			break;
@@ -366,6 +368,7 @@ public static partial class GameSocketService
 				Notice(session, "Đã gửi đơn xin vào tổ đội của " + name);
 				Character master = CharacterById(party.masterId);
 				SystemLine(master, me.name + " xin vào tổ đội");
+				RedDot(master, Enum_RedDoteNotice.LOI_MOI_TO_DOI);
 				SendTo(master, s => Send(s.stream, s.user, CMDClient.PLAYER_XIN_JOIN_TO_DOI, "PLAYER_XIN_JOIN_TO_DOI " + me.name, Info(me)));
 			}
 			break;
@@ -486,10 +489,6 @@ public static partial class GameSocketService
 		{
 			ChatPB pb = Read<ChatPB>(body);
 			Console.WriteLine("[game] " + user + " -> CHAT type " + pb.Type + " \"" + pb.Content + "\"");
-			if (string.IsNullOrWhiteSpace(pb.Content))
-			{
-				break;
-			}
 			pb.playerId = me.id;
 			pb.nameChat = me.name;
 			pb.characterId = me.type;
@@ -617,6 +616,15 @@ public static partial class GameSocketService
 		character.systemLines.Add(line);
 		character.systemUnread = true;
 		SendTo(character, s => Send(s.stream, s.user, CMDClient.CHAT_HE_THONG, "CHAT_HE_THONG " + line, new ListChatHeThongPB { listChats = { line }, newChat = true }));
+	}
+
+	/// <summary>
+	/// Lights the character's red dot of an invite or application (NEW_NOTICE_PLAYER: pairs of
+	/// notice id and value).
+	/// </summary>
+	private static void RedDot(Character character, Enum_RedDoteNotice notice)
+	{
+		SendTo(character, s => Send(s.stream, s.user, CMDClient.NEW_NOTICE_PLAYER, "NEW_NOTICE_PLAYER " + notice, new PBListInt { Lists = new[] { (int)notice, 1 } }));
 	}
 
 	/// <summary>

@@ -22,7 +22,7 @@ namespace UnityEngine
 		static readonly Dictionary<(Type, string), MethodInfo> s_Methods = new Dictionary<(Type, string), MethodInfo>();
 		static readonly Dictionary<(Type, bool), FieldInfo[]> s_Fields = new Dictionary<(Type, bool), FieldInfo[]>();
 		static readonly Dictionary<string, Type> s_TypesByName = new Dictionary<string, Type>();
-		static readonly List<Type> s_PlaceholderStack = new List<Type>();
+		internal static readonly List<Type> s_PlaceholderStack = new List<Type>();
 		static readonly Assembly s_Self = typeof(Object).Assembly;
 		static int s_Filling;
 		static int s_IndexedAssemblies;

@@ -114,7 +114,17 @@ namespace UnityEngine
 			}
 			prefab = new GameObject(type.Name, false) { m_IsAsset = true };
 			s_Prefabs[component] = prefab;
-			Engine.AddComponent(prefab, type);
+			// A prefab is a root of its own: its placeholders go as deep as a scene object's.
+			List<Type> outer = new List<Type>(Engine.s_PlaceholderStack);
+			Engine.s_PlaceholderStack.Clear();
+			try
+			{
+				Engine.AddComponent(prefab, type);
+			}
+			finally
+			{
+				Engine.s_PlaceholderStack.AddRange(outer);
+			}
 			return prefab;
 		}
 
