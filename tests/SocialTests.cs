@@ -239,4 +239,46 @@ public partial class NetworkTests
 		SendMsgUtils.AddFriend(-1);
 		StepUntil(() => NoticeShows("Không tìm thấy người chơi"));
 	}
+
+	// The server's rules: a guild name is the game's (and taken once), a party holds five, and a
+	// guild's last member leaving ends it.
+	[Fact]
+	public void ServerRefusesWhatTheRulesForbid()
+	{
+		WirePlayer[] players = Enumerable.Range(1, 6).Select(i => new WirePlayer("soc_rule_" + i, "Rule" + i)).ToArray();
+		try
+		{
+			WirePlayer master = players[0];
+			master.Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "Luat1" });
+			Assert.Equal("Luat1", master.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
+			players[1].Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "luat1" });
+			Assert.Equal("Tên gia tộc đã tồn tại", players[1].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+			players[1].Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "a b" });
+			Assert.Equal(UtilityCode.ValidatePlayerDisplayName("a b", 3, 12, "gia tộc"), players[1].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+
+			master.Send(SendMsgUtils.PLAYER_CREATE_TO_DOI, null);
+			master.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI);
+			foreach (WirePlayer joining in players.Skip(1).Take(4))
+			{
+				joining.Send(SendMsgUtils.PLAYER_GET_INFO_TARGET_TO_DOI, new PBString { Value = master.Name });
+				master.Expect<InfoCharacterPB>(CMDClient.PLAYER_XIN_JOIN_TO_DOI);
+				master.Send(SendMsgUtils.ACCEPT_DON_XIN, new PBLong { Value = joining.Id });
+				Assert.Equal(joining.Name, master.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
+			}
+			players[5].Send(SendMsgUtils.PLAYER_GET_INFO_TARGET_TO_DOI, new PBString { Value = master.Name });
+			Assert.Equal("Tổ đội đã đủ người", players[5].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+
+			master.Send(SendMsgUtils.EXIT_GUILD_MEMBER, null);
+			master.Expect<object>(CMDClient.EXIT_GUILD);
+			master.Send(SendMsgUtils.SEARCH_LIST_GUILD_BY_NAME, new PBString { Value = "Luat1" });
+			Assert.Empty(master.Expect<ListGuildInfoPB>(CMDClient.SEARCH_GUILD).listGuilds);
+		}
+		finally
+		{
+			foreach (WirePlayer player in players)
+			{
+				player.Dispose();
+			}
+		}
+	}
 }

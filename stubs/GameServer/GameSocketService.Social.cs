@@ -1,6 +1,7 @@
 // Stand-in for the game's socket server: friends and their requests, guilds with their applications, parties of five with theirs, chat by type, system lines and run texts.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DataResponsePB;
 using Network;
@@ -419,7 +420,7 @@ public static partial class GameSocketService
 					NotFound(session);
 					break;
 				}
-				Send(target.stream, target.user, CMDClient.INVITE_TO_DOI, "INVITE_TO_DOI " + me.name, new PBLongString { Key = me.id, Value = me.name });
+				Deliver(target, s => Send(s.stream, s.user, CMDClient.INVITE_TO_DOI, "INVITE_TO_DOI " + me.name, new PBLongString { Key = me.id, Value = me.name }));
 			}
 			break;
 		}
@@ -496,7 +497,7 @@ public static partial class GameSocketService
 			{
 				foreach (Session to in ChatReaders(session, pb))
 				{
-					Send(to.stream, to.user, CMDClient.CHAT, "CHAT " + me.name + ": " + pb.Content, pb);
+					Deliver(to, s => Send(s.stream, s.user, CMDClient.CHAT, "CHAT " + me.name + ": " + pb.Content, pb));
 				}
 			}
 			break;
@@ -553,7 +554,25 @@ public static partial class GameSocketService
 		Session session = character == null ? null : SessionOf(character);
 		if (session != null)
 		{
+			Deliver(session, send);
+		}
+	}
+
+	/// <summary>
+	/// Runs a send to another player's connection; one that has just closed misses it (its own
+	/// thread sees it leave), and the sender's connection goes on.
+	/// </summary>
+	private static void Deliver(Session session, Action<Session> send)
+	{
+		try
+		{
 			send(session);
+		}
+		catch (IOException)
+		{
+		}
+		catch (ObjectDisposedException)
+		{
 		}
 	}
 
@@ -639,7 +658,7 @@ public static partial class GameSocketService
 		}
 		foreach (Session session in online)
 		{
-			Send(session.stream, session.user, CMDClient.SERVER_NOTICE_RUNTEXT, "SERVER_NOTICE_RUNTEXT " + text, new PBString { Value = text });
+			Deliver(session, s => Send(s.stream, s.user, CMDClient.SERVER_NOTICE_RUNTEXT, "SERVER_NOTICE_RUNTEXT " + text, new PBString { Value = text }));
 		}
 	}
 
