@@ -174,6 +174,10 @@ public partial class NetworkTests
 		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");
 		Assert.Equal(new[] { "PartyB", "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
 		Assert.False(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+
+		b.Send(SendMsgUtils.PLAYER_QUIT_TO_DOI, null);
+		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "1/5");
+		Assert.Equal(new[] { "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
 	}
 
 	[Fact]
