@@ -212,7 +212,13 @@ public partial class NetworkTests
 		ClickMenu(menu => menu.btnTinNhan);
 		TabTinNhan tab = Shown<TabTinNhan>();
 		Assert.Equal(new[] { "[MsgB]: xin chao", "[Hệ Thống] : MsgB muốn kết bạn" }, tab._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Select(row => PrivateField<TMPro.TextMeshProUGUI>(row, "txtNote").text));
-		Assert.Contains((int)Enum_RedDoteNotice.LOI_MOI_KET_BAN, UiDefaultLoad.ReddotNoticeList);
+		GameObject dotOwner = new GameObject("btnBanBe", typeof(RedDotNotice));
+		RedDotNotice dot = dotOwner.GetComponent<RedDotNotice>();
+		Assert.False(PrivateField<GameObject>(dot, "redot").activeSelf);
+		PrivateField<System.Collections.Generic.List<Enum_RedDoteNotice>>(dot, "ListActionCheck").Add(Enum_RedDoteNotice.LOI_MOI_KET_BAN);
+		dotOwner.SetActive(false);
+		dotOwner.SetActive(true);
+		Assert.True(PrivateField<GameObject>(dot, "redot").activeSelf);
 
 		ItemTabPopupTinNhan privateTab = tab.tabChatRieng[b.Id];
 		Assert.Equal("MsgB", privateTab.txtName.text);

@@ -316,12 +316,21 @@ public abstract class Panelbase : MonoBehaviour
 
 public class RedDotNotice : MonoBehaviour
 {
+	/// <summary>
+	/// Follows the notices the server lights (NEW_NOTICE_PLAYER).
+	/// </summary>
 	private void Start()
 	{
+		this.uiManager = UiManager.Instance;
+		this.uiManager.AddHandleReddotNotice(this.UpdateData);
 	}
 
+	/// <summary>
+	/// Shows the notices lit while it was hidden.
+	/// </summary>
 	private void OnEnable()
 	{
+		this.UpdateData(UiDefaultLoad.ReddotNoticeList);
 	}
 
 	public void UpdateData(List<int> data)
