@@ -42,57 +42,6 @@ public partial class NetworkTests
 		StepUntil(() => players.GetComponentsInChildren<UeThoVisual>().Length == 0 && tab.btnTrieuHoi.gameObject.activeSelf);
 	}
 
-	/// <summary>
-	/// A second player spoken for by the test: its own connection, the wire format and the
-	/// project's message classes (MessageCenter.Parse).
-	/// </summary>
-	sealed class WirePlayer : System.IDisposable
-	{
-		readonly TcpClient client = new TcpClient();
-
-		public LoginInfoPB login;
-
-		public WirePlayer(string user, string name)
-		{
-			client.Connect(IPAddress.Loopback, GamePort);
-			client.ReceiveTimeout = 10000;
-			Send(Network.SendMsgUtils.LOGIN, new PBString { Value = NewAccountToken(user) });
-			Receive(CMDClient.NEED_CREATE_CHARACTER);
-			Send(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = name });
-			login = (LoginInfoPB)Receive(CMDClient.LOGIN_SUCCESS);
-		}
-
-		public void Send(int type, object message)
-		{
-			byte[] package = Package(type, message);
-			client.GetStream().Write(package, 0, package.Length);
-		}
-
-		/// <summary>
-		/// The next message of the given id, those before it skipped.
-		/// </summary>
-		public object Receive(int type)
-		{
-			System.IO.Stream stream = client.GetStream();
-			while (true)
-			{
-				byte[] head = new byte[12];
-				stream.ReadExactly(head, 0, 12);
-				byte[] body = new byte[BitConverter.ToInt32(head, 0) - 12];
-				stream.ReadExactly(body, 0, body.Length);
-				if (BitConverter.ToInt32(head, 8) == type)
-				{
-					return MessageCenter.Parse(type, body);
-				}
-			}
-		}
-
-		public void Dispose()
-		{
-			client.Close();
-		}
-	}
-
 	// The menu's PK button opens the PK popup with the player's flag; a flag button sets the flag
 	// on the server, which tells the popup (its name, its button hidden) and the other players.
 	[Fact]

@@ -1,6 +1,7 @@
 // Stand-in for the game's socket server: friends and their requests, guilds with their applications, parties of five with theirs, chat by type, system lines and run texts.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DataResponsePB;
 using Network;
@@ -101,6 +102,7 @@ public static partial class GameSocketService
 					}
 					Notice(session, "Đã gửi lời mời kết bạn tới " + other.name);
 					SystemLine(other, me.name + " muốn kết bạn");
+					RedDot(other, Enum_RedDoteNotice.LOI_MOI_KET_BAN);
 					SendTo(other, s => SendFriendInvites(s));
 				}
 			}
@@ -218,6 +220,7 @@ public static partial class GameSocketService
 				Notice(session, "Đã gửi đơn xin vào gia tộc " + guild.name);
 				Character master = CharacterById(guild.masterId);
 				SystemLine(master, me.name + " xin vào gia tộc");
+				RedDot(master, Enum_RedDoteNotice.YEU_CAU_THAM_GIA_BANG_HOI);
 				SendTo(master, s => SendGuildWaitCount(s, guild));
 			}
 			break;
@@ -366,6 +369,7 @@ public static partial class GameSocketService
 				Notice(session, "Đã gửi đơn xin vào tổ đội của " + name);
 				Character master = CharacterById(party.masterId);
 				SystemLine(master, me.name + " xin vào tổ đội");
+				RedDot(master, Enum_RedDoteNotice.LOI_MOI_TO_DOI);
 				SendTo(master, s => Send(s.stream, s.user, CMDClient.PLAYER_XIN_JOIN_TO_DOI, "PLAYER_XIN_JOIN_TO_DOI " + me.name, Info(me)));
 			}
 			break;
@@ -416,7 +420,7 @@ public static partial class GameSocketService
 					NotFound(session);
 					break;
 				}
-				Send(target.stream, target.user, CMDClient.INVITE_TO_DOI, "INVITE_TO_DOI " + me.name, new PBLongString { Key = me.id, Value = me.name });
+				Deliver(target, s => Send(s.stream, s.user, CMDClient.INVITE_TO_DOI, "INVITE_TO_DOI " + me.name, new PBLongString { Key = me.id, Value = me.name }));
 			}
 			break;
 		}
@@ -486,10 +490,6 @@ public static partial class GameSocketService
 		{
 			ChatPB pb = Read<ChatPB>(body);
 			Console.WriteLine("[game] " + user + " -> CHAT type " + pb.Type + " \"" + pb.Content + "\"");
-			if (string.IsNullOrWhiteSpace(pb.Content))
-			{
-				break;
-			}
 			pb.playerId = me.id;
 			pb.nameChat = me.name;
 			pb.characterId = me.type;
@@ -497,7 +497,7 @@ public static partial class GameSocketService
 			{
 				foreach (Session to in ChatReaders(session, pb))
 				{
-					Send(to.stream, to.user, CMDClient.CHAT, "CHAT " + me.name + ": " + pb.Content, pb);
+					Deliver(to, s => Send(s.stream, s.user, CMDClient.CHAT, "CHAT " + me.name + ": " + pb.Content, pb));
 				}
 			}
 			break;
@@ -554,7 +554,25 @@ public static partial class GameSocketService
 		Session session = character == null ? null : SessionOf(character);
 		if (session != null)
 		{
+			Deliver(session, send);
+		}
+	}
+
+	/// <summary>
+	/// Runs a send to another player's connection; one that has just closed misses it (its own
+	/// thread sees it leave), and the sender's connection goes on.
+	/// </summary>
+	private static void Deliver(Session session, Action<Session> send)
+	{
+		try
+		{
 			send(session);
+		}
+		catch (IOException)
+		{
+		}
+		catch (ObjectDisposedException)
+		{
 		}
 	}
 
@@ -620,6 +638,15 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
+	/// Lights the character's red dot of an invite or application (NEW_NOTICE_PLAYER: pairs of
+	/// notice id and value).
+	/// </summary>
+	private static void RedDot(Character character, Enum_RedDoteNotice notice)
+	{
+		SendTo(character, s => Send(s.stream, s.user, CMDClient.NEW_NOTICE_PLAYER, "NEW_NOTICE_PLAYER " + notice, new PBListInt { Lists = new[] { (int)notice, 1 } }));
+	}
+
+	/// <summary>
 	/// The run text that crosses every online player's screen.
 	/// </summary>
 	private static void RunText(string text)
@@ -631,7 +658,7 @@ public static partial class GameSocketService
 		}
 		foreach (Session session in online)
 		{
-			Send(session.stream, session.user, CMDClient.SERVER_NOTICE_RUNTEXT, "SERVER_NOTICE_RUNTEXT " + text, new PBString { Value = text });
+			Deliver(session, s => Send(s.stream, s.user, CMDClient.SERVER_NOTICE_RUNTEXT, "SERVER_NOTICE_RUNTEXT " + text, new PBString { Value = text }));
 		}
 	}
 
