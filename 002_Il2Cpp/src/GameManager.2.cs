@@ -40,6 +40,8 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     timeItemUsedsTemp = pb.timeItemUseds;
     _vipData = pb.vipData;
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
+    foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
+    uiManager.SetLastDetuUsed(pb.deTuActiveId);
 }
 
 public void Initialize()
@@ -49,6 +51,7 @@ public void Initialize()
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
+    _ueThoManager = new UeThoManager();
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }
@@ -195,7 +198,7 @@ public void SetUpdateMyProperties(PropsInfoPB pb)
 {
     MyPlayer myPlayer = _playerManager.GetMyPlayer();
     if (myPlayer == null || pb == null) return;
-    foreach (KeyValuePair<int, long> prop in pb.Props) myPlayer.PropertiesMore.InitMyStats((EvtaNia.Includes.PlayerStats)prop.Key, prop.Value);
+    foreach (var pair in pb.Props) myPlayer.PropertiesMore.InitMyStats((PlayerStats)pair.Key, pair.Value);
     CallUpdateMyProperties();
     CallSubUpdateMyHp(myPlayer.Properties.HeathPointCur, myPlayer.Properties.HeathPointMax);
 }

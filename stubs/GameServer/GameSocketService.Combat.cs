@@ -149,8 +149,6 @@ public static partial class GameSocketService
 
 	static partial void CreateCharacterCombat(Character character)
 	{
-		character.props.Props.TryAdd((int)PlayerStats.MAX_HP, 100);
-		character.props.Props.TryAdd((int)PlayerStats.CURRENT_HP, 100);
 		character.skills.mapSkillSlots.TryAdd(0, BasicSkill.idSkill);
 	}
 
@@ -329,14 +327,14 @@ public static partial class GameSocketService
 		drops.listDrops.Add(drop);
 		SendMap(session, mapId, CMDClient.DROP_ITEM, "DROP_ITEM " + drop.Id + " item " + drop.infoId + " x" + drop.Number + " of " + character.name, drops);
 		GainExp(session, enemy.row.exp);
-		new Timer(_ =>
+		System.Threading.Tasks.Task.Delay(enemy.row.respawn * 1000).ContinueWith(_ =>
 		{
 			lock (map)
 			{
 				enemy.hp = enemy.row.hp;
 			}
 			SendMap(session, mapId, CMDClient.RENEW_ENEMY, "RENEW_ENEMY " + enemy.idInMap, enemy.ToPB());
-		}, null, enemy.row.respawn * 1000, Timeout.Infinite);
+		});
 	}
 
 	/// <summary>
@@ -400,15 +398,10 @@ public static partial class GameSocketService
 		{
 			return;
 		}
-		if (inPlace)
+		if (inPlace && !AddResource(session, (int)ItemType.KIM_CUONG, -REVIVAL_DIAMONDS))
 		{
-			character.bag.Resources.TryGetValue((int)ItemType.KIM_CUONG, out long diamonds);
-			if (diamonds < REVIVAL_DIAMONDS)
-			{
-				Notice(session, StringConfig.KhongDuDiamonDeHoiSinh);
-				return;
-			}
-			character.bag.Resources[(int)ItemType.KIM_CUONG] = diamonds - REVIVAL_DIAMONDS;
+			Notice(session, StringConfig.KhongDuDiamonDeHoiSinh);
+			return;
 		}
 		character.dead = false;
 		long max = GetProp(character, PlayerStats.MAX_HP);
@@ -442,8 +435,7 @@ public static partial class GameSocketService
 			Notice(session, StringConfig.VatPhamThuocVeNguoiKhac);
 			return;
 		}
-		character.bag.Resources.TryGetValue(drop.infoId, out long count);
-		character.bag.Resources[drop.infoId] = count + drop.Number;
+		GiveItems(session, null, new Dictionary<int, long> { [drop.infoId] = drop.Number });
 		SendMap(session, character.combatMapId, CMDClient.REMOVE_ITEM, "REMOVE_ITEM " + idItem, new PBLong { Value = idItem });
 	}
 
@@ -455,12 +447,10 @@ public static partial class GameSocketService
 	{
 		Character character = session.character;
 		Console.WriteLine("[game] " + session.user + " -> USE_ITEM_HOI_PHUC " + itemType);
-		character.bag.Resources.TryGetValue(itemType, out long count);
-		if (character.dead || count <= 0 || character.healReadyAt > DateTime.UtcNow)
+		if (character.dead || character.healReadyAt > DateTime.UtcNow || !AddResource(session, itemType, -1))
 		{
 			return;
 		}
-		character.bag.Resources[itemType] = count - 1;
 		character.healReadyAt = DateTime.UtcNow.AddMilliseconds(HEAL_COOLDOWN_MS);
 		long max = GetProp(character, PlayerStats.MAX_HP);
 		long hp = Math.Min(max, GetProp(character, PlayerStats.CURRENT_HP) + HEAL_HP);
