@@ -104,7 +104,7 @@ public partial class NetworkTests
 	}
 
 	// With auto-play on the target's HP falls without clicks; with no enemy alive there is no target
-	// and nothing is sent (no cooldown starts).
+	// and nothing is sent (no cooldown starts), and a skill's button gets the code's notice.
 	[Fact]
 	public void AutoPlayAttacksUntilNoEnemyIsLeft()
 	{
@@ -125,6 +125,9 @@ public partial class NetworkTests
 		Assert.Equal(0, cooldowns.Count);
 		Assert.True(game.TargetCurrentIsEnemyDie());
 		ActionButtons().AutoAttackSwich.isOn = false;
+		ActionButtons().ListBtnNhanThuat[0].BtnActive.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.NoTarget));
+		Assert.True(ActionButtons().ListBtnNhanThuat[0].BtnActive.interactable);
 	}
 
 	// A healing bean raises the HP and lowers the count by the heal button; a second click while it

@@ -235,6 +235,7 @@ public partial class GameManager : Singleton<GameManager>
 			return;
 		}
 		_openAuto = open;
+		_waitAttackAnswer = false;
 		if (open)
 		{
 			AddSub_FixUpdate(TickAutoFarm);
