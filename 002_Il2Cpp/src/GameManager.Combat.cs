@@ -254,7 +254,6 @@ public partial class GameManager : Singleton<GameManager>
 	/// </summary>
 	private void TickAutoFarm()
 	{
-		FixedFrame++;
 		RunAutoFarm(new Struct_CheckAutoFarm
 		{
 			LoadFinish = _readyToPlay,
