@@ -18,8 +18,25 @@ public TypeBattle TypeMapCurrent => _typeMapCurrent;
 
 public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 
-public void Logout() { }
-public void LoginOverride() { }
+/// <summary>
+/// Closes the game socket and goes back to "MainMenu" (the menu's and the account popup's logout).
+/// </summary>
+public void Logout()
+{
+    NetworkManager.Connection.CloseConnect();
+    UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
+}
+
+/// <summary>
+/// The account has logged in elsewhere: the socket closes at once, and the notice shows before the
+/// player is taken back to "MainMenu".
+/// </summary>
+public void LoginOverride()
+{
+    NetworkManager.Connection.CloseConnect();
+    CanvasNotice.Instance.ShowTextNotice(StringConfig.LoginOverride);
+    DOVirtual.DelayedCall(2f, Logout);
+}
 
 #region Join map
 private LoginInfoPB _dataLoginTemp;
@@ -48,10 +65,10 @@ public void Initialize()
 {
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
+    _ueThoManager = new UeThoManager();
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
-    _ueThoManager = new UeThoManager();
     ChatSys = new ChatSystem();
     _helloWorld = true;
 }
@@ -102,6 +119,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     uiManager.EnsureJoinMapUiPanels();
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
+    CallSub_UpdateMyPos();
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
     CallChangeEquipSkill();
@@ -155,7 +173,12 @@ public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> cal
 /// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
 /// comes from state held here, not from the caller.
 /// </summary>
-public void CallSub_UpdateMyPos() { }
+public void CallSub_UpdateMyPos()
+{
+    if (_myPlayer == null) return;
+    Vector3 pos = _myPlayer.transform.position;
+    _subUpdateMyPos?.Invoke(new Vector2Int(Mathf.RoundToInt(pos.x), Mathf.RoundToInt(pos.z)));
+}
 
 #endregion Delegate Update
 
@@ -198,7 +221,7 @@ public void SetUpdateMyProperties(PropsInfoPB pb)
 {
     MyPlayer myPlayer = _playerManager.GetMyPlayer();
     if (myPlayer == null || pb == null) return;
-    foreach (var pair in pb.Props) myPlayer.PropertiesMore.InitMyStats((PlayerStats)pair.Key, pair.Value);
+    foreach (KeyValuePair<int, long> prop in pb.Props) myPlayer.PropertiesMore.InitMyStats((EvtaNia.Includes.PlayerStats)prop.Key, prop.Value);
     CallUpdateMyProperties();
     CallSubUpdateMyHp(myPlayer.Properties.HeathPointCur, myPlayer.Properties.HeathPointMax);
 }
@@ -365,16 +388,16 @@ public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
 public void CallChangeEquipSkill() { _subChangeEquipSkill?.Invoke(GetAllEquipSkill()); }
 /// <summary>
 /// Slot -> equipped skill: the login's slots (skillData.mapSkillSlots, slot -> skill id) with the
-/// skills' data (DATA_SKILL_INFO); a slot whose skill has no data is left out.
+/// skills' data (DATA_SKILL_INFO) when it has come; before, a slot knows its skill's id only.
 /// </summary>
 public Dictionary<int, SkillProperties> GetAllEquipSkill()
 {
     Dictionary<int, SkillProperties> equip = new Dictionary<int, SkillProperties>();
-    if (_dataLoginTemp?.skillData == null || _playerManager.ListSkill == null) return equip;
+    if (_dataLoginTemp?.skillData == null) return equip;
     foreach (KeyValuePair<int, int> slot in _dataLoginTemp.skillData.mapSkillSlots)
     {
-        SkillInfoPB info = _playerManager.ListSkill.listSkills.Find(s => s.idSkill == slot.Value);
-        if (info != null) equip[slot.Key] = new SkillProperties(info);
+        SkillInfoPB info = _playerManager.ListSkill?.listSkills.Find(s => s.idSkill == slot.Value);
+        equip[slot.Key] = info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = slot.Value, IndexSkill = slot.Key };
     }
     return equip;
 }

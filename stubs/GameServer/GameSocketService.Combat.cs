@@ -77,7 +77,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The basic attack that a new character has in its first skill slot, until the skill table
-	/// (the character job's data file) gives the skills' damage and cooldowns.
+	/// (the character job's data file) gives the skills' damage and cooldowns (and DATA_SKILL_INFO
+	/// their data to the client).
 	/// </summary>
 	private static readonly SkillInfoPB BasicSkill = new SkillInfoPB { Id = 0, idSkill = 1, Name = "Đánh thường", Damage = 10, Cooldown = 1000, Level = 1 };
 
@@ -153,22 +154,10 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The skills' data (DATA_SKILL_INFO), for the skill bar.
-	/// </summary>
-	private static void SendSkillData(Session session)
-	{
-		ListSkillDataPB skills = new ListSkillDataPB();
-		skills.listSkills.Add(BasicSkill);
-		Send(session.stream, session.user, CMDClient.DATA_SKILL_INFO, "DATA_SKILL_INFO " + skills.listSkills.Count + " skills", skills);
-	}
-
-	/// <summary>
-	/// The map join carries the map's enemy kinds, its living enemies and its drops. The first join
-	/// after the login is sent here, followed by the skills' data.
+	/// The map join carries the map's enemy kinds, its living enemies and its drops.
 	/// </summary>
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
-		bool firstJoin = session.character.combatMapId == 0;
 		session.character.combatMapId = join.mapId;
 		CombatMap map = GetCombatMap(join.mapId);
 		join.infoEnemys = new ListEnemyPB();
@@ -186,15 +175,6 @@ public static partial class GameSocketService
 				}
 			}
 			join.listDrops.AddRange(map.drops);
-		}
-		if (firstJoin && !held)
-		{
-			held = true;
-			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
-		}
-		if (firstJoin)
-		{
-			SendSkillData(session);
 		}
 	}
 
