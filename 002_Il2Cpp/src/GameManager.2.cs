@@ -63,6 +63,7 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
 
 public void Initialize()
 {
+    LoadMapInfo();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _ueThoManager = new UeThoManager();
@@ -80,6 +81,7 @@ public async UniTaskVoid JoinMap(InfoMapToPlayerJoinPB pb)
 
 private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
+    SpawnOtherPlayers(pb.otherPlayers);
     if (!await InitMap(pb)) return;
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     CreateEnemiesOfMap(pb);
@@ -120,6 +122,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
     CallSub_UpdateMyPos();
+    uiManager.panelPbBoss.gameObject.SetActive((int)_typeMapCurrent > (int)TypeBattle.NORMAL_VIP);
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
     CallChangeEquipSkill();
