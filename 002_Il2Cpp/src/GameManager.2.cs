@@ -392,16 +392,16 @@ public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
 public void CallChangeEquipSkill() { _subChangeEquipSkill?.Invoke(GetAllEquipSkill()); }
 /// <summary>
 /// Slot -> equipped skill: the login's slots (skillData.mapSkillSlots, slot -> skill id) with the
-/// skills' data (DATA_SKILL_INFO); a slot whose skill has no data is left out.
+/// skills' data (DATA_SKILL_INFO) when it has come; before, a slot knows its skill's id only.
 /// </summary>
 public Dictionary<int, SkillProperties> GetAllEquipSkill()
 {
     Dictionary<int, SkillProperties> equip = new Dictionary<int, SkillProperties>();
-    if (_dataLoginTemp?.skillData == null || _playerManager.ListSkill == null) return equip;
+    if (_dataLoginTemp?.skillData == null) return equip;
     foreach (KeyValuePair<int, int> slot in _dataLoginTemp.skillData.mapSkillSlots)
     {
-        SkillInfoPB info = _playerManager.ListSkill.listSkills.Find(s => s.idSkill == slot.Value);
-        if (info != null) equip[slot.Key] = new SkillProperties(info);
+        SkillInfoPB info = _playerManager.ListSkill?.listSkills.Find(s => s.idSkill == slot.Value);
+        equip[slot.Key] = info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = slot.Value, IndexSkill = slot.Key };
     }
     return equip;
 }

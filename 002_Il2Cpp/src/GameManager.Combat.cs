@@ -235,6 +235,7 @@ public partial class GameManager : Singleton<GameManager>
 			return;
 		}
 		_openAuto = open;
+		_waitAttackAnswer = false;
 		if (open)
 		{
 			AddSub_FixUpdate(TickAutoFarm);
@@ -253,7 +254,6 @@ public partial class GameManager : Singleton<GameManager>
 	/// </summary>
 	private void TickAutoFarm()
 	{
-		FixedFrame++;
 		RunAutoFarm(new Struct_CheckAutoFarm
 		{
 			LoadFinish = _readyToPlay,
@@ -342,8 +342,8 @@ public partial class GameManager : Singleton<GameManager>
 	public void RemoveSub_CdBtnUseHp(UnityAction<float> callback) { _subCdBtnUseHp -= callback; }
 	public void UpdateCdHoiPhuc(long milliseconds) { _subCdBtnUseHp?.Invoke(milliseconds / 1000f); }
 
-	public void AddSub_BtnUseHp(UnityAction<PBIntLong> callback) { _myInventory.AddSub_BtnUseHp(callback); }
-	public void RemoveSub_BtnUseHp(UnityAction<PBIntLong> callback) { _myInventory.RemoveSub_BtnUseHp(callback); }
+	public void AddSub_BtnUseHp(UnityAction<PBIntLong> callback) { _myInventory?.AddSub_BtnUseHp(callback); }
+	public void RemoveSub_BtnUseHp(UnityAction<PBIntLong> callback) { _myInventory?.RemoveSub_BtnUseHp(callback); }
 	#endregion
 
 	#region Die and revive
