@@ -5,6 +5,7 @@
 //   "listActionBtn": ["ketBan", "pk"]    the same with item names: listActionBtn/ketBan, listActionBtn/pk
 //   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
 //   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
+//   "numberOfCellsPerRow": 1             a number, text or enum field: its value
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 using System;
@@ -50,7 +51,7 @@ namespace UnityEngine
 					FieldInfo f = t.GetField(p.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 					if (f == null)
 						Child(owner.transform, p.Name, (string)p.Value);
-					else if (IsEmpty(f.GetValue(target)))
+					else if (IsEmpty(f.GetValue(target), f.FieldType))
 					{
 						object v = Value(owner, f, p.Value);
 						if (v != null)
@@ -60,11 +61,13 @@ namespace UnityEngine
 			}
 		}
 
-		static bool IsEmpty(object v) => v == null || (v is IList list && list.Count == 0) || (v is Object o && !o);
+		static bool IsEmpty(object v, Type t) => v == null || (v is IList list && list.Count == 0) || (v is Object o && !o) || (t.IsValueType && v.Equals(Activator.CreateInstance(t))) || (v is string text && text.Length == 0);
 
 		static object Value(GameObject owner, FieldInfo f, JToken spec)
 		{
 			Type ft = f.FieldType;
+			if (ft.IsPrimitive || ft.IsEnum || ft == typeof(string))
+				return spec.ToObject(ft);
 			if (spec.Type == JTokenType.Integer || spec.Type == JTokenType.Array)
 			{
 				var names = new List<string>();
