@@ -24,27 +24,29 @@ public partial class NetworkTests
 		return ((TMPro.TMP_Text)typeof(PanelMiniMap).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(miniMap)).text;
 	}
 
-	// Moving: the joystick held right moves the player; the minimap shows the new x, and letting
-	// go stops it.
+	// Moving: a held key moves the player and the minimap follows; letting go stops it, and a key
+	// that is bound to nothing moves nothing.
 	[Fact]
-	public void HeldDirectionMovesThePlayerAndTheMiniMapFollows()
+	public void HeldKeyMovesThePlayerAndTheMiniMapFollows()
 	{
 		MyPlayer me = EnterWorldPlayer("world_move", "Walker1");
 		StepUntil(() => MiniMapText("txtPos") == "0, 0");
-		GameManager.Instance.GetInputJoystick(Vector2.right);
+		HostInput.HoldKey(KeyCode.D, 10f);
 		StepUntil(() => me.transform.position.x > 2f);
-		GameManager.Instance.GetInputJoystick(Vector2.zero);
+		HostInput.ReleaseKey(KeyCode.D);
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
 		}
 		float stopped = me.transform.position.x;
+		Assert.Equal(Mathf.RoundToInt(stopped) + ", 0", MiniMapText("txtPos"));
+		HostInput.HoldKey(KeyCode.Q, 10f);
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
 		}
+		HostInput.ReleaseKey(KeyCode.Q);
 		Assert.Equal(stopped, me.transform.position.x);
-		Assert.Equal(Mathf.RoundToInt(stopped) + ", 0", MiniMapText("txtPos"));
 	}
 
 	// Another player's move from the server (DATA_MOVE) takes that player to its point.
@@ -60,6 +62,24 @@ public partial class NetworkTests
 		Receive(CMDClient.DATA_MOVE, move);
 		Player player = GameManager.Instance.PlayerManager.GetPlayerById(9001);
 		StepUntil(() => player.transform.position.x == 3f);
+	}
+
+	// World map: the menu's map button lists the table's maps, a map above the player's level is
+	// locked, an open one takes the player there; the server refuses a locked one asked for.
+	[Fact]
+	public void WorldMapTakesThePlayerToAnOpenMap()
+	{
+		GameManager gm = EnterWorld("world_map", "Traveler1");
+		gm.uiManager.ShowPopupMenu();
+		Object.FindObjectOfType<PopupMenu>().btnBanDo.onClick.Invoke();
+		PopupWorldMap popup = Object.FindObjectOfType<PopupWorldMap>();
+		Assert.Equal("Đồi hoa cúc", PrivateField<TMPro.TextMeshProUGUI>(popup.itemSelectInWorldMaps[2], "txtNameMap").text);
+		Assert.False(popup.itemSelectInWorldMaps[5].btnTeleMap.interactable);
+		popup.itemSelectInWorldMaps[2].btnTeleMap.onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == 2 && MiniMapText("txtMapName") == "Đồi hoa cúc");
+		Network.SendMsgUtils.MayDichChuyenThuong("5");
+		StepUntil(() => NoticeShows(StringConfig.KhongDuLevelDeSangMap));
+		Assert.Equal(2, gm.IdMapCurrent);
 	}
 
 	// A move's input packs into one int and back.

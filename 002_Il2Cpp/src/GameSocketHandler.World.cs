@@ -18,4 +18,28 @@ public partial class GameSocketHandler
 			GameManager.Instance.PlayerManager.UpdatePlayerTargetMove(move.Key, targets);
 		}
 	}
+
+	/// <summary>
+	/// The areas of the player's map, for the area list.
+	/// </summary>
+	public void PlayerGetInfoAreaMap(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		GameManager.Instance.uiManager.CallUpDataArea((ListAreaInfoPB)data);
+	}
+
+	/// <summary>
+	/// A world boss's state (alive, time to renew), for its tab.
+	/// </summary>
+	public void InfoWorldBoss(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		GameManager.Instance.uiManager.CallDataInfoBossData((BossWordlInfoPB)data);
+	}
 }
