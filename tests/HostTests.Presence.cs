@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net.Sockets;
 using DataResponsePB;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 // Presence, on the network path's server and helpers (NetworkTests): a second player, spoken for by the
@@ -14,11 +13,7 @@ public partial class NetworkTests
 	[Fact]
 	public void TwoPlayersInOneMapSeeEachOther()
 	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken("pres_a"));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, "Seer1");
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Seer1"));
+		EnterWorld("pres_a", "Seer1");
 
 		using (TcpClient second = new TcpClient("127.0.0.1", GamePort))
 		{
@@ -27,6 +22,8 @@ public partial class NetworkTests
 			stream.Write(Package(Network.SendMsgUtils.LOGIN, new PBString { Value = NewAccountToken("pres_b") }));
 			Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, ReadUntil(stream, CMDClient.NEED_CREATE_CHARACTER).Item1);
 			stream.Write(Package(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = "Comer2" }));
+			string code = ((PBIntString)ReadUntil(stream, CMDClient.CHECK_CAPTCHA).Item2).Value;
+			stream.Write(Package(Network.SendMsgUtils.SEND_CAPTCHA_SUCCESS, new PBString { Value = code }));
 			var join = (InfoMapToPlayerJoinPB)ReadUntil(stream, CMDClient.INFOR_ROOM).Item2;
 			Assert.Contains(join.otherPlayers, other => other.Name == "Seer1");
 

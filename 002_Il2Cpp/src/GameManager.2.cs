@@ -81,7 +81,7 @@ public async UniTaskVoid JoinMap(InfoMapToPlayerJoinPB pb)
 
 private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
-    SpawnOtherPlayers(pb.otherPlayers);
+    SpawnOtherPlayers(pb);
     if (!await InitMap(pb)) return;
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     CreateEnemiesOfMap(pb);

@@ -20,14 +20,16 @@ public partial class GameManager
 	}
 
 	/// <summary>
-	/// The players of a map joined take the place of those of the map left.
+	/// The players of a map joined take the place of those of the map left (called before the new
+	/// map's id is kept); on the first join, and in the same map, those that came meanwhile stay.
 	/// </summary>
-	private void SpawnOtherPlayers(List<OtherCharacterPB> otherPlayers)
+	private void SpawnOtherPlayers(InfoMapToPlayerJoinPB pb)
 	{
-		foreach (Player player in _playerManager.ToArray())
-			if (!(player is MyPlayer))
-				_playerManager.RemovePlayer(player.Properties.PlayerID);
-		foreach (OtherCharacterPB pb in otherPlayers)
-			PlayerJoinRoom(pb);
+		if (_idMapCurrent != 0 && (pb.mapId != _idMapCurrent || pb.idArea != _channelMapCurrent))
+			foreach (Player player in _playerManager.ToArray())
+				if (!(player is MyPlayer))
+					_playerManager.RemovePlayer(player.Properties.PlayerID);
+		foreach (OtherCharacterPB other in pb.otherPlayers)
+			PlayerJoinRoom(other);
 	}
 }

@@ -20,15 +20,12 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Every map join (SendMapJoin, sent when nothing holds it) moves the character: the players of the
-	/// map it leaves see it go, those of the map it enters come in the join's otherPlayers and see it arrive.
+	/// Every map join (SendMapJoin; one held back, as for the captcha, goes later as it is) moves the
+	/// character: the players of the map it leaves see it go, those of the map it enters come in the
+	/// join's otherPlayers and see it arrive.
 	/// </summary>
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
-		if (held)
-		{
-			return;
-		}
 		Character character = session.character;
 		if (character.inMap)
 		{

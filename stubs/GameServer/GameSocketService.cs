@@ -304,8 +304,8 @@ public static partial class GameSocketService
 		FillMapJoinPartner(session, join, ref held);
 		FillMapJoinSocial(session, join, ref held);
 		FillMapJoinWorld(session, join, ref held);
-		FillMapJoinCombat(session, join, ref held);
 		FillMapJoinPresence(session, join, ref held);
+		FillMapJoinCombat(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
