@@ -29,6 +29,7 @@ public class PopupMenu : PopupBase
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
+		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);

@@ -43,4 +43,48 @@ public partial class UiManager
 	{
 		UeThoDetuActionS -= action;
 	}
+
+	/// <summary>
+	/// The PK popup (the menu's PK button).
+	/// </summary>
+	public void ShowPopupPk()
+	{
+		ShowPopup(ref popupPk, "Popup/PopupPk");
+	}
+
+	/// <summary>
+	/// The trade popup between this player and another (both accepted), made from its prefab the
+	/// first time.
+	/// </summary>
+	public void ShowPopupTrade(PlayerProperties[] playerProperties)
+	{
+		if (popupTrade == null)
+		{
+			popupTrade = Instantiate(UnityEngine.Resources.Load<PopupTrade>("Popup/PopupTrade"), transform);
+			popupTrade.Init(this);
+		}
+		popupTrade.gameObject.SetActive(true);
+		popupTrade.Show(playerProperties);
+	}
+
+	/// <summary>
+	/// The trade ended (done, cancelled, out of time): the popup closes.
+	/// </summary>
+	public void CloseTrade()
+	{
+		if (popupTrade != null)
+		{
+			popupTrade.Close();
+		}
+	}
+
+	/// <summary>
+	/// Another player's contact card (the target panel's info button), made from its prefab the
+	/// first time.
+	/// </summary>
+	public void ShowPopupCommunicate(PlayerProperties playerProperties)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.LoadData(playerProperties);
+	}
 }
