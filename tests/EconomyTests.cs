@@ -10,18 +10,6 @@ using Xunit;
 public partial class NetworkTests
 {
 	/// <summary>
-	/// A new account's character in the "Gameplay" scene.
-	/// </summary>
-	static void EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = JoinGame(NewAccountToken(user));
-		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		CreateCharacter(menu, name);
-		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && UiManager.Instance != null && ScreenTexts().Contains(name));
-	}
-
-	/// <summary>
 	/// Opens the menu and clicks one of its buttons.
 	/// </summary>
 	static void ClickMenu(System.Func<PopupMenu, UnityEngine.UI.Button> button)
@@ -32,38 +20,11 @@ public partial class NetworkTests
 		PlayerLoopRunner.Step(0.02f);
 	}
 
-	static void SetField(object owner, string name, object value) =>
-		owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
-
-	static T Field<T>(object owner, string name) =>
-		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-	/// <summary>
-	/// The shop prefab as a scene holds it: tabContent's two tabs, and a pool of rows under contentItem.
-	/// </summary>
-	static void WireShopPrefab(int rows)
-	{
-		PopupShop prefab = Resources.Load<PopupShop>("Popup/PopupShop");
-		if (Field<List<ItemShop>>(prefab, "itemShops").Count >= rows) return;
-		Transform tabContent = Field<Transform>(prefab, "tabContent");
-		new GameObject("tabNapThe").transform.SetParent(tabContent, false);
-		new GameObject("tabVatPhamMoi").transform.SetParent(tabContent, false);
-		List<ItemShop> pool = new List<ItemShop>();
-		for (int i = 0; i < rows; i++)
-		{
-			GameObject row = new GameObject("ItemShop");
-			row.transform.SetParent(Field<Transform>(prefab, "contentItem"), false);
-			pool.Add(row.AddComponent<ItemShop>());
-		}
-		SetField(prefab, "itemShops", pool);
-	}
-
 	// Shop: the menu's shop lists the table's items with their prices; a buy the money does not
 	// cover gets the server's refusal.
 	[Fact]
 	public void ShopListsItsTableAndRefusesABuyTheMoneyDoesNotCover()
 	{
-		WireShopPrefab(3);
 		EnterWorld("eco_shop", "Shopper1");
 		ClickMenu(menu => menu.btnCuaHang);
 		PopupShop shop = UiManager.Instance.GetComponentInChildren<PopupShop>();
@@ -137,7 +98,7 @@ public partial class NetworkTests
 		List<DoiKimCuongJson> table = UtilityCode.GetListDataJson<DoiKimCuongJson>("DoiKimCuong");
 		List<DoiKimCuongItemUI> rows = Field<List<DoiKimCuongItemUI>>(tab, "spawnedItems");
 		Assert.Equal(table.Count, rows.Count);
-		long bars = GameManager.Instance.GetSoLuongVatPham(ItemType.THOI_VANG);
+		long bars = GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, ItemType.THOI_VANG);
 		for (int i = 0; i < rows.Count; i++)
 		{
 			Assert.Equal(bars >= table[i].thoiVang, Field<UnityEngine.UI.Button>(rows[i], "btnDoi").interactable);
@@ -159,13 +120,13 @@ public partial class NetworkTests
 	public void RealMoneyPaymentStaysUnpaid()
 	{
 		EnterWorld("eco_pay", "Payer1");
-		long diamonds = GameManager.Instance.GetSoLuongVatPham(ItemType.KIM_CUONG);
+		long diamonds = GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG);
 		UiManager.Instance.ShowPopupChangeAtm(20000, 100, EvtaNia.Includes.PAY_MENT_TYPE.GOI_NAP, 1);
 		popupChangeAtm atm = UiManager.Instance.GetComponentInChildren<popupChangeAtm>();
 		atm.Onclick_BuyAtm();
 		StepUntil(() => NoticeShows(Billing.UNPAID));
 		atm.Onclick_BuyNgoc();
-		Assert.Equal(diamonds, GameManager.Instance.GetSoLuongVatPham(ItemType.KIM_CUONG));
+		Assert.Equal(diamonds, GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG));
 
 		ClickMenu(menu => menu.btnNapTienLink);
 		PopupMenu popupMenu = UiManager.Instance.GetComponentInChildren<PopupMenu>();
@@ -177,5 +138,52 @@ public partial class NetworkTests
 		UiManager.Instance.GetComponentInChildren<PopupNapTien>().Onclick_ShowTab(2);
 		QuaVip vip = UiManager.Instance.GetComponentInChildren<QuaVip>();
 		StepUntil(() => Field<long>(vip, "currentThoiVang") == 0 && Field<List<int>>(vip, "listDaNhan") != null);
+	}
+}
+
+public partial class NetworkTests
+{
+	// Lucky wheel and events: the menu's events open on a wheel; a spin with no ticket gets the
+	// code's notice; with a ticket (bought in the shop) the spin shows its gifts and the count drops.
+	[Fact]
+	public void EventsOpenOnTheWheelWhichSpinsForATicket()
+	{
+		EnterWorld("eco_wheel", "Wheel1");
+		ClickMenu(menu => menu.btnSuKien);
+		Il2Cpp.VongQuay wheel = UiManager.Instance.GetComponentInChildren<Il2Cpp.VongQuay>();
+		TMPro.TextMeshProUGUI tickets = Field<TMPro.TextMeshProUGUI>(wheel, "txtNumberRoll");
+		Assert.Equal("0", tickets.text);
+		Field<UnityEngine.UI.Button>(wheel, "buttonRoll1").onClick.Invoke();
+		Assert.True(NoticeShows(Il2Cpp.VongQuay.KhongDuVatPham));
+
+		ItemShopJson ticket = UtilityCode.GetListDataJson<ItemShopJson>("ItemShop").Find(x => x.infoId == UtilityCode.GetListDataJson<GiffVongQuay>("VongQuay")[0].itemSub);
+		Network.SendMsgUtils.BuyItemShop((int)TypeShop.VATPHAMMOI, ticket.id, 1);
+		StepUntil(() => tickets.text == "1");
+		Field<UnityEngine.UI.Button>(wheel, "buttonRoll1").onClick.Invoke();
+		StepUntil(() => tickets.text == "0" && UiManager.Instance.GetComponentInChildren<PopupReward>() != null);
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(wheel, "txtNumber").text == "1");
+	}
+
+	// The server takes a spin's tickets and draws its gifts from the wheel's table; ten spins
+	// need ten tickets; a milestone gift waits for its spins and comes once.
+	[Fact]
+	public void WheelTakesTicketsAndDrawsFromItsTable()
+	{
+		(AsyncConnection connection, BagPB bag) = LoggedIn("eco_spin", "Spin1");
+		GiffVongQuay wheel = UtilityCode.GetListDataJson<GiffVongQuay>("VongQuay")[0];
+		ItemShopJson ticket = UtilityCode.GetListDataJson<ItemShopJson>("ItemShop").Find(x => x.infoId == wheel.itemSub);
+		connection.SendMsg(0, Network.SendMsgUtils.BUY_ITEM_SHOP, Body(new BuyItemShopRequestPB { Id = ticket.id, Number = 1 }));
+		Next<UpdateResourcePB>(connection, CMDClient.UPDATE_RESOURCE);
+		connection.SendMsg(0, Network.SendMsgUtils.QUAY_VONG_QUAY, Body(new PBIntInt { Key = wheel.itemType, Value = 10 }));
+		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		connection.SendMsg(0, Network.SendMsgUtils.QUAY_VONG_QUAY, Body(new PBIntInt { Key = wheel.itemType, Value = 1 }));
+		Assert.Equal(0, Next<UpdateResourcePB>(connection, CMDClient.UPDATE_RESOURCE).Resources[wheel.itemSub]);
+		ResultVongQuayPB result = Next<ResultVongQuayPB>(connection, CMDClient.RESULT_VONG_QUAY);
+		Assert.Single(result.listGifts);
+		Assert.Contains(wheel.listGiftRandom, g => g.infoId == result.listGifts[0].infoId && g.number == result.listGifts[0].Number);
+		Assert.Equal(wheel.numberAddX1, Next<VongQuayDataPB>(connection, CMDClient.VONG_QUAY_DATA).Number);
+		connection.SendMsg(0, Network.SendMsgUtils.GIFT_VONG_QUAY_BY_NUMBER, Body(new PBIntInt { Key = wheel.itemType, Value = 0 }));
+		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		connection.CloseConnect();
 	}
 }

@@ -69,7 +69,7 @@ public class DoiKimCuong : PopupBase
 
     private void RefreshUI()
     {
-        long thoiVang = GameManager.Instance.GetSoLuongVatPham(ItemType.THOI_VANG);
+        long thoiVang = GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, ItemType.THOI_VANG);
         foreach (DoiKimCuongItemUI item in spawnedItems)
         {
             item.UpdateState(thoiVang);

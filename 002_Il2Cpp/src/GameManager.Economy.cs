@@ -5,14 +5,6 @@ using UnityEngine.Events;
 public partial class GameManager
 {
 	/// <summary>
-	/// How many of an item type the bag holds (MyInventory).
-	/// </summary>
-	public long GetSoLuongVatPham(ItemType type)
-	{
-		return _myInventory.LaySoLuongVatPham(ItemState.TUI_DO, type);
-	}
-
-	/// <summary>
 	/// The VIP data (first from the login, then VIP_DATA): the handler hears it at each change.
 	/// </summary>
 	public void AddSub_VIP(UnityAction<VipDataPB> callback) { _subVIP += callback; }

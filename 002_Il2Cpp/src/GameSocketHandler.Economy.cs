@@ -17,4 +17,30 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.CallSub_VIP((VipDataPB)data);
 	}
+
+	/// <summary>
+	/// A wheel's spins counted and milestone gifts taken.
+	/// </summary>
+	public void VongQuayData(object data)
+	{
+		UiManager.Instance.CallUpdataDataVongQuay((VongQuayDataPB)data);
+	}
+
+	/// <summary>
+	/// A spin's gifts (already in the bag by UPDATE_RESOURCE), in the reward popup.
+	/// </summary>
+	public void ResultVongQuay(object data)
+	{
+		ListGiftItemPB gifts = new ListGiftItemPB();
+		gifts.listGifts.AddRange(((ResultVongQuayPB)data).listGifts);
+		UiManager.Instance.ShowPopupReward(gifts);
+	}
+
+	/// <summary>
+	/// A wheel's jackpot in diamonds.
+	/// </summary>
+	public void UpdateDiamondVongQuay(object data)
+	{
+		UiManager.Instance.CallUpdataDiamondVongQuay(((PBLong)data).Value);
+	}
 }

@@ -10,6 +10,9 @@ public partial class MessageCenter
 	{
 		AddHandler(CMDClient.LINK_PAYMENT, handler.LinkPayment);
 		AddHandler(CMDClient.VIP_DATA, handler.VipData);
+		AddHandler(CMDClient.VONG_QUAY_DATA, handler.VongQuayData);
+		AddHandler(CMDClient.RESULT_VONG_QUAY, handler.ResultVongQuay);
+		AddHandler(CMDClient.UPDATE_DIAMOND_VONGQUAY, handler.UpdateDiamondVongQuay);
 	}
 
 	static partial void ParseEconomy(int id, ref Type type)
@@ -21,6 +24,15 @@ public partial class MessageCenter
 			break;
 		case CMDClient.VIP_DATA:
 			type = typeof(VipDataPB);
+			break;
+		case CMDClient.VONG_QUAY_DATA:
+			type = typeof(VongQuayDataPB);
+			break;
+		case CMDClient.RESULT_VONG_QUAY:
+			type = typeof(ResultVongQuayPB);
+			break;
+		case CMDClient.UPDATE_DIAMOND_VONGQUAY:
+			type = typeof(PBLong);
 			break;
 		}
 	}

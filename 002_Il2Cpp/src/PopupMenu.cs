@@ -34,6 +34,7 @@ public class PopupMenu : PopupBase
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
+		btnSuKien.onClick.AddListener(uiManager.ShowPopupSuKien);
 	}
 
 	public override void Show()

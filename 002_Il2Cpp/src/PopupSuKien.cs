@@ -35,7 +35,6 @@ public class PopupSuKien : PopupBase
 	public override void Close()
 	{
 		Destroy(gameObject);
-		UIPopup._poolPopup.GetPool().Despawn(transform);
 	}
 
 	public override void Dispose() { }
@@ -47,7 +46,6 @@ public class PopupSuKien : PopupBase
 	public override void Init(UiManager _uiManager)
 	{
 		uiManager = _uiManager;
-		btnClose.onClick.AddListener(Close);
 		btnCLose1.onClick.AddListener(Close);
 
 		foreach (var item in btnTab)
@@ -57,7 +55,6 @@ public class PopupSuKien : PopupBase
 			item.onClick.AddListener(() => OnClickSelectBtn(item));
 		}
 
-		CommonLoading.Show();
 		ShowVongQuayThienPhu();
 	}
 
@@ -88,31 +85,31 @@ public class PopupSuKien : PopupBase
 	{
 		if (vongQuayThienPhu != null)
 		{
-			vongQuayThienPhu.Hide();
+			vongQuayThienPhu.Close();
 		}
 		if (vongQuayDiaBoc != null)
 		{
-			vongQuayDiaBoc.Hide();
+			vongQuayDiaBoc.Close();
 		}
 		if (vongQuayPhiLoi != null)
 		{
-			vongQuayPhiLoi.Hide();
+			vongQuayPhiLoi.Close();
 		}
 		if (vongQuayQuaiVat != null)
 		{
-			vongQuayQuaiVat.Hide();
+			vongQuayQuaiVat.Close();
 		}
 		if (khoBauBiThuat != null)
 		{
-			khoBauBiThuat.Hide();
+			khoBauBiThuat.Close();
 		}
 		if (phucLoi != null)
 		{
-			phucLoi.Hide();
+			phucLoi.Close();
 		}
 		if (napTien != null)
 		{
-			napTien.Hide();
+			napTien.Close();
 		}
 	}
 
@@ -183,21 +180,20 @@ public class PopupSuKien : PopupBase
 	/// </summary>
 	void FailLoadBundle()
 	{
-		CommonLoading.Hide();
+		
 	}
 
 	public void ShowVongQuayThienPhu()
 	{
 		List<GiffNumberVongQuay> gifts = new List<GiffNumberVongQuay>();
-		CommonLoading.Show();
 		if (vongQuayThienPhu == null)
 		{
-			var path = Res.Popup.VONG_QUAY_01;
-			uiManager.LoadAssetBundlePrefabPopupCoin(path, (loadedAsset) =>
+			var path = "Popup/VongQuay";
+			LoadPrefab(path, (loadedAsset) =>
 			{
 				if (loadedAsset != null)
 				{
-					GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+					GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 					// The spawned view is set to unit scale under tabContent so it keeps its
 					// authored size.
 					gameObject1.transform.localScale = new Vector3(1, 1, 1);
@@ -206,12 +202,12 @@ public class PopupSuKien : PopupBase
 					vongQuayThienPhu.Init(uiManager);
 					// The overlay is dropped as soon as the view exists, before the prize list
 					// arrives.
-					CommonLoading.Hide();
+					
 
 					// The wheel is shown only after the server list arrives, and only if it has at
 					// least one entry. An empty list leaves it unshown without calling
 					// FailLoadBundle.
-					Api.instance.APIGetListVongQuay(-1, (data) =>
+					GetListVongQuay((data) =>
 					{
 						var dataJson = JsonConvert.DeserializeObject<List<GiffNumberVongQuay>>(data);
 						if (dataJson != null)
@@ -252,16 +248,16 @@ public class PopupSuKien : PopupBase
 		List<GiffNumberVongQuay> gifts = new List<GiffNumberVongQuay>();
 		if (vongQuayQuaiVat == null)
 		{
-			var pathVongQuay = Res.Popup.VONG_QUAY_02;
-			uiManager.LoadAssetBundlePrefabPopupCoin(pathVongQuay, (loadedAsset) =>
+			var pathVongQuay = "Popup/VongQuay";
+			LoadPrefab(pathVongQuay, (loadedAsset) =>
 			{
 				if (loadedAsset != null)
 				{
-					GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+					GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 					gameObject1.transform.localScale = new Vector3(1, 1, 1);
 					vongQuayQuaiVat = gameObject1.GetComponent<VongQuay>();
 					vongQuayQuaiVat.Init(uiManager);
-					Api.instance.APIGetListVongQuay(-1, (data) =>
+					GetListVongQuay((data) =>
 					 {
 						 var dataJson = JsonConvert.DeserializeObject<List<GiffNumberVongQuay>>(data);
 						 if (dataJson != null)
@@ -304,17 +300,17 @@ public class PopupSuKien : PopupBase
 		List<GiffNumberVongQuay> gifts = new List<GiffNumberVongQuay>();
 		if (vongQuayDiaBoc == null)
 		{
-			var path = Res.Popup.VONG_QUAY_03;
-			uiManager.LoadAssetBundlePrefabPopupCoin(path, (loadedAsset) =>
+			var path = "Popup/VongQuay";
+			LoadPrefab(path, (loadedAsset) =>
 			{
 				if (loadedAsset != null)
 				{
-					GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+					GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 					gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 					vongQuayDiaBoc = gameObject1.GetComponent<VongQuay>();
 					vongQuayDiaBoc.Init(uiManager);
-					Api.instance.APIGetListVongQuay(-1, (data) =>
+					GetListVongQuay((data) =>
 					  {
 						  var dataJson = JsonConvert.DeserializeObject<List<GiffNumberVongQuay>>(data);
 						  if (dataJson != null)
@@ -353,17 +349,17 @@ public class PopupSuKien : PopupBase
 		List<GiffNumberVongQuay> gifts = new List<GiffNumberVongQuay>();
 		if (vongQuayPhiLoi == null)
 		{
-			var path = Res.Popup.VONG_QUAY_04;
-			uiManager.LoadAssetBundlePrefabPopupCoin(path, (loadedAsset) =>
+			var path = "Popup/VongQuay";
+			LoadPrefab(path, (loadedAsset) =>
 			{
 				if (loadedAsset != null)
 				{
-					GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+					GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 					gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 					vongQuayPhiLoi = gameObject1.GetComponent<VongQuay>();
 					vongQuayPhiLoi.Init(uiManager);
-					Api.instance.APIGetListVongQuay(-1, (data) =>
+					GetListVongQuay((data) =>
 					 {
 						 var dataJson = JsonConvert.DeserializeObject<List<GiffNumberVongQuay>>(data);
 						 if (dataJson != null)
@@ -401,19 +397,19 @@ public class PopupSuKien : PopupBase
 		List<GiffNumberVongQuay> gifts = new List<GiffNumberVongQuay>();
 		if (khoBauBiThuat == null)
 		{
-			var path = Res.Popup.KHO_TANG;
-			uiManager.LoadAssetBundlePrefabPopupCoin(path, (loadedAsset) =>
+			var path = "Popup/KhoBauBiThuat";
+			LoadPrefab(path, (loadedAsset) =>
 			{
 				if (loadedAsset != null)
 				{
-					GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+					GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 					gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 					khoBauBiThuat = gameObject1.GetComponent<KhoBauBiThuat>();
 					khoBauBiThuat.Init(uiManager);
 					// The vault uses the same prize-list request and element type as the wheel
 					// tabs.
-					Api.instance.APIGetListVongQuay(-1, (data) =>
+					GetListVongQuay((data) =>
 					 {
 						 var dataJson = JsonConvert.DeserializeObject<List<GiffNumberVongQuay>>(data);
 						 if (dataJson != null)
@@ -421,7 +417,7 @@ public class PopupSuKien : PopupBase
 							 if (dataJson.Count > 0)
 							 {
 								 gifts = dataJson;
-								 khoBauBiThuat.Show(gifts);
+								 khoBauBiThuat.Show();
 
 							 }
 
@@ -443,19 +439,19 @@ public class PopupSuKien : PopupBase
 			});
 			return;
 		}
-		khoBauBiThuat.Show(gifts);
+		khoBauBiThuat.Show();
 	}
 
 	public void ShowCuaHangKhoBau()
 	{
 		if (cuaHangKhoBau == null)
 		{
-			var path = Res.Popup.CUA_HANG_KHO_BAU;
+			var path = "Popup/CuaHangKhoBau";
 			// This tab and the tabs below load without a server request and show as soon as the
 			// prefab is spawned.
-			uiManager.LoadAssetBundlePrefabPopup(path, (loadedAsset) =>
+			LoadPrefab(path, (loadedAsset) =>
 			{
-				GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+				GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 				gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 				cuaHangKhoBau = gameObject1.GetComponent<CuaHangKhoBau>();
@@ -470,10 +466,10 @@ public class PopupSuKien : PopupBase
 	{
 		if (napTien == null)
 		{
-			var path = Res.Popup.NAP_NGAY;
-			uiManager.LoadAssetBundlePrefabPopup(path, (loadedAsset) =>
+			var path = "Popup/NapTien";
+			LoadPrefab(path, (loadedAsset) =>
 			{
-				GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+				GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 				gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 				napTien = gameObject1.GetComponent<NapTien>();
@@ -490,9 +486,9 @@ public class PopupSuKien : PopupBase
 		if (phucLoi == null)
 		{
 			var path = "Popup/PopupPhucLoi";
-			uiManager.LoadAssetBundlePrefabPopup(path, (loadedAsset) =>
+			LoadPrefab(path, (loadedAsset) =>
 			{
-				GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+				GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 				gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 				phucLoi = gameObject1.GetComponent<PhucLoi>();
@@ -508,10 +504,10 @@ public class PopupSuKien : PopupBase
 	{
 		if (sieuKhuyenMai == null)
 		{
-			var path = Res.Popup.SIEU_KHUYEN_MAI;
-			uiManager.LoadAssetBundlePrefabPopup(path, (loadedAsset) =>
+			var path = "Popup/SieuKhuyenMai";
+			LoadPrefab(path, (loadedAsset) =>
 			{
-				GameObject gameObject1 = poolPopup.GetPool().Spawn(loadedAsset.transform, tabContent.transform);
+				GameObject gameObject1 = Instantiate(loadedAsset, tabContent.transform);
 				gameObject1.transform.localScale = new Vector3(1, 1, 1);
 
 				sieuKhuyenMai = gameObject1.GetComponent<SieuKhuyenMai>();
@@ -523,12 +519,35 @@ public class PopupSuKien : PopupBase
 		sieuKhuyenMai.Show();
 	}
 
+	/// <summary>
+	/// A tab's prefab (Resources), handed to the tab's loader.
+	/// </summary>
+	void LoadPrefab(string path, System.Action<GameObject> loaded)
+	{
+		loaded(Resources.Load<GameObject>(path));
+	}
+
+	/// <summary>
+	/// The wheels' milestone gifts (GiffNumberVongQuay.json, JSON text), or the failure callback
+	/// when the table is missing.
+	/// </summary>
+	void GetListVongQuay(System.Action<string> loaded, System.Action failed)
+	{
+		TextAsset table = Resources.Load<TextAsset>("DataConfig/Json/GiffNumberVongQuay");
+		if (table != null)
+		{
+			loaded(table.text);
+		}
+		else
+		{
+			failed();
+		}
+	}
+
 	public void OnClickOpenSieuKM()
 	{
 		// Hands over to the shop popup on its tab 7, then closes this popup.
-		uiManager._shopPopup.gameObject.SetActive(true);
-		uiManager._shopPopup.Show();
-		uiManager._shop.ShowTabBG(7);
+		uiManager.ShowPopupShop();
 		Close();
 	}
 }

@@ -358,26 +358,32 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleDataVongQuay(UnityAction<VongQuayDataPB> unityAction)
 	{
+		unityActionsDataVongQuay += unityAction;
 	}
 
 	public void RemoveHandleDataVongQuay(UnityAction<VongQuayDataPB> unityAction)
 	{
+		unityActionsDataVongQuay -= unityAction;
 	}
 
 	public void CallUpdataDataVongQuay(VongQuayDataPB pb)
 	{
+		unityActionsDataVongQuay?.Invoke(pb);
 	}
 
 	public void AddHandleDiamondVongQuay(UnityAction<long> unityAction)
 	{
+		unityActionsDiamondVongQuay += unityAction;
 	}
 
 	public void RemoveHandleDiamondVongQuay(UnityAction<long> unityAction)
 	{
+		unityActionsDiamondVongQuay -= unityAction;
 	}
 
 	public void CallUpdataDiamondVongQuay(long pb)
 	{
+		unityActionsDiamondVongQuay?.Invoke(pb);
 	}
 
 	public void AddHandleVip(UnityAction<VipDataPB> unityAction)
@@ -436,14 +442,17 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)
 	{
+		unityActionsUpgradeRanking += unityAction;
 	}
 
 	public void RemoveHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)
 	{
+		unityActionsUpgradeRanking -= unityAction;
 	}
 
 	public void CallUpdataUpgradeRanking(LeaderBoardPB Sucess)
 	{
+		unityActionsUpgradeRanking?.Invoke(Sucess);
 	}
 
 	public void AddHandlePhoBan(UnityAction<object[]> unityAction)

@@ -13,6 +13,14 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The events (the menu's events button), on its first wheel.
+	/// </summary>
+	public void ShowPopupSuKien()
+	{
+		ShowPopup(ref popupSuKien, "Popup/PopupSuKien");
+	}
+
+	/// <summary>
 	/// The shop's tab of new items.
 	/// </summary>
 	public void ShowShopVatPhamMoi()

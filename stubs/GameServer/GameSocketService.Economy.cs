@@ -6,6 +6,27 @@ using Network;
 
 public static partial class GameSocketService
 {
+	private partial class Character
+	{
+		/// <summary>
+		/// Per wheel (TypeVongQuay): the spins counted toward its milestone gifts.
+		/// </summary>
+		public Dictionary<int, long> wheelNumbers = new Dictionary<int, long>();
+
+		/// <summary>
+		/// Per wheel: the milestone gifts taken (their index in GiffNumberVongQuay.giftByNumbers).
+		/// </summary>
+		public Dictionary<int, List<int>> wheelGiftsTaken = new Dictionary<int, List<int>>();
+	}
+
+	/// <summary>
+	/// The wheels: ticket, cost and gifts of each (GiffVongQuay), and their milestone gifts.
+	/// </summary>
+	private static readonly List<GiffVongQuay> wheelTable = UtilityCode.GetListDataJson<GiffVongQuay>("VongQuay");
+
+	private static readonly List<GiffNumberVongQuay> wheelMilestones = UtilityCode.GetListDataJson<GiffNumberVongQuay>("GiffNumberVongQuay");
+
+	private static readonly Random wheelDraw = new Random();
 	/// <summary>
 	/// The shop's table, as the client reads it.
 	/// </summary>
@@ -22,14 +43,12 @@ public static partial class GameSocketService
 	private static readonly List<QuaVipThoiVangJson> quaVipTable = UtilityCode.GetListDataJson<QuaVipThoiVangJson>("QuaVipThoiVang");
 
 	/// <summary>
-	/// What a new character starts with: a few diamonds (the shop's money) and gold bars (for the
-	/// diamond exchange).
+	/// A new character starts with a few gold bars, for the diamond exchange.
 	/// </summary>
-	private const long START_DIAMONDS = 15, START_GOLD_BARS = 10;
+	private const long START_GOLD_BARS = 10;
 
 	static partial void CreateCharacterEconomy(Character character)
 	{
-		character.bag.Resources.TryAdd((int)ItemType.KIM_CUONG, START_DIAMONDS);
 		character.bag.Resources.TryAdd((int)ItemType.THOI_VANG, START_GOLD_BARS);
 	}
 
@@ -67,6 +86,18 @@ public static partial class GameSocketService
 			string link = Billing.Link(session.user);
 			Send(session.stream, session.user, CMDClient.LINK_PAYMENT, "LINK_PAYMENT " + link, new PBString { Value = link });
 			break;
+		case SendMsgUtils.GET_DATA_VONG_QUAY:
+			served = true;
+			SendVongQuayData(session, Read<PBInt>(body).Value);
+			break;
+		case SendMsgUtils.QUAY_VONG_QUAY:
+			served = true;
+			QuayVongQuay(session, Read<PBIntInt>(body));
+			break;
+		case SendMsgUtils.GIFT_VONG_QUAY_BY_NUMBER:
+			served = true;
+			GiftVongQuayByNumber(session, Read<PBIntInt>(body));
+			break;
 		case SendMsgUtils.VIP_DATA:
 			served = true;
 			Console.WriteLine("[game] " + session.user + " -> VIP_DATA");
@@ -89,7 +120,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// Takes the price of number entries from the entry's currency (priceType, a resource type) and
-	/// adds number times the entry's count of its item (infoId); too little money is refused.
+	/// adds number times the entry's count of its item (infoId), by the bag's AddResources (all or
+	/// nothing); too little money is refused.
 	/// </summary>
 	private static void BuyItemShop(Session session, BuyItemShopRequestPB pb)
 	{
@@ -100,13 +132,10 @@ public static partial class GameSocketService
 			Notice(session, "Vật phẩm không tồn tại");
 			return;
 		}
-		long price = entry.price * pb.Number;
-		if (ResourceOf(session.character, entry.priceType) < price)
+		if (!AddResources(session, new Dictionary<int, long> { [entry.priceType] = -entry.price * pb.Number, [entry.infoId] = (long)entry.number * pb.Number }))
 		{
 			Notice(session, "Bạn không đủ tiền");
-			return;
 		}
-		ChangeResources(session, new Dictionary<int, long> { [entry.priceType] = -price, [entry.infoId] = (long)entry.number * pb.Number });
 	}
 
 	/// <summary>
@@ -116,12 +145,10 @@ public static partial class GameSocketService
 	{
 		Console.WriteLine("[game] " + session.user + " -> DOI_KIM_CUONG " + id);
 		DoiKimCuongJson row = doiKimCuongTable.Find(x => x.id == id);
-		if (row == null || ResourceOf(session.character, (int)ItemType.THOI_VANG) < row.thoiVang)
+		if (row == null || !AddResources(session, new Dictionary<int, long> { [(int)ItemType.THOI_VANG] = -row.thoiVang, [(int)ItemType.KIM_CUONG] = row.kimCuong }))
 		{
 			Notice(session, "Bạn không đủ thỏi vàng");
-			return;
 		}
-		ChangeResources(session, new Dictionary<int, long> { [(int)ItemType.THOI_VANG] = -row.thoiVang, [(int)ItemType.KIM_CUONG] = row.kimCuong });
 	}
 
 	/// <summary>
@@ -134,33 +161,96 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// How many of a resource type (money or item) the character's bag holds.
+	/// A wheel's spins counted and milestone gifts taken (VONG_QUAY_DATA).
 	/// </summary>
-	private static long ResourceOf(Character character, int type)
+	private static void SendVongQuayData(Session session, int type)
 	{
-		lock (character)
+		VongQuayDataPB pb = new VongQuayDataPB();
+		lock (session.character)
 		{
-			return character.bag.Resources.TryGetValue(type, out long value) ? value : 0;
+			session.character.wheelNumbers.TryGetValue(type, out long number);
+			pb.Number = number;
+			pb.listGiftReceiveds = session.character.wheelGiftsTaken.TryGetValue(type, out List<int> taken) ? taken.ToArray() : new int[0];
 		}
+		Send(session.stream, session.user, CMDClient.VONG_QUAY_DATA, "VONG_QUAY_DATA wheel " + type + " spins " + pb.Number, pb);
 	}
 
 	/// <summary>
-	/// Adds the changes (type -> amount, negative to take) to the character's bag and sends the new
-	/// counts of those types (UPDATE_RESOURCE).
+	/// Spins a wheel 1 or 10 times: takes numberSub tickets (itemSub) a spin, draws each spin's gift
+	/// from listGiftRandom (every entry as likely; an entry listed twice comes twice as often), puts
+	/// the gifts in the bag and counts the spins (numberAddX1 / numberAddX10). Too few tickets are
+	/// refused.
 	/// </summary>
-	private static void ChangeResources(Session session, Dictionary<int, long> changes)
+	private static void QuayVongQuay(Session session, PBIntInt pb)
 	{
-		UpdateResourcePB update = new UpdateResourcePB();
-		Character character = session.character;
-		lock (character)
+		int type = pb.Key, times = pb.Value;
+		Console.WriteLine("[game] " + session.user + " -> QUAY_VONG_QUAY wheel " + type + " x" + times);
+		GiffVongQuay wheel = wheelTable.Find(x => x.itemType == type);
+		if (wheel == null || (times != 1 && times != 10))
 		{
-			foreach (KeyValuePair<int, long> change in changes)
+			Notice(session, "Vòng quay không tồn tại");
+			return;
+		}
+		ResultVongQuayPB result = new ResultVongQuayPB { numberQuay = times };
+		Dictionary<int, long> change = new Dictionary<int, long> { [wheel.itemSub] = -(long)wheel.numberSub * times };
+		for (int i = 0; i < times; i++)
+		{
+			giftJson gift;
+			lock (wheelDraw)
 			{
-				character.bag.Resources.TryGetValue(change.Key, out long value);
-				character.bag.Resources[change.Key] = value + change.Value;
-				update.Resources[change.Key] = value + change.Value;
+				gift = wheel.listGiftRandom[wheelDraw.Next(wheel.listGiftRandom.Count)];
+			}
+			result.listGifts.Add(new GeneralItemPB { infoId = gift.infoId, Number = gift.number });
+			change.TryGetValue(gift.infoId, out long added);
+			change[gift.infoId] = added + gift.number;
+		}
+		if (!AddResources(session, change))
+		{
+			Notice(session, Il2Cpp.VongQuay.KhongDuVatPham);
+			return;
+		}
+		lock (session.character)
+		{
+			session.character.wheelNumbers.TryGetValue(type, out long number);
+			session.character.wheelNumbers[type] = number + (times == 1 ? wheel.numberAddX1 : wheel.numberAddX10);
+		}
+		Send(session.stream, session.user, CMDClient.RESULT_VONG_QUAY, "RESULT_VONG_QUAY x" + times + ": " + string.Join(", ", result.listGifts.ConvertAll(g => g.infoId + " x" + g.Number)), result);
+		SendVongQuayData(session, type);
+	}
+
+	/// <summary>
+	/// A wheel's milestone gift (key: the wheel, value: the index), once, when its spins reach the
+	/// gift's level.
+	/// </summary>
+	private static void GiftVongQuayByNumber(Session session, PBIntInt pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> GIFT_VONG_QUAY_BY_NUMBER wheel " + pb.Key + " gift " + pb.Value);
+		GiffNumberVongQuay milestones = wheelMilestones.Find(x => x.typeVongQuay == pb.Key);
+		giftJson gift = milestones != null && pb.Value >= 0 && pb.Value < milestones.giftByNumbers.Count ? milestones.giftByNumbers[pb.Value] : null;
+		lock (session.character)
+		{
+			session.character.wheelNumbers.TryGetValue(pb.Key, out long number);
+			if (!session.character.wheelGiftsTaken.TryGetValue(pb.Key, out List<int> taken))
+			{
+				session.character.wheelGiftsTaken[pb.Key] = taken = new List<int>();
+			}
+			if (gift == null || number < gift.level || taken.Contains(pb.Value))
+			{
+				gift = null;
+			}
+			else
+			{
+				taken.Add(pb.Value);
 			}
 		}
-		Send(session.stream, session.user, CMDClient.UPDATE_RESOURCE, "UPDATE_RESOURCE " + string.Join(", ", update.Resources), update);
+		if (gift == null)
+		{
+			Notice(session, "Chưa đạt mốc quay");
+			return;
+		}
+		ListGiftItemPB reward = new ListGiftItemPB();
+		reward.listGifts.Add(new GeneralItemPB { infoId = gift.infoId, Number = gift.number });
+		SendReward(session, reward);
+		SendVongQuayData(session, pb.Key);
 	}
 }

@@ -19,6 +19,12 @@ namespace Network
 
 		public const int GET_VIP_REWARD = 185;
 
+		public const int GET_DATA_VONG_QUAY = 186;
+
+		public const int QUAY_VONG_QUAY = 187;
+
+		public const int GIFT_VONG_QUAY_BY_NUMBER = 188;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -58,6 +64,30 @@ namespace Network
 		public static void VipData()
 		{
 			NetworkManager.Instance.SendOut(0, VIP_DATA);
+		}
+
+		/// <summary>
+		/// Asks for a wheel's spins counted and milestone gifts taken (VONG_QUAY_DATA).
+		/// </summary>
+		public static void GetDataVongQuay(int typeVongQuay)
+		{
+			SendMessage(new PBInt { Value = typeVongQuay }, 0, GET_DATA_VONG_QUAY);
+		}
+
+		/// <summary>
+		/// Spins a wheel times times (1 or 10), paid with its tickets (RESULT_VONG_QUAY).
+		/// </summary>
+		public static void QuayVongQuay(int typeVongQuay, int times)
+		{
+			SendMessage(new PBIntInt { Key = typeVongQuay, Value = times }, 0, QUAY_VONG_QUAY);
+		}
+
+		/// <summary>
+		/// Takes a wheel's milestone gift (the index in GiffNumberVongQuay.giftByNumbers).
+		/// </summary>
+		public static void GiftVongQuayByNumber(int typeVongQuay, int index)
+		{
+			SendMessage(new PBIntInt { Key = typeVongQuay, Value = index }, 0, GIFT_VONG_QUAY_BY_NUMBER);
 		}
 
 		/// <summary>
