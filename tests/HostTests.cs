@@ -11,11 +11,7 @@ public class HostTests
 	[Fact]
 	public void WelfareTabsSwitchAndShowTheirRows()
 	{
-		if (GameManager.Instance == null)
-			new GameObject("GameManager").AddComponent<GameManager>();
-		var ui = new GameObject("uiManager").AddComponent<UiManager>();
-		PlayerLoopRunner.Step(0.02f);
-		ui.Init();
+		UiManager ui = NetworkTests.EnterWorld("host_welfare", "Welfare1").uiManager;
 		ui.ShowPhucLoi();
 		PlayerLoopRunner.Step(0.02f);
 		Transform popup = ui.transform.Find("PopupPhucLoi(Clone)");
@@ -38,8 +34,6 @@ public class HostTests
 		Il2Cpp.ItemThanhTuu[] achievements = popup.Find("thanhTuu").GetComponentsInChildren<Il2Cpp.ItemThanhTuu>();
 		Assert.Equal(3, achievements.Length);
 		Assert.Equal("0/10", achievements[1].transform.Find("valueContent").GetComponent<TMP_Text>().text);
-		Object.Destroy(ui.gameObject);
-		PlayerLoopRunner.Step(0.02f);
 	}
 
 	// The host's click reaches a world object as the event system's does: the nearest object from the one

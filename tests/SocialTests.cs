@@ -102,6 +102,7 @@ public partial class SocialTests : IDisposable
 		StartMenuManager menu = NetworkTests.JoinGame(NetworkTests.NewAccountToken(user));
 		NetworkTests.StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		NetworkTests.CreateCharacter(menu, name);
+		NetworkTests.AnswerCaptcha();
 		NetworkTests.StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && UiManager.Instance != null && NetworkTests.ScreenTexts().Contains(name));
 	}
 
@@ -139,7 +140,7 @@ public partial class SocialTests : IDisposable
 		uiBanBe.transform.SetParent(tab.transform, false);
 		uiBanBe.numberOfCellsPerRow = 1;
 		new GameObject("uiToDoi").AddComponent<Il2Cpp.UiToDoi>().transform.SetParent(tab.transform, false);
-		new GameObject("uiCaiDat").AddComponent<Il2Cpp.UiCaiDat>().transform.SetParent(tab.transform, false);
+		new GameObject("uiCaiDat").AddComponent<UiCaiDat>().transform.SetParent(tab.transform, false);
 		FriendUiItem row = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
 		GameObject slot = new GameObject("friend0");
 		slot.transform.SetParent(row.transform, false);

@@ -32,23 +32,18 @@ public class TabNhanVat : PopupBase
 
 
     // Ui Hanh Trang
-    [SerializeField]
     private UiHanhTrang uiHanhTrang;
     
     // Ui Tiem Nang (Exp)
-    [SerializeField]
     private UiTiemNang _uiTiemNang;
     
     // Ui Bi Thuat
-    [SerializeField]
     private UiBiThuat uiBiThuat;
     
     // Ui Nhân Thuat
-    [SerializeField]
     private UiNhanThuat uiNhanThuat;
     
     // Ui So Suu Braverix 
-    [SerializeField]
     private SoSuuBraverix uiSoSuuBraverix;
 
     // Ui Xem Thong Tin player khac
@@ -241,6 +236,8 @@ public class TabNhanVat : PopupBase
                 if (type >= ListEquipSlot.Count)
                     continue;
                 ListEquipSlot[type].Init(item, ItemState.TRANG_BI);
+                ListEquipSlot[type].thisBtn.onClick.RemoveAllListeners();
+                ListEquipSlot[type].thisBtn.onClick.AddListener(ListEquipSlot[type].onBtnClick);
                 type++;
             }
         }
