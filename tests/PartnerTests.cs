@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using DataResponsePB;
 using UnityEngine;
@@ -10,31 +13,6 @@ using Xunit;
 // server stand-in, a second player spoken for by the test on the wire.
 public partial class NetworkTests
 {
-	static T PrivateField<T>(object owner, string name) =>
-		(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-	/// <summary>
-	/// The disciple popup's prefab as a scene holds it: its TabUeTho under tabHolder, with the four header buttons.
-	/// </summary>
-	static void WireUeThoPopup()
-	{
-		UeThoPopup prefab = Resources.Load<UeThoPopup>("Popup/UeThoPopup");
-		Transform tabHolder = PrivateField<Transform>(prefab, "tabHolder");
-		if (tabHolder.GetComponentInChildren<TabUeTho>(true) != null)
-		{
-			return;
-		}
-		GameObject tabObj = new GameObject("TabUeTho");
-		tabObj.transform.SetParent(tabHolder, false);
-		TabUeTho tab = tabObj.AddComponent<TabUeTho>();
-		for (int i = 0; i < 4; i++)
-		{
-			GameObject header = new GameObject("btnHeader" + i, typeof(Image), typeof(Button));
-			header.transform.SetParent(tabObj.transform, false);
-			tab.listBtnHeader.Add(header.GetComponent<Button>());
-		}
-	}
-
 	// The menu's disciple button opens the disciple popup with the disciple given at creation; summoning
 	// shows it beside the player and turns the summon button into the recall button; a second summon
 	// of the same disciple is refused by the server, and no second one shows.
@@ -42,7 +20,6 @@ public partial class NetworkTests
 	public void DiscipleIsSummonedBesideThePlayerOnce()
 	{
 		GameManager game = EnterWorld("pt_detu", "Detu1");
-		WireUeThoPopup();
 		UiManager ui = UiManager.Instance;
 		ui.ShowPopupMenu();
 		ui.GetComponentInChildren<PopupMenu>().btnDeTu.onClick.Invoke();
@@ -52,7 +29,7 @@ public partial class NetworkTests
 		Assert.True(tab.btnTrieuHoi.gameObject.activeSelf);
 
 		tab.btnTrieuHoi.onClick.Invoke();
-		Transform players = PrivateField<Transform>(game, "_playersHolder");
+		Transform players = Field<Transform>(game, "_playersHolder");
 		StepUntil(() => players.GetComponentsInChildren<UeThoVisual>().Length == 1 && tab.btnThuHoi.gameObject.activeSelf);
 		Assert.Contains("Detu1", players.GetComponentInChildren<UeThoVisual>().GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text));
 		Assert.False(tab.btnTrieuHoi.gameObject.activeSelf);
@@ -63,5 +40,91 @@ public partial class NetworkTests
 
 		tab.btnThuHoi.onClick.Invoke();
 		StepUntil(() => players.GetComponentsInChildren<UeThoVisual>().Length == 0 && tab.btnTrieuHoi.gameObject.activeSelf);
+	}
+
+	// The menu's PK button opens the PK popup with the player's flag; a flag button sets the flag
+	// on the server, which tells the popup (its name, its button hidden) and the other players.
+	[Fact]
+	public void PkFlagShowsOnThePopupAndReachesTheOtherPlayer()
+	{
+		GameManager game = EnterWorld("pt_pk", "Pker1");
+		using WirePlayer other = new WirePlayer("pt_pk2", "Pker2");
+		UiManager ui = UiManager.Instance;
+		ui.ShowPopupMenu();
+		ui.GetComponentInChildren<PopupMenu>().btnPk.onClick.Invoke();
+		PopupPk popup = ui.GetComponentInChildren<PopupPk>();
+		Assert.Equal("KhoChien", popup.txtTrangThai.text);
+		Assert.False(popup.btnAction[0].gameObject.activeSelf);
+
+		popup.btnAction[(int)GameManager.FlagPlayer.Pk].onClick.Invoke();
+		StepUntil(() => popup.txtTrangThai.text == "Pk");
+		Assert.False(popup.btnAction[(int)GameManager.FlagPlayer.Pk].gameObject.activeSelf);
+		Assert.True(popup.btnAction[0].gameObject.activeSelf);
+		PBLongBoolInt seen = (PBLongBoolInt)other.Receive(CMDClient.SET_FLAG_ID);
+		Assert.Equal(game.GetMyId(), seen.Value1);
+		Assert.Equal((int)GameManager.FlagPlayer.Pk, seen.Value3);
+	}
+
+	// A pet item of the bag used: the server sends the pet, which comes out beside the player; a pet
+	// the bag does not hold gets the notice and no second pet.
+	[Fact]
+	public void PetItemUsedShowsThePet()
+	{
+		GameManager game = EnterWorld("pt_pet", "Petter1");
+		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_1);
+		Transform pets = Field<Transform>(game, "_petHolder");
+		StepUntil(() => pets.Find("Pet_11001") != null);
+
+		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_2);
+		StepUntil(() => NoticeShows("Không có vật phẩm này"));
+		Assert.Single(pets.GetComponentsInChildren<PetVisual>());
+	}
+
+	/// <summary>
+	/// The other player asks this one to trade; this one says yes on the notice and the trade popup opens.
+	/// </summary>
+	static PopupTrade TradeAskedAndAccepted(WirePlayer other, long myId)
+	{
+		other.Send(Network.SendMsgUtils.ASK_TRADE, new PBLong { Value = myId });
+		CanvasNotice notice = CanvasNotice.Instance;
+		StepUntil(() => notice.yesNoObj.activeSelf && notice.textYesNo.text.Contains(other.login.dataMain.Name));
+		notice.yesBtn.onClick.Invoke();
+		Assert.Equal(myId, ((PBLong)other.Receive(CMDClient.ACCEPT_TRADE)).Value);
+		PopupTrade popup = null;
+		StepUntil(() => (popup = UiManager.Instance.GetComponentInChildren<PopupTrade>()) != null);
+		return popup;
+	}
+
+	// A trade asked by the other player and accepted on the yes/no notice opens the trade popup with
+	// both players; a cancel after the other's offer is locked leaves both bags as they were (the
+	// offer is still the other's to trade); locked by both and confirmed by both after the wait, the
+	// offered equipment moves into this player's bag.
+	[Fact]
+	public void TradeMovesTheLockedItemsAndACancelMovesNothing()
+	{
+		GameManager game = EnterWorld("pt_trade", "Trader1");
+		using WirePlayer other = new WirePlayer("pt_trade2", "Trader2");
+		long equipId = other.login.Bag.Equips.Find(e => e.State == (int)ItemState.TUI_DO).Id;
+		LockTradeDataPB offer = new LockTradeDataPB { listEquips = new[] { equipId } };
+
+		PopupTrade popup = TradeAskedAndAccepted(other, game.GetMyId());
+		Assert.Contains("Trader1", popup.GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text));
+		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
+		other.Receive(CMDClient.TRADE_DATA);
+		Field<Button>(popup, "btnClose").onClick.Invoke();
+		other.Receive(CMDClient.CANCEL_TRADE);
+		Assert.False(popup.gameObject.activeSelf);
+		Assert.Null(game.GetMyInventory().GetEquipData(equipId));
+
+		popup = TradeAskedAndAccepted(other, game.GetMyId());
+		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
+		Field<Button>(popup, "btnLockTrade").onClick.Invoke();
+		Button accept = Field<Button>(popup, "btnAccecpTrade");
+		StepUntil(() => accept.gameObject.activeSelf && accept.image.raycastTarget);
+		accept.onClick.Invoke();
+		other.Send(Network.SendMsgUtils.CONFIRM_TRADE_ITEM, new PBLong());
+		TradeDataCompletedPB done = (TradeDataCompletedPB)other.Receive(CMDClient.TRADE_SUCCESS);
+		Assert.Equal(new[] { equipId }, done.listEquipRemoves);
+		StepUntil(() => !popup.gameObject.activeSelf && game.GetMyInventory().GetEquipData(equipId) != null);
 	}
 }

@@ -11,110 +11,8 @@ using Xunit;
 
 // Friends, guild, party, messages, chat and run texts: the host's scene (player A) against the
 // server stand-in, with a second player (B) that is the test itself speaking the wire format.
-[Collection("Engine")]
-public partial class SocialTests : IDisposable
+public partial class NetworkTests
 {
-	/// <summary>
-	/// Leaves the world: the connection closes and "MainMenu" replaces "Gameplay", so no GameManager
-	/// stays behind for the next test.
-	/// </summary>
-	public void Dispose()
-	{
-		if (SceneManager.GetActiveScene().name == "Gameplay")
-		{
-			NetworkManager.Connection.CloseConnect();
-			SceneManager.LoadScene("MainMenu");
-			NetworkTests.StepUntil(() => StartMenuManager.Instance != null);
-		}
-	}
-
-	/// <summary>
-	/// A second player on the game socket: logs in with a fresh account, creates its character,
-	/// sends requests and reads the server's messages as MessageCenter.Parse reads them.
-	/// </summary>
-	sealed class WirePlayer : IDisposable
-	{
-		readonly TcpClient client;
-
-		readonly NetworkStream stream;
-
-		public readonly long Id;
-
-		public readonly string Name;
-
-		public WirePlayer(string user, string name)
-		{
-			string token = NetworkTests.NewAccountToken(user);
-			client = new TcpClient("127.0.0.1", NetworkTests.GamePort);
-			stream = client.GetStream();
-			stream.ReadTimeout = 10000;
-			Send(SendMsgUtils.LOGIN, new PBString { Value = token });
-			Expect<object>(CMDClient.NEED_CREATE_CHARACTER);
-			Send(SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = name });
-			Id = Expect<LoginInfoPB>(CMDClient.LOGIN_SUCCESS).dataMain.Id;
-			Name = name;
-		}
-
-		public void Send(int type, object message)
-		{
-			MemoryStream body = new MemoryStream();
-			if (message != null)
-			{
-				ProtoBuf.Serializer.NonGeneric.Serialize(body, message);
-			}
-			byte[] package = new byte[12 + body.Length];
-			BitConverter.GetBytes(package.Length).CopyTo(package, 0);
-			BitConverter.GetBytes(type).CopyTo(package, 8);
-			body.ToArray().CopyTo(package, 12);
-			stream.Write(package, 0, package.Length);
-		}
-
-		/// <summary>
-		/// Reads messages until one with the id comes; the others are skipped.
-		/// </summary>
-		public T Expect<T>(int id)
-		{
-			while (true)
-			{
-				byte[] head = new byte[12];
-				stream.ReadExactly(head, 0, 12);
-				byte[] body = new byte[BitConverter.ToInt32(head, 0) - 12];
-				stream.ReadExactly(body, 0, body.Length);
-				if (BitConverter.ToInt32(head, 8) == id)
-				{
-					return (T)MessageCenter.Parse(id, body);
-				}
-			}
-		}
-
-		public void Dispose()
-		{
-			client.Close();
-		}
-	}
-
-	/// <summary>
-	/// Player A: a fresh account's character in the "Gameplay" scene, as the host enters it.
-	/// </summary>
-	static void EnterWorld(string user, string name)
-	{
-		SceneManager.RegisterSceneBuilder("Gameplay", GameplayScene.Build);
-		StartMenuManager menu = NetworkTests.JoinGame(NetworkTests.NewAccountToken(user));
-		NetworkTests.StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
-		NetworkTests.CreateCharacter(menu, name);
-		NetworkTests.AnswerCaptcha();
-		NetworkTests.StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && GameManager.Instance != null && UiManager.Instance != null && NetworkTests.ScreenTexts().Contains(name));
-	}
-
-	/// <summary>
-	/// Opens the menu and clicks one of its buttons.
-	/// </summary>
-	static void ClickMenu(Func<PopupMenu, Button> button)
-	{
-		UiManager.Instance.ShowPopupMenu();
-		button(UiManager.Instance.GetComponentInChildren<PopupMenu>()).onClick.Invoke();
-	}
-
 	static T Shown<T>() where T : Component
 	{
 		return UiManager.Instance.GetComponentsInChildren<T>().FirstOrDefault();
@@ -125,42 +23,6 @@ public partial class SocialTests : IDisposable
 		PlayerLoopRunner.Step(1f / 30f);
 	}
 
-	/// <summary>
-	/// The friends tab as its prefab holds it: the header, the three panels, one friend per row.
-	/// </summary>
-	static void WireTabTinhNang()
-	{
-		TabTinhNang tab = Resources.Load<TabTinhNang>("Popup/TabTinhNang");
-		if (tab.GetComponentInChildren<UiBanBe>(true) != null)
-		{
-			return;
-		}
-		tab.listBtnHeader.Add(new GameObject("BtnBanBe").AddComponent<Button>());
-		UiBanBe uiBanBe = new GameObject("uiBanBe").AddComponent<UiBanBe>();
-		uiBanBe.transform.SetParent(tab.transform, false);
-		uiBanBe.numberOfCellsPerRow = 1;
-		new GameObject("uiToDoi").AddComponent<Il2Cpp.UiToDoi>().transform.SetParent(tab.transform, false);
-		new GameObject("uiCaiDat").AddComponent<UiCaiDat>().transform.SetParent(tab.transform, false);
-		FriendUiItem row = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
-		GameObject slot = new GameObject("friend0");
-		slot.transform.SetParent(row.transform, false);
-		SetField(row, "friendObj", new[] { slot });
-		SetField(row, "txtName", new[] { slot.AddComponent<TMPro.TextMeshProUGUI>() });
-		SetField(row, "txtGiaToc", new[] { new GameObject("txtGiaToc").AddComponent<TMPro.TextMeshProUGUI>() });
-		SetField(row, "txtLevel", new[] { new GameObject("txtLevel").AddComponent<TMPro.TextMeshProUGUI>() });
-		SetField(row, "onlineStatus", new[] { new GameObject("online") });
-	}
-
-	static void SetField(object target, string name, object value)
-	{
-		target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
-	}
-
-	static T GetField<T>(object target, string name)
-	{
-		return (T)target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(target);
-	}
-
 	[Fact]
 	public void FriendRequestAcceptedListsEachAsTheOthersFriend()
 	{
@@ -168,37 +30,18 @@ public partial class SocialTests : IDisposable
 		using WirePlayer b = new WirePlayer("soc_friend_b", "FriendB");
 		long myId = GameManager.Instance.GetMyId();
 		b.Send(SendMsgUtils.ADD_FRIEND, new PBLong { Value = myId });
-		WireTabTinhNang();
 		ClickMenu(menu => menu.btnBanBe);
 		UiBanBe uiBanBe = Shown<UiBanBe>();
-		NetworkTests.StepUntil(() => GetField<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "1");
-		GetField<Button>(uiBanBe, "BtnFriendReq").onClick.Invoke();
-		NetworkTests.StepUntil(() => Shown<FriendUiReqItem>() != null && GetField<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "FriendB");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "1");
+		Field<Button>(uiBanBe, "BtnFriendReq").onClick.Invoke();
+		StepUntil(() => Shown<FriendUiReqItem>() != null && Field<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "FriendB");
 		Step();
-		GetField<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
+		Field<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
 		Assert.Equal("FriendA", b.Expect<AddFriendPB>(CMDClient.ADD_FRIEND).Friend.Name);
-		NetworkTests.StepUntil(() => Shown<FriendUiItem>() != null && GetField<TMPro.TextMeshProUGUI[]>(Shown<FriendUiItem>(), "txtName")[0].text == "FriendB");
-		NetworkTests.StepUntil(() => GetField<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "0");
+		StepUntil(() => Shown<FriendUiItem>() != null && Field<TMPro.TextMeshProUGUI[]>(Shown<FriendUiItem>(), "txtName")[0].text == "FriendB");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "0");
 		b.Send(SendMsgUtils.GET_LIST_FRIEND, null);
 		Assert.Equal(new[] { myId }, b.Expect<MyFriendPB>(CMDClient.FRIEND_LIST).Friends.Select(f => f.playerId));
-	}
-
-	/// <summary>
-	/// The guild tab as its prefab holds it: a header and the tabs found by name.
-	/// </summary>
-	static void WireTabGiaToc()
-	{
-		TabGiaToc tab = Resources.Load<TabGiaToc>("GiaToc/TabGiaToc");
-		if (tab.transform.Find("ChuaCoGiaToc") != null)
-		{
-			return;
-		}
-		GetField<System.Collections.Generic.List<Button>>(tab, "listBtnHeader").Add(new GameObject("BtnThongTin").AddComponent<Button>());
-		new GameObject("ChuaCoGiaToc").AddComponent<ChuaCoGiaToc>().transform.SetParent(tab.transform, false);
-		new GameObject("GiaTocThongTin").AddComponent<GiaTocThongTin>().transform.SetParent(tab.transform, false);
-		GiaTocThanhVien members = new GameObject("GiaTocThanhVien").AddComponent<GiaTocThanhVien>();
-		members.transform.SetParent(tab.transform, false);
-		members.numberOfCellsPerRow = 1;
 	}
 
 	[Fact]
@@ -206,33 +49,172 @@ public partial class SocialTests : IDisposable
 	{
 		EnterWorld("soc_guild_a", "GuildA");
 		using WirePlayer b = new WirePlayer("soc_guild_b", "GuildB");
-		WireTabGiaToc();
 		ClickMenu(menu => menu.btnGiaToc);
-		NetworkTests.StepUntil(() => Shown<ChuaCoGiaToc>() != null);
-		GetField<Button>(Shown<ChuaCoGiaToc>(), "btnTao").onClick.Invoke();
+		StepUntil(() => Shown<ChuaCoGiaToc>() != null);
+		Field<Button>(Shown<ChuaCoGiaToc>(), "btnTao").onClick.Invoke();
 		CreateGiaToc create = Shown<CreateGiaToc>();
 		create.nameInput.text = "a b";
 		create.btnCreate.onClick.Invoke();
 		Assert.Equal(UtilityCode.ValidatePlayerDisplayName("a b", 3, 12, "gia tộc"), create.txtNameInput.text);
 		create.nameInput.text = "Rong1";
 		create.btnCreate.onClick.Invoke();
-		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtName.text == "Rong1");
+		StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtName.text == "Rong1");
 		Assert.Null(Shown<ChuaCoGiaToc>());
 		Assert.Contains("Rong1", b.Expect<PBString>(CMDClient.SERVER_NOTICE_RUNTEXT).Value);
 
 		b.Send(SendMsgUtils.SEARCH_LIST_GUILD_BY_NAME, new PBString { Value = "rong1" });
 		GuildInfoPBResponse found = b.Expect<ListGuildInfoPB>(CMDClient.SEARCH_GUILD).listGuilds.Single();
 		b.Send(SendMsgUtils.JOIN_GUILD, new PBInt { Value = found.Id });
-		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>().reqJoinAmount.text == "1");
+		StepUntil(() => Shown<GiaTocThongTin>().reqJoinAmount.text == "1");
 		Shown<GiaTocThongTin>().btnReqJoinAmount.onClick.Invoke();
-		NetworkTests.StepUntil(() => Shown<FriendUiReqItem>() != null && GetField<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "GuildB");
+		StepUntil(() => Shown<FriendUiReqItem>() != null && Field<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "GuildB");
 		Step();
-		GetField<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
+		Field<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
 		Assert.Equal("Rong1", b.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
-		NetworkTests.StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
+		StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 
 		Shown<GiaTocThongTin>().btnThoat.onClick.Invoke();
-		NetworkTests.StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && GetField<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
+		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && Field<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
 		Assert.Null(Shown<GiaTocThongTin>());
+	}
+
+	[Fact]
+	public void PartyIsFoundAndJoinedAndBothShowTwoOfFive()
+	{
+		EnterWorld("soc_party_a", "PartyA");
+		using WirePlayer b = new WirePlayer("soc_party_b", "PartyB");
+		b.Send(SendMsgUtils.PLAYER_CREATE_TO_DOI, null);
+		Assert.Single(b.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI).Friends);
+		ClickMenu(menu => menu.btnToDoi);
+		UiToDoi ui = Shown<UiToDoi>();
+		Assert.Equal("0/5", Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text);
+		Assert.True(Field<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+		ItemToDoi row = null;
+		StepUntil(() => (row = Shown<ItemToDoi>()) != null && Field<TMPro.TextMeshProUGUI>(row, "txtName").text == "PartyB");
+		Assert.Equal("1/" + GameSocketService.PARTY_SIZE, Field<TMPro.TextMeshProUGUI>(row, "MemberValue").text);
+
+		Field<Button>(row, "btnReqJoin").onClick.Invoke();
+		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_XIN_JOIN_TO_DOI).Name);
+		b.Send(SendMsgUtils.ACCEPT_DON_XIN, new PBLong { Value = GameManager.Instance.GetMyId() });
+		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");
+		Assert.Equal(new[] { "PartyB", "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
+		Assert.False(Field<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+
+		b.Send(SendMsgUtils.PLAYER_QUIT_TO_DOI, null);
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "1/5");
+		Assert.Equal(new[] { "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
+	}
+
+	[Fact]
+	public void EmptyChatLineSendsNothingAndATypedOneReachesTheOthersMiniChat()
+	{
+		EnterWorld("soc_chat_a", "ChatA");
+		using WirePlayer b = new WirePlayer("soc_chat_b", "ChatB");
+		PanelMiniChat mini = Shown<PanelMiniChat>();
+		Field<Button>(mini, "btnSendChat").onClick.Invoke();
+		Field<TMPro.TMP_InputField>(mini, "inputField").text = "hi";
+		Field<Button>(mini, "btnSendChat").onClick.Invoke();
+		ChatPB line = b.Expect<ChatPB>(CMDClient.CHAT);
+		Assert.Equal(("ChatA", "hi", (int)TypeChatSend.THE_GIOI), (line.nameChat, line.Content, line.Type));
+		Assert.Equal("", Field<TMPro.TMP_InputField>(mini, "inputField").text);
+
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "hello" });
+		StepUntil(() => mini._scroller.GetComponentsInChildren<ItemPanelMiniChat>().Select(row => Field<TMPro.TextMeshProUGUI>(row, "txtNote").text).SequenceEqual(new[] { "[Bạn]: hi", "[ChatB]: hello" }));
+	}
+
+	// The messages tab shows the world's lines and the system lines, a private line opens its
+	// writer's tab, and the reply typed there goes to that player alone.
+	[Fact]
+	public void MessagesTabShowsLinesAndAnswersAPrivateOne()
+	{
+		EnterWorld("soc_msg_a", "MsgA");
+		using WirePlayer b = new WirePlayer("soc_msg_b", "MsgB");
+		long myId = GameManager.Instance.GetMyId();
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "xin chao" });
+		b.Send(SendMsgUtils.ADD_FRIEND, new PBLong { Value = myId });
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeMessage.CHAT_RIENG, Content = "rieng", targetId = myId });
+		StepUntil(() => UiManager.Instance.dataAll != null && UiManager.Instance.dataAll.Count == 3);
+		ClickMenu(menu => menu.btnTinNhan);
+		TabTinNhan tab = Shown<TabTinNhan>();
+		Assert.Equal(new[] { "[MsgB]: xin chao", "[Hệ Thống] : MsgB muốn kết bạn" }, tab._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Select(row => Field<TMPro.TextMeshProUGUI>(row, "txtNote").text));
+		GameObject dotOwner = new GameObject("btnBanBe", typeof(RedDotNotice));
+		RedDotNotice dot = dotOwner.GetComponent<RedDotNotice>();
+		Assert.False(Field<GameObject>(dot, "redot").activeSelf);
+		Field<System.Collections.Generic.List<Enum_RedDoteNotice>>(dot, "ListActionCheck").Add(Enum_RedDoteNotice.LOI_MOI_KET_BAN);
+		dotOwner.SetActive(false);
+		dotOwner.SetActive(true);
+		Assert.True(Field<GameObject>(dot, "redot").activeSelf);
+
+		ItemTabPopupTinNhan privateTab = tab.tabChatRieng[b.Id];
+		Assert.Equal("MsgB", privateTab.txtName.text);
+		privateTab.btn.onClick.Invoke();
+		Assert.Equal("[MsgB]: rieng", Field<TMPro.TextMeshProUGUI>(tab._scroller.GetComponentInChildren<ItemPopupTinNhan>(), "txtNote").text);
+		Field<TMPro.TMP_InputField>(tab, "inputField").text = "tra loi";
+		Field<Button>(tab, "btnSend").onClick.Invoke();
+		ChatPB reply;
+		do
+		{
+			reply = b.Expect<ChatPB>(CMDClient.CHAT);
+		}
+		while (reply.playerId == b.Id);
+		Assert.Equal(("tra loi", (int)TypeMessage.CHAT_RIENG, b.Id), (reply.Content, reply.Type, reply.targetId));
+	}
+
+	// A guild's founding crosses the other players' screens from the first run text; a request for
+	// an unknown player gets the notice.
+	[Fact]
+	public void FoundingRunTextAndUnknownPlayerNotice()
+	{
+		EnterWorld("soc_note_a", "NoteA");
+		using WirePlayer b = new WirePlayer("soc_note_b", "NoteB");
+		b.Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "Note1" });
+		PanelServerNote note = Shown<PanelServerNote>();
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(note, "serverNoteText").text == "NoteB đã lập gia tộc Note1");
+
+		SendMsgUtils.AddFriend(-1);
+		StepUntil(() => NoticeShows("Không tìm thấy người chơi"));
+	}
+
+	// The server's rules: a guild name is the game's (and taken once), a party holds five, and a
+	// guild's last member leaving ends it.
+	[Fact]
+	public void ServerRefusesWhatTheRulesForbid()
+	{
+		WirePlayer[] players = Enumerable.Range(1, 6).Select(i => new WirePlayer("soc_rule_" + i, "Rule" + i)).ToArray();
+		try
+		{
+			WirePlayer master = players[0];
+			master.Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "Luat1" });
+			Assert.Equal("Luat1", master.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
+			players[1].Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "luat1" });
+			Assert.Equal("Tên gia tộc đã tồn tại", players[1].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+			players[1].Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "a b" });
+			Assert.Equal(UtilityCode.ValidatePlayerDisplayName("a b", 3, 12, "gia tộc"), players[1].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+
+			master.Send(SendMsgUtils.PLAYER_CREATE_TO_DOI, null);
+			master.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI);
+			foreach (WirePlayer joining in players.Skip(1).Take(4))
+			{
+				joining.Send(SendMsgUtils.PLAYER_GET_INFO_TARGET_TO_DOI, new PBString { Value = master.Name });
+				master.Expect<InfoCharacterPB>(CMDClient.PLAYER_XIN_JOIN_TO_DOI);
+				master.Send(SendMsgUtils.ACCEPT_DON_XIN, new PBLong { Value = joining.Id });
+				Assert.Equal(joining.Name, master.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
+			}
+			players[5].Send(SendMsgUtils.PLAYER_GET_INFO_TARGET_TO_DOI, new PBString { Value = master.Name });
+			Assert.Equal("Tổ đội đã đủ người", players[5].Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
+
+			master.Send(SendMsgUtils.EXIT_GUILD_MEMBER, null);
+			master.Expect<object>(CMDClient.EXIT_GUILD);
+			master.Send(SendMsgUtils.SEARCH_LIST_GUILD_BY_NAME, new PBString { Value = "Luat1" });
+			Assert.Empty(master.Expect<ListGuildInfoPB>(CMDClient.SEARCH_GUILD).listGuilds);
+		}
+		finally
+		{
+			foreach (WirePlayer player in players)
+			{
+				player.Dispose();
+			}
+		}
 	}
 }

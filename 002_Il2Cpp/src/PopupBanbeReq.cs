@@ -120,7 +120,6 @@ public class PopupBanbeReq : PopupBase, IEnhancedScrollerDelegate
         this.btnClose.onClick.AddListener(this.Close);
         // One row prefab and one list for the three kinds; each answer fills it only while its
         // kind is shown.
-        this.cellViewPrefab = Resources.Load<FriendUiReqItem>("Popup/FriendUiReqItem");
         this._scroller.Delegate = this;
         GameManager.Instance.AddSub_UpdateListFriendsRequest(pb => { if (this.typeUI == 0) LoadDataFriend(pb); });
         _uiManager.AddHanleUpdateListThanhVienGiaTocReq(pb => { if (this.typeUI == 1) LoadDataFriend(pb); });

@@ -9,6 +9,14 @@ namespace Network
 	{
 		public const int PLAYER_ACTIVE_DETU = 100;
 
+		public const int SET_FLAG = 101;
+
+		public const int USE_PET = 102;
+
+		public const int ASK_TRADE = 103;
+
+		public const int ACCEPT_TRADE = 104;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -16,6 +24,38 @@ namespace Network
 		public static void PlayerActiveDetu(long idDeTu, int state)
 		{
 			SendMessage(new PBIntLong { Key = state, Value = idDeTu }, 0, PLAYER_ACTIVE_DETU);
+		}
+
+		/// <summary>
+		/// Sets the player's PK flag (GameManager.FlagPlayer).
+		/// </summary>
+		public static void SetFlag(int flagId)
+		{
+			SendMessage(new PBInt { Value = flagId }, 0, SET_FLAG);
+		}
+
+		/// <summary>
+		/// Uses a pet item of the bag: its item id is the pet (Enum_SkinPet).
+		/// </summary>
+		public static void UsePet(int idPet)
+		{
+			SendMessage(new PBInt { Value = idPet }, 0, USE_PET);
+		}
+
+		/// <summary>
+		/// Asks another player to trade.
+		/// </summary>
+		public static void AskTrade(long idPlayer)
+		{
+			SendMessage(new PBLong { Value = idPlayer }, 0, ASK_TRADE);
+		}
+
+		/// <summary>
+		/// Accepts the trade the player of this id asked for.
+		/// </summary>
+		public static void AcceptTrade(long idPlayer)
+		{
+			SendMessage(new PBLong { Value = idPlayer }, 0, ACCEPT_TRADE);
 		}
 	}
 }
