@@ -18,6 +18,7 @@ public partial class NetworkTests
 		StartMenuManager menu = JoinGame(NewAccountToken("pres_a"));
 		StepUntil(() => menu.panelCreateCharacter.gameObject.activeSelf);
 		CreateCharacter(menu, "Seer1");
+		AnswerCaptcha();
 		StepUntil(() => SceneManager.GetActiveScene().name == "Gameplay" && ScreenTexts().Contains("Seer1"));
 
 		using (TcpClient second = new TcpClient("127.0.0.1", GamePort))
@@ -27,6 +28,9 @@ public partial class NetworkTests
 			stream.Write(Package(Network.SendMsgUtils.LOGIN, new PBString { Value = NewAccountToken("pres_b") }));
 			Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, ReadUntil(stream, CMDClient.NEED_CREATE_CHARACTER).Item1);
 			stream.Write(Package(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = "Comer2" }));
+			// The first map join after a login waits for the captcha's code.
+			var captcha = (PBIntString)ReadUntil(stream, CMDClient.CHECK_CAPTCHA).Item2;
+			stream.Write(Package(Network.SendMsgUtils.SEND_CAPTCHA_SUCCESS, new PBString { Value = captcha.Value }));
 			var join = (InfoMapToPlayerJoinPB)ReadUntil(stream, CMDClient.INFOR_ROOM).Item2;
 			Assert.Contains(join.otherPlayers, other => other.Name == "Seer1");
 

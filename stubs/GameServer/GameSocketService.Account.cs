@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using DataResponsePB;
 using Network;
 using Newtonsoft.Json;
+using ProtoBuf;
 
 public static partial class GameSocketService
 {
@@ -218,7 +219,7 @@ public static partial class GameSocketService
 				Notice(session, "Mã xác nhận không đúng");
 				break;
 			}
-			Send(session.stream, user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
+			SendMapJoin(session, join);
 			break;
 		}
 		default:
@@ -237,7 +238,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The first map join after a login waits for a captcha (CHECK_CAPTCHA: key 1, the simple code;
-	/// value, the code to type); SEND_CAPTCHA_SUCCESS with the code releases it.
+	/// value, the code to type); SEND_CAPTCHA_SUCCESS with the code sends it again, as it was asked
+	/// for (this hook runs first, before the others fill it), to be filled and sent.
 	/// </summary>
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
@@ -248,7 +250,7 @@ public static partial class GameSocketService
 			{
 				return;
 			}
-			captchas[session] = (code, join);
+			captchas[session] = (code, Serializer.DeepClone(join));
 		}
 		held = true;
 		Send(session.stream, session.user, CMDClient.CHECK_CAPTCHA, "CHECK_CAPTCHA " + code, new PBIntString { Key = 1, Value = code });
