@@ -13,19 +13,18 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Items given to the player: they go into the character's bag (item id -> count) and the client
-	/// shows them in its reward popup (LIST_GIFT_ITEM).
+	/// Items given to the player: they go into the character's bag (item id -> count, GiveItems: the
+	/// client's bag hears of them) and the client shows them in its reward popup (LIST_GIFT_ITEM).
 	/// </summary>
 	private static void SendReward(Session session, ListGiftItemPB gifts)
 	{
-		lock (session.character.bag)
+		Dictionary<int, long> items = new Dictionary<int, long>();
+		foreach (GeneralItemPB gift in gifts.listGifts)
 		{
-			foreach (GeneralItemPB gift in gifts.listGifts)
-			{
-				session.character.bag.Resources.TryGetValue(gift.infoId, out long count);
-				session.character.bag.Resources[gift.infoId] = count + gift.Number;
-			}
+			items.TryGetValue(gift.infoId, out long count);
+			items[gift.infoId] = count + gift.Number;
 		}
+		GiveItems(session, null, items);
 		Send(session.stream, session.user, CMDClient.LIST_GIFT_ITEM, "LIST_GIFT_ITEM " + gifts.listGifts.Count + " items", gifts);
 	}
 
