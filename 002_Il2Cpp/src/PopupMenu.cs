@@ -29,12 +29,14 @@ public class PopupMenu : PopupBase
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
+		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
+		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 	}
 
 	public override void Show()
