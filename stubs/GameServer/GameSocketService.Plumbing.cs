@@ -1,5 +1,7 @@
 // Stand-in for the game's socket server: what every job's answer rests on (the notice line, the reward popup).
+using System;
 using System.Collections.Generic;
+using System.IO;
 using DataResponsePB;
 
 public static partial class GameSocketService
@@ -42,7 +44,14 @@ public static partial class GameSocketService
 		}
 		foreach (Session other in older)
 		{
-			Send(other.stream, other.user, CMDClient.OTHER_LOGIN, "OTHER_LOGIN", null);
+			try
+			{
+				Send(other.stream, other.user, CMDClient.OTHER_LOGIN, "OTHER_LOGIN", null);
+			}
+			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+			{
+				// The older connection is closing already: the new login goes on.
+			}
 			if (other.character != null)
 			{
 				Leave(other);
