@@ -57,7 +57,7 @@ public partial class NetworkTests
 	/// <summary>
 	/// The texts of the active scene's active objects, as the host's "screen" command shows them.
 	/// </summary>
-	internal static string ScreenTexts()
+	static string ScreenTexts()
 	{
 		StringBuilder texts = new StringBuilder();
 		foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())

@@ -30,13 +30,9 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
         uiManager.RemoveHanleUpdateListThanhVienGiaToc(ReloadDataMember);
     }
 
-    /// <summary>
-    /// Members are rows of the friend list's FriendUiItem prefab.
-    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        cellViewPrefab = Resources.Load<FriendUiItem>("Popup/FriendUiItem");
         _scroller.Delegate = this;
         _uiManager.AddHanleUpdateListThanhVienGiaToc(ReloadDataMember);
         btnReqJoinAmount.onClick.AddListener(_uiManager.ShowUiGiaTocReq);

@@ -6,6 +6,7 @@
 //   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
 //   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
+//   "numberOfCellsPerRow": 1             a number field's value (IsEmpty: while it holds 0)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 using System;
@@ -61,11 +62,13 @@ namespace UnityEngine
 			}
 		}
 
-		static bool IsEmpty(object v) => v == null || (v is IList list && list.Count == 0) || (v is Object o && !o);
+		static bool IsEmpty(object v) => v == null || (v is IList list && list.Count == 0) || (v is Object o && !o) || (v != null && v.GetType().IsPrimitive && Convert.ToDouble(v) == 0);
 
 		static object Value(GameObject owner, FieldInfo f, JToken spec)
 		{
 			Type ft = f.FieldType;
+			if (ft.IsPrimitive)
+				return spec.ToObject(ft);
 			if (spec.Type == JTokenType.Integer || spec.Type == JTokenType.Array)
 			{
 				var names = new List<string>();
@@ -117,7 +120,17 @@ namespace UnityEngine
 			}
 			prefab = new GameObject(type.Name, false) { m_IsAsset = true };
 			s_Prefabs[component] = prefab;
-			Engine.AddComponent(prefab, type);
+			// A prefab is a root of its own: its placeholders go as deep as a scene object's.
+			List<Type> outer = new List<Type>(Engine.s_PlaceholderStack);
+			Engine.s_PlaceholderStack.Clear();
+			try
+			{
+				Engine.AddComponent(prefab, type);
+			}
+			finally
+			{
+				Engine.s_PlaceholderStack.AddRange(outer);
+			}
 			return prefab;
 		}
 
