@@ -45,7 +45,6 @@ public partial class NetworkTests
 	public void WelfareGiftCodeOnceCheckInOncePerDayAndAchievements()
 	{
 		EnterWorld("plumb_gift", "Gift1");
-		Resources.Load<GameObject>("Prefabs/UI/Item_Icon").AddComponent<ItemSlotUI>();
 		ListPBLongString codes = null;
 		UiManager.Instance.AddHandleListCode(list => codes = list);
 		UiManager.Instance.ShowPopupGiftCode();

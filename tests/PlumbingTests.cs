@@ -21,12 +21,6 @@ public partial class NetworkTests
 	public void ServerNoticeAndRewardReachTheirScreens()
 	{
 		EnterWorld("plumb_reward", "Reward1");
-		// The reward row prefab carries its ItemSlotUI, as the game's prefab does.
-		GameObject row = Resources.Load<GameObject>("Prefabs/UI/Item_Icon");
-		if (row.GetComponent<ItemSlotUI>() == null)
-		{
-			row.AddComponent<ItemSlotUI>();
-		}
 		Receive(CMDClient.SERVER_NOTICE, new PBString { Value = "Đã nhận" });
 		Assert.True(NoticeShows("Đã nhận"));
 

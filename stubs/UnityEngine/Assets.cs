@@ -132,6 +132,7 @@ namespace UnityEngine
 				}
 				else if (typeof(Transform).IsAssignableFrom(type))
 					return go.transform;
+				Views.ApplyPath(path, go);
 				return go;
 			}
 			if (type.IsAbstract || !typeof(Object).IsAssignableFrom(type))

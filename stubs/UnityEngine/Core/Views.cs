@@ -9,6 +9,9 @@
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
+// A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
+// path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
+// the component class it carries.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -132,6 +135,25 @@ namespace UnityEngine
 				Engine.s_PlaceholderStack.AddRange(outer);
 			}
 			return prefab;
+		}
+
+		// The components of a prefab loaded by its path, from its view file, if it has one.
+		internal static void ApplyPath(string path, GameObject prefab)
+		{
+			string file = Path.Combine(Resources.Root, "Views", path + ".json");
+			if (!File.Exists(file))
+				return;
+			foreach (JProperty p in JObject.Parse(File.ReadAllText(file)).Properties())
+			{
+				if (p.Name.Length == 0)
+				{
+					Type type = Engine.FindType((string)p.Value);
+					if (type != null && typeof(Component).IsAssignableFrom(type) && prefab.GetComponent(type) == null)
+						Engine.AddComponent(prefab, type);
+				}
+				else
+					Child(prefab.transform, p.Name, (string)p.Value);
+			}
 		}
 
 		// The child at the path (made where missing), carrying the named component.
