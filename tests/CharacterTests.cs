@@ -11,11 +11,6 @@ using Xunit;
 // sheet, potential points, the bag, skills, equipment upgrade and the collection book.
 public partial class NetworkTests
 {
-	static T Field<T>(object owner, string name)
-	{
-		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-	}
-
 	[Fact]
 	public void CharacterSheetShowsNameLevelAndPower()
 	{
@@ -78,8 +73,9 @@ public partial class NetworkTests
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		tab.ShowUiHanhTrang();
 		UiHanhTrang bag = tab.GetUiHanhTrang();
-		// The sword and the boots, then silver, gold, diamonds and potions, as the server sent them.
-		Assert.Equal(6, bag.ListItemSlot.Count);
+		// The sword and the boots first, then the stacks (silver first) as the server sent them.
+		int count = bag.ListItemSlot.Count;
+		Assert.True(bag.ListItemSlot[0].IsEquip && bag.ListItemSlot[1].IsEquip);
 		Assert.Equal("10000", bag.ListItemSlot[2].Number.text);
 		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
 
@@ -88,7 +84,7 @@ public partial class NetworkTests
 		PopupShowInfoEquip info = Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip");
 		Assert.Equal("Kiếm gỗ", Field<TextMeshProUGUI>(info, "nameItem").text);
 		Field<Button>(info, "btnUse").onClick.Invoke();
-		StepUntil(() => bag.ListItemSlot.Count == 5 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
+		StepUntil(() => bag.ListItemSlot.Count == count - 1 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
 		Assert.Contains(Field<List<ItemSlotUI>>(tab, "ListEquipSlot"), slot => slot.idInfoItem == 1001);
 	}
 

@@ -18,8 +18,25 @@ public TypeBattle TypeMapCurrent => _typeMapCurrent;
 
 public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 
-public void Logout() { }
-public void LoginOverride() { }
+/// <summary>
+/// Closes the game socket and goes back to "MainMenu" (the menu's and the account popup's logout).
+/// </summary>
+public void Logout()
+{
+    NetworkManager.Connection.CloseConnect();
+    UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
+}
+
+/// <summary>
+/// The account has logged in elsewhere: the socket closes at once, and the notice shows before the
+/// player is taken back to "MainMenu".
+/// </summary>
+public void LoginOverride()
+{
+    NetworkManager.Connection.CloseConnect();
+    CanvasNotice.Instance.ShowTextNotice(StringConfig.LoginOverride);
+    DOVirtual.DelayedCall(2f, Logout);
+}
 
 #region Join map
 private LoginInfoPB _dataLoginTemp;
@@ -100,6 +117,7 @@ private void LoadInfoToUIWhenInitMap(InfoMapToPlayerJoinPB pb)
     uiManager.EnsureJoinMapUiPanels();
     string mapName = _mapInfo.TryGetValue(pb.mapId, out MapInfo info) ? info.NameMap : pb.mapId.ToString();
     CallSub_UpdateInfoMiniMap(mapName, pb.idArea);
+    CallSub_UpdateMyPos();
     subNamePlayer?.Invoke(GetMyName());
     CallSubUpdateMyExp();
 }
@@ -151,7 +169,12 @@ public void RemoveSub_UpdateMyPos(UnityEngine.Events.UnityAction<Vector2Int> cal
 /// This takes no argument, yet subscribers receive a Vector2Int. The position they see therefore
 /// comes from state held here, not from the caller.
 /// </summary>
-public void CallSub_UpdateMyPos() { }
+public void CallSub_UpdateMyPos()
+{
+    if (_myPlayer == null) return;
+    Vector3 pos = _myPlayer.transform.position;
+    _subUpdateMyPos?.Invoke(new Vector2Int(Mathf.RoundToInt(pos.x), Mathf.RoundToInt(pos.z)));
+}
 
 #endregion Delegate Update
 

@@ -25,8 +25,14 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
-		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
+		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
+		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
+		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
+		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
+		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 	}
 
 	public override void Show()

@@ -32,7 +32,6 @@ public static partial class GameSocketService
 		bag.maxSlotRuongDo = 40;
 		bag.Resources[(int)ItemType.BAC] = 10000;
 		bag.Resources[(int)ItemType.VANG] = 1000;
-		bag.Resources[(int)ItemType.KIM_CUONG] = 100;
 		bag.Resources[(int)ItemType.BINH_HOI_PHUC_NHO] = 100;
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.VU_KHI + 1, TypeEquip.VU_KHI, ItemState.TUI_DO));
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.AO + 1, TypeEquip.AO, ItemState.TRANG_BI));
@@ -203,17 +202,6 @@ public static partial class GameSocketService
 			equip.propsMains[buff.typeBuff] = buff.valueBuff;
 		}
 		return equip;
-	}
-
-	/// <summary>
-	/// The count of a resource (ItemType) in the character's bag.
-	/// </summary>
-	private static long ResourceOf(Character character, int type)
-	{
-		lock (character.bag)
-		{
-			return character.bag.Resources.TryGetValue(type, out long count) ? count : 0;
-		}
 	}
 
 	/// <summary>
