@@ -11,6 +11,11 @@ using Xunit;
 // sheet, potential points, the bag, skills, equipment upgrade and the collection book.
 public partial class NetworkTests
 {
+	static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+	}
+
 	[Fact]
 	public void CharacterSheetShowsNameLevelAndPower()
 	{

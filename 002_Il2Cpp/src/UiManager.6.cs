@@ -33,6 +33,7 @@ public partial class UiManager : MonoBehaviour
         {
             if (panel != null) panel.Init();
         }
+        AddHandleDie(ShowPopupDie);
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }
@@ -42,9 +43,7 @@ public partial class UiManager : MonoBehaviour
     /// </summary>
     public void ShowPopupNapTien()
     {
-        if (popupNapTien == null)
-            popupNapTien = Instantiate(Resources.Load<GameObject>("Popup/PopupNapTien"), transform).GetComponent<PopupNapTien>();
-        popupNapTien.gameObject.SetActive(true);
+        ShowPopup(ref popupNapTien, "Popup/PopupNapTien");
     }
 
     /// <summary>

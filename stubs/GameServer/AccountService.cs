@@ -18,14 +18,14 @@ public static class AccountService
     }
 
     private static readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
-    private static HttpListener listener;
 
     /// <summary>
     /// Serves register (POST), login (POST) and servers (GET) under url, e.g. http://127.0.0.1:18080/api/v1/.
     /// </summary>
     public static void Start(string url)
     {
-        listener = new HttpListener();
+        // Each start serves its own listener (the tests start one per address).
+        HttpListener listener = new HttpListener();
         listener.Prefixes.Add(url);
         listener.Start();
         new Thread(() =>
@@ -166,6 +166,23 @@ public static class AccountService
             account.password = Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(request.newPassword)));
             account.otp = null;
             return new LoginResponse { code = ERROR_CODE.SUCCESS };
+        }
+    }
+
+    /// <summary>
+    /// The game's password change: the old password's MD5 must be the account's record; the new
+    /// one replaces it for the next login. False if the old one does not match.
+    /// </summary>
+    public static bool ChangePassword(string user, string oldPassword, string newPassword)
+    {
+        lock (accounts)
+        {
+            if (user == null || !accounts.TryGetValue(user, out Account account) || account.password != oldPassword || string.IsNullOrEmpty(newPassword))
+            {
+                return false;
+            }
+            account.password = newPassword;
+            return true;
         }
     }
 

@@ -205,6 +205,17 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
+	/// The count of a resource (ItemType) in the character's bag.
+	/// </summary>
+	private static long ResourceOf(Character character, int type)
+	{
+		lock (character.bag)
+		{
+			return character.bag.Resources.TryGetValue(type, out long count) ? count : 0;
+		}
+	}
+
+	/// <summary>
 	/// Adds (or, negative, takes) resources (ItemType -> count) in the bag and sends the new counts
 	/// (UPDATE_RESOURCE, MyInventory.UpdateVatPham). All or nothing: false, and nothing changes or is
 	/// sent, when a count would fall below 0. For paying (shop, upgrade) and for rewards.
