@@ -106,4 +106,25 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không thể dùng vật phẩm này."));
 		Assert.Equal(1000, inventory.MoneyGold);
 	}
+
+	[Fact]
+	public void UpgradeNeedsEquipmentAndShowsTheNewLevel()
+	{
+		GameManager game = EnterWorld("ch_upgrade", "Upgrade1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnCuongHoa.onClick.Invoke();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		Il2Cpp.TabCuongHoa tab = popup.GetTabCuongHoa();
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		// The worn coat comes first; its first level costs 100 silver at a rate of 100%.
+		popup.myBag[0].thisBtn.onClick.Invoke();
+		Assert.Equal("+0", Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text);
+		Assert.Equal("100", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+1");
+		Assert.Equal(9900, game.GetMyInventory().MoneySilver);
+		Assert.Equal(1, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).level);
+	}
 }

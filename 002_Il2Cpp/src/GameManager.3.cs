@@ -818,14 +818,14 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         }
     }
 #endif
+    /// <summary>
+    /// The upgraded piece of equipment replaces the held one; the upgrade tab hears the result.
+    /// </summary>
     public void CallSub_HandleUpgrade(DataResponsePB.UpgradeEquipResponsePB pb)
     {
-        {
-            {
-                {
-                }
-            }
-        }
+        if (pb.Equip != null)
+            _myInventory.UpdateListItem(new List<EquipData> { new EquipData(pb.Equip) });
+        uiManager.CallUpdataUpgradeResporn(pb.Success);
     }
     public void CallSub_HandleUpgrade(DataResponsePB.EquipUpstarResponsePB pb)
     {

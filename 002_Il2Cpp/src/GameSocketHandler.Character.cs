@@ -88,4 +88,12 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.UpdateMyAttributes((DiemTiemNangDataPB)data);
 	}
+
+	/// <summary>
+	/// The answer to an equipment upgrade: the piece as it now is, and whether it went up.
+	/// </summary>
+	public void EquipUpgrade(object data)
+	{
+		GameManager.Instance.CallSub_HandleUpgrade((UpgradeEquipResponsePB)data);
+	}
 }

@@ -19,6 +19,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.UPDATE_MAX_SLOT_RESOURCE, handler.UpdateMaxSlotResource);
 		AddHandler(CMDClient.UPDATE_PROPS, handler.UpdateChiSoMainCharacter);
 		AddHandler(CMDClient.UPDATE_POINT_UP, handler.PlayerUpdatePoint);
+		AddHandler(CMDClient.EQUIP_UPGRADE, handler.EquipUpgrade);
 	}
 
 	static partial void ParseCharacter(int id, ref Type type)
@@ -52,6 +53,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.UPDATE_POINT_UP:
 			type = typeof(DiemTiemNangDataPB);
+			break;
+		case CMDClient.EQUIP_UPGRADE:
+			type = typeof(UpgradeEquipResponsePB);
 			break;
 		}
 	}

@@ -30,6 +30,7 @@ public class PopupMenu : PopupBase
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
+		btnCuongHoa.onClick.AddListener(uiManager.ShowPopupCuongHoa);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);

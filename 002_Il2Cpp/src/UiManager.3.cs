@@ -433,14 +433,20 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpgradeResporn(UnityAction<bool> unityAction)
 	{
+		unityActionsUpgradeResporn += unityAction;
 	}
 
 	public void RemoveHandleUpgradeResporn(UnityAction<bool> unityAction)
 	{
+		unityActionsUpgradeResporn -= unityAction;
 	}
 
+	/// <summary>
+	/// The server's answer to an equipment upgrade, for the upgrade tab.
+	/// </summary>
 	public void CallUpdataUpgradeResporn(bool Sucess)
 	{
+		unityActionsUpgradeResporn?.Invoke(Sucess);
 	}
 
 	public void AddHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)

@@ -63,4 +63,12 @@ public partial class UiManager
     {
         popupShowInfoItem?.Close();
     }
+
+    /// <summary>
+    /// The equipment upgrade (the menu's upgrade button), made from its prefab the first time.
+    /// </summary>
+    public void ShowPopupCuongHoa()
+    {
+        ShowPopup(ref popupCuongHoa, "Popup/PopupCuongHoa");
+    }
 }

@@ -534,7 +534,7 @@ public static class UtilityCode
     /// </summary>
     public static Struct_InfoItemSlot GetNew_Struct_InfoItemSlot(EquipData equipData)
     {
-        return default(Struct_InfoItemSlot);
+        return new Struct_InfoItemSlot { EquipData = equipData, itemState = equipData.state };
     }
     public static Struct_InfoItemSlot GetNew_Struct_InfoResouceSlot(int idItem, long value, ItemState state)
     {
@@ -554,7 +554,8 @@ public static class UtilityCode
     /// </summary>
     public static EquipPB GetNew_EquipPb(Struct_InfoItemSlot _Struct_InfoItemSlot)
     {
-        return null;
+        EquipData equip = _Struct_InfoItemSlot.EquipData;
+        return new EquipPB { Id = equip.id, playerId = equip.playerId, infoId = equip.infoId, Type = (int)equip.type, State = (int)equip.state, Level = equip.level, Star = equip.star };
     }
     #endregion
 

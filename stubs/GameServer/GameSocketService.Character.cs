@@ -71,6 +71,56 @@ public static partial class GameSocketService
 			served = true;
 			SetStateItem(session, Read<PlayerSetStateItemPB>(body));
 			return;
+		case Network.SendMsgUtils.EQUIP_UPGRADE:
+			served = true;
+			EquipUpgrade(session, Read<EquipUpgradePB>(body));
+			return;
+		}
+	}
+
+	/// <summary>
+	/// The upgrade table (DataConfig/Json/CuongHoaInfo.json, as the client's upgrade tab reads it):
+	/// per next level, its silver and its rate in percent.
+	/// </summary>
+	private static readonly List<CUONG_HOA_INFO_JSON> cuongHoaTable = UtilityCode.GetListDataJson<CUONG_HOA_INFO_JSON>("CuongHoaInfo.json");
+
+	private static readonly Random upgradeLuck = new Random();
+
+	/// <summary>
+	/// Upgrades a piece of equipment one level: it costs the next level's silver, and succeeds at the
+	/// table's rate; the answer carries the piece (EQUIP_UPGRADE), a worn piece's stats follow. A piece
+	/// the character lacks, at its last level (the table's or the equipment's) or too little silver
+	/// gets a notice.
+	/// </summary>
+	private static void EquipUpgrade(Session session, EquipUpgradePB pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> EQUIP_UPGRADE " + pb.equipId);
+		EquipPB equip = FindEquip(session.character, pb.equipId);
+		CUONG_HOA_INFO_JSON next = equip == null ? null : cuongHoaTable.Find(row => row.level == equip.Level + 1);
+		EquipInfo info = equip == null ? null : UtilityCode.GetEquipInfo(equip.infoId);
+		if (next == null || (info != null && equip.Level >= info.maxLevel))
+		{
+			Notice(session, StringConfig.KoCoTrangBiCuongHoa);
+			return;
+		}
+		if (!AddResource(session, (int)ItemType.BAC, -next.numberRyo))
+		{
+			Notice(session, "Không đủ bạc");
+			return;
+		}
+		bool success;
+		lock (upgradeLuck)
+		{
+			success = upgradeLuck.Next(100) < next.rate;
+		}
+		if (success)
+		{
+			equip.Level++;
+		}
+		Send(session.stream, session.user, CMDClient.EQUIP_UPGRADE, "EQUIP_UPGRADE " + equip.Id + (success ? " success level " : " failed level ") + equip.Level, new UpgradeEquipResponsePB { Success = success, Equip = equip });
+		if (success && equip.State == (int)ItemState.TRANG_BI)
+		{
+			SendStats(session);
 		}
 	}
 

@@ -14,6 +14,8 @@ namespace Network
 
 		public const int PLAYER_SET_STATE_ITEM = 62;
 
+		public const int EQUIP_UPGRADE = 63;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
@@ -37,6 +39,15 @@ namespace Network
 		public static void PlayerSetStateItem(int type, long idItem, ItemState state, int number)
 		{
 			SendMessage(new PlayerSetStateItemPB { Type = type, idItem = idItem, State = (int)state, Number = number }, 0, PLAYER_SET_STATE_ITEM);
+		}
+
+		/// <summary>
+		/// Upgrades a piece of equipment (equipId) one level (TabCuongHoa); the server answers with
+		/// EQUIP_UPGRADE and the silver it took.
+		/// </summary>
+		public static void EquipUpgrade(EquipUpgradePB pb)
+		{
+			SendMessage(pb, 0, EQUIP_UPGRADE);
 		}
 	}
 }
