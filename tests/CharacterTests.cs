@@ -127,4 +127,18 @@ public partial class NetworkTests
 		Assert.Equal(9900, game.GetMyInventory().MoneySilver);
 		Assert.Equal(1, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).level);
 	}
+
+	[Fact]
+	public void CollectionBookOpensOnTheCharactersPage()
+	{
+		GameManager game = EnterWorld("ch_book", "Book1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnBoSuuTap.onClick.Invoke();
+		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
+		Assert.True(book.gameObject.activeSelf);
+		Il2Cpp.TabThongTinBST info = book.GetTabThongTinBST();
+		Assert.True(info.gameObject.activeSelf);
+		Assert.Equal("Book1", Field<TextMeshProUGUI>(info, "txtTenNhanVat").text);
+		Assert.Equal(game.PlayerManager.GetMyPlayer().PropertiesMore.TotalCombatPower.ToString(), Field<TextMeshProUGUI>(info, "txtHieuChien").text);
+	}
 }

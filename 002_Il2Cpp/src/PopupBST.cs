@@ -71,7 +71,7 @@ public class PopupBST : PopupBase
 
     public override void Close()
     {
-
+        base.Close();
     }
     public override void Dispose()
     {
@@ -137,9 +137,15 @@ public class PopupBST : PopupBase
             SetUpBagSuuTapByType(bagData, ItemType.E_DANH_HIEU);
         });
     }
+    /// <summary>
+    /// The book opens on the master's page: the player's info.
+    /// </summary>
     public override void Show()
     {
-
+        base.Show();
+        stateBST = TypeBST.BST_SUPHU;
+        SetAvtiveBtnHead(btnSuPhu);
+        ShowTabThongTin();
     }
     public void ShowSpine()
     {
@@ -275,9 +281,14 @@ public class PopupBST : PopupBase
     {
       
     }
+    /// <summary>
+    /// The chosen header button is off, the one chosen before on again.
+    /// </summary>
     public void SetAvtiveBtnHead(Button btn)
     {
-        
+        if (lastbtnHeader != null) lastbtnHeader.interactable = true;
+        lastbtnHeader = btn;
+        btn.interactable = false;
     }
     public List<ItemSlotUI> SetAllItemSlot()
     {
@@ -300,15 +311,15 @@ public class PopupBST : PopupBase
     }
     public TabKhamNgocBST GetTabKhamNgocBST()
     {
-        return null;
+        return tabKhamNgocBST;
     }
     public TabCuongHoaBST GetTabCuongHoaBST()
     {
-        return null;
+        return tabCuongHoaBST;
     }
     public TabThongTinBST GetTabThongTinBST()
     {
-        return null;
+        return tabThongTinBST;
     }
 
     public void CloseAlltab()
@@ -323,6 +334,7 @@ public class PopupBST : PopupBase
     {
         // Every Show method hides all tabs first, so opening one tab never stacks it over another.
         CloseAlltab();
+        tabThongTinBST.Show(this, stateBST);
     }
     public void CloseTabThongTin()
     {

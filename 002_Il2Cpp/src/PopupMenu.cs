@@ -31,6 +31,7 @@ public class PopupMenu : PopupBase
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnCuongHoa.onClick.AddListener(uiManager.ShowPopupCuongHoa);
+		btnBoSuuTap.onClick.AddListener(uiManager.ShowPopupBST);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);

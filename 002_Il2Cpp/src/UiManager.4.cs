@@ -518,8 +518,12 @@ public partial class UiManager : MonoBehaviour
     {
     }
         
+    /// <summary>
+    /// The collection book (the menu's collection button), made from its prefab the first time.
+    /// </summary>
     public void ShowPopupBST()
     {
+        ShowPopup(ref popuspBST, "Popup/PopupBST");
     }
         
     public void ShowPopupGioiThieu()
@@ -528,6 +532,7 @@ public partial class UiManager : MonoBehaviour
         
     public void ClosePopupBST()
     {
+        popuspBST?.Close();
     }
     
     public void ShowPopupTeleRadarNamek()
