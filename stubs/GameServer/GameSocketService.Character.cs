@@ -32,6 +32,7 @@ public static partial class GameSocketService
 		bag.maxSlotRuongDo = 40;
 		bag.Resources[(int)ItemType.BAC] = 10000;
 		bag.Resources[(int)ItemType.VANG] = 1000;
+		bag.Resources[(int)ItemType.KIM_CUONG] = 100;
 		bag.Resources[(int)ItemType.BINH_HOI_PHUC_NHO] = 100;
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.VU_KHI + 1, TypeEquip.VU_KHI, ItemState.TUI_DO));
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.AO + 1, TypeEquip.AO, ItemState.TRANG_BI));

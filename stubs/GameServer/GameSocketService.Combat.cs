@@ -77,7 +77,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The basic attack that a new character has in its first skill slot, until the skill table
-	/// (the character job's data file) gives the skills' damage and cooldowns.
+	/// (the character job's data file) gives the skills' damage and cooldowns (and DATA_SKILL_INFO
+	/// their data to the client).
 	/// </summary>
 	private static readonly SkillInfoPB BasicSkill = new SkillInfoPB { Id = 0, idSkill = 1, Name = "Đánh thường", Damage = 10, Cooldown = 1000, Level = 1 };
 
@@ -149,28 +150,14 @@ public static partial class GameSocketService
 
 	static partial void CreateCharacterCombat(Character character)
 	{
-		character.props.Props.TryAdd((int)PlayerStats.MAX_HP, 100);
-		character.props.Props.TryAdd((int)PlayerStats.CURRENT_HP, 100);
 		character.skills.mapSkillSlots.TryAdd(0, BasicSkill.idSkill);
 	}
 
 	/// <summary>
-	/// The skills' data (DATA_SKILL_INFO), for the skill bar.
-	/// </summary>
-	private static void SendSkillData(Session session)
-	{
-		ListSkillDataPB skills = new ListSkillDataPB();
-		skills.listSkills.Add(BasicSkill);
-		Send(session.stream, session.user, CMDClient.DATA_SKILL_INFO, "DATA_SKILL_INFO " + skills.listSkills.Count + " skills", skills);
-	}
-
-	/// <summary>
-	/// The map join carries the map's enemy kinds, its living enemies and its drops. The first join
-	/// after the login is sent here, followed by the skills' data.
+	/// The map join carries the map's enemy kinds, its living enemies and its drops.
 	/// </summary>
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
-		bool firstJoin = session.character.combatMapId == 0;
 		session.character.combatMapId = join.mapId;
 		CombatMap map = GetCombatMap(join.mapId);
 		join.infoEnemys = new ListEnemyPB();
@@ -188,15 +175,6 @@ public static partial class GameSocketService
 				}
 			}
 			join.listDrops.AddRange(map.drops);
-		}
-		if (firstJoin && !held)
-		{
-			held = true;
-			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
-		}
-		if (firstJoin)
-		{
-			SendSkillData(session);
 		}
 	}
 
@@ -329,14 +307,14 @@ public static partial class GameSocketService
 		drops.listDrops.Add(drop);
 		SendMap(session, mapId, CMDClient.DROP_ITEM, "DROP_ITEM " + drop.Id + " item " + drop.infoId + " x" + drop.Number + " of " + character.name, drops);
 		GainExp(session, enemy.row.exp);
-		new Timer(_ =>
+		System.Threading.Tasks.Task.Delay(enemy.row.respawn * 1000).ContinueWith(_ =>
 		{
 			lock (map)
 			{
 				enemy.hp = enemy.row.hp;
 			}
 			SendMap(session, mapId, CMDClient.RENEW_ENEMY, "RENEW_ENEMY " + enemy.idInMap, enemy.ToPB());
-		}, null, enemy.row.respawn * 1000, Timeout.Infinite);
+		});
 	}
 
 	/// <summary>
@@ -400,15 +378,10 @@ public static partial class GameSocketService
 		{
 			return;
 		}
-		if (inPlace)
+		if (inPlace && !AddResource(session, (int)ItemType.KIM_CUONG, -REVIVAL_DIAMONDS))
 		{
-			character.bag.Resources.TryGetValue((int)ItemType.KIM_CUONG, out long diamonds);
-			if (diamonds < REVIVAL_DIAMONDS)
-			{
-				Notice(session, StringConfig.KhongDuDiamonDeHoiSinh);
-				return;
-			}
-			character.bag.Resources[(int)ItemType.KIM_CUONG] = diamonds - REVIVAL_DIAMONDS;
+			Notice(session, StringConfig.KhongDuDiamonDeHoiSinh);
+			return;
 		}
 		character.dead = false;
 		long max = GetProp(character, PlayerStats.MAX_HP);
@@ -442,8 +415,7 @@ public static partial class GameSocketService
 			Notice(session, StringConfig.VatPhamThuocVeNguoiKhac);
 			return;
 		}
-		character.bag.Resources.TryGetValue(drop.infoId, out long count);
-		character.bag.Resources[drop.infoId] = count + drop.Number;
+		GiveItems(session, null, new Dictionary<int, long> { [drop.infoId] = drop.Number });
 		SendMap(session, character.combatMapId, CMDClient.REMOVE_ITEM, "REMOVE_ITEM " + idItem, new PBLong { Value = idItem });
 	}
 
@@ -455,12 +427,10 @@ public static partial class GameSocketService
 	{
 		Character character = session.character;
 		Console.WriteLine("[game] " + session.user + " -> USE_ITEM_HOI_PHUC " + itemType);
-		character.bag.Resources.TryGetValue(itemType, out long count);
-		if (character.dead || count <= 0 || character.healReadyAt > DateTime.UtcNow)
+		if (character.dead || character.healReadyAt > DateTime.UtcNow || !AddResource(session, itemType, -1))
 		{
 			return;
 		}
-		character.bag.Resources[itemType] = count - 1;
 		character.healReadyAt = DateTime.UtcNow.AddMilliseconds(HEAL_COOLDOWN_MS);
 		long max = GetProp(character, PlayerStats.MAX_HP);
 		long hp = Math.Min(max, GetProp(character, PlayerStats.CURRENT_HP) + HEAL_HP);
