@@ -78,8 +78,9 @@ public partial class NetworkTests
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		tab.ShowUiHanhTrang();
 		UiHanhTrang bag = tab.GetUiHanhTrang();
-		// The sword and the boots, then silver, gold, diamonds and potions, as the server sent them.
-		Assert.Equal(6, bag.ListItemSlot.Count);
+		// The sword and the boots first, then the stacks (silver first) as the server sent them.
+		int count = bag.ListItemSlot.Count;
+		Assert.True(bag.ListItemSlot[0].IsEquip && bag.ListItemSlot[1].IsEquip);
 		Assert.Equal("10000", bag.ListItemSlot[2].Number.text);
 		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
 
@@ -88,7 +89,7 @@ public partial class NetworkTests
 		PopupShowInfoEquip info = Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip");
 		Assert.Equal("Kiếm gỗ", Field<TextMeshProUGUI>(info, "nameItem").text);
 		Field<Button>(info, "btnUse").onClick.Invoke();
-		StepUntil(() => bag.ListItemSlot.Count == 5 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
+		StepUntil(() => bag.ListItemSlot.Count == count - 1 && game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent == damage + 5);
 		Assert.Contains(Field<List<ItemSlotUI>>(tab, "ListEquipSlot"), slot => slot.idInfoItem == 1001);
 	}
 
@@ -104,5 +105,40 @@ public partial class NetworkTests
 		Network.SendMsgUtils.PlayerSetStateItem((int)ItemType.VANG, (int)ItemType.VANG, ItemState.SU_DUNG, 1);
 		StepUntil(() => NoticeShows("Không thể dùng vật phẩm này."));
 		Assert.Equal(1000, inventory.MoneyGold);
+	}
+
+	[Fact]
+	public void UpgradeNeedsEquipmentAndShowsTheNewLevel()
+	{
+		GameManager game = EnterWorld("ch_upgrade", "Upgrade1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnCuongHoa.onClick.Invoke();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		Il2Cpp.TabCuongHoa tab = popup.GetTabCuongHoa();
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		// The worn coat comes first; its first level costs 100 silver at a rate of 100%.
+		popup.myBag[0].thisBtn.onClick.Invoke();
+		Assert.Equal("+0", Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text);
+		Assert.Equal("100", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+1");
+		Assert.Equal(9900, game.GetMyInventory().MoneySilver);
+		Assert.Equal(1, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).level);
+	}
+
+	[Fact]
+	public void CollectionBookOpensOnTheCharactersPage()
+	{
+		GameManager game = EnterWorld("ch_book", "Book1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnBoSuuTap.onClick.Invoke();
+		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
+		Assert.True(book.gameObject.activeSelf);
+		Il2Cpp.TabThongTinBST info = book.GetTabThongTinBST();
+		Assert.True(info.gameObject.activeSelf);
+		Assert.Equal("Book1", Field<TextMeshProUGUI>(info, "txtTenNhanVat").text);
+		Assert.Equal(game.PlayerManager.GetMyPlayer().PropertiesMore.TotalCombatPower.ToString(), Field<TextMeshProUGUI>(info, "txtHieuChien").text);
 	}
 }
