@@ -5,6 +5,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Per-boss entry. The popups read these by server row position.
 /// </summary>
+[System.Serializable]
 public class BossInfoUi
 {
     public int id;

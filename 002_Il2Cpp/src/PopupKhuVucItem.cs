@@ -26,14 +26,7 @@ public class PopupKhuVucItem : EnhancedScrollerCellView
 	/// </summary>
 	private int startingIndex;
 
-	void Start()
-	{
-		for (int i = 0; i < Btns.Length; i++)
-		{
-			int index = i;
-			Btns[i].onClick.AddListener(() => OnclickItem(index));
-		}
-	}
+	void Start() { }
 
 	/// <summary>
 	/// Asks the server to move the player to the area, and closes the list.
@@ -65,6 +58,9 @@ public class PopupKhuVucItem : EnhancedScrollerCellView
 			int dataIndex = startingIndex + i;
 			Btns[i].gameObject.SetActive(dataIndex < data.Count);
 			if (dataIndex >= data.Count) continue;
+			int index = i;
+			Btns[i].onClick.RemoveAllListeners();
+			Btns[i].onClick.AddListener(() => OnclickItem(index));
 			AreaInfoPB area = data[dataIndex];
 			TxtIndexs[i].text = area.idArea.ToString();
 			TxtDanSo[i].text = area.numberPlayer + "/" + area.maxPlayer;

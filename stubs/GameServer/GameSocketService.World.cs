@@ -13,6 +13,41 @@ public static partial class GameSocketService
 	/// </summary>
 	private static readonly Dictionary<int, MapInfo> maps = LoadMaps();
 
+	/// <summary>
+	/// The map a character entered a dungeon from (0: not in a dungeon), where OUT_PHO_BAN takes it back.
+	/// </summary>
+	private partial class Character
+	{
+		public int mapBeforePhoBan;
+	}
+
+	/// <summary>
+	/// Akara, the world boss of BOSS_TG_AKARA: its map (in MapInfo.json, closed to the world map),
+	/// whether it is alive, who killed it last.
+	/// </summary>
+	public const int AKARA_BOSS_ID = 1;
+
+	public const int AKARA_MAP = 100;
+
+	private static readonly BossWordlInfoPB akara = new BossWordlInfoPB { bossId = AKARA_BOSS_ID, Active = true, timeRenew = 0 };
+
+	/// <summary>
+	/// Each map has this many areas, each for at most AREA_MAX players.
+	/// </summary>
+	public const int AREA_COUNT = 4;
+
+	public const int AREA_MAX = 2;
+
+	/// <summary>
+	/// The refusal of a move to a full area.
+	/// </summary>
+	public const string AREA_FULL = "Khu vực đã đầy";
+
+	/// <summary>
+	/// The refusal of a join while the boss is dead.
+	/// </summary>
+	public const string BOSS_DEAD = "Boss đã chết";
+
 	private static Dictionary<int, MapInfo> LoadMaps()
 	{
 		Dictionary<int, MapInfo> table = new Dictionary<int, MapInfo>();
@@ -22,6 +57,17 @@ public static partial class GameSocketService
 			table[map.IdMap] = map;
 		}
 		return table;
+	}
+
+	/// <summary>
+	/// How many players stand in the area of the map now.
+	/// </summary>
+	private static int PlayersIn(int mapId, int area, Session except = null)
+	{
+		lock (sessions)
+		{
+			return sessions.FindAll(other => other != except && other.character != null && other.character.inMap && other.character.mapId == mapId && other.character.idArea == area).Count;
+		}
 	}
 
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served)
@@ -38,11 +84,13 @@ public static partial class GameSocketService
 			}
 			ToTargetPB last = move.Datas[move.Datas.Count - 1];
 			Console.WriteLine("[game] " + session.user + " -> DATA_MOVE " + last.Cx + "," + last.Cy);
+			session.character.x = last.Cx;
+			session.character.y = last.Cy;
 			DataMoveToClientPB relay = new DataMoveToClientPB();
 			relay.mapDataMoves[session.character.id] = move;
-			foreach (Session other in Others(session))
+			foreach (Session other in InMap(session))
 			{
-				Send(other.stream, other.user, CMDClient.DATA_MOVE, "DATA_MOVE " + session.character.name + " " + last.Cx + "," + last.Cy, relay);
+				SendOther(other, CMDClient.DATA_MOVE, "DATA_MOVE " + session.character.name + " " + last.Cx + "," + last.Cy, relay);
 			}
 			return;
 		}
@@ -57,6 +105,69 @@ public static partial class GameSocketService
 				return;
 			}
 			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = mapId, mapId = mapId, idArea = 1 });
+			return;
+		}
+		case SendMsgUtils.PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA:
+		{
+			served = true;
+			Character character = session.character;
+			Console.WriteLine("[game] " + session.user + " -> PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA");
+			if (!akara.Active)
+			{
+				Notice(session, BOSS_DEAD);
+				return;
+			}
+			if (character.mapBeforePhoBan == 0)
+			{
+				character.mapBeforePhoBan = character.mapId;
+			}
+			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = AKARA_MAP, mapId = AKARA_MAP, idArea = 1, typeMap = (int)TypeBattle.BOSS_TG_AKARA });
+			Send(session.stream, session.user, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS Akara alive", akara);
+			return;
+		}
+		case SendMsgUtils.OUT_PHO_BAN:
+		{
+			served = true;
+			Character character = session.character;
+			Console.WriteLine("[game] " + session.user + " -> OUT_PHO_BAN");
+			if (character.mapBeforePhoBan == 0)
+			{
+				return;
+			}
+			int back = character.mapBeforePhoBan;
+			character.mapBeforePhoBan = 0;
+			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = back, mapId = back, idArea = 1 });
+			return;
+		}
+		case SendMsgUtils.GET_INFO_AREA:
+		{
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> GET_INFO_AREA");
+			Character character = session.character;
+			ListAreaInfoPB list = new ListAreaInfoPB { mapId = character.mapId, Are = character.idArea };
+			for (int area = 1; area <= AREA_COUNT; area++)
+			{
+				list.listInfoes.Add(new AreaInfoPB { idArea = area, numberPlayer = PlayersIn(character.mapId, area), maxPlayer = AREA_MAX });
+			}
+			Send(session.stream, session.user, CMDClient.PLAYER_GET_INFO_AREA, "PLAYER_GET_INFO_AREA map " + character.mapId + ", " + AREA_COUNT + " areas", list);
+			return;
+		}
+		case SendMsgUtils.CHANGE_AREA:
+		{
+			served = true;
+			int area = Read<PBInt>(body).Value;
+			Character character = session.character;
+			Console.WriteLine("[game] " + session.user + " -> CHANGE_AREA " + area);
+			if (area < 1 || area > AREA_COUNT || area == character.idArea)
+			{
+				return;
+			}
+			if (PlayersIn(character.mapId, area) >= AREA_MAX)
+			{
+				Notice(session, AREA_FULL);
+				return;
+			}
+			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = character.mapId, mapId = character.mapId, idArea = area });
 			return;
 		}
 		}
