@@ -25,15 +25,18 @@ public class PopupMenu : PopupBase
 		btnGiftcode.onClick.AddListener(uiManager.ShowPopupGiftCode);
 		btnTaiKhoan.onClick.AddListener(uiManager.ShowPopupTaiKhoan);
 		btnNapTien.onClick.AddListener(uiManager.ShowPopupNapTien);
-		btnDangXuat.onClick.AddListener(GameManager.Instance.Logout);
+		btnDangXuat.onClick.AddListener(() => GameManager.Instance.Logout());
+		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
+		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
 		btnToDoi.onClick.AddListener(uiManager.OpenPOpupToDoi);
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
+		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 	}
 
 	public override void Show()
