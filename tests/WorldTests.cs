@@ -82,31 +82,16 @@ public partial class NetworkTests
 		Assert.Equal(2, gm.IdMapCurrent);
 	}
 
-	/// <summary>
-	/// Another player on a bare socket: logged in with a new account, its character made, then the
-	/// requests given (id, message), as a second client would send them.
-	/// </summary>
-	static System.Net.Sockets.TcpClient OtherPlayer(string user, string name, params (int, object)[] requests)
-	{
-		System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient("127.0.0.1", GamePort);
-		System.IO.Stream stream = client.GetStream();
-		stream.Write(Package(Network.SendMsgUtils.LOGIN, new PBString { Value = NewAccountToken(user) }));
-		stream.Write(Package(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = name }));
-		foreach ((int id, object message) in requests)
-		{
-			stream.Write(Package(id, message));
-		}
-		return client;
-	}
-
 	// Areas: the minimap's area button lists the map's areas with their players; a slot moves the
 	// player there, and a full area is refused.
 	[Fact]
 	public void AreaListMovesThePlayerAndRefusesAFullArea()
 	{
 		GameManager gm = EnterWorld("world_area", "Roamer1");
-		using System.Net.Sockets.TcpClient first = OtherPlayer("world_area2", "Roamer2", (Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 }));
-		using System.Net.Sockets.TcpClient second = OtherPlayer("world_area3", "Roamer3", (Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 }));
+		using WirePlayer first = new WirePlayer("world_area2", "Roamer2");
+		using WirePlayer second = new WirePlayer("world_area3", "Roamer3");
+		first.Send(Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 });
+		second.Send(Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 });
 		Object.FindObjectOfType<PanelMiniMap>().BtnChangeRooms.onClick.Invoke();
 		PopupKhuVuc popup = Object.FindObjectOfType<PopupKhuVuc>();
 		StepUntil(() => AreaShows(popup, 2, GameSocketService.AREA_MAX + "/" + GameSocketService.AREA_MAX));
@@ -147,10 +132,10 @@ public partial class NetworkTests
 		StepUntil(() => gm.IdMapCurrent == 1);
 		gm.uiManager.showPopupPhoBan();
 		SanAkara akara = Object.FindObjectOfType<SanAkara>();
-		PrivateField<UnityEngine.UI.Button>(akara, "btnJoinMapBoss").onClick.Invoke();
+		Field<UnityEngine.UI.Button>(akara, "btnJoinMapBoss").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == GameSocketService.AKARA_MAP && MiniMapText("txtMapName") == "Sào huyệt Akara");
 		Assert.True(gm.uiManager.panelPbBoss.gameObject.activeSelf);
-		PrivateField<UnityEngine.UI.Button>(gm.uiManager.panelPbBoss, "exitPb").onClick.Invoke();
+		Field<UnityEngine.UI.Button>(gm.uiManager.panelPbBoss, "exitPb").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == 1 && MiniMapText("txtMapName") == "Làng Aru");
 		Assert.False(gm.uiManager.panelPbBoss.gameObject.activeSelf);
 	}
