@@ -123,8 +123,8 @@ public partial class NetworkTests
 		return false;
 	}
 
-	// Dungeons: the dungeon key opens the dungeons, the Akara tab's join button takes the player to
-	// the boss's map (the exit panel shows), and exitPb brings it back.
+	// Dungeons: the Akara tab's join button takes the player to the boss's map (the exit panel shows
+	// with the damage ranking), and exitPb brings it back.
 	[Fact]
 	public void DungeonJoinedShowsItsMapAndExitBringsThePlayerBack()
 	{
@@ -135,6 +135,8 @@ public partial class NetworkTests
 		Field<UnityEngine.UI.Button>(akara, "btnJoinMapBoss").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == GameSocketService.AKARA_MAP && MiniMapText("txtMapName") == "Sào huyệt Akara");
 		Assert.True(gm.uiManager.panelPbBoss.gameObject.activeSelf);
+		StepUntil(() => Field<TMPro.TextMeshProUGUI[]>(gm.uiManager.panelPbBoss, "names")[0].text == "Hunter1");
+		Assert.Equal("1", Field<TMPro.TextMeshProUGUI>(gm.uiManager.panelPbBoss, "myXh").text);
 		Field<UnityEngine.UI.Button>(gm.uiManager.panelPbBoss, "exitPb").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == 1 && MiniMapText("txtMapName") == "Làng Aru");
 		Assert.False(gm.uiManager.panelPbBoss.gameObject.activeSelf);

@@ -42,4 +42,16 @@ public partial class GameSocketHandler
 		}
 		GameManager.Instance.uiManager.CallDataInfoBossData((BossWordlInfoPB)data);
 	}
+
+	/// <summary>
+	/// The damage ranking of the boss map, for the dungeon panel.
+	/// </summary>
+	public void DamageOmega(object data)
+	{
+		if (GameManager.Instance == null)
+		{
+			return;
+		}
+		GameManager.Instance.uiManager.panelPbBoss.SetupData((ListPBLongString)data);
+	}
 }

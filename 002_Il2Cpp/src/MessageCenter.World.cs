@@ -11,6 +11,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.DATA_MOVE, handler.PlayerMove);
 		AddHandler(CMDClient.PLAYER_GET_INFO_AREA, handler.PlayerGetInfoAreaMap);
 		AddHandler(CMDClient.INFO_WORLDBOSS, handler.InfoWorldBoss);
+		AddHandler(CMDClient.TOP_DAME_OMEGA, handler.DamageOmega);
 	}
 
 	static partial void ParseWorld(int id, ref Type type)
@@ -25,6 +26,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.INFO_WORLDBOSS:
 			type = typeof(BossWordlInfoPB);
+			break;
+		case CMDClient.TOP_DAME_OMEGA:
+			type = typeof(ListPBLongString);
 			break;
 		}
 	}

@@ -44,8 +44,23 @@ public class PanelPbBoss : Panelbase
     {
         start = false;
     }
+    /// <summary>
+    /// The boss's damage ranking (key: damage, value: the player's name), best first; the player's
+    /// own rank and damage below it.
+    /// </summary>
     public void SetupData(DataResponsePB.ListPBLongString listPBLongString)
     {
+        var list = listPBLongString.Lists;
+        for (int i = 0; i < xhs.Length; i++)
+        {
+            bool shown = i < list.Count;
+            xhs[i].text = shown ? (i + 1).ToString() : "";
+            names[i].text = shown ? list[i].Value : "";
+            dames[i].text = shown ? list[i].Key.ToString("N0") : "";
+        }
+        int mine = list.FindIndex(row => row.Value == GameManager.Instance.GetMyName());
+        myXh.text = mine >= 0 ? (mine + 1).ToString() : "-";
+        myDame.text = mine >= 0 ? list[mine].Key.ToString("N0") : "0";
     }
 
     

@@ -70,7 +70,22 @@ public static partial class GameSocketService
 		}
 	}
 
-	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served)
+	/// <summary>
+	/// The boss map's damage ranking (TOP_DAME_OMEGA): the players in it with the damage they dealt,
+	/// none yet, as nothing hurts the boss in the stand-in.
+	/// </summary>
+	private static void SendDamageRanking(Session session)
+	{
+		ListPBLongString ranking = new ListPBLongString();
+		ranking.Lists.Add(new PBLongString { Key = 0, Value = session.character.name });
+		foreach (Session other in InMap(session))
+		{
+			ranking.Lists.Add(new PBLongString { Key = 0, Value = other.character.name });
+		}
+		Send(session.stream, session.user, CMDClient.TOP_DAME_OMEGA, "TOP_DAME_OMEGA " + ranking.Lists.Count + " players", ranking);
+	}
+
+		static partial void HandleWorld(Session session, int type, byte[] body, ref bool served)
 	{
 		switch (type)
 		{
@@ -123,6 +138,7 @@ public static partial class GameSocketService
 			}
 			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = AKARA_MAP, mapId = AKARA_MAP, idArea = 1, typeMap = (int)TypeBattle.BOSS_TG_AKARA });
 			Send(session.stream, session.user, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS Akara alive", akara);
+			SendDamageRanking(session);
 			return;
 		}
 		case SendMsgUtils.OUT_PHO_BAN:
