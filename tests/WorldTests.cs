@@ -24,16 +24,19 @@ public partial class NetworkTests
 		return ((TMPro.TMP_Text)typeof(PanelMiniMap).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(miniMap)).text;
 	}
 
-	// Moving: a held key moves the player and the minimap follows; letting go stops it, and a key
-	// that is bound to nothing moves nothing.
+	// Moving: a held key moves the player, the minimap follows and the other player of the map hears
+	// of it; letting go stops it, and a key that is bound to nothing moves nothing.
 	[Fact]
 	public void HeldKeyMovesThePlayerAndTheMiniMapFollows()
 	{
 		MyPlayer me = EnterWorldPlayer("world_move", "Walker1");
+		using WirePlayer other = new WirePlayer("world_move2", "Watcher2");
 		StepUntil(() => MiniMapText("txtPos") == "0, 0");
 		HostInput.HoldKey(KeyCode.D, 10f);
 		StepUntil(() => me.transform.position.x > 2f);
 		HostInput.ReleaseKey(KeyCode.D);
+		// The other player of the map and area is told of the move.
+		Assert.True(other.Expect<DataMoveToClientPB>(CMDClient.DATA_MOVE).mapDataMoves.ContainsKey(me.GetPlayerID()));
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
