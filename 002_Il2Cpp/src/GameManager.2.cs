@@ -300,7 +300,12 @@ public void CallUpdateMyTreeSkill() { }
 public void LearningSkillRemain(DataResponsePB.LearningSkillRemain pb) { }
 #endregion SKILL CAP
 
-public void UpdateSkillPoint(DataResponsePB.PBInt pb) { }
+public void UpdateSkillPoint(DataResponsePB.PBInt pb)
+{
+    if (_dataLoginTemp?.skillData == null) return;
+    _dataLoginTemp.skillData.pointUpSkill = pb.Value;
+    CallUpdateMyTreeSkill();
+}
 #endregion
 #region BiThuat
 /// <summary>
@@ -384,7 +389,17 @@ public void CallUpdateMySkill(int indexSkill) { }
 private ObranexSkillJson GetSkillObranex(int idchar, int indexSkill) { return default; }
 public void AddSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { _subChangeEquipSkill += callback; }
 public void RemoveSubChangeEquipSkill(UnityEngine.Events.UnityAction<Dictionary<int, SkillProperties>> callback) { _subChangeEquipSkill -= callback; }
-public void CallChangeEquipSkill(Dictionary<int, int> newMap) { }
+public void CallChangeEquipSkill(Dictionary<int, int> newMap)
+{
+    if (_dataLoginTemp?.skillData == null) return;
+    Dictionary<int, int> slots = _dataLoginTemp.skillData.mapSkillSlots;
+    if (slots != newMap)
+    {
+        slots.Clear();
+        foreach (KeyValuePair<int, int> slot in newMap) slots[slot.Key] = slot.Value;
+    }
+    CallChangeEquipSkill();
+}
 
 /// <summary>
 /// The skill bar hears of the equipped skills.

@@ -96,4 +96,28 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.CallSub_HandleUpgrade((UpgradeEquipResponsePB)data);
 	}
+
+	/// <summary>
+	/// The skill slots as the server now holds them (slot -> skill id).
+	/// </summary>
+	public void SkillDataPlayer(object data)
+	{
+		GameManager.Instance.CallChangeEquipSkill(((SkillDataPB)data).mapSkillSlots);
+	}
+
+	/// <summary>
+	/// A skill gone up a level: its old and new id, the skill points left.
+	/// </summary>
+	public void UpgradeSkillSuccess(object data)
+	{
+		GameManager.Instance.UpgradeSkillSuccess((UpgradeSkillSuccessPB)data);
+	}
+
+	/// <summary>
+	/// The skill points left.
+	/// </summary>
+	public void UpdatePointUpSkill(object data)
+	{
+		GameManager.Instance.UpdateSkillPoint((PBInt)data);
+	}
 }

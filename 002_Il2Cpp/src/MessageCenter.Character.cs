@@ -3,7 +3,7 @@ using DataResponsePB;
 
 /// <summary>
 /// The server's messages of the character: the bag, the equipment, the resources, the stats and the
-/// potential points.
+/// potential points, the skills.
 /// </summary>
 public partial class MessageCenter
 {
@@ -20,6 +20,9 @@ public partial class MessageCenter
 		AddHandler(CMDClient.UPDATE_PROPS, handler.UpdateChiSoMainCharacter);
 		AddHandler(CMDClient.UPDATE_POINT_UP, handler.PlayerUpdatePoint);
 		AddHandler(CMDClient.EQUIP_UPGRADE, handler.EquipUpgrade);
+		AddHandler(CMDClient.SKILL_DATA, handler.SkillDataPlayer);
+		AddHandler(CMDClient.UPDATE_SKILL, handler.UpgradeSkillSuccess);
+		AddHandler(CMDClient.UPDATE_POINT_SKILL, handler.UpdatePointUpSkill);
 	}
 
 	static partial void ParseCharacter(int id, ref Type type)
@@ -56,6 +59,15 @@ public partial class MessageCenter
 			break;
 		case CMDClient.EQUIP_UPGRADE:
 			type = typeof(UpgradeEquipResponsePB);
+			break;
+		case CMDClient.SKILL_DATA:
+			type = typeof(SkillDataPB);
+			break;
+		case CMDClient.UPDATE_SKILL:
+			type = typeof(UpgradeSkillSuccessPB);
+			break;
+		case CMDClient.UPDATE_POINT_SKILL:
+			type = typeof(PBInt);
 			break;
 		}
 	}

@@ -43,6 +43,8 @@ public static partial class GameSocketService
 		character.points.pointChakra = 1;
 		character.points.pointThanPhap = 1;
 		character.points.pointGiap = 1;
+		character.skills.listSkillUnlocks = new[] { 1, 3 };
+		character.skills.pointUpSkill = 1;
 		Stats(character);
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = character.props.Props[(int)PlayerStats.MAX_HP];
 		character.props.Props[(int)PlayerStats.CURRENT_MANA] = character.props.Props[(int)PlayerStats.MAX_MANA];
@@ -76,7 +78,81 @@ public static partial class GameSocketService
 			served = true;
 			EquipUpgrade(session, Read<EquipUpgradePB>(body));
 			return;
+		case Network.SendMsgUtils.PLAYER_SET_INDEX_SKILL:
+			served = true;
+			SetIndexSkill(session, Read<SkillDataPB>(body));
+			return;
+		case Network.SendMsgUtils.UPGRADE_SKILL:
+			served = true;
+			UpgradeSkill(session, Read<PBInt>(body).Value);
+			return;
 		}
+	}
+
+	/// <summary>
+	/// The skill table (DataConfig/Json/SkillInfo.json, one row per skill level: Id the skill, idSkill
+	/// the level's own id, its damage and cooldown in ms), read by the client and by combat.
+	/// </summary>
+	private static readonly List<SkillInfoPB> skillTable = UtilityCode.GetListDataJson<SkillInfoPB>("SkillInfo.json");
+
+	/// <summary>
+	/// The skill slots (slot -> skill id): each skill must be one the character has unlocked; the answer
+	/// carries the skill data (SKILL_DATA).
+	/// </summary>
+	private static void SetIndexSkill(Session session, SkillDataPB pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> PLAYER_SET_INDEX_SKILL " + string.Join(",", pb.mapSkillSlots));
+		SkillDataPB skills = session.character.skills;
+		foreach (KeyValuePair<int, int> slot in pb.mapSkillSlots)
+		{
+			if (Array.IndexOf(skills.listSkillUnlocks, slot.Value) < 0)
+			{
+				Notice(session, "Chưa học kỹ năng này");
+				return;
+			}
+		}
+		skills.mapSkillSlots.Clear();
+		foreach (KeyValuePair<int, int> slot in pb.mapSkillSlots)
+		{
+			skills.mapSkillSlots[slot.Key] = slot.Value;
+		}
+		Send(session.stream, session.user, CMDClient.SKILL_DATA, "SKILL_DATA " + string.Join(",", skills.mapSkillSlots), skills);
+	}
+
+	/// <summary>
+	/// Raises an unlocked skill one level for one skill point: the next row of the table takes its place
+	/// in the unlocked list and in its slot; answers UPDATE_SKILL and UPDATE_POINT_SKILL. No point, a skill
+	/// not unlocked or at its last level gets a notice.
+	/// </summary>
+	private static void UpgradeSkill(Session session, int idSkill)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_SKILL " + idSkill);
+		SkillDataPB skills = session.character.skills;
+		SkillInfoPB skill = skillTable.Find(row => row.idSkill == idSkill);
+		SkillInfoPB next = skill == null ? null : skillTable.Find(row => row.Id == skill.Id && row.Level == skill.Level + 1);
+		int index = Array.IndexOf(skills.listSkillUnlocks, idSkill);
+		if (index < 0 || next == null)
+		{
+			Notice(session, "Kỹ năng đã đạt cấp tối đa");
+			return;
+		}
+		if (skills.pointUpSkill <= 0)
+		{
+			Notice(session, "Không đủ điểm kỹ năng");
+			return;
+		}
+		skills.pointUpSkill--;
+		skills.listSkillUnlocks[index] = next.idSkill;
+		foreach (KeyValuePair<int, int> slot in new List<KeyValuePair<int, int>>(skills.mapSkillSlots))
+		{
+			if (slot.Value == idSkill)
+			{
+				skills.mapSkillSlots[slot.Key] = next.idSkill;
+			}
+		}
+		Send(session.stream, session.user, CMDClient.UPDATE_SKILL, "UPDATE_SKILL " + idSkill + " -> " + next.idSkill,
+			new UpgradeSkillSuccessPB { idSkillOld = idSkill, idSkillNew = next.idSkill, pointSkill = skills.pointUpSkill });
+		Send(session.stream, session.user, CMDClient.UPDATE_POINT_SKILL, "UPDATE_POINT_SKILL " + skills.pointUpSkill, new PBInt { Value = skills.pointUpSkill });
 	}
 
 	/// <summary>

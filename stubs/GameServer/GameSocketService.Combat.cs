@@ -76,11 +76,10 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The basic attack that a new character has in its first skill slot, until the skill table
-	/// (the character job's data file) gives the skills' damage and cooldowns (and DATA_SKILL_INFO
-	/// their data to the client).
+	/// The basic attack that a new character has in its first skill slot: the skill table's first row
+	/// (DataConfig/Json/SkillInfo.json, which gives every slotted skill its damage and cooldown).
 	/// </summary>
-	private static readonly SkillInfoPB BasicSkill = new SkillInfoPB { Id = 0, idSkill = 1, Name = "Đánh thường", Damage = 10, Cooldown = 1000, Level = 1 };
+	private static SkillInfoPB BasicSkill => skillTable[0];
 
 	/// <summary>
 	/// Diamonds a revival in place costs.
@@ -245,7 +244,7 @@ public static partial class GameSocketService
 		int target = pb.listEnemies != null && pb.listEnemies.Length > 0 ? pb.listEnemies[0] : (int)pb.targetMainId;
 		Console.WriteLine("[game] " + session.user + " -> PLAYER_ATTACK skill " + pb.idSkill + " enemy " + target);
 		string refusal = null;
-		SkillInfoPB skill = character.skills.mapSkillSlots.ContainsValue(pb.idSkill) && pb.idSkill == BasicSkill.idSkill ? BasicSkill : null;
+		SkillInfoPB skill = character.skills.mapSkillSlots.ContainsValue(pb.idSkill) ? skillTable.Find(row => row.idSkill == pb.idSkill) : null;
 		CombatMap map = GetCombatMap(character.combatMapId);
 		MapEnemy enemy;
 		lock (map)

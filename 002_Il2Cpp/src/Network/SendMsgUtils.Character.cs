@@ -16,6 +16,8 @@ namespace Network
 
 		public const int EQUIP_UPGRADE = 63;
 
+		public const int UPGRADE_SKILL = 64;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
@@ -48,6 +50,15 @@ namespace Network
 		public static void EquipUpgrade(EquipUpgradePB pb)
 		{
 			SendMessage(pb, 0, EQUIP_UPGRADE);
+		}
+
+		/// <summary>
+		/// Raises a skill (its id) one level for a skill point; the server answers with UPDATE_SKILL
+		/// and UPDATE_POINT_SKILL.
+		/// </summary>
+		public static void UpgradeSkill(int idSkill)
+		{
+			SendMessage(new PBInt { Value = idSkill }, 0, UPGRADE_SKILL);
 		}
 	}
 }
