@@ -37,6 +37,14 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// A ranking's list: the ranking popup shows it.
+	/// </summary>
+	public void RankInfo(object data)
+	{
+		UiManager.Instance.CallUpdataUpgradeRanking((LeaderBoardPB)data);
+	}
+
+	/// <summary>
 	/// A wheel's jackpot in diamonds.
 	/// </summary>
 	public void UpdateDiamondVongQuay(object data)

@@ -13,6 +13,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.VONG_QUAY_DATA, handler.VongQuayData);
 		AddHandler(CMDClient.RESULT_VONG_QUAY, handler.ResultVongQuay);
 		AddHandler(CMDClient.UPDATE_DIAMOND_VONGQUAY, handler.UpdateDiamondVongQuay);
+		AddHandler(CMDClient.RABK_INFO, handler.RankInfo);
 	}
 
 	static partial void ParseEconomy(int id, ref Type type)
@@ -33,6 +34,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.UPDATE_DIAMOND_VONGQUAY:
 			type = typeof(PBLong);
+			break;
+		case CMDClient.RABK_INFO:
+			type = typeof(LeaderBoardPB);
 			break;
 		}
 	}

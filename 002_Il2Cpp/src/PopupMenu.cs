@@ -38,6 +38,7 @@ public class PopupMenu : PopupBase
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 		btnSuKien.onClick.AddListener(uiManager.ShowPopupSuKien);
+		btnBxh.onClick.AddListener(uiManager.ShowPopupRanking);
 	}
 
 	public override void Show()

@@ -38,7 +38,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     public EnhancedUI.EnhancedScroller.EnhancedScroller _scroller;
     private RankingItem cellViewPrefab;
 
-    [SerializeField] private RankingState rankingState = RankingState.THANHTICHDAUTRUONG;
+    [SerializeField] private RankingState rankingState = RankingState.TOP_DAU_TRUONG;
 
     [SerializeField] private List<Button> btnTab = new List<Button>();
     [SerializeField] private List<Button> btnTabCapDo = new List<Button>();
@@ -79,7 +79,8 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     {
         // The popup is destroyed rather than hidden, so cached lists and tab state do not survive
         // a close.
-        _uiManager.DestroyPopup(name);
+        uiManager.RemoveHandleUpgradeRanking(SetupDataRank);
+        Destroy(gameObject);
     }
 
     public override void Dispose()
@@ -93,8 +94,8 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     /// </summary>
     public void SetupDataRank(DataResponsePB.LeaderBoardPB leaderBoardPB)
     {
-        DataAlls[rankingState] = leaderBoardPB.CharPBs;
-        DataTimes[rankingState] = leaderBoardPB.Time;
+        DataAlls[rankingState] = leaderBoardPB.listRanks;
+        DataTimes[rankingState] = leaderBoardPB.timeCalRank;
         LoadDataRank();
     }
 
@@ -122,7 +123,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
 
         // These states take the clan column header. Every other state, including the rookie ones,
         // gets the player header.
-        if (rankingState == RankingState.THANHTICHCHIENDAU || rankingState == RankingState.THANHTICHDUATOP || rankingState == RankingState.THANHTICHMANTHUONGTIEN || rankingState == RankingState.THANHTICHNGOAIHANG || rankingState == RankingState.THANHTICHNHIDONG || rankingState == RankingState.THANHTICHDAUTRUONG || rankingState == RankingState.THANHTICHGIATOC)
+        if (rankingState == RankingState.DUA_TOP_SK_CO_HON || rankingState == RankingState.DUA_TOP_DT || rankingState == RankingState.DUA_TOP_GT || rankingState == RankingState.TOP_NGOAI_HANG_WEEK || rankingState == RankingState.TOP_NHI_DONG_WEEK || rankingState == RankingState.TOP_DAU_TRUONG || rankingState == RankingState.GiaToc)
         {
             SetTenCotGiaToc();
         }
@@ -136,6 +137,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        uiManager.AddHandleUpgradeRanking(SetupDataRank);
     }
     public override void Show()
     {
@@ -144,12 +146,11 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         _expandedTanBinhHe = -1;
         OnClick_ShowTabTopGiaToc();
 
-        ScaleObject();
-
         // The delegate must be set before ReloadData, because the scroller asks it for the row
         // count and cell views during the reload.
         _scroller.Delegate = this;
         _scroller.ReloadData();
+        SendData1();
     }
 
     public void OnClick_ShowTabTopGiaToc()
@@ -158,99 +159,65 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     /// <summary>
     /// Each case picks the panel set and RankingState, then re-enables its button group and selects
     /// the group's first button. Every group list therefore needs at least one button, or indexing
-    /// [0] throws. Cases 1, 2 and 4 share the clan state with case 0 and differ only in panels and
-    /// button group.
+    /// [0] throws. Case 4 shares the clan state with case 0; case 1 ranks by level, case 2 by level
+    /// across the elements.
     /// </summary>
     public void Onclick_ShowTab(int id)
     {
         switch (id)
         {
             case 0:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHGIATOC;
+                rankingState = RankingState.GiaToc;
                 ActiveAllBtnTab();
-                OnclickSelectBtnTab(btnTab[0]);
+                OnClickSelectBtn(btnTab[0]);
                 break;
             case 1:
-                _uiManager.TopGiaToc.SetActive(false);
-                _uiManager.TopCapDo.SetActive(true);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHGIATOC;
+                rankingState = RankingState.AllCapDo;
                 ActiveAllBtnTabCapDo();
                 OnclickSelectBtnTabCapDo(btnTabCapDo[0]);
                 break;
             case 2:
-                _uiManager.TopGiaToc.SetActive(false);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(true);
-                rankingState = RankingState.THANHTICHGIATOC;
+                rankingState = RankingState.LEVEL_ALL_HE;
                 ActiveAllBtnTabHe();
                 OnclickSelectBtnTabHe(btnTabHe[0]);
                 break;
             case 3:
-                _uiManager.TopSanBoss.SetActive(true);
-                _uiManager.TopGiaToc.SetActive(false);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHSANBOSS;
+                rankingState = RankingState.SAN_BOSS_OMEGA;
                 ActiveAllBtnTabSanBoss();
                 OnclickSelectBtnTabSanBoss(btnTabSanBoss[0]);
                 break;
             case 4:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHGIATOC;
+                rankingState = RankingState.GiaToc;
                 ActiveAllBtnTabGiaToc();
                 OnclickSelectBtnTabGiaToc(btnTabGiaToc[0]);
                 break;
             case 5:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHDAUTRUONG;
+                rankingState = RankingState.TOP_DAU_TRUONG;
                 ActiveAllBtnTabDauTruong();
                 OnclickSelectBtnTabDauTruong(btnTabDauTruong[0]);
                 break;
             case 6:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHNHIDONG;
+                rankingState = RankingState.TOP_NHI_DONG_WEEK;
                 ActiveAllBtnTabNhiDong();
                 OnclickSelectBtnTabNhiDong(btnTabNhiDong[0]);
                 break;
             case 7:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHNGOAIHANG;
+                rankingState = RankingState.TOP_NGOAI_HANG_WEEK;
                 ActiveAllBtnTabNgoaiHang();
                 OnclickSelectBtnTabNgoaiHang(btnTabNgoaiHang[0]);
                 break;
             case 8:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHTANBINH;
+                rankingState = RankingState.SIEU_TAN_BINH_GOKU;
                 ActiveAllBtnTabTanBinh();
                 OnclickSelectBtnTabTanBinh(btnTabTanBinh[0]);
                 break;
             case 9:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHDUATOP;
+                rankingState = RankingState.DUA_TOP_DT;
                 ActiveAllBtnTabDuaTop();
                 OnclickSelectBtnTabDuaTop(btnDuaTop[0]);
                 break;
             case 10:
-                _uiManager.TopGiaToc.SetActive(true);
-                _uiManager.TopCapDo.SetActive(false);
-                _uiManager.TopHe.SetActive(false);
-                rankingState = RankingState.THANHTICHCHIENDAU;
+                rankingState = RankingState.DUA_TOP_SK_CO_HON;
                 ActiveAllBtnTabSKCoHon();
                 OnclickSelectBtnTabSKCoHon(btnTabSKCoHon[0]);
                 break;
@@ -259,13 +226,14 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
 
     public void SendData1()
     {
-        // Does nothing until Show has assigned the delegate. After that it only assigns the same
-        // delegate again and does not reload rows.
+        // Does nothing until Show has assigned the delegate. After that it asks the server for the
+        // current state's list (RABK_INFO comes back to SetupDataRank).
         if (_scroller == null || _scroller.Delegate == null)
         {
             return;
         }
         _scroller.Delegate = this;
+        Network.SendMsgUtils.GetRank((int)rankingState);
     }
     #region Các loại bxh dua top
     public void Onclick_ShowTabDuaTop(int id)
@@ -276,37 +244,37 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         {
             // nếu thay ko lên đàu tiên
             case 0:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_BOO;
+                txtBangXepHang.text = "Bxh Boo";
                 break;
             case 22: //mèo gà
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_DUONG;
+                txtBangXepHang.text = "Bxh Duong";
                 break;
             case 11: // trâu chó
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_CANG;
+                txtBangXepHang.text = "Bxh Cang";
                 break;
             case 33: //ngựa heo
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_HYLY;
+                txtBangXepHang.text = "Bxh Hyly";
                 break;
             case 44: //gấu cừu
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_TAEROM;
+                txtBangXepHang.text = "Bxh Taerom";
                 break;
             case 55: //En Vịt
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_TOA;
+                txtBangXepHang.text = "Bxh Toa";
                 break;
             case 66: //Rồng Đại
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_DAI;
+                txtBangXepHang.text = "Bxh Dai";
                 break;
             case 77: //Linh Mèo
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_LINH;
+                txtBangXepHang.text = "Bxh Linh";
                 break;
             case 88: //Cóa Thần
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_COA;
+                txtBangXepHang.text = "Bxh Coa";
                 break;
             case 99: // Voi Khỉ
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_VOI;
+                txtBangXepHang.text = "Bxh Voi";
                 break;
             case 111: //Hoàng Trư
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_TRU;
+                txtBangXepHang.text = "Bxh Tru";
                 break;
         }
         SendData1();
@@ -473,37 +441,37 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 0:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_BOO;
+                txtBangXepHang.text = "Bxh Sk Co Hon Boo";
                 break;
             case 1:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_DUONG;
+                txtBangXepHang.text = "Bxh Sk Co Hon Duong";
                 break;
             case 2:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_CANG;
+                txtBangXepHang.text = "Bxh Sk Co Hon Cang";
                 break;
             case 3:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_HYLY;
+                txtBangXepHang.text = "Bxh Sk Co Hon Hyly";
                 break;
             case 4:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_TAEROM;
+                txtBangXepHang.text = "Bxh Sk Co Hon Taerom";
                 break;
             case 5:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_TOA;
+                txtBangXepHang.text = "Bxh Sk Co Hon Toa";
                 break;
             case 6:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_DAI;
+                txtBangXepHang.text = "Bxh Sk Co Hon Dai";
                 break;
             case 7:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_LINH;
+                txtBangXepHang.text = "Bxh Sk Co Hon Linh";
                 break;
             case 8:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_COA;
+                txtBangXepHang.text = "Bxh Sk Co Hon Coa";
                 break;
             case 9:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_VOI;
+                txtBangXepHang.text = "Bxh Sk Co Hon Voi";
                 break;
             case 10:
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_SK_CO_HON_TRU;
+                txtBangXepHang.text = "Bxh Sk Co Hon Tru";
                 break;
         }
         SendData1();
@@ -511,12 +479,12 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
 
     private void SetTenCotNguoiChoi()
     {
-        txtTenCot.text = BangXepHang.NGUOI_CHOI;
+        txtTenCot.text = "Nguoi Choi";
     }
 
     private void SetTenCotGiaToc()
     {
-        txtTenCot.text = BangXepHang.GIA_TOC;
+        txtTenCot.text = "Gia Toc";
     }
     //Các Loại bxh tabheee
     public void Onclick_ShowTabHe(int id)
@@ -525,31 +493,31 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 0: //cai
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_BOO;
+                txtBangXepHang.text = "Bxh Boo";
                 break;
             case 1: //nuoc
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_DUONG;
+                txtBangXepHang.text = "Bxh Duong";
                 break;
             case 2: // tho
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_CANG;
+                txtBangXepHang.text = "Bxh Cang";
                 break;
             case 3: //am
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_HYLY;
+                txtBangXepHang.text = "Bxh Hyly";
                 break;
             case 4: //thien
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_TAEROM;
+                txtBangXepHang.text = "Bxh Taerom";
                 break;
             case 5: // than
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_TOA;
+                txtBangXepHang.text = "Bxh Toa";
                 break;
             case 6: //do
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_DAI;
+                txtBangXepHang.text = "Bxh Dai";
                 break;
             case 7: //bang
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_LINH;
+                txtBangXepHang.text = "Bxh Linh";
                 break;
             case 8: //phong
-                _uiManager.txt_bangxephang.text = BangXepHang.BXH_COA;
+                txtBangXepHang.text = "Bxh Coa";
                 break;
         }
         SendData1();
@@ -578,13 +546,13 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 0: //thần uy
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_THICH_TIEU_MUC_1;
+                txtBangXepHang.text = "Top Thich Tieu Muc 1";
                 break;
             case 1: //cả nước
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_THICH_TIEU_MUC_2;
+                txtBangXepHang.text = "Top Thich Tieu Muc 2";
                 break;
             case 2: // thế giới
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_THICH_TIEU_MUC_3;
+                txtBangXepHang.text = "Top Thich Tieu Muc 3";
                 break;
         }
         SendData1();
@@ -609,13 +577,13 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         {
             // DauTruong
             case 0: //thần uy
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_TICH_LUY_DAU_TRUONG_1_1;
+                txtBangXepHang.text = "Top Tich Luy Dau Truong 1 1";
                 break;
             case 1: //cả nước
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_TICH_LUY_DAU_TRUONG_1_2;
+                txtBangXepHang.text = "Top Tich Luy Dau Truong 1 2";
                 break;
             case 2: // thế giới
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_TICH_LUY_DAU_TRUONG_1_3;
+                txtBangXepHang.text = "Top Tich Luy Dau Truong 1 3";
                 break;
         }
         SendData1();
@@ -639,13 +607,13 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 0: //thần uy
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NHI_DONG_THUONG_HANG_BOO;
+                txtBangXepHang.text = "Top Nhi Dong Thuong Hang Boo";
                 break;
             case 1: //cả nước
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NHI_DONG_THUONG_HANG_DUONG;
+                txtBangXepHang.text = "Top Nhi Dong Thuong Hang Duong";
                 break;
             case 2: // thế giới
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NHI_DONG_THUONG_HANG_CANG;
+                txtBangXepHang.text = "Top Nhi Dong Thuong Hang Cang";
                 break;
         }
         SendData1();
@@ -669,13 +637,13 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 0: //thần uy
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NGOAI_HANG_HOI_DONG_1_1;
+                txtBangXepHang.text = "Top Ngoai Hang Hoi Dong 1 1";
                 break;
             case 1: //cả nước
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NGOAI_HANG_HOI_DONG_1_2;
+                txtBangXepHang.text = "Top Ngoai Hang Hoi Dong 1 2";
                 break;
             case 2: // thế giới
-                _uiManager.txt_bangxephang.text = BangXepHang.TOP_NGOAI_HANG_HOI_DONG_1_3;
+                txtBangXepHang.text = "Top Ngoai Hang Hoi Dong 1 3";
                 break;
         }
         SendData1();
@@ -701,22 +669,21 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         switch (id)
         {
             case 1:
-                textCap = BangXepHang.TOP_TAN_BINH_CAO_THU_2;
+                textCap = "Top Tan Binh Cao Thu 2";
                 break;
             case 2:
-                textCap = BangXepHang.TOP_TAN_BINH_CAO_THU_3;
+                textCap = "Top Tan Binh Cao Thu 3";
                 break;
             default:
-                textCap = BangXepHang.TOP_TAN_BINH_CAO_THU_1;
+                textCap = "Top Tan Binh Cao Thu 1";
                 break;
         }
 
         // Stored in a static field, so the chosen title outlives this popup and other code reading
         // BangXepHang sees it.
-        BangXepHang.TOP_TAN_BINH_CAO_THU = textCap;
         // Guarded so the title is still recorded when the manager or its text is not assigned.
-        if (_uiManager != null && _uiManager.txt_bangxephang != null)
-            _uiManager.txt_bangxephang.text = textCap;
+        if (txtBangXepHang != null)
+            txtBangXepHang.text = textCap;
         SendData1();
     }
 
@@ -885,21 +852,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         if (dataIndex < _dataPlayer.Count)
         {
             var data = _dataPlayer[dataIndex];
-            cellView.SetRankIndex(dataIndex);
-            // Defaults to 0 when the current state has no stored time.
-            long timeRank = 0;
-            if (DataTimes.TryGetValue(rankingState, out var timeRankRaw))
-                timeRank = timeRankRaw;
-
-            // The rookie flag covers the general rookie board and the three per-element ones. The
-            // level-tab flag is set only for the general board.
-            bool isTanBinhCaoThu = rankingState == RankingState.THANHTICHTANBINH
-                || rankingState == RankingState.THANHTICHTANBINHHOA
-                || rankingState == RankingState.THANHTICHTANBINHTHUY
-                || rankingState == RankingState.THANHTICHTANBINHLOI;
-            bool isTanBinhCapDoTab = rankingState == RankingState.THANHTICHTANBINH;
-
-            cellView.SetData(data, timeRank, isTanBinhCaoThu, isTanBinhCapDoTab);
+            cellView.LoadData(data, rankingState, uiManager);
         }
 
         return cellView;
@@ -908,7 +861,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     public float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex)
     {
         // Every row has the prefab's height; rows are not sized by content.
-        return cellViewPrefab.rectTransform.sizeDelta.y;
+        return ((RectTransform)cellViewPrefab.transform).sizeDelta.y;
     }
 
     public int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller)
@@ -926,8 +879,9 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
         // unchanged.
         if (option > -2)
         {
-            PopupRanking popup_TopUI = (PopupRanking)_uiManager.OpenPopup("Popup Ranking");
-            // Tab 9 runs first, so rankingState is THANHTICHDUATOP and its buttons are reset
+            UiManager.Instance.ShowPopupRanking();
+            PopupRanking popup_TopUI = UiManager.Instance.GetComponentInChildren<PopupRanking>();
+            // Tab 9 runs first, so rankingState is DUA_TOP_DT and its buttons are reset
             // before the title is set.
             popup_TopUI.Onclick_ShowTab(9);
             popup_TopUI.Onclick_ShowTabDuaTop(option);

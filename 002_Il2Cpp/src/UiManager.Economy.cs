@@ -21,6 +21,14 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The ranking (the menu's ranking button): it asks the server for its list.
+	/// </summary>
+	public void ShowPopupRanking()
+	{
+		ShowPopup(ref popupRanking, "PopupRanking/PopupRanking");
+	}
+
+	/// <summary>
 	/// The shop's tab of new items.
 	/// </summary>
 	public void ShowShopVatPhamMoi()

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
+using EvtaNia.Includes;
 using Network;
 
 public static partial class GameSocketService
@@ -97,6 +98,10 @@ public static partial class GameSocketService
 		case SendMsgUtils.GIFT_VONG_QUAY_BY_NUMBER:
 			served = true;
 			GiftVongQuayByNumber(session, Read<PBIntInt>(body));
+			break;
+		case SendMsgUtils.GET_RANK:
+			served = true;
+			SendRank(session, Read<PBInt>(body).Value);
 			break;
 		case SendMsgUtils.VIP_DATA:
 			served = true;
@@ -252,5 +257,28 @@ public static partial class GameSocketService
 		reward.listGifts.Add(new GeneralItemPB { infoId = gift.infoId, Number = gift.number });
 		SendReward(session, reward);
 		SendVongQuayData(session, pb.Key);
+	}
+
+	/// <summary>
+	/// A ranking (RABK_INFO): the server keeps no measure but the level, so every ranking lists its
+	/// characters by level, highest first (ties by who came first).
+	/// </summary>
+	private static void SendRank(Session session, int state)
+	{
+		Console.WriteLine("[game] " + session.user + " -> GET_RANK " + (RankingState)state);
+		LeaderBoardPB pb = new LeaderBoardPB { typeRank = state, timeCalRank = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+		{
+			List<Character> ranked;
+			lock (characters)
+			{
+				ranked = new List<Character>(characters.Values);
+			}
+			ranked.Sort((a, b) => a.main.Level != b.main.Level ? b.main.Level.CompareTo(a.main.Level) : a.id.CompareTo(b.id));
+			foreach (Character character in ranked)
+			{
+				pb.listRanks.Add(new RankPB { Rank = pb.listRanks.Count + 1, playerId = character.id, Name = character.name, Value = character.main.Level, subValue = character.main.Level });
+			}
+		}
+		Send(session.stream, session.user, CMDClient.RABK_INFO, "RABK_INFO " + (RankingState)state + ": " + string.Join(", ", pb.listRanks.ConvertAll(r => r.Rank + ". " + r.Name + " " + r.Value)), pb);
 	}
 }

@@ -25,6 +25,8 @@ namespace Network
 
 		public const int GIFT_VONG_QUAY_BY_NUMBER = 188;
 
+		public const int GET_RANK = 189;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -88,6 +90,14 @@ namespace Network
 		public static void GiftVongQuayByNumber(int typeVongQuay, int index)
 		{
 			SendMessage(new PBIntInt { Key = typeVongQuay, Value = index }, 0, GIFT_VONG_QUAY_BY_NUMBER);
+		}
+
+		/// <summary>
+		/// Asks for a ranking (its RankingState): answered by RABK_INFO.
+		/// </summary>
+		public static void GetRank(int rankingState)
+		{
+			SendMessage(new PBInt { Value = rankingState }, 0, GET_RANK);
 		}
 
 		/// <summary>
