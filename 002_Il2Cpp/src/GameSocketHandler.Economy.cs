@@ -45,6 +45,14 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// The level packs bought: the level-pack popup pages through the others.
+	/// </summary>
+	public void InfoNapLevel(object data)
+	{
+		UiManager.Instance.CallUpdateInfoNapLevel((PhucLoiDataPB)data);
+	}
+
+	/// <summary>
 	/// A wheel's jackpot in diamonds.
 	/// </summary>
 	public void UpdateDiamondVongQuay(object data)

@@ -14,6 +14,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.RESULT_VONG_QUAY, handler.ResultVongQuay);
 		AddHandler(CMDClient.UPDATE_DIAMOND_VONGQUAY, handler.UpdateDiamondVongQuay);
 		AddHandler(CMDClient.RABK_INFO, handler.RankInfo);
+		AddHandler(CMDClient.INFO_NAP_LEVEL, handler.InfoNapLevel);
 	}
 
 	static partial void ParseEconomy(int id, ref Type type)
@@ -37,6 +38,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.RABK_INFO:
 			type = typeof(LeaderBoardPB);
+			break;
+		case CMDClient.INFO_NAP_LEVEL:
+			type = typeof(PhucLoiDataPB);
 			break;
 		}
 	}

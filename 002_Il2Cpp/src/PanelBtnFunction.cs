@@ -35,5 +35,6 @@ public class PanelBtnFunction : Panelbase
 	{
 		btnMenu.onClick.RemoveAllListeners();
 		btnMenu.onClick.AddListener(UiManager.Instance.ShowPopupMenu);
+		btnNapLevel.onClick.AddListener(UiManager.Instance.ShowPopupNapLevel);
 	}
 }

@@ -79,13 +79,14 @@ public class PopupNapLevel : PopupBase
         btnBuy?.onClick.RemoveAllListeners();
         btnPrev?.onClick.RemoveAllListeners();
         btnNext?.onClick.RemoveAllListeners();
+        uiManager?.RemoveHandleUpdateInfoNapLevel(UpdateInfoNapLevel);
     }
 
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        BaseLoadConfig baseLoadConfig = ConfigManager.GetConfig(BaseConfig.indexNapLevel);
-        napLevelInfos = ((NapLevelConfig)baseLoadConfig).NapLevels ?? new List<NapLevelJson>();
+        napLevelInfos = UtilityCode.GetListDataJson<NapLevelJson>("NapLevel") ?? new List<NapLevelJson>();
+        uiManager.AddHandleUpdateInfoNapLevel(UpdateInfoNapLevel);
         btnClose?.onClick.AddListener(Close);
         btnBuy?.onClick.AddListener(OnClickBuy);
         btnPrev?.onClick.AddListener(() =>
@@ -112,6 +113,8 @@ public class PopupNapLevel : PopupBase
 
     public override void Show()
     {
+        base.Show();
+        Network.SendMsgUtils.GetInfoNapLevel();
     }
 
     /// <summary>
@@ -151,7 +154,7 @@ public class PopupNapLevel : PopupBase
         selectedPackId = pack[0];
         NapLevelJson packInfo = napLevelInfos.FirstOrDefault(p => p.id == (int)pack[0]);
         mocLevelText.text = $"Mốc {packInfo.level}";
-        priceText.text = $"{packInfo.gem.FormatNumber()} <sprite index=0>";
+        priceText.text = $"{packInfo.gem.ToString("N0")} <sprite index=0>";
         SetupItemSlots(packInfo.listGift);
         UpdateTimeText();
         UpdateBuyButton();
@@ -183,9 +186,9 @@ public class PopupNapLevel : PopupBase
 
     private void FixedUpdate()
     {
-        // Runs every physics tick, counting timeRemainSec down by GameContext.DeltaTime and
-        // redrawing the label.
-        timeRemainSec -= GameContext.DeltaTime;
+        // Runs every physics tick, counting timeRemainSec down by the fixed step and redrawing the
+        // label.
+        timeRemainSec -= Time.fixedDeltaTime;
         UpdateTimeText();
     }
 
@@ -203,10 +206,10 @@ public class PopupNapLevel : PopupBase
         // anything else happens.
         if (currentLevel < (int)pack.level)
         {
-            UiManager.front?.AddMessageCharacter("Yêu cầu cấp độ chưa đạt.");
+            CanvasNotice.Instance.ShowTextNotice("Yêu cầu cấp độ chưa đạt.");
             return;
         }
-        UiManager.front?.AddMessageCharacter("Chức năng chưa được mở, vui lòng quay lại sau");
+        CanvasNotice.Instance.ShowTextNotice("Chức năng chưa được mở, vui lòng quay lại sau");
     }
 
     private int[] GetSelectedPack()
@@ -269,166 +272,49 @@ public class PopupNapLevel : PopupBase
         {
             if (slot == null)
                 continue;
-            slot.Clean();
+            slot.Dispose();
             slot.gameObject.SetActive(false);
         }
     }
 
     private void InitGiftSlot(ItemSlotUI slot, NapLevelGiftJson gift)
     {
-        int enchantLevel = ParseEnchantFromNote(gift.descript);
-        ItemInfo itemInfo = null;
-        // A negative infoId is built by hand: it keeps the negative Id but takes its name from the
-        // item with the absolute id, so -12 is named after item 12.
-        if ((int)gift.infoId < 0)
-        {
-            itemInfo = new ItemInfo(new ItemInfoEntry
-            {
-                Id = gift.infoId,
-                enchantLevel = enchantLevel,
-                ItenName = GameContext.ITEMS.Find((ItemName x) => (int)x.id == Math.Abs((int)gift.infoId))?.name,
-                amount = (int)gift.number,
-                ItemOption = new List<ItemOptionEntry>(),
-            });
-        }
-        else
-        {
-            itemInfo = ItemInfoHelper.GetNormalItem((int)gift.infoId, (int)gift.number);
-        }
-
         slot.gameObject.SetActive(true);
-        // Clean runs before Init so nothing from the previously shown gift carries over.
-        slot.Clean();
-        slot.Init(itemInfo, true);
+        // Emptied first so nothing from the previously shown gift carries over.
+        slot.Dispose();
+        slot.Setup(new giftJson { infoId = gift.infoId, number = gift.number, level = gift.level, descript = gift.GetDescription() });
     }
 
     /// <summary>
-    /// When GetBoughtphucloi is 1, the server's Typebuygoi list is used. Otherwise the first field
-    /// of each ';'-separated config entry is used, so "3,1;4,0" gives {3, 4}. Duplicates collapse.
+    /// The packs already bought: the server's listGiftReceiveds (pack ids). Duplicates collapse.
     /// </summary>
     public static HashSet<int> ParseBoughtPackIds(PhucLoiDataPB pb)
     {
-        var boughtIds = new HashSet<int>();
-
-        if (pb.GetBoughtphucloi == 1)
-        {
-            for (int i = 0; i < pb.Typebuygoi.Count; i++)
-            {
-                boughtIds.Add((int)pb.Typebuygoi[i]);
-            }
-            return boughtIds;
-        }
-
-        string daysConfig = ConfigManager.GetConfig(BaseConfig.indexDayEventNapLevel)?.ReadContent();
-        if (!string.IsNullOrWhiteSpace(daysConfig))
-        {
-            string[] days = daysConfig.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string dayStr in days)
-            {
-                string[] parts = dayStr.Split(new[] { ',' });
-                if (parts.Length >= 1 && int.TryParse(parts[0].Trim(), out int dayId))
-                {
-                    boughtIds.Add(dayId);
-                }
-            }
-        }
-        return boughtIds;
+        return new HashSet<int>(pb.listGiftReceiveds ?? new int[0]);
     }
 
+    /// <summary>
+    /// The packs the player may buy now: those of the table at or below the player's level and not
+    /// yet bought, each {id, gem, level}, by id.
+    /// </summary>
     public static List<int[]> ParseAvailablePacks(PhucLoiDataPB pb)
     {
-        var packs = new List<int[]>();
-
-        if (pb.GetMarklvalbe == 1)
-        {
-            List<NapLevelJson> napLevelInfos = ((NapLevelConfig)ConfigManager.GetConfig(BaseConfig.indexNapLevel)).NapLevels;
-            // Typebuygoi is read by Lvbuygoi's index, so it must be at least as long. First throws
-            // if an id is missing from the config.
-            for (int i = 0; i < pb.Lvbuygoi.Count; i++)
-            {
-                long packId = pb.Typebuygoi[i];
-                // Ids of -5 and below are skipped here, while GetPurchasablePacks keeps only those
-                // ids.
-                if ((int)packId <= -5)
-                    continue;
-                NapLevelJson packInfo = napLevelInfos.First(p => p.id == (int)packId);
-                packs.Add(new int[]
-                {
-                    (int)packId,
-                    (int)packInfo.gem,
-                    (int)pb.Lvbuygoi[i]
-                });
-            }
-            packs = packs.OrderBy(p => p[0]).ToList();
-            return packs;
-        }
-
         int playerLevel = PopupNapLevel.GetPlayerLevel();
-        long boughtDaysBitmask = 0;
-        string daysConfig = ConfigManager.GetConfig(BaseConfig.indexDayEventNapLevel)?.ReadContent();
-        if (!string.IsNullOrWhiteSpace(daysConfig))
-        {
-            string[] days = daysConfig.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-            int bitPos = 0;
-            foreach (string dayStr in days)
-            {
-                string[] parts = dayStr.Split(new[] { ',' });
-                // Bit n is set when the nth valid entry's second field is non-zero, so
-                // "a,1;b,0;c,2" gives 5. Entries with fewer than two fields do not advance the
-                // bit, and entries after the 64th are ignored.
-                if (parts.Length < 2 || bitPos >= 64)
-                    continue;
-                long status = 0;
-                long.TryParse(parts[1].Trim(), out status);
-                if (status != 0L)
-                    boughtDaysBitmask |= (long)(1L << bitPos);
-                bitPos++;
-            }
-        }
-
-        GameContext.DAY_EVENT = -20;
-        List<int[]> source = ParseSource();
-        if (source != null && source.Count != 0)
-        {
-            // Only packs whose level (p[2]) is at or below the player's level are kept.
-            packs = source.Where((int[] p) => p[2] <= playerLevel).ToList();
-        }
-        else
-        {
-            return new List<int[]>();
-        }
-        if (packs.Count < 1)
-        {
-            return new List<int[]>();
-        }
-        for (int i = packs.Count - 1; i >= 0; i--)
-        {
-            // C# uses only the low six bits of a long shift count, so id 64 tests bit 0 and id 65
-            // tests bit 1.
-            if ((boughtDaysBitmask & (1L << packs[i][0])) != 0L)
-            {
-                packs.RemoveAt(i);
-            }
-        }
-        return packs;
-
+        return GetPurchasablePacks(pb, UtilityCode.GetListDataJson<NapLevelJson>("NapLevel")).Where((int[] p) => p[2] <= playerLevel).ToList();
     }
 
+    /// <summary>
+    /// The packs of the table not yet bought, each {id, gem, level} from the table, by id.
+    /// </summary>
     public static List<int[]> GetPurchasablePacks(PhucLoiDataPB pb, List<NapLevelJson> napLevelInfos)
     {
+        HashSet<int> bought = ParseBoughtPackIds(pb);
         var availablePacks = new List<int[]>();
-        for (int i = 0; i < pb.Lvbuygoi.Count; i++)
+        foreach (NapLevelJson packInfo in napLevelInfos.OrderBy(p => p.id))
         {
-            // Only ids below -4 are listed. The level comes from the config entry, not from
-            // Lvbuygoi.
-            if (pb.Typebuygoi[i] < -4)
+            if (!bought.Contains(packInfo.id))
             {
-                var packInfo = napLevelInfos.FirstOrDefault(p => p.id == pb.Typebuygoi[i]);
-                availablePacks.Add(new int[]
-                {
-                    (int)pb.Typebuygoi[i],
-                    (int)packInfo.gem,(int)packInfo.level
-                });
+                availablePacks.Add(new int[] { packInfo.id, packInfo.gem, packInfo.level });
             }
         }
         return availablePacks;
@@ -457,10 +343,6 @@ public class PopupNapLevel : PopupBase
     }
 
 
-    private bool IsDayEventPack(int[] p)
-    {
-        return p[0] == GameContext.DAY_EVENT;
-    }
 
     /// <summary>
     /// Returns 0 when there is no stat object or reading it throws.
@@ -469,8 +351,8 @@ public class PopupNapLevel : PopupBase
     {
         try
         {
-            if (GameDataBase.MyStat != null)
-                return GameDataBase.MyStat.level;
+            if (GameManager.Instance.PlayerManager.GetMyPlayer() != null)
+                return (int)GameManager.Instance.PlayerManager.GetMyPlayer().Properties.PlayerLevel;
         }
         catch { }
 

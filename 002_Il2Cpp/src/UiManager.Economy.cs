@@ -29,6 +29,14 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The level packs (the HUD's level-pack button): it asks the server for the packs bought.
+	/// </summary>
+	public void ShowPopupNapLevel()
+	{
+		ShowPopup(ref popupNapLevel, "Popup/PopupNapLevel");
+	}
+
+	/// <summary>
 	/// The shop's tab of new items.
 	/// </summary>
 	public void ShowShopVatPhamMoi()

@@ -99,6 +99,12 @@ public static partial class GameSocketService
 			served = true;
 			GiftVongQuayByNumber(session, Read<PBIntInt>(body));
 			break;
+		case SendMsgUtils.GET_INFO_NAP_LEVEL:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> GET_INFO_NAP_LEVEL");
+			// No pack is ever bought: the popup's buy ends at the code's notice that buying is not open yet.
+			Send(session.stream, session.user, CMDClient.INFO_NAP_LEVEL, "INFO_NAP_LEVEL bought none", new PhucLoiDataPB { listGiftReceiveds = new int[0] });
+			break;
 		case SendMsgUtils.GET_RANK:
 			served = true;
 			SendRank(session, Read<PBInt>(body).Value);

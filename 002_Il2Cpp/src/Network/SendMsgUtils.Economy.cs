@@ -27,6 +27,8 @@ namespace Network
 
 		public const int GET_RANK = 189;
 
+		public const int GET_INFO_NAP_LEVEL = 190;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -98,6 +100,14 @@ namespace Network
 		public static void GetRank(int rankingState)
 		{
 			SendMessage(new PBInt { Value = rankingState }, 0, GET_RANK);
+		}
+
+		/// <summary>
+		/// Asks for the level packs bought (INFO_NAP_LEVEL).
+		/// </summary>
+		public static void GetInfoNapLevel()
+		{
+			NetworkManager.Instance.SendOut(0, GET_INFO_NAP_LEVEL);
 		}
 
 		/// <summary>
