@@ -36,5 +36,6 @@ public class PanelBtnFunction : Panelbase
 		btnMenu.onClick.RemoveAllListeners();
 		btnMenu.onClick.AddListener(UiManager.Instance.ShowPopupMenu);
 		btnNapLevel.onClick.AddListener(UiManager.Instance.ShowPopupNapLevel);
+		btnVongQuay.onClick.AddListener(UiManager.Instance.ShowPopupVongQuay);
 	}
 }

@@ -39,6 +39,7 @@ public class PopupMenu : PopupBase
 		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 		btnSuKien.onClick.AddListener(uiManager.ShowPopupSuKien);
 		btnBxh.onClick.AddListener(uiManager.ShowPopupRanking);
+		btnVongQuay.onClick.AddListener(uiManager.ShowPopupVongQuay);
 	}
 
 	public override void Show()

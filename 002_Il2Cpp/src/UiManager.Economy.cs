@@ -37,6 +37,16 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The lucky wheel (the menu's and the HUD's wheel button): PopupVongQuay is still its proxy (its
+	/// source loads every tab from asset bundles and opens on KhoBauBiThuat, which has no working
+	/// copy), so the button opens the events popup, whose first tab is the same wheel (ThienPhu).
+	/// </summary>
+	public void ShowPopupVongQuay()
+	{
+		ShowPopupSuKien();
+	}
+
+	/// <summary>
 	/// The shop's tab of new items.
 	/// </summary>
 	public void ShowShopVatPhamMoi()
