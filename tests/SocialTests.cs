@@ -78,15 +78,6 @@ public partial class NetworkTests
 		}
 	}
 
-	/// <summary>
-	/// Opens the menu and clicks one of its buttons.
-	/// </summary>
-	static void ClickMenu(Func<PopupMenu, Button> button)
-	{
-		UiManager.Instance.ShowPopupMenu();
-		button(UiManager.Instance.GetComponentInChildren<PopupMenu>()).onClick.Invoke();
-	}
-
 	static T Shown<T>() where T : Component
 	{
 		return UiManager.Instance.GetComponentsInChildren<T>().FirstOrDefault();

@@ -41,7 +41,8 @@ public class Player : MonoBehaviour
         if (_PlayerVisual == null) _PlayerVisual = gameObject.AddComponent<PlayerVisual>();
         _PlayerVisual.Init(pp);
         _PlayerHandler = GetComponentInChildren<PlayerHandler>(true);
-        if (_PlayerHandler != null) _PlayerHandler.Init(this);
+        if (_PlayerHandler == null) _PlayerHandler = gameObject.AddComponent<PlayerHandler>();
+        _PlayerHandler.Init(this);
     }
 
     /// <summary>
@@ -111,6 +112,15 @@ public class Player : MonoBehaviour
     /// The player comes back to life (after a revival from the server).
     /// </summary>
     public virtual void HandleReborn() { IsDie = false; }
+
+    /// <summary>
+    /// The player died: HP 0 until a revival.
+    /// </summary>
+    public virtual void HandleDie()
+    {
+        IsDie = true;
+        _PlayerProperties.HeathPointCur = 0;
+    }
 
     public void ChangeHpMax(long value) { _PlayerProperties.HeathPointMax = value; }
 

@@ -38,6 +38,16 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
         _nameServerCurrent = newName;
     }
 
+    /// <summary>
+    /// The name of the server joined, for the account popup.
+    /// </summary>
+    public string NameServerCurrent => _nameServerCurrent;
+
+    /// <summary>
+    /// The logged-in account's name (the login panel's), for the account popup.
+    /// </summary>
+    public string UserNameCurrent { get; set; }
+
     private void OnSceneGameplayLoaded(Scene scene, LoadSceneMode mode)
     {
         string sceneName = scene.name;
@@ -64,6 +74,14 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
     public void SetInfoMapTemp(DataResponsePB.InfoMapToPlayerJoinPB pb)
     {
         _infoMapTemp = pb;
+    }
+
+    /// <summary>
+    /// Keeps the skills' data (DATA_SKILL_INFO) that comes before "Gameplay" has loaded.
+    /// </summary>
+    public void SetDataSkillTemp(DataResponsePB.ListSkillDataPB pb)
+    {
+        _dataSkillTemp = pb;
     }
 
     public void LoadSkillProperties(DataResponsePB.ListSkillDataPB pb)

@@ -1,4 +1,5 @@
 // Stand-in for the game's socket server: the character's bag, equipment, resources, stats and potential points, and the helpers other jobs call to change them and tell the client.
+using System;
 using System.Collections.Generic;
 using System.Threading;
 using DataResponsePB;
@@ -54,6 +55,132 @@ public static partial class GameSocketService
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login)
 	{
 		login.diemTiemNang = session.character.points;
+	}
+
+	/// <summary>
+	/// The character's requests (Network/SendMsgUtils.Character.cs).
+	/// </summary>
+	static partial void HandleCharacter(Session session, int type, byte[] body, ref bool served)
+	{
+		switch (type)
+		{
+		case Network.SendMsgUtils.UPGRADE_TIEM_NANG_POINT:
+			served = true;
+			UpgradeTiemNangPoint(session, Read<PBIntLong>(body));
+			return;
+		case Network.SendMsgUtils.PLAYER_SET_STATE_ITEM:
+			served = true;
+			SetStateItem(session, Read<PlayerSetStateItemPB>(body));
+			return;
+		}
+	}
+
+	/// <summary>
+	/// Equips a piece of equipment from the bag (a worn piece of the same type goes back to the
+	/// bag), takes one off, uses items of a stack (a potion heals 100 hp) or drops either; answers
+	/// with the new states (UPDATE_STATE_ITEM) or counts and the stats.
+	/// </summary>
+	private static void SetStateItem(Session session, PlayerSetStateItemPB pb)
+	{
+		Character character = session.character;
+		ItemState state = (ItemState)pb.State;
+		Console.WriteLine("[game] " + session.user + " -> PLAYER_SET_STATE_ITEM " + pb.idItem + " " + state + " " + pb.Number);
+		EquipPB equip = FindEquip(character, pb.idItem);
+		if (state == ItemState.DROP)
+		{
+			if (equip != null)
+			{
+				TakeEquip(session, equip.Id);
+			}
+			else if (!AddResource(session, pb.Type, -Math.Max(pb.Number, 1)))
+			{
+				Notice(session, "Không đủ vật phẩm.");
+			}
+			return;
+		}
+		if (state == ItemState.SU_DUNG)
+		{
+			UseItem(session, pb.Type, Math.Max(pb.Number, 1));
+			return;
+		}
+		if (equip == null || (state != ItemState.TRANG_BI && state != ItemState.TUI_DO) || (state == ItemState.TRANG_BI && equip.State != (int)ItemState.TUI_DO) || (state == ItemState.TUI_DO && equip.State != (int)ItemState.TRANG_BI))
+		{
+			Notice(session, "Không thể dùng vật phẩm này.");
+			return;
+		}
+		List<EquipPB> changed = new List<EquipPB>();
+		lock (character.bag)
+		{
+			if (state == ItemState.TRANG_BI)
+			{
+				foreach (EquipPB worn in character.bag.Equips.FindAll(e => e.State == (int)ItemState.TRANG_BI && e.Type == equip.Type))
+				{
+					worn.State = (int)ItemState.TUI_DO;
+					changed.Add(worn);
+				}
+			}
+			equip.State = (int)state;
+			changed.Add(equip);
+		}
+		foreach (EquipPB item in changed)
+		{
+			Send(session.stream, session.user, CMDClient.UPDATE_STATE_ITEM, "UPDATE_STATE_ITEM " + item.Id + " " + (ItemState)item.State, new PlayerSetStateItemPB { Type = item.Type, idItem = item.Id, State = item.State, Number = 1 });
+		}
+		SendStats(session);
+	}
+
+	/// <summary>
+	/// Uses number items of a stack: a healing potion gives back 100 hp each; other items can't be
+	/// used from the bag.
+	/// </summary>
+	private static void UseItem(Session session, int type, int number)
+	{
+		if ((ItemType)type != ItemType.BINH_HOI_PHUC_NHO)
+		{
+			Notice(session, "Không thể dùng vật phẩm này.");
+			return;
+		}
+		if (!AddResource(session, type, -number))
+		{
+			Notice(session, "Không đủ vật phẩm.");
+			return;
+		}
+		Dictionary<int, long> props = session.character.props.Props;
+		lock (session.character.bag)
+		{
+			props[(int)PlayerStats.CURRENT_HP] += 100L * number;
+		}
+		SendStats(session);
+	}
+
+	/// <summary>
+	/// Moves potential points into a stat (key: the PlayerStats of UiTiemNang's button) and sends the
+	/// points and the stats; more points than are left, or none, get a notice.
+	/// </summary>
+	private static void UpgradeTiemNangPoint(Session session, PBIntLong pb)
+	{
+		DiemTiemNangDataPB points = session.character.points;
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_TIEM_NANG_POINT " + (PlayerStats)pb.Key + " " + pb.Value);
+		if (pb.Value <= 0 || pb.Value > points.pointTotal)
+		{
+			Notice(session, "Không đủ điểm tiềm năng.");
+			return;
+		}
+		int value = (int)pb.Value;
+		switch ((PlayerStats)pb.Key)
+		{
+		case PlayerStats.CURRENT_DAMAGE: points.pointDamage += value; break;
+		case PlayerStats.MAX_HP: points.pointHp += value; break;
+		case PlayerStats.MAX_MANA: points.pointChakra += value; break;
+		case PlayerStats.AVOID: points.pointThanPhap += value; break;
+		case PlayerStats.DEFEND: points.pointGiap += value; break;
+		default:
+			Notice(session, "Không đủ điểm tiềm năng.");
+			return;
+		}
+		points.pointTotal -= value;
+		SendPoints(session);
+		SendStats(session);
 	}
 
 	/// <summary>

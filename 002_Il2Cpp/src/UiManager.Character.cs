@@ -1,0 +1,66 @@
+using UnityEngine;
+
+/// <summary>
+/// The character's screens: the character sheet (with its bag, potential points and skills), the
+/// equipment upgrade and the collection book.
+/// </summary>
+public partial class UiManager
+{
+    /// <summary>
+    /// The character sheet (the menu's character button), made from its prefab the first time.
+    /// </summary>
+    public void ShowPopUpCharacter()
+    {
+        ShowPopup(ref popupCharacter, "Popup/PopupCharacter");
+    }
+
+    /// <summary>
+    /// The potential points popup (UiTiemNang's stat buttons), made from its prefab and readied the
+    /// first time; hidden until shown.
+    /// </summary>
+    public PopupUpgradeTiemNang GetPopUpUpgradeTiemNang()
+    {
+        return MakePopup(ref popupUpgradeTiemNang, "Popup/PopupUpgradeTiemNang");
+    }
+
+    /// <summary>
+    /// A popup that is shown with its data: made from its prefab under this UiManager, hidden and
+    /// readied (Init) the first time.
+    /// </summary>
+    private T MakePopup<T>(ref T popup, string prefabPath) where T : PopupBase
+    {
+        if (popup == null)
+        {
+            popup = Instantiate(Resources.Load<T>(prefabPath), transform);
+            popup.gameObject.SetActive(false);
+            popup.Init(this);
+        }
+        return popup;
+    }
+
+    /// <summary>
+    /// The info of a piece of equipment, with its equip or unequip button (ItemSlotUI.onBtnClick).
+    /// </summary>
+    public void ShowPopupShowInfoEquip(EquipData equip)
+    {
+        MakePopup(ref popupShowInfoEquip, "Popup/PopupShowInfoEquip").Show(equip);
+    }
+
+    public void ClosePopupShowInfoEquip()
+    {
+        popupShowInfoEquip?.Close();
+    }
+
+    /// <summary>
+    /// The info of a stack of items, with its use button (ItemSlotUI.onBtnClick).
+    /// </summary>
+    public void ShowPopupShowInfoItem(Struct_InfoItemSlot item)
+    {
+        MakePopup(ref popupShowInfoItem, "Popup/PopupShowInfoItem").Show(item);
+    }
+
+    public void ClosePopupShowInfoItem()
+    {
+        popupShowInfoItem?.Close();
+    }
+}
