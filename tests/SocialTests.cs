@@ -138,6 +138,11 @@ public partial class NetworkTests
 		Assert.Equal("Rong1", b.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
 		StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 
+		// Closed and opened again, the tab follows the guild as before.
+		Shown<TabGiaToc>().Close();
+		Step();
+		ClickMenu(menu => menu.btnGiaToc);
+		StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 		Shown<GiaTocThongTin>().btnThoat.onClick.Invoke();
 		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && PrivateField<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
 		Assert.Null(Shown<GiaTocThongTin>());

@@ -27,7 +27,7 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
 
     public override void Dispose()
     {
-        uiManager.RemoveHanleUpdateListThanhVienGiaToc(ReloadDataMember);
+        UiManager.Instance.RemoveHanleUpdateListThanhVienGiaToc(ReloadDataMember);
     }
 
     public override void Init(UiManager _uiManager)

@@ -25,6 +25,9 @@ public class TabGiaToc : PopupBase
 
     public override void Close()
     {
+        UiManager.Instance.RemoveHanleGetListGiaToc(GetListGiaToc);
+        UiManager.Instance.RemoveHanleGetInfoGiaToc(GetGiaTocInfo);
+        GetGiaTocThanhVien()?.Dispose();
         UiManager.Instance.popupStack.Pop();
         Destroy(gameObject);
     }

@@ -33,9 +33,9 @@ public class UiToDoi : PopupBase
     }
     public override void Dispose()
     {
-        uiManager.RemoveHandleUpdateToDoi(UpdateToDoiInfo);
-        uiManager.RemoveHandleUpdateInfoOtherToDoi(UpdateInfoOtherToDoi);
-        uiManager.RemoveHandleLockParty(SetLockToDoi);
+        UiManager.Instance.RemoveHandleUpdateToDoi(UpdateToDoiInfo);
+        UiManager.Instance.RemoveHandleUpdateInfoOtherToDoi(UpdateInfoOtherToDoi);
+        UiManager.Instance.RemoveHandleLockParty(SetLockToDoi);
     }
     /// <summary>
     /// Element line colours are returned to lineOff when the popup is destroyed.
