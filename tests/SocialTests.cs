@@ -13,71 +13,6 @@ using Xunit;
 // server stand-in, with a second player (B) that is the test itself speaking the wire format.
 public partial class NetworkTests
 {
-	/// <summary>
-	/// A second player on the game socket: logs in with a fresh account, creates its character,
-	/// sends requests and reads the server's messages as MessageCenter.Parse reads them.
-	/// </summary>
-	sealed class WirePlayer : IDisposable
-	{
-		readonly TcpClient client;
-
-		readonly NetworkStream stream;
-
-		public readonly long Id;
-
-		public readonly string Name;
-
-		public WirePlayer(string user, string name)
-		{
-			string token = NewAccountToken(user);
-			client = new TcpClient("127.0.0.1", GamePort);
-			stream = client.GetStream();
-			stream.ReadTimeout = 10000;
-			Send(SendMsgUtils.LOGIN, new PBString { Value = token });
-			Expect<object>(CMDClient.NEED_CREATE_CHARACTER);
-			Send(SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = name });
-			Id = Expect<LoginInfoPB>(CMDClient.LOGIN_SUCCESS).dataMain.Id;
-			Name = name;
-		}
-
-		public void Send(int type, object message)
-		{
-			MemoryStream body = new MemoryStream();
-			if (message != null)
-			{
-				ProtoBuf.Serializer.NonGeneric.Serialize(body, message);
-			}
-			byte[] package = new byte[12 + body.Length];
-			BitConverter.GetBytes(package.Length).CopyTo(package, 0);
-			BitConverter.GetBytes(type).CopyTo(package, 8);
-			body.ToArray().CopyTo(package, 12);
-			stream.Write(package, 0, package.Length);
-		}
-
-		/// <summary>
-		/// Reads messages until one with the id comes; the others are skipped.
-		/// </summary>
-		public T Expect<T>(int id)
-		{
-			while (true)
-			{
-				byte[] head = new byte[12];
-				stream.ReadExactly(head, 0, 12);
-				byte[] body = new byte[BitConverter.ToInt32(head, 0) - 12];
-				stream.ReadExactly(body, 0, body.Length);
-				if (BitConverter.ToInt32(head, 8) == id)
-				{
-					return (T)MessageCenter.Parse(id, body);
-				}
-			}
-		}
-
-		public void Dispose()
-		{
-			client.Close();
-		}
-	}
-
 	static T Shown<T>() where T : Component
 	{
 		return UiManager.Instance.GetComponentsInChildren<T>().FirstOrDefault();
@@ -97,14 +32,14 @@ public partial class NetworkTests
 		b.Send(SendMsgUtils.ADD_FRIEND, new PBLong { Value = myId });
 		ClickMenu(menu => menu.btnBanBe);
 		UiBanBe uiBanBe = Shown<UiBanBe>();
-		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "1");
-		PrivateField<Button>(uiBanBe, "BtnFriendReq").onClick.Invoke();
-		StepUntil(() => Shown<FriendUiReqItem>() != null && PrivateField<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "FriendB");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "1");
+		Field<Button>(uiBanBe, "BtnFriendReq").onClick.Invoke();
+		StepUntil(() => Shown<FriendUiReqItem>() != null && Field<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "FriendB");
 		Step();
-		PrivateField<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
+		Field<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
 		Assert.Equal("FriendA", b.Expect<AddFriendPB>(CMDClient.ADD_FRIEND).Friend.Name);
-		StepUntil(() => Shown<FriendUiItem>() != null && PrivateField<TMPro.TextMeshProUGUI[]>(Shown<FriendUiItem>(), "txtName")[0].text == "FriendB");
-		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "0");
+		StepUntil(() => Shown<FriendUiItem>() != null && Field<TMPro.TextMeshProUGUI[]>(Shown<FriendUiItem>(), "txtName")[0].text == "FriendB");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(uiBanBe, "txtFriendReq").text == "0");
 		b.Send(SendMsgUtils.GET_LIST_FRIEND, null);
 		Assert.Equal(new[] { myId }, b.Expect<MyFriendPB>(CMDClient.FRIEND_LIST).Friends.Select(f => f.playerId));
 	}
@@ -116,7 +51,7 @@ public partial class NetworkTests
 		using WirePlayer b = new WirePlayer("soc_guild_b", "GuildB");
 		ClickMenu(menu => menu.btnGiaToc);
 		StepUntil(() => Shown<ChuaCoGiaToc>() != null);
-		PrivateField<Button>(Shown<ChuaCoGiaToc>(), "btnTao").onClick.Invoke();
+		Field<Button>(Shown<ChuaCoGiaToc>(), "btnTao").onClick.Invoke();
 		CreateGiaToc create = Shown<CreateGiaToc>();
 		create.nameInput.text = "a b";
 		create.btnCreate.onClick.Invoke();
@@ -132,9 +67,9 @@ public partial class NetworkTests
 		b.Send(SendMsgUtils.JOIN_GUILD, new PBInt { Value = found.Id });
 		StepUntil(() => Shown<GiaTocThongTin>().reqJoinAmount.text == "1");
 		Shown<GiaTocThongTin>().btnReqJoinAmount.onClick.Invoke();
-		StepUntil(() => Shown<FriendUiReqItem>() != null && PrivateField<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "GuildB");
+		StepUntil(() => Shown<FriendUiReqItem>() != null && Field<TMPro.TextMeshProUGUI>(Shown<FriendUiReqItem>(), "txtName").text == "GuildB");
 		Step();
-		PrivateField<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
+		Field<Button>(Shown<FriendUiReqItem>(), "btnAccecp").onClick.Invoke();
 		Assert.Equal("Rong1", b.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
 		StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 
@@ -144,7 +79,7 @@ public partial class NetworkTests
 		ClickMenu(menu => menu.btnGiaToc);
 		StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 		Shown<GiaTocThongTin>().btnThoat.onClick.Invoke();
-		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && PrivateField<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
+		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && Field<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
 		Assert.Null(Shown<GiaTocThongTin>());
 	}
 
@@ -157,22 +92,22 @@ public partial class NetworkTests
 		Assert.Single(b.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI).Friends);
 		ClickMenu(menu => menu.btnToDoi);
 		UiToDoi ui = Shown<UiToDoi>();
-		Assert.Equal("0/5", PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text);
-		Assert.True(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+		Assert.Equal("0/5", Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text);
+		Assert.True(Field<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
 		ItemToDoi row = null;
-		StepUntil(() => (row = Shown<ItemToDoi>()) != null && PrivateField<TMPro.TextMeshProUGUI>(row, "txtName").text == "PartyB");
-		Assert.Equal("1/" + GameSocketService.PARTY_SIZE, PrivateField<TMPro.TextMeshProUGUI>(row, "MemberValue").text);
+		StepUntil(() => (row = Shown<ItemToDoi>()) != null && Field<TMPro.TextMeshProUGUI>(row, "txtName").text == "PartyB");
+		Assert.Equal("1/" + GameSocketService.PARTY_SIZE, Field<TMPro.TextMeshProUGUI>(row, "MemberValue").text);
 
-		PrivateField<Button>(row, "btnReqJoin").onClick.Invoke();
+		Field<Button>(row, "btnReqJoin").onClick.Invoke();
 		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_XIN_JOIN_TO_DOI).Name);
 		b.Send(SendMsgUtils.ACCEPT_DON_XIN, new PBLong { Value = GameManager.Instance.GetMyId() });
 		Assert.Equal("PartyA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
-		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");
 		Assert.Equal(new[] { "PartyB", "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
-		Assert.False(PrivateField<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
+		Assert.False(Field<Button>(ui, "btnTaoToDoi").gameObject.activeSelf);
 
 		b.Send(SendMsgUtils.PLAYER_QUIT_TO_DOI, null);
-		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "1/5");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "1/5");
 		Assert.Equal(new[] { "PartyA" }, ui.GetComponentsInChildren<ItemUIInfoSmall>().Select(member => member.txtName.text));
 	}
 
@@ -182,15 +117,15 @@ public partial class NetworkTests
 		EnterWorld("soc_chat_a", "ChatA");
 		using WirePlayer b = new WirePlayer("soc_chat_b", "ChatB");
 		PanelMiniChat mini = Shown<PanelMiniChat>();
-		PrivateField<Button>(mini, "btnSendChat").onClick.Invoke();
-		PrivateField<TMPro.TMP_InputField>(mini, "inputField").text = "hi";
-		PrivateField<Button>(mini, "btnSendChat").onClick.Invoke();
+		Field<Button>(mini, "btnSendChat").onClick.Invoke();
+		Field<TMPro.TMP_InputField>(mini, "inputField").text = "hi";
+		Field<Button>(mini, "btnSendChat").onClick.Invoke();
 		ChatPB line = b.Expect<ChatPB>(CMDClient.CHAT);
 		Assert.Equal(("ChatA", "hi", (int)TypeChatSend.THE_GIOI), (line.nameChat, line.Content, line.Type));
-		Assert.Equal("", PrivateField<TMPro.TMP_InputField>(mini, "inputField").text);
+		Assert.Equal("", Field<TMPro.TMP_InputField>(mini, "inputField").text);
 
 		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "hello" });
-		StepUntil(() => mini._scroller.GetComponentsInChildren<ItemPanelMiniChat>().Select(row => PrivateField<TMPro.TextMeshProUGUI>(row, "txtNote").text).SequenceEqual(new[] { "[Bạn]: hi", "[ChatB]: hello" }));
+		StepUntil(() => mini._scroller.GetComponentsInChildren<ItemPanelMiniChat>().Select(row => Field<TMPro.TextMeshProUGUI>(row, "txtNote").text).SequenceEqual(new[] { "[Bạn]: hi", "[ChatB]: hello" }));
 	}
 
 	// The messages tab shows the world's lines and the system lines, a private line opens its
@@ -207,21 +142,21 @@ public partial class NetworkTests
 		StepUntil(() => UiManager.Instance.dataAll != null && UiManager.Instance.dataAll.Count == 3);
 		ClickMenu(menu => menu.btnTinNhan);
 		TabTinNhan tab = Shown<TabTinNhan>();
-		Assert.Equal(new[] { "[MsgB]: xin chao", "[Hệ Thống] : MsgB muốn kết bạn" }, tab._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Select(row => PrivateField<TMPro.TextMeshProUGUI>(row, "txtNote").text));
+		Assert.Equal(new[] { "[MsgB]: xin chao", "[Hệ Thống] : MsgB muốn kết bạn" }, tab._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Select(row => Field<TMPro.TextMeshProUGUI>(row, "txtNote").text));
 		GameObject dotOwner = new GameObject("btnBanBe", typeof(RedDotNotice));
 		RedDotNotice dot = dotOwner.GetComponent<RedDotNotice>();
-		Assert.False(PrivateField<GameObject>(dot, "redot").activeSelf);
-		PrivateField<System.Collections.Generic.List<Enum_RedDoteNotice>>(dot, "ListActionCheck").Add(Enum_RedDoteNotice.LOI_MOI_KET_BAN);
+		Assert.False(Field<GameObject>(dot, "redot").activeSelf);
+		Field<System.Collections.Generic.List<Enum_RedDoteNotice>>(dot, "ListActionCheck").Add(Enum_RedDoteNotice.LOI_MOI_KET_BAN);
 		dotOwner.SetActive(false);
 		dotOwner.SetActive(true);
-		Assert.True(PrivateField<GameObject>(dot, "redot").activeSelf);
+		Assert.True(Field<GameObject>(dot, "redot").activeSelf);
 
 		ItemTabPopupTinNhan privateTab = tab.tabChatRieng[b.Id];
 		Assert.Equal("MsgB", privateTab.txtName.text);
 		privateTab.btn.onClick.Invoke();
-		Assert.Equal("[MsgB]: rieng", PrivateField<TMPro.TextMeshProUGUI>(tab._scroller.GetComponentInChildren<ItemPopupTinNhan>(), "txtNote").text);
-		PrivateField<TMPro.TMP_InputField>(tab, "inputField").text = "tra loi";
-		PrivateField<Button>(tab, "btnSend").onClick.Invoke();
+		Assert.Equal("[MsgB]: rieng", Field<TMPro.TextMeshProUGUI>(tab._scroller.GetComponentInChildren<ItemPopupTinNhan>(), "txtNote").text);
+		Field<TMPro.TMP_InputField>(tab, "inputField").text = "tra loi";
+		Field<Button>(tab, "btnSend").onClick.Invoke();
 		ChatPB reply;
 		do
 		{
@@ -240,7 +175,7 @@ public partial class NetworkTests
 		using WirePlayer b = new WirePlayer("soc_note_b", "NoteB");
 		b.Send(SendMsgUtils.CREATE_GUILD, new EditGuildPB { Name = "Note1" });
 		PanelServerNote note = Shown<PanelServerNote>();
-		StepUntil(() => PrivateField<TMPro.TextMeshProUGUI>(note, "serverNoteText").text == "NoteB đã lập gia tộc Note1");
+		StepUntil(() => Field<TMPro.TextMeshProUGUI>(note, "serverNoteText").text == "NoteB đã lập gia tộc Note1");
 
 		SendMsgUtils.AddFriend(-1);
 		StepUntil(() => NoticeShows("Không tìm thấy người chơi"));

@@ -29,6 +29,7 @@ public class PopupMenu : PopupBase
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
+		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnBanBe.onClick.AddListener(uiManager.ShowTabTinhNang);
 		btnGiaToc.onClick.AddListener(uiManager.ActivePopupGiaToc);
@@ -36,6 +37,7 @@ public class PopupMenu : PopupBase
 		btnTinNhan.onClick.AddListener(uiManager.ShowTabTinNhan);
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
+		btnSuKien.onClick.AddListener(uiManager.ShowPopupSuKien);
 	}
 
 	public override void Show()
