@@ -181,6 +181,30 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không tìm thấy người chơi"));
 	}
 
+	// A chat line's name button opens its writer's contact card, whose add-friend button sends the
+	// request; a party invitation shows the yes/no notice, whose yes joins the inviter's party.
+	[Fact]
+	public void ContactCardAndPartyInvitation()
+	{
+		EnterWorld("soc_card_a", "CardA");
+		using WirePlayer b = new WirePlayer("soc_card_b", "CardB");
+		b.Send(SendMsgUtils.CHAT, new ChatPB { Type = (int)TypeChatSend.THE_GIOI, Content = "chao" });
+		StepUntil(() => UiManager.Instance.dataAll != null && UiManager.Instance.dataAll.Count == 1);
+		ClickMenu(menu => menu.btnTinNhan);
+		Shown<TabTinNhan>()._scroller.GetComponentInChildren<ItemPopupTinNhan>().btnshownhanvat.onClick.Invoke();
+		PopupCommunicate card = Shown<PopupCommunicate>();
+		Assert.Equal("CardB", card.txtName.text);
+		card.listActionBtn[PopupCommunicate.KET_BAN].onClick.Invoke();
+		Assert.Equal("CardA", b.Expect<ListCharacterPB>(CMDClient.LIST_INVITE_FRIEND).Friends.Single().Name);
+
+		b.Send(SendMsgUtils.INVITE_TO_DOI, new PBLong { Value = GameManager.Instance.GetMyId() });
+		StepUntil(() => CanvasNotice.Instance.yesNoObj.activeSelf && CanvasNotice.Instance.textYesNo.text == "CardB mời bạn vào tổ đội");
+		CanvasNotice.Instance.yesBtn.onClick.Invoke();
+		Assert.Equal("CardA", b.Expect<InfoCharacterPB>(CMDClient.PLAYER_JOIN_TO_DOI).Name);
+		StepUntil(() => GameManager.Instance.GetPartyInfo() != null && GameManager.Instance.GetPartyInfo().Friends.Count == 2);
+		Assert.Equal(b.Id, GameManager.Instance.GetPartyInfo().MasterId);
+	}
+
 	// The server's rules: a guild name is the game's (and taken once), a party holds five, and a
 	// guild's last member leaving ends it.
 	[Fact]

@@ -76,6 +76,7 @@ public partial class GameSocketHandler
 	{
 		PBLongString pb = (PBLongString)data;
 		GameManager.Instance.CallSub_InviteToParty(pb.Key, pb.Value);
+		UiManager.Instance.ShowPopupInviteToDoi(pb.Key, pb.Value);
 	}
 
 	public void AddPlayerParty(object data)

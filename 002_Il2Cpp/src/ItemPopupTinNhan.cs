@@ -43,6 +43,18 @@ public class ItemPopupTinNhan : EnhancedScrollerCellView
                 else
                 {
                     note = "[" + data.nameChat + "]: " + data.Content;
+
+                    // Listeners are removed before adding, so a reused cell does not run handlers
+                    // from earlier messages.
+                    btnshownhanvat.onClick.RemoveAllListeners();
+                    btnshownhanvat.onClick.AddListener(() =>
+                    {
+                        if (data != null)
+                        {
+                            UiManager.gI().ShowPopupCommunicateChat(data);
+                        }
+                    });
+                    btnshownhanvat.gameObject.SetActive(true);
                 }
                 break;
         }

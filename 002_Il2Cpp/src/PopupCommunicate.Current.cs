@@ -47,6 +47,39 @@ public class PopupCommunicate : PopupBase
 			SendMsgUtils.AskTrade(id);
 			Close();
 		});
+		listActionBtn[KET_BAN].onClick.AddListener(() =>
+		{
+			SendMsgUtils.AddFriend(id);
+			Close();
+		});
+		listActionBtn[MOI_NHOM].onClick.AddListener(() =>
+		{
+			SendMsgUtils.InviteToDoi(id);
+			Close();
+		});
+		listActionBtn[NHAN_TIN].onClick.AddListener(() =>
+		{
+			uiManager.ShowTabTinNhan();
+			uiManager.GetTabTinNhan().AddTab(new ChatPB { playerId = id, nameChat = txtName.text });
+			uiManager.GetTabTinNhan().Onlcick_ChangeTypeChat(TypeMessage.CHAT_RIENG, id);
+			Close();
+		});
+	}
+
+	/// <summary>
+	/// The writer of a chat line (the messages tab's name button): every action shows.
+	/// </summary>
+	public void ShowFromChat(ChatPB pb)
+	{
+		id = pb.playerId;
+		txtName.text = pb.nameChat;
+		txtLevel.text = "";
+		txtGiaToc.text = "";
+		foreach (Button btn in listActionBtn)
+		{
+			btn.gameObject.SetActive(true);
+		}
+		Show();
 	}
 
 	/// <summary>

@@ -184,8 +184,12 @@ public partial class UiManager : MonoBehaviour
 		ShowPopup(ref uiToDoi, "Popup/UiToDoi");
 	}
 
+	/// <summary>
+	/// A party master's invitation: yes joins the party.
+	/// </summary>
 	public void ShowPopupInviteToDoi(long id, string name)
 	{
+		CanvasNotice.Instance.ShowNoticeYesNo(name + " mời bạn vào tổ đội", () => Network.SendMsgUtils.AcceptInviteToDoi(id), null);
 	}
 
 	public void AddHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)

@@ -80,4 +80,13 @@ public partial class UiManager
 	{
 		return tabTinNhan;
 	}
+
+	/// <summary>
+	/// The contact card of a chat line's writer.
+	/// </summary>
+	public void ShowPopupCommunicateChat(DataResponsePB.ChatPB pb)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.ShowFromChat(pb);
+	}
 }
