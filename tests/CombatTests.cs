@@ -208,8 +208,8 @@ public partial class NetworkTests
 		Assert.True(others != null && others.gameObject.activeInHierarchy);
 	}
 
-	// A kill gives its experience; passing the level table's need for the level raises the level on
-	// the HUD.
+	// A kill gives its experience, which floats up over the player for a while; passing the level
+	// table's need for the level raises the level on the HUD.
 	[Fact]
 	public void KillAtTheTablesThresholdRaisesTheLevel()
 	{
@@ -218,7 +218,10 @@ public partial class NetworkTests
 		PlayerLevelUpInfo level1 = UtilityCode.LevelUpInfos[1];
 		ServerCharacter<MainCharacterPB>("cb_level", "main").Exp = level1.exp - 1;
 		Attack(game, 2);
+		StepUntil(() => Object.FindObjectOfType<TextUp>() != null);
+		Assert.Equal("+120", Object.FindObjectOfType<TextUp>()._text.text);
 		StepUntil(() => Text(UiManager.Instance.panelInfoCharacter, "textLevelEXP") == "Lv.2");
+		StepUntil(() => Object.FindObjectOfType<TextUp>() == null);
 		Assert.Equal(2, ServerCharacter<MainCharacterPB>("cb_level", "main").Level);
 	}
 }

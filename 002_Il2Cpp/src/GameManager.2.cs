@@ -66,6 +66,7 @@ public void Initialize()
     LoadMapInfo();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
+    _textUpManager = new TextUpManager();
     _ueThoManager = new UeThoManager();
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();

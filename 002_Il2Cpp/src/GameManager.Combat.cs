@@ -336,6 +336,30 @@ public partial class GameManager : Singleton<GameManager>
 	}
 
 	/// <summary>
+	/// The texts floating up over the units (the experience gained).
+	/// </summary>
+	private TextUpManager _textUpManager;
+
+	/// <summary>
+	/// Experience gained (EXP_FLY) floats up over each of its players that stands on the map.
+	/// </summary>
+	public void ExpFly(ExpInfoPB pb)
+	{
+		if (pb.listCharacters == null)
+		{
+			return;
+		}
+		foreach (long id in pb.listCharacters)
+		{
+			Player player = _playerManager.GetPlayerById(id);
+			if (player != null)
+			{
+				_textUpManager.AddTextUp((Vector2)player.transform.position + Vector2.up, "+" + pb.Exp, Gameplay.GameplayEnum.EffectType.HIT_EXP, 0, TypeTarget.Player);
+			}
+		}
+	}
+
+	/// <summary>
 	/// The heal's cooldown (TIME_THUOC_HOI_PHUC), in seconds, for the heal button.
 	/// </summary>
 	public void AddSub_CdBtnUseHp(UnityAction<float> callback) { _subCdBtnUseHp += callback; }

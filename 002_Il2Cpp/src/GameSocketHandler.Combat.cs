@@ -111,6 +111,11 @@ public partial class GameSocketHandler
 		GameManager.Instance.UpdateExpPlayer((UpdateValuePB)data);
 	}
 
+	public void ExpFly(object data)
+	{
+		GameManager.Instance.ExpFly((ExpInfoPB)data);
+	}
+
 	public void PlayerLeveUp(object data)
 	{
 		GameManager.Instance.PlayerLevelUp((LevelUpPB)data);

@@ -28,6 +28,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.REMOVE_ITEM, handler.RemoveItemInMap);
 		AddHandler(CMDClient.UPDATE_EXP, handler.UpdateExp);
 		AddHandler(CMDClient.LEVEL_UP, handler.PlayerLeveUp);
+		AddHandler(CMDClient.EXP_FLY, handler.ExpFly);
 	}
 
 	static partial void ParseCombat(int id, ref Type type)
@@ -74,6 +75,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.LEVEL_UP:
 			type = typeof(LevelUpPB);
+			break;
+		case CMDClient.EXP_FLY:
+			type = typeof(ExpInfoPB);
 			break;
 		}
 	}

@@ -324,6 +324,7 @@ public static partial class GameSocketService
 	{
 		Character character = session.character;
 		character.main.Exp += exp;
+		Send(session.stream, session.user, CMDClient.EXP_FLY, "EXP_FLY " + exp, new ExpInfoPB { listCharacters = new[] { character.id }, Exp = exp });
 		bool levelUp = false;
 		while (levelRows.Value.TryGetValue(character.main.Level, out PlayerLevelUpInfo row) && row.exp > 0 && character.main.Exp >= row.exp)
 		{

@@ -30,6 +30,7 @@ namespace TMPro
 		public bool enableAutoSizing { get; set; }
 		public TextAlignmentOptions alignment { get => m_textAlignment; set => m_textAlignment = value; }
 		public TextOverflowModes overflowMode { get; set; }
+		public Material fontSharedMaterial { get; set; }
 		public virtual float preferredWidth => m_text.Length * m_fontSize * 0.5f;
 		public virtual float preferredHeight => m_fontSize * 1.2f * m_text.Split('\n').Length;
 		public Bounds bounds => new Bounds(Vector3.zero, new Vector3(preferredWidth, preferredHeight, 0f));
