@@ -24,16 +24,19 @@ public partial class NetworkTests
 		return ((TMPro.TMP_Text)typeof(PanelMiniMap).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(miniMap)).text;
 	}
 
-	// Moving: a held key moves the player and the minimap follows; letting go stops it, and a key
-	// that is bound to nothing moves nothing.
+	// Moving: a held key moves the player, the minimap follows and the other player of the map hears
+	// of it; letting go stops it, and a key that is bound to nothing moves nothing.
 	[Fact]
 	public void HeldKeyMovesThePlayerAndTheMiniMapFollows()
 	{
 		MyPlayer me = EnterWorldPlayer("world_move", "Walker1");
+		using WirePlayer other = new WirePlayer("world_move2", "Watcher2");
 		StepUntil(() => MiniMapText("txtPos") == "0, 0");
 		HostInput.HoldKey(KeyCode.D, 10f);
 		StepUntil(() => me.transform.position.x > 2f);
 		HostInput.ReleaseKey(KeyCode.D);
+		// The other player of the map and area is told of the move.
+		Assert.True(other.Expect<DataMoveToClientPB>(CMDClient.DATA_MOVE).mapDataMoves.ContainsKey(me.GetPlayerID()));
 		for (int i = 0; i < 10; i++)
 		{
 			PlayerLoopRunner.Step(0.05f);
@@ -80,6 +83,66 @@ public partial class NetworkTests
 		Network.SendMsgUtils.MayDichChuyenThuong("5");
 		StepUntil(() => NoticeShows(StringConfig.KhongDuLevelDeSangMap));
 		Assert.Equal(2, gm.IdMapCurrent);
+	}
+
+	// Areas: the minimap's area button lists the map's areas with their players; a slot moves the
+	// player there, and a full area is refused.
+	[Fact]
+	public void AreaListMovesThePlayerAndRefusesAFullArea()
+	{
+		GameManager gm = EnterWorld("world_area", "Roamer1");
+		using WirePlayer first = new WirePlayer("world_area2", "Roamer2");
+		using WirePlayer second = new WirePlayer("world_area3", "Roamer3");
+		first.Send(Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 });
+		second.Send(Network.SendMsgUtils.CHANGE_AREA, new PBInt { Value = 3 });
+		Object.FindObjectOfType<PanelMiniMap>().BtnChangeRooms.onClick.Invoke();
+		PopupKhuVuc popup = Object.FindObjectOfType<PopupKhuVuc>();
+		StepUntil(() => AreaShows(popup, 2, GameSocketService.AREA_MAX + "/" + GameSocketService.AREA_MAX));
+		PopupKhuVucItem row = popup.GetComponentInChildren<PopupKhuVucItem>();
+		Assert.Equal("2", row.TxtIndexs[1].text);
+		row.Btns[2].onClick.Invoke();
+		StepUntil(() => NoticeShows(GameSocketService.AREA_FULL));
+		row.Btns[1].onClick.Invoke();
+		StepUntil(() => MiniMapText("txtKhuVuc").EndsWith(": 2"));
+	}
+
+	static int areaAsks;
+
+	/// <summary>
+	/// True once the area list's slot shows the text; asks for the list again now and then, while
+	/// the other players' moves are still on their way.
+	/// </summary>
+	static bool AreaShows(PopupKhuVuc popup, int slot, string players)
+	{
+		PopupKhuVucItem row = popup.GetComponentInChildren<PopupKhuVucItem>();
+		if (row != null && row.TxtDanSo[slot].text == players)
+		{
+			return true;
+		}
+		if (++areaAsks % 20 == 0)
+		{
+			Network.SendMsgUtils.GetInfoArea();
+		}
+		return false;
+	}
+
+	// Dungeons: the Akara tab's join button takes the player to the boss's map (the exit panel shows
+	// with the damage ranking), and exitPb brings it back.
+	[Fact]
+	public void DungeonJoinedShowsItsMapAndExitBringsThePlayerBack()
+	{
+		GameManager gm = EnterWorld("world_boss", "Hunter1");
+		StepUntil(() => gm.IdMapCurrent == 1);
+		gm.uiManager.showPopupPhoBan();
+		SanAkara akara = Object.FindObjectOfType<SanAkara>();
+		Field<UnityEngine.UI.Button>(akara, "btnJoinMapBoss").onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == GameSocketService.AKARA_MAP && MiniMapText("txtMapName") == "Sào huyệt Akara");
+		Assert.True(gm.uiManager.panelPbBoss.gameObject.activeSelf);
+		StepUntil(() => Field<TMPro.TextMeshProUGUI[]>(gm.uiManager.panelPbBoss, "names")[0].text == "Hunter1");
+		Assert.Equal("1", Field<TMPro.TextMeshProUGUI>(gm.uiManager.panelPbBoss, "myXh").text);
+		Field<UnityEngine.UI.Button>(gm.uiManager.panelPbBoss, "exitPb").onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == 1 && MiniMapText("txtMapName") == "Làng Aru");
+		Assert.False(gm.uiManager.panelPbBoss.gameObject.activeSelf);
 	}
 
 	// A move's input packs into one int and back.
