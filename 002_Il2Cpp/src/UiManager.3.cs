@@ -184,8 +184,12 @@ public partial class UiManager : MonoBehaviour
 		ShowPopup(ref uiToDoi, "Popup/UiToDoi");
 	}
 
+	/// <summary>
+	/// A party master's invitation: yes joins the party.
+	/// </summary>
 	public void ShowPopupInviteToDoi(long id, string name)
 	{
+		CanvasNotice.Instance.ShowNoticeYesNo(name + " mời bạn vào tổ đội", () => Network.SendMsgUtils.AcceptInviteToDoi(id), null);
 	}
 
 	public void AddHandleUpdateInfoOtherToDoi(Action<ListToDoiShortPB> action)
@@ -455,14 +459,20 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpgradeResporn(UnityAction<bool> unityAction)
 	{
+		unityActionsUpgradeResporn += unityAction;
 	}
 
 	public void RemoveHandleUpgradeResporn(UnityAction<bool> unityAction)
 	{
+		unityActionsUpgradeResporn -= unityAction;
 	}
 
+	/// <summary>
+	/// The server's answer to an equipment upgrade, for the upgrade tab.
+	/// </summary>
 	public void CallUpdataUpgradeResporn(bool Sucess)
 	{
+		unityActionsUpgradeResporn?.Invoke(Sucess);
 	}
 
 	public void AddHandleUpgradeRanking(UnityAction<LeaderBoardPB> unityAction)
