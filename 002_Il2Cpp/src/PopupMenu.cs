@@ -40,6 +40,8 @@ public class PopupMenu : PopupBase
 		btnCuaHang.onClick.AddListener(uiManager.ShowPopupShop);
 		btnNapTienLink.onClick.AddListener(uiManager.ShowLinkNapTien);
 		btnSuKien.onClick.AddListener(uiManager.ShowPopupSuKien);
+		btnBxh.onClick.AddListener(uiManager.ShowPopupRanking);
+		btnVongQuay.onClick.AddListener(uiManager.ShowPopupVongQuay);
 	}
 
 	public override void Show()
