@@ -293,8 +293,39 @@ public void UpdateHieuUngPlayer(DataResponsePB.PBIntIntLong pb) { }
 #region Tree Skill
 public void AddSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { _subUpdateMyTreeSkill += callback; }
 public void RemoveSubUpdateMyTreeSkill(UnityEngine.Events.UnityAction<TreeSkilData, SkillProperties> callback) { _subUpdateMyTreeSkill -= callback; }
-public TreeSkilData GetCurrentMyTreeSkillData() { return default; }
-public void CallUpdateMyTreeSkill() { }
+/// <summary>
+/// The skill tree: the skill points, the level, and the unlocked skills with their rows of the skill
+/// table (DataConfig/Json/SkillInfo.json); null before the login.
+/// </summary>
+public TreeSkilData GetCurrentMyTreeSkillData()
+{
+    DataResponsePB.SkillDataPB skills = _dataLoginTemp?.skillData;
+    if (skills == null) return null;
+    List<DataResponsePB.SkillInfoPB> table = UtilityCode.GetListDataJson<DataResponsePB.SkillInfoPB>("SkillInfo.json") ?? new List<DataResponsePB.SkillInfoPB>();
+    TreeSkilData tree = new TreeSkilData
+    {
+        diemkn = skills.pointUpSkill,
+        LevelChar = _playerManager?.GetMyPlayer()?.Properties.PlayerLevel ?? 0,
+        idSkillnangcap = skills.skillIdLearning,
+        timeNangCap = skills.timeLearnSkillRemain,
+        skillProperties = new List<SkillProperties>(),
+        skillPropertiesBiThuat = new List<SkillProperties>()
+    };
+    foreach (int idSkill in skills.listSkillUnlocks ?? new int[0])
+    {
+        DataResponsePB.SkillInfoPB info = table.Find(row => row.idSkill == idSkill);
+        tree.skillProperties.Add(info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = idSkill });
+    }
+    return tree;
+}
+/// <summary>
+/// The skill tree's listeners (UiManager.AddHandleLoadItemSkill) hear of it.
+/// </summary>
+public void CallUpdateMyTreeSkill()
+{
+    TreeSkilData tree = GetCurrentMyTreeSkillData();
+    if (tree != null) _subUpdateMyTreeSkill?.Invoke(tree, null);
+}
 
 #region SKILL CAP
 

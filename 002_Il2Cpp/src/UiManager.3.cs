@@ -108,10 +108,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleLoadItemSkill(UnityAction<TreeSkilData, SkillProperties> action)
 	{
+		GameManager.Instance.AddSubUpdateMyTreeSkill(action);
 	}
 
 	public void RemoveHandleLoadItemSkill(UnityAction<TreeSkilData, SkillProperties> action)
 	{
+		GameManager.Instance.RemoveSubUpdateMyTreeSkill(action);
 	}
 
 	public void AddHandleMapsSkill(UnityAction<Dictionary<int, SkillProperties>> action)
