@@ -80,6 +80,26 @@ public partial class NetworkTests
 		Assert.Single(pets.GetComponentsInChildren<PetVisual>());
 	}
 
+	// Another player of the map clicked becomes the target; the target panel's info button opens its
+	// contact card (name, level), whose trade button asks that player to trade.
+	[Fact]
+	public void ClickedPlayerOpensItsContactCard()
+	{
+		GameManager game = EnterWorld("pt_card", "Carder1");
+		using WirePlayer other = new WirePlayer("pt_card2", "Carder2");
+		Transform players = Field<Transform>(game, "_playersHolder");
+		Player seen = null;
+		StepUntil(() => (seen = players.GetComponentsInChildren<Player>().FirstOrDefault(p => p.GetPlayerID() == other.Id)) != null);
+		Assert.True(HostInput.Click(seen.GetComponentInChildren<OnClickTarget>().gameObject));
+		Button info = UiManager.Instance.panelInfoCharacter.BtnShowInfoTarger;
+		Assert.True(info.gameObject.activeInHierarchy);
+		info.onClick.Invoke();
+		PopupCommunicate card = UiManager.Instance.GetComponentInChildren<PopupCommunicate>();
+		Assert.Equal("Carder2", card.txtName.text);
+		card.listActionBtn[PopupCommunicate.GIAO_DICH].onClick.Invoke();
+		Assert.Equal(game.GetMyId(), ((PBLongString)other.Receive(CMDClient.ASK_TRADE)).Key);
+	}
+
 	/// <summary>
 	/// The other player asks this one to trade; this one says yes on the notice and the trade popup opens.
 	/// </summary>

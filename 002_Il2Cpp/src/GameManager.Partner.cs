@@ -8,6 +8,14 @@ using UnityEngine.Events;
 public partial class GameManager
 {
 	/// <summary>
+	/// A click on another player makes it the target (its contact card opens from the target panel).
+	/// </summary>
+	public void SelectPlayer(long idPlayer)
+	{
+		_onClickManager.SelectTargetById(idPlayer, TypeTarget.Player);
+	}
+
+	/// <summary>
 	/// A disciple summoned (shown on the map) or sent home (VE_NHA: removed); the player's own
 	/// becomes the one out.
 	/// </summary>

@@ -5,7 +5,7 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 /// <summary>
-/// Clickable unit marker. Init registers each instance in ListClickTarget under its TargetId.
+/// Clickable unit marker. Init registers each instance in ListClickTarget under its TargetId and type.
 /// </summary>
 public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHandler, IPointerClickHandler, IPointerExitHandler, IClickSelect
 {
@@ -28,7 +28,7 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 	public long TargetId;
 
 	/// <summary>
-	/// Shared by all instances. Init adds at most one entry per TargetId, and Dispose removes it.
+	/// Shared by all instances. Init adds at most one entry per TargetId and type, and Dispose removes it.
 	/// </summary>
 	public static List<OnClickTarget> ListClickTarget = new List<OnClickTarget>();
 
@@ -128,8 +128,8 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 				box.size = new Vector2(3f, 8.5f);
 			}
 		}
-		// Dedup is by TargetId, so a second instance with the same id is never added.
-		if (ListClickTarget.Find((OnClickTarget a) => a.TargetId == TargetId) == null)
+		// Dedup is by TargetId and type (an enemy's id in the map and a player's id may be equal).
+		if (ListClickTarget.Find((OnClickTarget a) => a.TargetId == TargetId && a.TypeClickTarget == TypeClickTarget) == null)
 		{
 			ListClickTarget.Add(this);
 		}

@@ -20,6 +20,11 @@ public class PanelInfoCharacter : Panelbase
 	[SerializeField]
 	private TextMeshProUGUI targetTxtName;
 
+	/// <summary>
+	/// The target panel's info button: another player's contact card.
+	/// </summary>
+	public UnityEngine.UI.Button BtnShowInfoTarger;
+
 	[SerializeField]
 	private TextMeshProUGUI targetTxtHp;
 
@@ -55,6 +60,16 @@ public class PanelInfoCharacter : Panelbase
 		targetTxtHp.gameObject.SetActive(true);
 		targetTxtName.text = data.TargetName;
 		UpdateInfoTarget(data.Level, data.CurrentHp, data.MaxHp);
+		BtnShowInfoTarger.gameObject.SetActive(data.TypeTarget == TypeTarget.Player);
+		BtnShowInfoTarger.onClick.RemoveAllListeners();
+		BtnShowInfoTarger.onClick.AddListener(() =>
+		{
+			Player player = PlayerManager.Instance.GetPlayerById(data.Id);
+			if (player != null)
+			{
+				UiManager.Instance.ShowPopupCommunicate(player.GetProperties());
+			}
+		});
 	}
 
 	public void UpdateInfoTarget(long Level, long CurrentHp, long MaxHp)

@@ -424,7 +424,11 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
     public void SendTeleport() {
     }
 
+    /// <summary>
+    /// The player clicked on the map: it becomes the target.
+    /// </summary>
     private void OnSelect() {
+        GameManager.Instance.SelectPlayer(GetID());
     }
 
     public void OffSelected() {
@@ -439,6 +443,8 @@ public class PlayerHandler : MonoBehaviour, IPlayerController, IObject, IEffect_
         _rb = GetComponent<Rigidbody2D>();
         if (_col == null) _col = GetComponent<CapsuleCollider2D>();
         _isMe = _parent is MyPlayer;
+        // A click on the player makes it the target.
+        _onClickTarget.Init(OnSelect, GetID());
         _isSendedIdle = true;
         _lastPosSend = transform.position;
         if (_stats == null) _stats = new MovementStats();
