@@ -100,6 +100,28 @@ public partial class NetworkTests
 		Assert.Equal(game.GetMyId(), ((PBLongString)other.Receive(CMDClient.ASK_TRADE)).Key);
 	}
 
+	// A duel asked by the other player and accepted on the yes/no notice puts both players in the
+	// duel's state; the other leaving the map loses it: the result's notice, and the state goes.
+	[Fact]
+	public void DuelAcceptedOnTheNoticeEndsWhenTheOtherLeaves()
+	{
+		GameManager game = EnterWorld("pt_duel", "Duel1");
+		PlayerManager players = PlayerManager.Instance;
+		using (WirePlayer other = new WirePlayer("pt_duel2", "Duel2"))
+		{
+			StepUntil(() => players.GetPlayerById(other.Id) != null);
+			other.Send(Network.SendMsgUtils.ASK_PK, new PBIntLong { Value = game.GetMyId() });
+			CanvasNotice notice = CanvasNotice.Instance;
+			StepUntil(() => notice.yesNoObj.activeSelf && notice.textYesNo.text.Contains("Duel2"));
+			notice.yesBtn.onClick.Invoke();
+			PlayerGetAcceptPkPB accepted = (PlayerGetAcceptPkPB)other.Receive(CMDClient.PLAYER_ACCEPT_PK);
+			Assert.True(accepted.Accept);
+			Assert.Equal(other.Id, accepted.Player1);
+			StepUntil(() => players.GetMyPlayer().GetPvpStage() == GameManager.STATE_THACH_DAU && players.GetPlayerById(other.Id).GetPvpStage() == GameManager.STATE_THACH_DAU);
+		}
+		StepUntil(() => NoticeShows("Bạn đã thắng Duel2") && players.GetMyPlayer().GetPvpStage() == 0);
+	}
+
 	/// <summary>
 	/// The other player asks this one to trade; this one says yes on the notice and the trade popup opens.
 	/// </summary>

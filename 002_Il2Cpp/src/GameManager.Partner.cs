@@ -46,6 +46,44 @@ public partial class GameManager
 	}
 
 	/// <summary>
+	/// The PvP state of the two players of a duel (GetPvpStage: 2 and above can be fought).
+	/// </summary>
+	public const int STATE_THACH_DAU = 2;
+
+	/// <summary>
+	/// A duel answered: accepted, both players are in the duel's state; refused, the asker is told.
+	/// </summary>
+	public void PlayerAcceptPK(PlayerGetAcceptPkPB pb)
+	{
+		if (!pb.Accept)
+		{
+			CanvasNotice.Instance.ShowTextNotice("Người chơi đã từ chối thách đấu");
+			return;
+		}
+		foreach (long id in new[] { pb.Player1, pb.Player2 })
+		{
+			Player player = _playerManager.GetPlayerById(id);
+			if (player != null)
+			{
+				player.GetProperties().State = STATE_THACH_DAU;
+			}
+		}
+		CanvasNotice.Instance.ShowTextNotice("Bắt đầu thách đấu");
+	}
+
+	/// <summary>
+	/// The duel of this player is over: its PvP state goes back to none.
+	/// </summary>
+	public void RemoveStatePK(long idPlayer)
+	{
+		Player player = _playerManager.GetPlayerById(idPlayer);
+		if (player != null)
+		{
+			player.GetProperties().State = 0;
+		}
+	}
+
+	/// <summary>
 	/// The player's PK flag (FlagPlayer).
 	/// </summary>
 	public int GetMyFlagPk()

@@ -36,6 +36,44 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// Another player asks to a duel: key = the stake (Ryo), value = the player.
+	/// </summary>
+	public void PlayerAskPK(object data)
+	{
+		PBIntLong pb = (PBIntLong)data;
+		Player target = PlayerManager.Instance.GetPlayerById(pb.Value);
+		if (target != null)
+		{
+			UiManager.Instance.AddHandlePopupPk(GameManager.Instance.GetMyId(), target.GetProperties(), pb.Key);
+		}
+	}
+
+	/// <summary>
+	/// A duel answered: accepted, its two players fight.
+	/// </summary>
+	public void PlayerAcceptPK(object data)
+	{
+		GameManager.Instance.PlayerAcceptPK((PlayerGetAcceptPkPB)data);
+	}
+
+	/// <summary>
+	/// The duel of this player is over.
+	/// </summary>
+	public void RemoveStatePK(object data)
+	{
+		GameManager.Instance.RemoveStatePK(((PBLong)data).Value);
+	}
+
+	/// <summary>
+	/// The duel's result: won or lost, against whom.
+	/// </summary>
+	public void ThachDauResult(object data)
+	{
+		ResultThachDauPB pb = (ResultThachDauPB)data;
+		CanvasNotice.Instance.ShowTextNotice((pb.isWin ? "Bạn đã thắng " : "Bạn đã thua ") + pb.otherName);
+	}
+
+	/// <summary>
 	/// Another player asks to trade: key = the player, value = its name.
 	/// </summary>
 	public void PlayerAskTrade(object data)

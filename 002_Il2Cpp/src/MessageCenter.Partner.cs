@@ -17,6 +17,10 @@ public partial class MessageCenter
 		AddHandler(CMDClient.TRADE_DATA, handler.PlayerLockItemTrade);
 		AddHandler(CMDClient.CANCEL_TRADE, handler.PlayerCancelTrade);
 		AddHandler(CMDClient.TRADE_SUCCESS, handler.TradeSuccess);
+		AddHandler(CMDClient.PLAYER_ASK_PK, handler.PlayerAskPK);
+		AddHandler(CMDClient.PLAYER_ACCEPT_PK, handler.PlayerAcceptPK);
+		AddHandler(CMDClient.PLAYER_REMOVE_STATE_PK, handler.RemoveStatePK);
+		AddHandler(CMDClient.THACH_DAU_RESULT, handler.ThachDauResult);
 	}
 
 	static partial void ParsePartner(int id, ref Type type)
@@ -46,6 +50,18 @@ public partial class MessageCenter
 			break;
 		case CMDClient.SET_FLAG_ID:
 			type = typeof(PBLongBoolInt);
+			break;
+		case CMDClient.PLAYER_ASK_PK:
+			type = typeof(PBIntLong);
+			break;
+		case CMDClient.PLAYER_ACCEPT_PK:
+			type = typeof(PlayerGetAcceptPkPB);
+			break;
+		case CMDClient.PLAYER_REMOVE_STATE_PK:
+			type = typeof(PBLong);
+			break;
+		case CMDClient.THACH_DAU_RESULT:
+			type = typeof(ResultThachDauPB);
 			break;
 		}
 	}

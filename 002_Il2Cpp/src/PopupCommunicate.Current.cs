@@ -47,6 +47,11 @@ public class PopupCommunicate : PopupBase
 			SendMsgUtils.AskTrade(id);
 			Close();
 		});
+		listActionBtn[THACH_DAU].onClick.AddListener(() =>
+		{
+			SendMsgUtils.AskPk(id, 0);
+			Close();
+		});
 	}
 
 	/// <summary>

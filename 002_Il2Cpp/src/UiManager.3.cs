@@ -421,12 +421,17 @@ public partial class UiManager : MonoBehaviour
 		GameManager.Instance.RemoveSub_VIP(unityAction);
 	}
 
+	/// <summary>
+	/// Another player (target) asks this one to a duel for the stake Ryo: the yes/no notice.
+	/// </summary>
 	public void AddHandlePopupPk(long myId, PlayerProperties target, int Ryo)
 	{
+		CanvasNotice.Instance.ShowNoticeYesNo(target.PlayerName + " mời bạn thách đấu" + (Ryo > 0 ? " " + Ryo + " Ryo" : ""), () => AcecpGiaoChien(target.PlayerID), null);
 	}
 
 	private void AcecpGiaoChien(long id)
 	{
+		Network.SendMsgUtils.AcceptPk(id, true);
 	}
 
 	public void AddHandlePushBagToSlot(UnityAction<long, long> unityAction)

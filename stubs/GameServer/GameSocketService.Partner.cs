@@ -37,6 +37,16 @@ public static partial class GameSocketService
 		/// The trade this character is in, or null.
 		/// </summary>
 		public Trade trade;
+
+		/// <summary>
+		/// The player this character asked to a duel (its id), 0 when none.
+		/// </summary>
+		public long pkAsk;
+
+		/// <summary>
+		/// The player this character is fighting in a duel, or null.
+		/// </summary>
+		public Session pkWith;
 	}
 
 	/// <summary>
@@ -69,6 +79,11 @@ public static partial class GameSocketService
 		session.character.activeDeTu = 0;
 		session.character.tradeAsk = 0;
 		EndTrade(session.character.trade, session);
+		session.character.pkAsk = 0;
+		if (session.character.pkWith != null)
+		{
+			EndDuel(session.character.pkWith, session);
+		}
 	}
 
 	static partial void HandlePartner(Session session, int type, byte[] body, ref bool served)
@@ -94,6 +109,14 @@ public static partial class GameSocketService
 		case SendMsgUtils.ACCEPT_TRADE:
 			served = true;
 			AcceptTrade(session, Read<PBLong>(body).Value);
+			return;
+		case SendMsgUtils.ASK_PK:
+			served = true;
+			AskPk(session, Read<PBIntLong>(body));
+			return;
+		case SendMsgUtils.ACCEPT_PK:
+			served = true;
+			AcceptPk(session, Read<PlayerAcceptPkPB>(body));
 			return;
 		case SendMsgUtils.LOCK_LIST_ITEM_TRADE:
 			served = true;
@@ -370,5 +393,61 @@ public static partial class GameSocketService
 				Send(player.stream, player.user, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
 			}
 		}
+	}
+
+	/// <summary>
+	/// Asks another player to a duel (PLAYER_ASK_PK: the stake, the asker); a player not here, or
+	/// either side already in a duel, is refused.
+	/// </summary>
+	private static void AskPk(Session session, PBIntLong pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> ASK_PK " + pb.Value + " stake " + pb.Key);
+		Session other = Player(session, pb.Value);
+		if (other == null || session.character.pkWith != null || other.character.pkWith != null)
+		{
+			Notice(session, "Người chơi không thể thách đấu lúc này");
+			return;
+		}
+		session.character.pkAsk = pb.Value;
+		Send(other.stream, other.user, CMDClient.PLAYER_ASK_PK, "PLAYER_ASK_PK from " + session.character.name, new PBIntLong { Key = pb.Key, Value = session.character.id });
+	}
+
+	/// <summary>
+	/// Answers the duel the asker (player1) asked for: accepted, the two fight (PLAYER_ACCEPT_PK to
+	/// every player); refused, the asker is told.
+	/// </summary>
+	private static void AcceptPk(Session session, PlayerAcceptPkPB pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> ACCEPT_PK " + pb.Player1 + " " + pb.Accept);
+		Session asker = Player(session, pb.Player1);
+		if (asker == null || asker.character.pkAsk != session.character.id || asker.character.pkWith != null || session.character.pkWith != null)
+		{
+			Notice(session, "Người chơi không thể thách đấu lúc này");
+			return;
+		}
+		asker.character.pkAsk = 0;
+		PlayerGetAcceptPkPB answer = new PlayerGetAcceptPkPB { Accept = pb.Accept, Player1 = asker.character.id, Player2 = session.character.id };
+		if (!pb.Accept)
+		{
+			Send(asker.stream, asker.user, CMDClient.PLAYER_ACCEPT_PK, "PLAYER_ACCEPT_PK refused by " + session.character.name, answer);
+			return;
+		}
+		asker.character.pkWith = session;
+		session.character.pkWith = asker;
+		SendAll(session, CMDClient.PLAYER_ACCEPT_PK, "PLAYER_ACCEPT_PK " + asker.character.name + " vs " + session.character.name, answer);
+	}
+
+	/// <summary>
+	/// Ends a duel, the winner's side told the result (THACH_DAU_RESULT) and both
+	/// players' duel state removed (PLAYER_REMOVE_STATE_PK to every player). The one who leaves
+	/// the map loses.
+	/// </summary>
+	private static void EndDuel(Session winner, Session loser)
+	{
+		winner.character.pkWith = null;
+		loser.character.pkWith = null;
+		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
+		Send(winner.stream, winner.user, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
+		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
 	}
 }

@@ -17,6 +17,10 @@ namespace Network
 
 		public const int ACCEPT_TRADE = 104;
 
+		public const int ASK_PK = 105;
+
+		public const int ACCEPT_PK = 106;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -56,6 +60,22 @@ namespace Network
 		public static void AcceptTrade(long idPlayer)
 		{
 			SendMessage(new PBLong { Value = idPlayer }, 0, ACCEPT_TRADE);
+		}
+
+		/// <summary>
+		/// Asks another player to a duel: key = the stake (Ryo), value = the player.
+		/// </summary>
+		public static void AskPk(long idPlayer, int ryo)
+		{
+			SendMessage(new PBIntLong { Key = ryo, Value = idPlayer }, 0, ASK_PK);
+		}
+
+		/// <summary>
+		/// Answers the duel the player of this id asked for (player1 the asker, player2 this player).
+		/// </summary>
+		public static void AcceptPk(long idPlayer, bool accept)
+		{
+			SendMessage(new PlayerAcceptPkPB { Accept = accept, Player1 = idPlayer, Player2 = GameManager.Instance.GetMyId() }, 0, ACCEPT_PK);
 		}
 	}
 }
