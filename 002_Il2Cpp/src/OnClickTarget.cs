@@ -28,7 +28,7 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 	public long TargetId;
 
 	/// <summary>
-	/// Shared by all instances. Init adds at most one entry per TargetId and type, and Dispose removes it.
+	/// Shared by all instances. Init keeps one entry per TargetId and type (the last), and Dispose removes it.
 	/// </summary>
 	public static List<OnClickTarget> ListClickTarget = new List<OnClickTarget>();
 
@@ -128,10 +128,16 @@ public class OnClickTarget : MonoBehaviour, IPointerEnterHandler, IEventSystemHa
 				box.size = new Vector2(3f, 8.5f);
 			}
 		}
-		// Dedup is by TargetId and type (an enemy's id in the map and a player's id may be equal).
-		if (ListClickTarget.Find((OnClickTarget a) => a.TargetId == TargetId && a.TypeClickTarget == TypeClickTarget) == null)
+		// One entry per TargetId and type (an enemy's id in the map and a player's id may be equal):
+		// the unit made last under it (a player who left and came back) takes the place of the old.
+		int index = ListClickTarget.FindIndex((OnClickTarget a) => a.TargetId == TargetId && a.TypeClickTarget == TypeClickTarget);
+		if (index < 0)
 		{
 			ListClickTarget.Add(this);
+		}
+		else
+		{
+			ListClickTarget[index] = this;
 		}
 	}
 
