@@ -64,6 +64,11 @@ public class PopupCommunicate : PopupBase
 			uiManager.GetTabTinNhan().Onlcick_ChangeTypeChat(TypeMessage.CHAT_RIENG, id);
 			Close();
 		});
+		listActionBtn[THACH_DAU].onClick.AddListener(() =>
+		{
+			SendMsgUtils.AskPk(id, 0);
+			Close();
+		});
 	}
 
 	/// <summary>
