@@ -134,20 +134,47 @@ static partial class Program
     static float Number(string text) => float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
 
     /// <summary>
-    /// An active object by its path from a root object of the active scene.
+    /// An active object by its path from a root object of the active scene; a name may end in [n] for the
+    /// n-th of the children that share it (as "screen" shows the second and later ones).
     /// </summary>
     static GameObject FindByPath(string path)
     {
-        string[] names = path.Split('/', 2);
+        string[] names = path.Split('/');
         foreach (GameObject root in SceneManager.GetActiveScene().GetRootGameObjects())
         {
             if (root.name == names[0])
             {
-                Transform found = names.Length == 1 ? root.transform : root.transform.Find(names[1]);
+                Transform found = root.transform;
+                for (int i = 1; i < names.Length && found != null; i++)
+                {
+                    found = Child(found, names[i]);
+                }
                 if (found != null && found.gameObject.activeInHierarchy)
                 {
                     return found.gameObject;
                 }
+            }
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The child of that name, or with "name[n]" the n-th (from 0) of the children of that name.
+    /// </summary>
+    static Transform Child(Transform parent, string name)
+    {
+        int index = 0;
+        int open = name.LastIndexOf('[');
+        if (name.EndsWith("]") && open > 0 && int.TryParse(name.Substring(open + 1, name.Length - open - 2), out index))
+        {
+            name = name.Substring(0, open);
+        }
+        for (int i = 0; i < parent.childCount; i++)
+        {
+            Transform child = parent.GetChild(i);
+            if (child.name == name && index-- == 0)
+            {
+                return child;
             }
         }
         return null;
@@ -167,7 +194,15 @@ static partial class Program
         for (int i = 0; i < node.childCount; i++)
         {
             Transform child = node.GetChild(i);
-            Print(child, path + "/" + child.name);
+            int before = 0;
+            for (int j = 0; j < i; j++)
+            {
+                if (node.GetChild(j).name == child.name)
+                {
+                    before++;
+                }
+            }
+            Print(child, path + "/" + child.name + (before > 0 ? "[" + before + "]" : ""));
         }
     }
 
