@@ -18,17 +18,17 @@ public partial class NetworkTests
 		typeof(GameSocketService).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
 	/// <summary>
-	/// The server's combat state of map 1 (its enemies and drops).
+	/// The server's combat state of a map (its enemies and drops).
 	/// </summary>
-	static object ServerMap() =>
-		typeof(GameSocketService).GetMethod("GetCombatMap", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { 1 });
+	static object ServerMap(int mapId = 1) =>
+		typeof(GameSocketService).GetMethod("GetCombatMap", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { mapId });
 
 	/// <summary>
-	/// The server's enemy idInMap of map 1, its HP set.
+	/// The server's enemy idInMap of a map, its HP set.
 	/// </summary>
-	static void SetServerEnemyHp(int idInMap, long hp)
+	static void SetServerEnemyHp(int idInMap, long hp, int mapId = 1)
 	{
-		object map = ServerMap();
+		object map = ServerMap(mapId);
 		foreach (object enemy in (IList)map.GetType().GetField("enemies").GetValue(map))
 		{
 			if ((int)enemy.GetType().GetField("idInMap").GetValue(enemy) == idInMap)
@@ -159,15 +159,21 @@ public partial class NetworkTests
 
 	// An enemy that hits a player with little HP left kills them: the death popup counts down; a
 	// paid revival with no diamonds gets the code's notice, the free one brings the player back with
-	// full HP and closes the popup.
+	// full HP, closes the popup and sends them home (the city, map 1). The enemy of the map changed
+	// to is a target under an id that the map left had.
 	[Fact]
-	public void DeathPopupCountsDownAndTheFreeRevivalRestoresHp()
+	public void DeathPopupCountsDownAndTheFreeRevivalRestoresHpAtHome()
 	{
-		SetServerEnemyHp(2, 100);
+		SetServerEnemyHp(1, 100, 2);
 		GameManager game = EnterWorld("cb_die", "Die1");
+		Network.SendMsgUtils.MayDichChuyenThuong("2");
+		StepUntil(() => game.IdMapCurrent == 2 && Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 1);
 		ServerCharacter<PropsInfoPB>("cb_die", "props").Props[(int)PlayerStats.CURRENT_HP] = 5;
 		ServerCharacter<BagPB>("cb_die", "bag").Resources[(int)ItemType.KIM_CUONG] = 0;
-		Attack(game, 2);
+		ActionButtons().BtnChangeTarget.onClick.Invoke();
+		Assert.Equal("Gau", Text(UiManager.Instance.panelInfoCharacter, "targetTxtName"));
+		StepUntil(() => ActionButtons().ListBtnNhanThuat[0].BtnActive.interactable);
+		ActionButtons().ListBtnNhanThuat[0].BtnActive.onClick.Invoke();
 		StepUntil(() => Object.FindObjectOfType<DiePopup>() != null && Text(Object.FindObjectOfType<DiePopup>(), "txtTime") == "10");
 		DiePopup popup = Object.FindObjectOfType<DiePopup>();
 		StepUntil(() => Text(popup, "txtTime") == "9");
@@ -179,6 +185,7 @@ public partial class NetworkTests
 		Field<Button>(popup, "btnFreeRev").onClick.Invoke();
 		long max = ServerCharacter<PropsInfoPB>("cb_die", "props").Props[(int)PlayerStats.MAX_HP];
 		StepUntil(() => !popup.gameObject.activeSelf && Text(UiManager.Instance.panelInfoCharacter, "textHp") == max + "/" + max);
+		StepUntil(() => game.IdMapCurrent == 1);
 	}
 
 	// A kill drops the enemy's item for the killer: a click picks it up into the bag; another

@@ -169,6 +169,8 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
     public virtual void Dispose()
     {
         _parent.GetProperties().active = false;
+        // Off the click targets, so an enemy made later under the same id (a renewal, another map's) can be targeted.
+        _onClickTarget.Dispose();
         if (_cancellationTokenSource != null)
         {
             _cancellationTokenSource.Cancel();

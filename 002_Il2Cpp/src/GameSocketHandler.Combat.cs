@@ -91,6 +91,15 @@ public partial class GameSocketHandler
 		GameManager.Instance.CallSub_MyPlayerRevival();
 	}
 
+	/// <summary>
+	/// After a free revival the player goes home (PLAYER_GO_HOME): the home map's join, taken as
+	/// INFOR_ROOM's.
+	/// </summary>
+	public void PlayerGoHome(object data)
+	{
+		InfoRoom(data);
+	}
+
 	public void DropItem(object data)
 	{
 		GameManager.Instance.DropItem((ListDropItemPB)data);

@@ -23,6 +23,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.ENEMY_ATTACK_PLAYER, handler.EnemyAtackPlayer);
 		AddHandler(CMDClient.PLAYER_DIE, handler.PlayerDie);
 		AddHandler(CMDClient.REVIVAL, handler.PlayerRevival);
+		AddHandler(CMDClient.PLAYER_GO_HOME, handler.PlayerGoHome);
 		AddHandler(CMDClient.DROP_ITEM, handler.DropItem);
 		AddHandler(CMDClient.ITEM_ALL_PICK, handler.ItemAllCanPick);
 		AddHandler(CMDClient.REMOVE_ITEM, handler.RemoveItemInMap);
@@ -75,6 +76,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.LEVEL_UP:
 			type = typeof(LevelUpPB);
+			break;
+		case CMDClient.PLAYER_GO_HOME:
+			type = typeof(InfoMapToPlayerJoinPB);
 			break;
 		case CMDClient.EXP_FLY:
 			type = typeof(ExpInfoPB);

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DataResponsePB;
 using EvtaNia.Includes;
@@ -370,7 +371,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A revival with full HP: in place it costs diamonds (the code's notice when there are too
-	/// few), the free one is at home.
+	/// few), the free one is at home: PLAYER_GO_HOME carries the join of the city (MapInfo.json's
+	/// IsCity), area 1.
 	/// </summary>
 	private static void Revive(Session session, bool inPlace)
 	{
@@ -388,6 +390,11 @@ public static partial class GameSocketService
 		long max = GetProp(character, PlayerStats.MAX_HP);
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = max;
 		Send(session.stream, session.user, CMDClient.REVIVAL, "REVIVAL " + max + "/" + max, new PBLong { Value = max });
+		if (!inPlace)
+		{
+			int home = maps.Values.First(map => map.IsCity).IdMap;
+			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = home, mapId = home, idArea = 1 }, CMDClient.PLAYER_GO_HOME, "PLAYER_GO_HOME");
+		}
 	}
 
 	/// <summary>

@@ -295,9 +295,10 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// Sends a map join, filled by the jobs that keep what the map holds; a job may hold it back (and
-	/// send it later, e.g. after a check).
+	/// send it later, e.g. after a check). It goes as INFOR_ROOM unless another message is given (the
+	/// revival's PLAYER_GO_HOME).
 	/// </summary>
-	private static void SendMapJoin(Session session, InfoMapToPlayerJoinPB join)
+	private static void SendMapJoin(Session session, InfoMapToPlayerJoinPB join, int type = CMDClient.INFOR_ROOM, string name = "INFOR_ROOM")
 	{
 		bool held = false;
 		FillMapJoinAccount(session, join, ref held);
@@ -308,7 +309,7 @@ public static partial class GameSocketService
 		FillMapJoinCombat(session, join, ref held);
 		if (!held)
 		{
-			Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
+			Send(session.stream, session.user, type, name + " map " + join.mapId, join);
 		}
 	}
 
