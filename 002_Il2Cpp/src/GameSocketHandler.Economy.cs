@@ -37,6 +37,22 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// A ranking's list: the ranking popup shows it.
+	/// </summary>
+	public void RankInfo(object data)
+	{
+		UiManager.Instance.CallUpdataUpgradeRanking((LeaderBoardPB)data);
+	}
+
+	/// <summary>
+	/// The level packs bought: the level-pack popup pages through the others.
+	/// </summary>
+	public void InfoNapLevel(object data)
+	{
+		UiManager.Instance.CallUpdateInfoNapLevel((PhucLoiDataPB)data);
+	}
+
+	/// <summary>
 	/// A wheel's jackpot in diamonds.
 	/// </summary>
 	public void UpdateDiamondVongQuay(object data)

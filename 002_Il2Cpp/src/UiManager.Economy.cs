@@ -21,6 +21,32 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The ranking (the menu's ranking button): it asks the server for its list.
+	/// </summary>
+	public void ShowPopupRanking()
+	{
+		ShowPopup(ref popupRanking, "PopupRanking/PopupRanking");
+	}
+
+	/// <summary>
+	/// The level packs (the HUD's level-pack button): it asks the server for the packs bought.
+	/// </summary>
+	public void ShowPopupNapLevel()
+	{
+		ShowPopup(ref popupNapLevel, "Popup/PopupNapLevel");
+	}
+
+	/// <summary>
+	/// The lucky wheel (the menu's and the HUD's wheel button): PopupVongQuay is still its proxy (its
+	/// source loads every tab from asset bundles and opens on KhoBauBiThuat, which has no working
+	/// copy), so the button opens the events popup, whose first tab is the same wheel (ThienPhu).
+	/// </summary>
+	public void ShowPopupVongQuay()
+	{
+		ShowPopupSuKien();
+	}
+
+	/// <summary>
 	/// The shop's tab of new items.
 	/// </summary>
 	public void ShowShopVatPhamMoi()
