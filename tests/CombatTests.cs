@@ -63,8 +63,8 @@ public partial class NetworkTests
 		ActionButtons().ListBtnNhanThuat[0].BtnActive.onClick.Invoke();
 	}
 
-	// The map join shows the map's enemies with their names over their heads; a death takes one off
-	// the map and a renewal brings it back.
+	// The map join shows the map's enemies with their names over their heads; an attacked one runs to
+	// beside the player; a death takes one off the map and a renewal brings it back.
 	[Fact]
 	public void EnemiesOfTheMapShowWithTheirNames()
 	{
@@ -74,6 +74,9 @@ public partial class NetworkTests
 		string[] names = Enemies(game).GetComponentsInChildren<TMP_Text>().Select(t => t.text).ToArray();
 		Assert.Contains("Soi", names);
 		Assert.Contains("Gau", names);
+		Attack(game, 2);
+		EnemyHandle gau = Enemies(game).GetComponentsInChildren<EnemyHandle>().First(e => e.GetIdInMap() == 2);
+		StepUntil(() => Vector2.Distance(gau.transform.position, new Vector2(1, 0)) < 0.01f);
 
 		Receive(CMDClient.ENEMY_DIE, new PBInt { Value = 2 });
 		StepUntil(() => Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 1);

@@ -679,13 +679,22 @@ public class EnemyHandle : MonoBehaviour, IObject, IEffect_Troi, IEffect
         return _visual.transform;
     }
     
+    /// <summary>
+    /// The enemy appears at (cx, cy) at once: no time is spent moving.
+    /// </summary>
     public virtual float EnemyTpToTarget(DataResponsePB.PBEnemyTP pb)
     {
+        _transform.position = new Vector2(pb.Cx, pb.Cy);
         return 0.0f;
     }
 
+    /// <summary>
+    /// The enemy runs to (cx, cy) at its move speed.
+    /// </summary>
     public virtual void EnemyChaseMove(DataResponsePB.PBEnemyTP pb)
     {
+        Vector2 target = new Vector2(pb.Cx, pb.Cy);
+        _transform.DOMove(target, Vector2.Distance(_transform.position, target) / moveSpeed);
     }
 
     public long GetLevelEnemy()

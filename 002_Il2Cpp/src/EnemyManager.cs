@@ -234,11 +234,13 @@ public class EnemyManager : List<Enemy>
 
 	public float EnemyTpToTarget(DataResponsePB.PBEnemyTP pb)
 	{
-		return 0f;
+		Enemy enemy = GetEnemyByIdInMap(pb.enemyId);
+		return enemy != null ? enemy.EnemyTpToTarget(pb) : 0f;
 	}
 
 	public void EnemyChaseMove(DataResponsePB.PBEnemyTP pb)
 	{
+		GetEnemyByIdInMap(pb.enemyId)?.EnemyChaseMove(pb);
 	}
 
 	public void HandleStunEnemy(int idInMap, float timeCC)

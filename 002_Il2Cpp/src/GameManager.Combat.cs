@@ -98,6 +98,12 @@ public partial class GameManager : Singleton<GameManager>
 	}
 
 	/// <summary>
+	/// An enemy appears beside its target at once (ENEMY_TP_TO_TARGET) or runs to it (ENEMY_CHASE_MOVE).
+	/// </summary>
+	public void EnemyTpToTarget(PBEnemyTP pb) { _enemyManager.EnemyTpToTarget(pb); }
+	public void EnemyChaseMove(PBEnemyTP pb) { _enemyManager.EnemyChaseMove(pb); }
+
+	/// <summary>
 	/// An enemy attacks (ENEMY_ATTACK_PLAYER): idAttack is the enemy, the targets its victims.
 	/// </summary>
 	public void EnemyAttackPlayer(AttackInfoPB pb)

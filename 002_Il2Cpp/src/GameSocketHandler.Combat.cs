@@ -33,6 +33,16 @@ public partial class GameSocketHandler
 		GameManager.Instance.EnemyDie(((PBInt)data).Value);
 	}
 
+	public void EnemyTpToTarget(object data)
+	{
+		GameManager.Instance.EnemyTpToTarget((PBEnemyTP)data);
+	}
+
+	public void EnemyChaseMove(object data)
+	{
+		GameManager.Instance.EnemyChaseMove((PBEnemyTP)data);
+	}
+
 	public void UpdateHpEnemy(object data)
 	{
 		GameManager.Instance.UpdateHpEnemy((UpdateValuePB)data);

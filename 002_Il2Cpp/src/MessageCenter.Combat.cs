@@ -14,6 +14,8 @@ public partial class MessageCenter
 		AddHandler(CMDClient.RENEW_ENEMY, handler.RenewEnemy);
 		AddHandler(CMDClient.ENEMY_DIE, handler.EnemyDie);
 		AddHandler(CMDClient.UPDATE_HP_ENEMY, handler.UpdateHpEnemy);
+		AddHandler(CMDClient.ENEMY_TP_TO_TARGET, handler.EnemyTpToTarget);
+		AddHandler(CMDClient.ENEMY_CHASE_MOVE, handler.EnemyChaseMove);
 		AddHandler(CMDClient.PLAYER_ATTACK_SUCCESS, handler.PlayerAttackTargetSuccess);
 		AddHandler(CMDClient.COOL_DOWN_SKILL, handler.CooldownSkill);
 		AddHandler(CMDClient.INVALID_ATTACK, handler.InvalidAttack);
@@ -76,6 +78,10 @@ public partial class MessageCenter
 			break;
 		case CMDClient.LEVEL_UP:
 			type = typeof(LevelUpPB);
+			break;
+		case CMDClient.ENEMY_TP_TO_TARGET:
+		case CMDClient.ENEMY_CHASE_MOVE:
+			type = typeof(PBEnemyTP);
 			break;
 		case CMDClient.PLAYER_GO_HOME:
 			type = typeof(InfoMapToPlayerJoinPB);

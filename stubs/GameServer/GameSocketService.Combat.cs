@@ -344,11 +344,15 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The attacked enemy hits back with its damage; at 0 HP the player dies.
+	/// The attacked enemy runs to beside the player (where the player last moved to) and hits back
+	/// with its damage; at 0 HP the player dies.
 	/// </summary>
 	private static void HitBack(Session session, MapEnemy enemy)
 	{
 		Character character = session.character;
+		bool right = enemy.spawn.cx < character.x;
+		PBEnemyTP chase = new PBEnemyTP { enemyId = enemy.idInMap, Cx = character.x + (right ? -1 : 1), Cy = enemy.spawn.cy, dirRight = right };
+		SendMap(session, character.combatMapId, CMDClient.ENEMY_CHASE_MOVE, "ENEMY_CHASE_MOVE " + enemy.idInMap + " to " + chase.Cx + "," + chase.Cy, chase);
 		AttackInfoPB attack = new AttackInfoPB { idAttack = enemy.idInMap };
 		attack.listTargetCharacters[character.id] = new InfoTypePB();
 		Send(session.stream, session.user, CMDClient.ENEMY_ATTACK_PLAYER, "ENEMY_ATTACK_PLAYER " + enemy.idInMap, attack);
