@@ -33,6 +33,16 @@ public partial class GameSocketHandler
 		GameManager.Instance.EnemyDie(((PBInt)data).Value);
 	}
 
+	public void EnemyTpToTarget(object data)
+	{
+		GameManager.Instance.EnemyTpToTarget((PBEnemyTP)data);
+	}
+
+	public void EnemyChaseMove(object data)
+	{
+		GameManager.Instance.EnemyChaseMove((PBEnemyTP)data);
+	}
+
 	public void UpdateHpEnemy(object data)
 	{
 		GameManager.Instance.UpdateHpEnemy((UpdateValuePB)data);
@@ -89,6 +99,15 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.PlayerRevival(((PBLong)data).Value);
 		GameManager.Instance.CallSub_MyPlayerRevival();
+	}
+
+	/// <summary>
+	/// After a free revival the player goes home (PLAYER_GO_HOME): the home map's join, taken as
+	/// INFOR_ROOM's.
+	/// </summary>
+	public void PlayerGoHome(object data)
+	{
+		InfoRoom(data);
 	}
 
 	public void DropItem(object data)

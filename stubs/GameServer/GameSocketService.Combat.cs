@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DataResponsePB;
 using EvtaNia.Includes;
@@ -342,11 +343,15 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The attacked enemy hits back with its damage; at 0 HP the player dies.
+	/// The attacked enemy runs to beside the player (where the player last moved to) and hits back
+	/// with its damage; at 0 HP the player dies.
 	/// </summary>
 	private static void HitBack(Session session, MapEnemy enemy)
 	{
 		Character character = session.character;
+		bool right = enemy.spawn.cx < character.x;
+		PBEnemyTP chase = new PBEnemyTP { enemyId = enemy.idInMap, Cx = character.x + (right ? -1 : 1), Cy = enemy.spawn.cy, dirRight = right };
+		SendMap(session, character.combatMapId, CMDClient.ENEMY_CHASE_MOVE, "ENEMY_CHASE_MOVE " + enemy.idInMap + " to " + chase.Cx + "," + chase.Cy, chase);
 		AttackInfoPB attack = new AttackInfoPB { idAttack = enemy.idInMap };
 		attack.listTargetCharacters[character.id] = new InfoTypePB();
 		Send(session.stream, session.user, CMDClient.ENEMY_ATTACK_PLAYER, "ENEMY_ATTACK_PLAYER " + enemy.idInMap, attack);
@@ -369,7 +374,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A revival with full HP: in place it costs diamonds (the code's notice when there are too
-	/// few), the free one is at home.
+	/// few), the free one is at home: PLAYER_GO_HOME carries the join of the city (MapInfo.json's
+	/// IsCity), area 1.
 	/// </summary>
 	private static void Revive(Session session, bool inPlace)
 	{
@@ -387,6 +393,11 @@ public static partial class GameSocketService
 		long max = GetProp(character, PlayerStats.MAX_HP);
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = max;
 		Send(session.stream, session.user, CMDClient.REVIVAL, "REVIVAL " + max + "/" + max, new PBLong { Value = max });
+		if (!inPlace)
+		{
+			int home = maps.Values.First(map => map.IsCity).IdMap;
+			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = home, mapId = home, idArea = 1 }, CMDClient.PLAYER_GO_HOME, "PLAYER_GO_HOME");
+		}
 	}
 
 	/// <summary>
