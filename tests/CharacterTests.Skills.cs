@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using Il2Cpp;
+using TMPro;
+using UnityEngine.UI;
 using Xunit;
 
 // Skills: the slots and an upgrade, kept by the server stand-in from the skill table (SkillInfo.json).
@@ -6,13 +9,19 @@ public partial class NetworkTests
 {
 	// A new character has skills 1 and 3 unlocked, 1 in slot 0 and one skill point: slotting 3 reaches
 	// the skill bar, a locked skill is refused, an upgrade puts level 2 (id 4) in the slot and spends the
-	// only point (the skill tree hears of both), so the next upgrade is refused.
+	// only point (the open skill tree on the sheet shows both), so the next upgrade is refused.
 	[Fact]
 	public void SkillSlotsAndUpgrade()
 	{
 		GameManager game = EnterWorld("ch_skills", "Skills1");
-		TreeSkilData tree = null;
-		game.uiManager.AddHandleLoadItemSkill((data, learning) => tree = data);
+		game.uiManager.ShowPopUpCharacter();
+		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
+		Field<List<Button>>(tab, "listBtnHeader").Find(btn => btn.name == "BtnNhanThuat").onClick.Invoke();
+		UiNhanThuat skillTree = tab.GetUiNhanThuat();
+		List<ItemIconNhanThuatUI> rows = Field<List<ItemIconNhanThuatUI>>(skillTree, "itemSkill");
+		Assert.Equal("1", Field<TextMeshProUGUI>(skillTree, "DiemNangCap").text);
+		Assert.Equal("Phi tiêu", Field<TextMeshProUGUI>(rows[1], "nameSkill").text);
+		Assert.Equal("1", Field<TextMeshProUGUI>(rows[1], "level").text);
 		Network.SendMsgUtils.PlayerSetIndexSkill(new Dictionary<int, int> { { 0, 1 }, { 1, 3 } });
 		StepUntil(() => game.GetAllEquipSkill().TryGetValue(1, out SkillProperties slot) && slot.IdSkill == 3);
 		Network.SendMsgUtils.PlayerSetIndexSkill(new Dictionary<int, int> { { 0, 2 } });
@@ -20,9 +29,11 @@ public partial class NetworkTests
 		Assert.Equal(1, game.GetAllEquipSkill()[0].IdSkill);
 		Network.SendMsgUtils.UpgradeSkill(3);
 		StepUntil(() => game.GetAllEquipSkill()[1].IdSkill == 4);
-		Assert.Equal(0, tree.diemkn);
-		Assert.Equal(new[] { 1, 4 }, tree.skillProperties.ConvertAll(skill => skill.IdSkill));
-		Assert.Equal(45, tree.skillProperties[1].DamageSkill);
+		// The open skill tree shows the spent point and the skill's new level.
+		Assert.Equal("0", Field<TextMeshProUGUI>(skillTree, "DiemNangCap").text);
+		Assert.Equal("Đánh thường", Field<TextMeshProUGUI>(rows[0], "nameSkill").text);
+		Assert.Equal("Phi tiêu", Field<TextMeshProUGUI>(rows[1], "nameSkill").text);
+		Assert.Equal("2", Field<TextMeshProUGUI>(rows[1], "level").text);
 		Network.SendMsgUtils.UpgradeSkill(1);
 		StepUntil(() => NoticeShows("Không đủ điểm kỹ năng"));
 		Assert.Equal(1, game.GetAllEquipSkill()[0].IdSkill);

@@ -59,6 +59,7 @@ public class UiNhanThuat : PopupBase
 
     public override void Close()
     {
+        uiManager.RemoveHandleLoadItemSkill(SetupData);
         // PopupBase.OnDisable shows the in-game bars again.
         if (gameObject.activeSelf) gameObject.SetActive(false);
     }
@@ -161,6 +162,13 @@ public class UiNhanThuat : PopupBase
 
     public override void Show()
     {
+        base.Show();
+
+        // The tree's rows, now and at each change of the skills or the skill points.
+        uiManager.RemoveHandleLoadItemSkill(SetupData);
+        uiManager.AddHandleLoadItemSkill(SetupData);
+        GameManager.Instance.CallUpdateMyTreeSkill();
+
         try
         {
             OnNewBiThuatUnlocked();
