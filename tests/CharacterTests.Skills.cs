@@ -8,7 +8,7 @@ using Xunit;
 public partial class NetworkTests
 {
 	// A new character has skills 1 and 3 unlocked, 1 in slot 0 and one skill point: slotting 3 reaches
-	// the skill bar, a locked skill is refused, an upgrade puts level 2 (id 4) in the slot and spends the
+	// the skill bar, a locked skill is refused, an upgrade (the tree's row, then its popup's button) puts level 2 (id 4) in the slot and spends the
 	// only point (the open skill tree on the sheet shows both), so the next upgrade is refused.
 	[Fact]
 	public void SkillSlotsAndUpgrade()
@@ -27,7 +27,11 @@ public partial class NetworkTests
 		Network.SendMsgUtils.PlayerSetIndexSkill(new Dictionary<int, int> { { 0, 2 } });
 		StepUntil(() => NoticeShows("Chưa học kỹ năng này"));
 		Assert.Equal(1, game.GetAllEquipSkill()[0].IdSkill);
-		Network.SendMsgUtils.UpgradeSkill(3);
+		// The tree's second row opens its skill, whose upgrade button sends the upgrade.
+		Field<Button>(rows[1], "BtnClick").onClick.Invoke();
+		PopupUpgradeSkill upgrade = Field<PopupUpgradeSkill>(game.uiManager, "popupUpgradeSkill");
+		Assert.Equal("Phi tiêu", Field<TextMeshProUGUI>(upgrade, "txtSkillName").text);
+		Field<Button>(upgrade, "btnUpgrade").onClick.Invoke();
 		StepUntil(() => game.GetAllEquipSkill()[1].IdSkill == 4);
 		// The open skill tree shows the spent point and the skill's new level.
 		Assert.Equal("0", Field<TextMeshProUGUI>(skillTree, "DiemNangCap").text);

@@ -68,14 +68,25 @@ public class PopupUpgradeSkill : PopupBase
 
     public override void Init(UiManager _uiManager)
     {
+        base.Init(_uiManager);
+        btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
     }
 
+    /// <summary>
+    /// The skill of the tree's row _index: its name and level.
+    /// </summary>
     public void Show(int _index)
     {
+        index = _index;
+        curkillProperties = GameManager.Instance.GetCurrentMyTreeSkillData().skillProperties[index];
+        txtSkillName.text = curkillProperties.NameSkill;
+        txtLevel.text = curkillProperties.LevelSkill.ToString();
+        Show();
     }
 
     public override void Show()
     {
+        base.Show();
     }
 
 
@@ -207,6 +218,7 @@ public class PopupUpgradeSkill : PopupBase
 
     public void OnClick_UpgradeSkill()
     {
+        Network.SendMsgUtils.UpgradeSkill(curkillProperties.IdSkill);
     }
 
     public void OnClick_UpgradeSkillFast()

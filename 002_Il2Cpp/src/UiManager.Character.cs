@@ -15,6 +15,16 @@ public partial class UiManager
     }
 
     /// <summary>
+    /// A skill of the skill tree (its row's index, UiNhanThuat) with its upgrade button, made from its
+    /// prefab the first time.
+    /// </summary>
+    public void ShowPopupUpgradeSkill(int index)
+    {
+        ShowPopup(ref popupUpgradeSkill, "Popup/PopupUpgradeSkill");
+        popupUpgradeSkill.Show(index);
+    }
+
+    /// <summary>
     /// The potential points popup (UiTiemNang's stat buttons), made from its prefab and readied the
     /// first time; hidden until shown.
     /// </summary>
