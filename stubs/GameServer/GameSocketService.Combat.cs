@@ -4,13 +4,11 @@
 // the heal.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using DataResponsePB;
 using EvtaNia.Includes;
 using Network;
-using Newtonsoft.Json;
 
 public static partial class GameSocketService
 {
@@ -98,21 +96,12 @@ public static partial class GameSocketService
 
 	private static long nextDropId;
 
-	/// <summary>
-	/// A data file of the game (002_Il2Cpp/Resources/DataConfig/Json, copied beside the program).
-	/// </summary>
-	private static List<T> ReadDataJson<T>(string name)
-	{
-		string path = Path.Combine(AppContext.BaseDirectory, "Resources", "DataConfig", "Json", name);
-		return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
-	}
-
-	private static readonly Lazy<List<EnemyRow>> enemyRows = new Lazy<List<EnemyRow>>(() => ReadDataJson<EnemyRow>("DataEnemyList.json"));
+	private static readonly Lazy<List<EnemyRow>> enemyRows = new Lazy<List<EnemyRow>>(() => UtilityCode.GetListDataJson<EnemyRow>("DataEnemyList.json"));
 
 	private static readonly Lazy<Dictionary<long, PlayerLevelUpInfo>> levelRows = new Lazy<Dictionary<long, PlayerLevelUpInfo>>(() =>
 	{
 		Dictionary<long, PlayerLevelUpInfo> rows = new Dictionary<long, PlayerLevelUpInfo>();
-		foreach (PlayerLevelUpInfo row in ReadDataJson<PlayerLevelUpInfo>("LevelUp.json"))
+		foreach (PlayerLevelUpInfo row in UtilityCode.GetListDataJson<PlayerLevelUpInfo>("LevelUp.json"))
 		{
 			rows[row.level] = row;
 		}
@@ -129,7 +118,7 @@ public static partial class GameSocketService
 			if (!combatMaps.TryGetValue(mapId, out CombatMap map))
 			{
 				map = new CombatMap();
-				foreach (EnemySpawn spawn in ReadDataJson<EnemySpawn>("EnemyInMap.json"))
+				foreach (EnemySpawn spawn in UtilityCode.GetListDataJson<EnemySpawn>("EnemyInMap.json"))
 				{
 					EnemyRow row = enemyRows.Value.Find(r => r.id == spawn.enemyId);
 					if (spawn.mapId == mapId && row != null)
@@ -198,9 +187,13 @@ public static partial class GameSocketService
 
 	private static void SendMap(Session session, int mapId, int type, string text, object message)
 	{
+		Send(session.stream, session.user, type, text, message);
 		foreach (Session other in InMap(session, mapId))
 		{
-			Send(other.stream, other.user, type, text, message);
+			if (other != session)
+			{
+				SendOther(other, type, text, message);
+			}
 		}
 	}
 

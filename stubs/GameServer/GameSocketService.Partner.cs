@@ -194,7 +194,7 @@ public static partial class GameSocketService
 		Send(session.stream, session.user, type, text, message);
 		foreach (Session other in Others(session))
 		{
-			Send(other.stream, other.user, type, text, message);
+			SendOther(other, type, text, message);
 		}
 	}
 

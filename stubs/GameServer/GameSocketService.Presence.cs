@@ -1,7 +1,6 @@
 // The game server stand-in's presence: who is in which map and area, told to the others of the map.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using DataResponsePB;
 
 public static partial class GameSocketService
@@ -92,16 +91,7 @@ public static partial class GameSocketService
 	/// </summary>
 	private static void SendOther(Session other, int type, string text, object message)
 	{
-		try
-		{
-			Send(other.stream, other.user, type, text, message);
-		}
-		catch (IOException)
-		{
-		}
-		catch (ObjectDisposedException)
-		{
-		}
+		Deliver(other, to => Send(to.stream, to.user, type, text, message));
 	}
 
 	/// <summary>
