@@ -236,7 +236,7 @@ public static partial class GameSocketService
 			return;
 		}
 		session.character.tradeAsk = id;
-		Send(other.stream, other.user, CMDClient.ASK_TRADE, "ASK_TRADE from " + session.character.name, new PBLongString { Key = session.character.id, Value = session.character.name });
+		SendOther(other, CMDClient.ASK_TRADE, "ASK_TRADE from " + session.character.name, new PBLongString { Key = session.character.id, Value = session.character.name });
 	}
 
 	/// <summary>
@@ -258,7 +258,7 @@ public static partial class GameSocketService
 		trade.players[1] = session;
 		asker.character.trade = trade;
 		session.character.trade = trade;
-		Send(asker.stream, asker.user, CMDClient.ACCEPT_TRADE, "ACCEPT_TRADE with " + session.character.name, new PBLong { Value = session.character.id });
+		SendOther(asker, CMDClient.ACCEPT_TRADE, "ACCEPT_TRADE with " + session.character.name, new PBLong { Value = session.character.id });
 		Send(session.stream, session.user, CMDClient.ACCEPT_TRADE, "ACCEPT_TRADE with " + asker.character.name, new PBLong { Value = asker.character.id });
 	}
 
@@ -297,7 +297,7 @@ public static partial class GameSocketService
 		Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
 		foreach (Session player in trade.players)
 		{
-			Send(player.stream, player.user, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
+			SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
 		}
 	}
 
@@ -371,7 +371,7 @@ public static partial class GameSocketService
 				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
 			}
 			player.character.trade = null;
-			Send(player.stream, player.user, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
+			SendOther(player, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
 		}
 	}
 
@@ -390,7 +390,7 @@ public static partial class GameSocketService
 			player.character.trade = null;
 			if (player != gone)
 			{
-				Send(player.stream, player.user, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
+				SendOther(player, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
 			}
 		}
 	}
@@ -409,7 +409,7 @@ public static partial class GameSocketService
 			return;
 		}
 		session.character.pkAsk = pb.Value;
-		Send(other.stream, other.user, CMDClient.PLAYER_ASK_PK, "PLAYER_ASK_PK from " + session.character.name, new PBIntLong { Key = pb.Key, Value = session.character.id });
+		SendOther(other, CMDClient.PLAYER_ASK_PK, "PLAYER_ASK_PK from " + session.character.name, new PBIntLong { Key = pb.Key, Value = session.character.id });
 	}
 
 	/// <summary>
@@ -429,7 +429,7 @@ public static partial class GameSocketService
 		PlayerGetAcceptPkPB answer = new PlayerGetAcceptPkPB { Accept = pb.Accept, Player1 = asker.character.id, Player2 = session.character.id };
 		if (!pb.Accept)
 		{
-			Send(asker.stream, asker.user, CMDClient.PLAYER_ACCEPT_PK, "PLAYER_ACCEPT_PK refused by " + session.character.name, answer);
+			SendOther(asker, CMDClient.PLAYER_ACCEPT_PK, "PLAYER_ACCEPT_PK refused by " + session.character.name, answer);
 			return;
 		}
 		asker.character.pkWith = session;
@@ -447,7 +447,7 @@ public static partial class GameSocketService
 		winner.character.pkWith = null;
 		loser.character.pkWith = null;
 		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
-		Send(winner.stream, winner.user, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
+		SendOther(winner, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
 		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
 	}
 }

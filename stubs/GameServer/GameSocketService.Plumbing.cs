@@ -46,7 +46,7 @@ public static partial class GameSocketService
 		{
 			try
 			{
-				Send(other.stream, other.user, CMDClient.OTHER_LOGIN, "OTHER_LOGIN", null);
+				SendOther(other, CMDClient.OTHER_LOGIN, "OTHER_LOGIN", null);
 			}
 			catch (Exception e) when (e is IOException || e is ObjectDisposedException)
 			{
