@@ -454,7 +454,15 @@ public Dictionary<int, SkillProperties> GetAllEquipSkill()
 }
 public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill += callback; }
 public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill -= callback; }
-public void CallEquipSkill(int idSkill) { }
+/// <summary>
+/// A skill is to be put in a slot: its listeners (the slot popup) get the skill and the slots as they are.
+/// </summary>
+public void CallEquipSkill(int idSkill)
+{
+    SkillInfoPB info = _playerManager.ListSkill?.listSkills.Find(s => s.idSkill == idSkill);
+    SkillProperties skill = info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = idSkill };
+    _subEquipSkill?.Invoke(skill, GetAllEquipSkill());
+}
 #endregion
 #region SKILL COOLDOWN
 

@@ -81,8 +81,7 @@ public override void Init(UiManager _uiManager)
 
     public override void Show()
     {
-
-        
+        base.Show();
     }
 
     public void SetupData(SkillProperties newskill, Dictionary<int, SkillProperties> _mapsSkill)

@@ -70,6 +70,7 @@ public class PopupUpgradeSkill : PopupBase
     {
         base.Init(_uiManager);
         btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
+        btnGan.onClick.AddListener(Onclick_GanSkill);
     }
 
     /// <summary>
@@ -229,8 +230,12 @@ public class PopupUpgradeSkill : PopupBase
     {
     }
 
+    /// <summary>
+    /// Puts the shown skill in a slot: the slot popup opens with it (GameManager.CallEquipSkill).
+    /// </summary>
     public void Onclick_GanSkill()
     {
+        GameManager.Instance.CallEquipSkill(curkillProperties.IdSkill);
     }
 
     public void OnClick_UpgradBiThuat()

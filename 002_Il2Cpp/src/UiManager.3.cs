@@ -126,10 +126,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
 	{
+		GameManager.Instance.AddSubEquipSkill(action);
 	}
 
 	public void RemoveHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
 	{
+		GameManager.Instance.RemoveSubEquipSkill(action);
 	}
 
 	public void AddHandleMapsBiThuat(UnityAction<Dictionary<int, SkillProperties>> action)
