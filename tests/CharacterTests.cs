@@ -78,10 +78,10 @@ public partial class NetworkTests
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		tab.ShowUiHanhTrang();
 		UiHanhTrang bag = tab.GetUiHanhTrang();
-		// The sword and the boots first, then the stacks (silver first) as the server sent them.
+		// The sword, the boots, the two titles and the skin first, then the stacks (silver first) as the server sent them.
 		int count = bag.ListItemSlot.Count;
-		Assert.True(bag.ListItemSlot[0].IsEquip && bag.ListItemSlot[1].IsEquip);
-		Assert.Equal("10000", bag.ListItemSlot[2].Number.text);
+		Assert.True(bag.ListItemSlot[0].IsEquip && bag.ListItemSlot[4].IsEquip);
+		Assert.Equal("10000", bag.ListItemSlot[5].Number.text);
 		long damage = game.PlayerManager.GetMyPlayer().PropertiesMore.DamageCurrent;
 
 		ItemSlotUI sword = bag.ListItemSlot[0];

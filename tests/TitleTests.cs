@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DataResponsePB;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -30,5 +31,48 @@ public partial class NetworkTests
 		Field<Button>(Field<PopupUpgradeSkill>(game.uiManager, "popupUpgradeSkill"), "btnGan").onClick.Invoke();
 		Field<List<Button>>(slots, "lisButtonSkill")[1].onClick.Invoke();
 		StepUntil(() => NoticeShows(I2.Loc.LocalizationManager.GetTranslation("SILLO_NhanThuat_CollectThuatDaCo")));
+	}
+
+	// The titles are the DanhHieu pieces of the bag (Tân Binh, Fan Cứng for a new character): the list comes
+	// to its listeners, one worn shows on the sheet and reaches the other players of the map, one not had is
+	// refused, taking it off clears the sheet; another player's title reaches that player.
+	[Fact]
+	public void TitleWornShowsOnTheSheetAndToOthers()
+	{
+		GameManager game = EnterWorld("ti_titles", "Titles1");
+		using WirePlayer b = new WirePlayer("ti_titles_b", "Titles2");
+		StepUntil(() => game.PlayerManager.GetPlayerById(b.Id) != null);
+		game.uiManager.ShowPopUpCharacter();
+		TextMeshProUGUI title = Field<TextMeshProUGUI>(game.uiManager.GetPopUpCharacter().GetTabNhanVat(), "titleCurrent");
+		List<int> titles = null;
+		game.AddSub_ReceiveDanhHieuList(list => titles = list);
+		Network.SendMsgUtils.GetDanhHieuList();
+		StepUntil(() => titles != null);
+		Assert.Equal(new[] { (int)Enum_DanhHieu.TanBinh, (int)Enum_DanhHieu.FanCung }, titles);
+		Network.SendMsgUtils.ChangeDanhHieu((int)Enum_DanhHieu.FanCung);
+		StepUntil(() => title.text == "Fan Cứng");
+		PBIntLong seen = b.Expect<PBIntLong>(CMDClient.USE_DANH_HIEU);
+		Assert.Equal((int)Enum_DanhHieu.FanCung, seen.Key);
+		Assert.Equal(game.GetMyId(), seen.Value);
+		Network.SendMsgUtils.ChangeDanhHieu((int)Enum_DanhHieu.TinhAnh);
+		StepUntil(() => NoticeShows("Bạn chưa có danh hiệu này."));
+		Network.SendMsgUtils.UnequipDanhHieu();
+		StepUntil(() => title.text == "");
+		b.Send(Network.SendMsgUtils.CHANGE_DANH_HIEU, new PBInt { Value = (int)Enum_DanhHieu.TanBinh });
+		StepUntil(() => game.PlayerManager.GetPlayerById(b.Id).Properties.DanhHieu == (int)Enum_DanhHieu.TanBinh);
+	}
+
+	// A skin is the TrangPhuc piece worn: the player's skin follows, the others of the map hear of it.
+	[Fact]
+	public void SkinWornChangesThePlayersSkin()
+	{
+		GameManager game = EnterWorld("ti_skins", "Skins1");
+		using WirePlayer b = new WirePlayer("ti_skins_b", "Skins2");
+		EquipData skin = new List<EquipData>(game.GetMyInventory().GetListItem()[ItemState.TUI_DO].Values).Find(e => e.type == TypeEquip.TrangPhuc);
+		Network.SendMsgUtils.PlayerSetStateItem((int)skin.type, skin.id, ItemState.TRANG_BI, 1);
+		StepUntil(() => game.PlayerManager.GetMyPlayer().Properties.SkinID == skin.infoId);
+		PBIntLong seen = b.Expect<PBIntLong>(CMDClient.UPDATE_SKIN);
+		Assert.Equal(skin.infoId, seen.Key);
+		Assert.Equal(game.GetMyId(), seen.Value);
 	}
 }

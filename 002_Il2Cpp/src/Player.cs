@@ -104,6 +104,21 @@ public class Player : MonoBehaviour
     public void ShowDanhHieu(bool show) { _showDanhHieu = show; }
 
     /// <summary>
+    /// The title the player wears now (its id; 0 none).
+    /// </summary>
+    public void HandleShowDanhHieu(int idDanhHieu) { _PlayerProperties.DanhHieu = idDanhHieu; }
+
+    /// <summary>
+    /// The skin the player wears now (its id; 0 none): its look follows (PlayerVisual).
+    /// </summary>
+    public void SetSkin(int idSkin)
+    {
+        _PlayerProperties.SkinID = idSkin;
+        _PlayerProperties.IdCaiTrang = idSkin;
+        if (_PlayerVisual != null) _PlayerVisual.Init(_PlayerProperties);
+    }
+
+    /// <summary>
     /// The black star (sao den) the player holds now.
     /// </summary>
     public void UpdateSaoDenUi(int idSaoDen) { _PlayerProperties.idSaoDen = idSaoDen; }

@@ -787,7 +787,10 @@ public static class UtilityCode
     #endregion
 
     #region DanhHieu
-    public static string GetDanhHieu(int id) { return null; }
+    /// <summary>
+    /// A title's name: its row of the equipment table (EquipInfo.json, type DanhHieu); none for 0 or an unknown id.
+    /// </summary>
+    public static string GetDanhHieu(int id) { return GetEquipInfo(id)?.name ?? ""; }
     public static string GetDanhHieu(int id, out string str)
     {
         str = null;

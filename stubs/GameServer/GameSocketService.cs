@@ -183,6 +183,7 @@ public static partial class GameSocketService
 				CreateCharacterEconomy(created);
 				CreateCharacterWorld(created);
 				CreateCharacterCombat(created);
+				CreateCharacterTitle(created);
 			}
 			EnterWorld(session);
 			return;
@@ -200,6 +201,7 @@ public static partial class GameSocketService
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
+			HandleTitle(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -218,6 +220,7 @@ public static partial class GameSocketService
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -226,6 +229,7 @@ public static partial class GameSocketService
 	static partial void CreateCharacterEconomy(Character character);
 	static partial void CreateCharacterWorld(Character character);
 	static partial void CreateCharacterCombat(Character character);
+	static partial void CreateCharacterTitle(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
@@ -234,12 +238,14 @@ public static partial class GameSocketService
 	static partial void FillLoginEconomy(Session session, LoginInfoPB login);
 	static partial void FillLoginWorld(Session session, LoginInfoPB login);
 	static partial void FillLoginCombat(Session session, LoginInfoPB login);
+	static partial void FillLoginTitle(Session session, LoginInfoPB login);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -289,6 +295,7 @@ public static partial class GameSocketService
 		FillLoginEconomy(session, login);
 		FillLoginWorld(session, login);
 		FillLoginCombat(session, login);
+		FillLoginTitle(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
 		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
 	}
@@ -306,6 +313,7 @@ public static partial class GameSocketService
 		FillMapJoinSocial(session, join, ref held);
 		FillMapJoinWorld(session, join, ref held);
 		FillMapJoinPresence(session, join, ref held);
+		FillMapJoinTitle(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
 		if (!held)
 		{
