@@ -71,6 +71,7 @@ public class PopupUpgradeSkill : PopupBase
         base.Init(_uiManager);
         btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
         btnGan.onClick.AddListener(Onclick_GanSkill);
+        btnClose.onClick.AddListener(Close);
     }
 
     /// <summary>
