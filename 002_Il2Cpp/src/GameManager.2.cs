@@ -64,6 +64,7 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
 public void Initialize()
 {
     LoadMapInfo();
+    LoadNpcChats();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _textUpManager = new TextUpManager();
@@ -85,6 +86,7 @@ private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
     SpawnOtherPlayers(pb);
     if (!await InitMap(pb)) return;
+    foreach (NPCInfoPB npc in pb.npcInfoes) InitNpcEvent(npc);
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     CreateEnemiesOfMap(pb);
     LoadInfoToUIWhenInitMap(pb);

@@ -27,33 +27,38 @@ public class NpcVisual : UnitRenderer
 
     private int npcId;
 
+    /// <summary>
+    /// The NPC's id (MapManager's NPC list tells NPCs apart by it).
+    /// </summary>
+    public int NpcId => npcId;
+
+    /// <summary>
+    /// The quest mark's colours (UpdateMark).
+    /// </summary>
+    private enum TextType
+    {
+        DAU_CHAM_MAU_VANG,
+        DAU_CHM_MAU_XANH
+    }
+
     private void Start()
     {
     }
 
     public void CheckShowNpcDependOnMission()
     {
-        NpcDataDb.TryGetValue(this.npcId, out var obj);
-        // The sprite is hidden first and shown again only when a MISSION entry passes. A missing
-        // NpcDataDb entry leaves it hidden.
+        GameManager.Instance.TryGetNpcMission(this.npcId, out var obj);
+        // The sprite is hidden first and shown again only when the NPC's mission passes. An NPC
+        // with no mission stays hidden.
         _visualSprite.gameObject.SetActive(false);
         if (obj == null)
         {
             return;
         }
 
-        var show = false;
-        foreach (var keyValuePair in obj.NpcData)
-        {
-            if (keyValuePair.type == AmountType.MISSION)
-            {
-                //NPC phụ thuộc vào nhiệm vụ
-                isDependOnMission = true;
-                show = this.IsShowNpcDependMission(keyValuePair.amount);
-                // Only the first MISSION entry decides.
-                break;
-            }
-        }
+        //NPC phụ thuộc vào nhiệm vụ
+        isDependOnMission = true;
+        var show = GameManager.Instance.IsShowNpcDependMission(obj.id);
 
         // When not shown, the minimap mark is left as it was.
         if (show)
@@ -76,6 +81,9 @@ public class NpcVisual : UnitRenderer
         // data[0] must hold a boxed int, or the casts here and in ChangeType throw.
         ChangeType(data[0], 0);
         this.npcId = (int)data[0];
+        // data[1] and data[2], when given: the name and the kind of NPC shown over it.
+        _unitName.text = data.Length > 1 ? (string)data[1] : "";
+        _typeNPC.text = data.Length > 2 ? (string)data[2] : "";
         if (this.isDependOnMission)
         {
             //NPC phụ thuộc vào nhiệm vụ
@@ -105,8 +113,6 @@ public class NpcVisual : UnitRenderer
 
     public override void Dispose()
     {
-        // Clear removes every NpcDataDb entry, not only this npcId's.
-        NpcDataDb.Clear();
         Destroy(this.gameObject);
     }
 
@@ -114,9 +120,10 @@ public class NpcVisual : UnitRenderer
     {
         this.npcId = (int)type;
 
-        // Once loading reports a result, the callback applies the same visibility rules as Init.
-        // HandleMarkNpc runs on both success and failure.
-        CharacterLoader.Instance.LoadNPCAnimation((int)type, "", _visualSprite, (success, result) =>
+        // Once the NPC's sprite is loaded, the same visibility rules as Init apply. UpdateMark runs
+        // on both success and failure.
+        _visualSprite.sprite = Resources.Load<Sprite>("Sprite/Npc/" + (int)type);
+        bool success = _visualSprite.sprite != null;
             {
                 if (success)
                 {
@@ -138,9 +145,8 @@ public class NpcVisual : UnitRenderer
                     _visualSprite.gameObject.SetActive(false);
                 }
 
-                HandleMarkNpc();
-            },
-            onDestroy: (it) => { _visualSprite.gameObject.SetActive(false); });
+                UpdateMark(this.npcId);
+            }
     }
 
     public int GetIdChatNpc()
@@ -189,7 +195,7 @@ public class NpcVisual : UnitRenderer
         }
 
         // With no main mission, both marks are hidden.
-        var currentMission = Core.Data.missions.GetCurrentMissionMain();
+        var currentMission = GameManager.Instance.GetNpcsOfMissionMain();
         if (currentMission == null)
         {
             this._markQuest.SetActive(false);
@@ -197,9 +203,9 @@ public class NpcVisual : UnitRenderer
             return;
         }
 
-        var npcBegin = currentMission.CurrentInfo.NpcIdBeginMission;
-        var npcComplete = currentMission.CurrentInfo.NpcIdCompleteMission;
-        var minimap = idNpc.SafeToString();
+        var npcBegin = currentMission.Key;
+        var npcComplete = currentMission.Value;
+        var minimap = idNpc.ToString();
         var spriteMinimap = Resources.Load<Sprite>("Sprite/Minimap/" + minimap);
         if (idNpc == 1008)
         {

@@ -11,12 +11,12 @@ public class OnClickTargetNPC : MonoBehaviour, IPointerClickHandler, IEventSyste
 	private Texture2D _cursorMain;
 
 	/// <summary>
-	/// Needs an NpcVisual on this object or a parent; otherwise reading NpcId throws.
+	/// Needs an NpcVisual on this object or a parent; otherwise reading its chat id throws.
 	/// </summary>
 	private void Start()
 	{
 		_parent = GetComponentInParent<NpcVisual>();
-		_idChatNpc = _parent.NpcId;
+		_idChatNpc = _parent.GetIdChatNpc();
 	}
 
 	public void OnPointerClick(PointerEventData eventData)
@@ -26,24 +26,17 @@ public class OnClickTargetNPC : MonoBehaviour, IPointerClickHandler, IEventSyste
 
 	private void HandleNpcClick()
 	{
-		if (!GameController.GameNotWatchAds)
-		{
-			NPCManager.Instance.ShowPopupTypeFromPosition(base.transform.position);
-		}
+		GameManager.Instance.CallSub_NpcChat(_idChatNpc);
 	}
 
 	public void OnPointerEnter(PointerEventData eventData)
 	{
-		// The hover cursor appears only once TutorialManager.tclass44 is set.
-		if (!GameController.GameNotWatchAds && TutorialManager.tclass44)
-		{
-			PlayController.Instance.m0.Mouse(PlayController.OBj.CurosrMain);
-		}
+		Cursor.SetCursor(_cursorMain, Vector2.zero, CursorMode.Auto);
 	}
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		PlayController.Instance.m0.Mouse(PlayController.OBj.CursorDefault);
+		Cursor.SetCursor(null, Vector2.zero, CursorMode.Auto);
 	}
 
 	public void OnClickSelect()

@@ -77,6 +77,7 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_NpcChat(action);
 	}
 
 	public void RemoveHandleDie(UnityAction action)

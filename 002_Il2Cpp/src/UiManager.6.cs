@@ -34,6 +34,7 @@ public partial class UiManager : MonoBehaviour
             if (panel != null) panel.Init();
         }
         AddHandleDie(ShowPopupDie);
+        AddHandleShowNpcChat(ShowNpcChat1);
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }

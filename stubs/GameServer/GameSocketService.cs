@@ -240,6 +240,7 @@ public static partial class GameSocketService
 	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinNpc(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -307,6 +308,7 @@ public static partial class GameSocketService
 		FillMapJoinWorld(session, join, ref held);
 		FillMapJoinPresence(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
+		FillMapJoinNpc(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, type, name + " map " + join.mapId, join);

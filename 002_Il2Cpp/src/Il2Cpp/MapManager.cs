@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -192,21 +193,15 @@ public partial class MapManager : MonoBehaviour
     }
 
     /// <summary>
-    /// The NpcVisual is passed by native pointer; a null argument becomes a null pointer rather
-    /// than a managed exception.
+    /// Adds an NPC spawned in the map to its NPC list (_npcs), once per NPC id.
     /// </summary>
-    [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 27946, RefRangeEnd = 27947, XrefRangeStart = 27929, XrefRangeEnd = 27946, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void AddNpcEvent(NpcVisual npcEvent)
+    public void AddNpcEvent(NpcVisual npcEvent)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint returnValue;
-        // Stack storage is valid only for this call, which is enough because the runtime copies
-        // arguments during the invoke.
-        var obj = stackalloc nint[1];
-        *obj = IL2CPP.Il2CppObjectBaseToPtr(npcEvent);
-        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNpcEvent_Public_Void_NpcVisual_0, this.Pointer, (void**)obj, out returnValue);
-        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        if (npcEvent == null) return;
+        var npcs = _npcs != null ? new List<NpcVisual>(_npcs) : new List<NpcVisual>();
+        if (npcs.Exists(n => n != null && n.NpcId == npcEvent.NpcId)) return;
+        npcs.Add(npcEvent);
+        _npcs = npcs.ToArray();
     }
 
     /// <summary>

@@ -175,6 +175,15 @@ namespace UnityEngine
 		public static Resolution currentResolution => new Resolution { width = width, height = height };
 	}
 
+	public enum CursorMode { Auto, ForceSoftware }
+
+	// The pointer's picture: kept, as there is no pointer to draw.
+	public static class Cursor
+	{
+		internal static Texture2D s_Texture;
+		public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode) => s_Texture = texture;
+	}
+
 	public static class QualitySettings { }
 
 	public static class GUIUtility
