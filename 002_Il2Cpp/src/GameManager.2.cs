@@ -59,6 +59,7 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
     foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
     uiManager.SetLastDetuUsed(pb.deTuActiveId);
+    SetMissionFromLogin(pb);
 }
 
 public void Initialize()

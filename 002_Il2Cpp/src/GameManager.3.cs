@@ -772,8 +772,16 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subUpdateDescMission -= callback;
     }
+    /// <summary>
+    /// The main mission's progress line and the map of its step to the listeners (the missions tab).
+    /// </summary>
     public void CallSub_UpdateDescMission()
     {
+        if (_missionMain == null || _missionMain.MissionInfos == null)
+        {
+            return;
+        }
+        _subUpdateDescMission?.Invoke(_missionMain.DescriptMission(), _missionMain.GetIdMapMissionCurrent());
     }
 
     public void AddSub_UpdateInfoMission(UnityAction<Struct_MissionInfo> callback)

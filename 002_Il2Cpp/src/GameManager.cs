@@ -302,6 +302,8 @@ public partial class GameManager : Singleton<GameManager>
     /// Whether pets are shown on the map; PetManager sets it when the global pet display is switched.
     /// </summary>
     public bool ShowPetScreen;
+    private MissionData _missionMain;
+    private MissionHiddenData _missionHiddenData;
     private MissionDailyData _missionDaily;
     private int _slNVDaXong;
 

@@ -21,64 +21,62 @@ public class MissionData
     Dictionary<int, MissionInfo> _missionInfos;
 
     /// <summary>
-    /// Returns 1 when every child is completed or every child is accepted, else 0. Missing config
-    /// or child data also gives 0. An empty child map satisfies both checks, so it gives 1.
+    /// Returns 1 when every child is completed, else 0. Missing config or child data also gives 0.
+    /// An empty child map satisfies the check, so it gives 1.
     /// </summary>
     public int CanShowAcceptMission()
 	{
 		bool flag = _missionInfos == null;
 		if (flag)
 		{
-			DebugCustom.LogError("❌ CanShowAcceptMission: _missionInfos == null");
+			Debug.LogError("❌ CanShowAcceptMission: _missionInfos == null");
 			return 0;
 		}
 		
 		bool flag2 = !_missionInfos.ContainsKey(CurrentMissionId);
 		if (flag2)
 		{
-			DebugCustom.LogError($"❌ CanShowAcceptMission: Không có missionId={CurrentMissionId} trong _missionInfos");
+			Debug.LogError($"❌ CanShowAcceptMission: Không có missionId={CurrentMissionId} trong _missionInfos");
 			return 0;
 		}
 		
 		var flag3 = ChildMissionDatas == null;
 		if (flag3)
 		{
-			DebugCustom.LogWarning($"⚠️ CanShowAcceptMission: ChildMissionDatas == null cho missionId={CurrentMissionId}");
+			Debug.LogWarning($"⚠️ CanShowAcceptMission: ChildMissionDatas == null cho missionId={CurrentMissionId}");
 			return 0;
 		}
 
-		bool allCompleted = ChildMissionDatas.Values.All(c => c.Completed);
+		bool allCompleted = ChildMissionDatas.Values.All(c => c.Success);
 
-		bool allAccepted = ChildMissionDatas.Values.All(c => c.Accepted);
-
-		bool result = !allCompleted && !allAccepted;
+		bool result = !allCompleted;
 
         return (!result) ? 1 : 0;
     }
 
     /// <summary>
-    /// Returns 1 only when this NPC's step is present in server data and not yet accepted.
+    /// Returns 1 only when this NPC's step is present in server data and not yet done.
     /// </summary>
     public int CanShowAcceptMission(int npcId)
 	{
 		bool flag = _missionInfos == null;
 		if (flag)
 		{
-			DebugCustom.LogError($"❌ CanShowAcceptMission(npcId={npcId}): _missionInfos == null");
+			Debug.LogError($"❌ CanShowAcceptMission(npcId={npcId}): _missionInfos == null");
 			return 0;
 		}
 		
 		bool flag2 = !_missionInfos.ContainsKey(CurrentMissionId);
 		if (flag2)
 		{
-			DebugCustom.LogError($"❌ CanShowAcceptMission(npcId={npcId}): Không có missionId={CurrentMissionId} trong _missionInfos");
+			Debug.LogError($"❌ CanShowAcceptMission(npcId={npcId}): Không có missionId={CurrentMissionId} trong _missionInfos");
 			return 0;
 		}
 		
 		var flag3 = ChildMissionDatas == null;
 		if (flag3)
 		{
-			DebugCustom.LogError($"❌ CanShowAcceptMission(npcId={npcId}): ChildMissionDatas == null cho missionId={CurrentMissionId}");
+			Debug.LogError($"❌ CanShowAcceptMission(npcId={npcId}): ChildMissionDatas == null cho missionId={CurrentMissionId}");
 			return 0;
 		}
 		
@@ -90,7 +88,7 @@ public class MissionData
 			return 0;
 		}
 		ChildMissionData childMissionData;
-		if (ChildMissionDatas.TryGetValue(childMissionInfo.id, out childMissionData) && childMissionData != null && !childMissionData.Accepted)
+		if (ChildMissionDatas.TryGetValue(childMissionInfo.id, out childMissionData) && childMissionData != null && !childMissionData.Success)
 		{
             return 1;
         }
@@ -118,23 +116,23 @@ public class MissionData
 		// Steps already touched: accepted, sent, completed or null. The last of them in
 		// enumeration order decides the target.
 		List<KeyValuePair<int, ChildMissionData>> list = (from c in ChildMissionDatas.ToList()
-													where c.Value == null || c.Value.Sended || c.Value.Accepted || c.Value.Completed
+													where c.Value == null || c.Value.Success
 													select c).ToList();
 		if (list.Count > 0)
 		{
-			if (list[list.Count - 1].Value.Completed || list[list.Count - 1].Value.Sended)
+			if (list[list.Count - 1].Value.Success)
 			{
-				result.a = -1;
+				result.Key = -1;
                 return result;
             }
 			// Child keys are 1-based positions in listChildMission: key 3 reads
 			// listChildMission[2]. The config list order must match the keys.
-			result.a = _missionInfos[CurrentMissionId].listChildMission[list[list.Count - 1].Key - 1].npcId;
-            result.b = _missionInfos[CurrentMissionId].listChildMission[list[list.Count - 1].Key - 1].mapId;
+			result.Key = _missionInfos[CurrentMissionId].listChildMission[list[list.Count - 1].Key - 1].npcId;
+            result.Value = _missionInfos[CurrentMissionId].listChildMission[list[list.Count - 1].Key - 1].mapId;
             return result;
 		}
 		// No step touched yet, so target the first step that is neither completed nor sent.
-		ChildMissionData childMissionData = ChildMissionDatas.Values.ToList().Find((ChildMissionData c) => c != null && !c.Completed && !c.Sended);
+		ChildMissionData childMissionData = ChildMissionDatas.Values.ToList().Find((ChildMissionData c) => c != null && !c.Success);
 		if (childMissionData == null)
 		{
 			return result;
@@ -148,14 +146,14 @@ public class MissionData
 				ChildMissionInfo childMissionInfo = _missionInfos[CurrentMissionId].listChildMission.Find((ChildMissionInfo c) => c.id == kvp.Key);
 				if (childMissionInfo != null)
 				{
-					result.a = childMissionInfo.npcId;
-					result.b = childMissionInfo.mapId;
+					result.Key = childMissionInfo.npcId;
+					result.Value = childMissionInfo.mapId;
 				}
                 return result;
 			}
 		}
 		DataResponsePB.PBIntInt result2 = new DataResponsePB.PBIntInt();
-		result2.a = -1;
+		result2.Key = -1;
 		return result2;
 	}
 
@@ -176,7 +174,7 @@ public class MissionData
 		{
 			return 0;
 		}
-		ChildMissionData childMissionData = ChildMissionDatas.Values.ToList().Find((ChildMissionData c) => c != null && !c.Completed && !c.Sended);
+		ChildMissionData childMissionData = ChildMissionDatas.Values.ToList().Find((ChildMissionData c) => c != null && !c.Success);
 		if (childMissionData == null)
 		{
 			return 1;
@@ -207,18 +205,15 @@ public class MissionData
 		{
 			return string.Empty;
 		}
-		if (ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.Last().Completed)
+		if (ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.Last().Success)
 		{
 			// 11000 + mission id is the mission's text id, e.g. mission 7 reads 11007.
-			return Language.Get("TextNhiemVuTroVeTongTienKien", new object[]
-			{
-				Language.Mission(11000 + CurrentMissionId)
-			});
+			return string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, _missionInfos[CurrentMissionId].name);
 		}
 		if (ChildMissionDatas.Count > 0)
 		{
 			ChildMissionData childMissionData = (from c in ChildMissionDatas.Values
-										  where c != null && !c.Completed && !c.Sended
+										  where c != null && !c.Success
 										  select c).FirstOrDefault();
 			if (childMissionData == null)
 			{
@@ -228,9 +223,8 @@ public class MissionData
 			{
 				if (childMission.Value == childMissionData)
 				{
-					// The default step text id is mission id * 100 + config child id: mission 7,
-					// child 3 gives 703.
-					string text = Language.Mission((_missionInfos[CurrentMissionId].id * 100) + _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].id);
+					// The default step text is the config child's des.
+					string text = _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].des;
                     // type picks how the step text is built. Types 1 and 3 only fill {num}.
                     switch (_missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].type)
 					{
@@ -239,65 +233,60 @@ public class MissionData
 							text = text.Replace("{num}", childMissionData.NumberCompleted.ToString());
 							break;
 						case 2:
-							text = Language.Mission(12000 + CurrentMissionId);
-                            // Prefers the Hunt daily text for this child id, otherwise 13000 +
-                            // mission id, e.g. 13007.
+							text = _missionInfos[CurrentMissionId].des;
+							// Prefers the daily text for this child id, otherwise the mission's des.
                             text = GetDynamicDes(_missionInfos[CurrentMissionId].id, _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].id, text);
 							text = text.Replace("{num}", childMissionData.NumberCompleted.ToString());
 							break;
-						// idEnemy is used directly as a mission text id, with no {num} fill.
+						// The step text as it stands, with no {num} fill.
 						case 4:
-							text = Language.Mission(_missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].idEnemy);
 							break;
-                        // Returns its own format with the target map name and text 79, bypassing
-                        // the common wrapper below.
+                        // Returns its own format with the step text and the target map's name,
+                        // bypassing the common wrapper below.
                         case 5:
-                            text = FB.map.FindMapById(_missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].mapId).mapInfo.mapNameTrim;
-
-                            int autoDisplayNpcId = _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].npcId;
-                            string yellowText = Language.Gets(TempData.Get(autoDisplayNpcId));
-                            Debug.Log("cevi" + yellowText);
-                            return Language.Get("TextNhiemVuLenTau", new object[]
+                            MapInfo mapInfo;
+                            GameManager.Instance.GetMapInfo.TryGetValue(_missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].mapId, out mapInfo);
+                            return string.Format(StringConfig.TextNhiemVuLenTau, new object[]
                             {
                             	childMission.Key,
                             	childMissionData.NumberCompleted,
                             	childMissionData.NumberRequire,
-                            	Language.Mission((11000 + CurrentMissionId)),
-                            	Language.Gets(79),
-                            	text
+                            	_missionInfos[CurrentMissionId].name,
+                            	text,
+                            	mapInfo != null ? mapInfo.NameMap : string.Empty
                             });
                         case 6:
-                            // If no Kill entry exists for idEnemy, the default step text from
+                            // If no daily entry exists for idEnemy, the default step text from
                             // above stays.
-                            var missioDaily = FB.missionDaily.GetMissionInfoById("Kill", _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].idEnemy);
+                            var missioDaily = GameManager.Instance.GetMissionDailyInfo(_missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].idEnemy);
                             if (missioDaily != null)
                             {
-                                text = Language.Gets(missioDaily.des);
+                                text = I2.Loc.LocalizationManager.GetTranslation(missioDaily.des);
                                 text = text.Replace("{num}", childMissionData.NumberCompleted.ToString());
                             }
                             break;
                         case 7:
                             {
-                                // Uses the server-side child ID, not the config child id.
-                                int textId = _missionInfos[CurrentMissionId].id * 100 + childMission.Value.ID;
-                                text = Language.Mission(textId);
+                                // Uses the server-side child ID, not the config child position.
+                                ChildMissionInfo byId = _missionInfos[CurrentMissionId].listChildMission.Find((ChildMissionInfo c) => c.id == childMission.Value.ChildId);
+                                text = byId != null ? byId.des : text;
                             }
                             break;
                         default:
-                            text = Language.Mission((11000 + CurrentMissionId));
-                            // Unknown types pass the server mapId as the Hunt lookup id.
-                            text = GetDynamicDes(_missionInfos[CurrentMissionId].id, childMissionData.mapId, text);
+                            text = _missionInfos[CurrentMissionId].name;
+                            // Unknown types pass the step's mapId as the daily lookup id.
+                            text = GetDynamicDes(_missionInfos[CurrentMissionId].id, _missionInfos[CurrentMissionId].listChildMission[childMission.Key - 1].mapId, text);
                             text = text.Replace("{num}", childMissionData.NumberCompleted.ToString());
                             break;
 
                     }
 					// Arguments: step key, done count, required count, mission text, step text.
-					return Language.Get("TextTienTrinhNhiemVu", new object[]
+					return string.Format(StringConfig.TextTienTrinhNhiemVu, new object[]
 					{
 						childMission.Key,
 						childMissionData.NumberCompleted,
 						childMissionData.NumberRequire,
-						Language.Mission(11000 + CurrentMissionId),
+						_missionInfos[CurrentMissionId].name,
 						text
 					});
 				}
@@ -316,7 +305,7 @@ public class MissionData
 		{
 			return null;
 		}
-		if (ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.Last().Completed)
+		if (ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.Last().Success)
 		{
 			return null;
 		}
@@ -325,93 +314,90 @@ public class MissionData
 			// With no pending step childId falls back to 0, so Find then looks for a config child
 			// with id 0.
 			int childId = (from c in ChildMissionDatas.Values
-						   where c != null && !c.Completed && !c.Sended
-						   select c).Select((ChildMissionData c) => c.ID).FirstOrDefault<int>();						   return _missionInfos[CurrentMissionId].listChildMission.Find ((ChildMissionInfo c) => c.id == childId);
+						   where c != null && !c.Success
+						   select c).Select((ChildMissionData c) => c.ChildId).FirstOrDefault<int>();						   return _missionInfos[CurrentMissionId].listChildMission.Find ((ChildMissionInfo c) => c.id == childId);
 		}
 		return null;
 	}
 
     /// <summary>
-    /// Order matters. No children gives text 11xx. A pending step delegates to DescriptMission. All
-    /// completed gives 10xx. Anything else (e.g. steps only sent) gives 11xx. Mission 7 asks
-    /// GetMissionLanguageId for 1107 or 1007. Reads _missionInfos directly, so MissionInfos must
-    /// have been read first.
+    /// Order matters. No children gives the mission's des. A pending step delegates to
+    /// DescriptMission. All completed gives its talkEnd. Reads _missionInfos directly, so
+    /// MissionInfos must have been read first.
     /// </summary>
     public string DescriptMainMission()
 	{
 		if (_missionInfos == null)
 		{
-			DebugCustom.LogError($"❌ DescriptMainMission: _missionInfos == null cho missionId={CurrentMissionId}");
+			Debug.LogError($"❌ DescriptMainMission: _missionInfos == null cho missionId={CurrentMissionId}");
 			return string.Empty;
 		}
 		
 		if (!_missionInfos.ContainsKey(CurrentMissionId))
 		{
-			DebugCustom.LogError($"❌ DescriptMainMission: Không có missionId={CurrentMissionId} trong _missionInfos. Keys: {string.Join(", ", _missionInfos.Keys)}");
+			Debug.LogError($"❌ DescriptMainMission: Không có missionId={CurrentMissionId} trong _missionInfos. Keys: {string.Join(", ", _missionInfos.Keys)}");
 			return string.Empty;
 		}
 		
 		MissionInfo missionInfo = _missionInfos[CurrentMissionId];
-		DebugCustom.Log($"✅ DescriptMainMission: Found mission {CurrentMissionId}, id={missionInfo.id}");
+		Debug.Log($"✅ DescriptMainMission: Found mission {CurrentMissionId}, id={missionInfo.id}");
 		
 		if (ChildMissionDatas == null)
 		{
-			DebugCustom.LogError($"❌ DescriptMainMission: ChildMissionDatas == null cho missionId={CurrentMissionId}");
+			Debug.LogError($"❌ DescriptMainMission: ChildMissionDatas == null cho missionId={CurrentMissionId}");
 			return string.Empty;
 		}
 		
-		DebugCustom.Log($"✅ DescriptMainMission: ChildMissionDatas.Count={ChildMissionDatas.Count}");
+		Debug.Log($"✅ DescriptMainMission: ChildMissionDatas.Count={ChildMissionDatas.Count}");
 
 		if (ChildMissionDatas.Count == 0)
 		{
-			int missionDescriptionLanguageId = LanguageId.GetMissionLanguageId(11 * 100 + missionInfo.id);
-			DebugCustom.Log($"✅ DescriptMainMission: ChildMissionDatas.Count=0, lấy row 11 (e=0) từ Mission.json. LanguageId={missionDescriptionLanguageId}");
-			return Language.Mission(missionDescriptionLanguageId);
+			Debug.Log($"✅ DescriptMainMission: ChildMissionDatas.Count=0, des từ Mission.json");
+			return missionInfo.des;
 		}
 		
 		var activeChild = (from c in ChildMissionDatas.Values
-						   where c != null && !c.Completed && !c.Sended
+						   where c != null && !c.Success
 						   select c).FirstOrDefault();
 		if (activeChild != null)
 		{
-			DebugCustom.Log($"✅ DescriptMainMission: Found progress child mission");
+			Debug.Log($"✅ DescriptMainMission: Found progress child mission");
 			return DescriptMission();
 		}
 		
-		bool allCompleted = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Completed);
-		DebugCustom.Log($"✅ DescriptMainMission: allCompleted = {allCompleted}");
+		bool allCompleted = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Success);
+		Debug.Log($"✅ DescriptMainMission: allCompleted = {allCompleted}");
 		
 		if (allCompleted)
 		{
-			int missionDescriptionLanguageId = LanguageId.GetMissionLanguageId(10 * 100 + missionInfo.id);
-			DebugCustom.Log($"✅ DescriptMainMission: Mission completed, lấy row 1 từ Mission.json. LanguageId={missionDescriptionLanguageId}, missionInfo.id={missionInfo.id}");
-			string result = Language.Mission(missionDescriptionLanguageId);
-			DebugCustom.Log($"✅ DescriptMainMission: Returning '{result}'");
+			Debug.Log($"✅ DescriptMainMission: Mission completed, talkEnd từ Mission.json, missionInfo.id={missionInfo.id}");
+			string result = missionInfo.talkEnd;
+			Debug.Log($"✅ DescriptMainMission: Returning '{result}'");
 			return result;
 		}
 		else
 		{
-			int defaultMissionDescriptionLanguageId = LanguageId.GetMissionLanguageId(11 * 100 + missionInfo.id);
-			DebugCustom.Log($"✅ DescriptMainMission: Fallback - Mặc định nhiệm vụ chính, lấy row 11 từ Mission.json. LanguageId={defaultMissionDescriptionLanguageId}, missionInfo.id={missionInfo.id}, _missionInfos.Count={_missionInfos.Count}");
-			string fallbackResult = Language.Mission(defaultMissionDescriptionLanguageId);
-			DebugCustom.Log($"✅ DescriptMainMission: Returning fallback '{fallbackResult}'");
+			Debug.Log($"✅ DescriptMainMission: Fallback - Mặc định nhiệm vụ chính, des từ Mission.json, missionInfo.id={missionInfo.id}, _missionInfos.Count={_missionInfos.Count}");
+			string fallbackResult = missionInfo.des;
+			Debug.Log($"✅ DescriptMainMission: Returning fallback '{fallbackResult}'");
 			return fallbackResult;
 		}
 	}
 
 	/// <summary>
-	/// Returns the Hunt daily text for childId when present, else the text 13000 + missionId.
+	/// Returns the daily text for childId when present, else the mission's des.
 	/// </summary>
 	string GetDynamicDes(int missionId, int childId, string defaultDes)
 	{
-		var missionDaily = FB.missionDaily.GetMissionInfoById("Hunt", childId);
+		var missionDaily = GameManager.Instance.GetMissionDailyInfo(childId);
 		if (missionDaily != null)
 		{
-			return Language.Gets(missionDaily.des);
+			return I2.Loc.LocalizationManager.GetTranslation(missionDaily.des);
 		}
 		else
 		{
-			defaultDes = Language.Mission(13000 + missionId);
+			MissionInfo mission = GameManager.Instance.FindMission(missionId);
+			defaultDes = mission != null ? mission.des : defaultDes;
 		}
 		return defaultDes;
 	}
@@ -427,7 +413,7 @@ public class MissionData
 		{
 			if (_missionInfos == null)
 			{
-				MissionInfo mis = FB.mission.FindMission (CurrentMissionId);
+				MissionInfo mis = GameManager.Instance.FindMission (CurrentMissionId);
 				if (mis != null) {
 					_missionInfos = new Dictionary<int, MissionInfo> 
 					{ 
@@ -441,7 +427,9 @@ public class MissionData
 
 	public void CheckSendMission_1(Enum_Step_Mission_1 idMission)
 	{
+#if OTHER_VERSION // FB (the inventory) exists nowhere
 		FB.inventory.CheckExchangeWeight(1001);
+#endif
 	}
 
 	public MissionData()
@@ -453,43 +441,46 @@ public class MissionData
 
 	public MissionData(DataResponsePB.MissionDataPB pb)
 	{
-		CurrentMissionId = pb.idMission;
-		Success = pb.success;
-		Rewarded = pb.rewarded;
-		Completed = pb.completed;
+		CurrentMissionId = pb.currentMissionId;
+		Success = pb.Success;
+		Rewarded = pb.Rewarded;
 		ChildMissionDatas = new Dictionary<int, ChildMissionData>();
-		DataResponsePB.PBIntInt[] missionDatas = pb.missionDatas;
-		// Each entry goes through UpdateChildMissionData, so a child id repeated in the packet
-		// updates the count and runs the progress check.
-		for (int i = 0; i < missionDatas.Length; i++)
+		List<DataResponsePB.ChildMissionPB> missionDatas = pb.listChildMissions;
+		// Each child is keyed by its childId, its position (1-based) in the config's list.
+		for (int i = 0; i < missionDatas.Count; i++)
 		{
-			DataResponsePB.PBIntInt pb2 = missionDatas[i];
-			UpdateChildMissionData (pb2);
+			DataResponsePB.ChildMissionPB pb2 = missionDatas[i];
+			ChildMissionDatas[pb2.childId] = new ChildMissionData(pb2);
 		}
+		Completed = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Success);
 	}
 
 	/// <summary>
-	/// pb.a is the child id and pb.b the completed count. A new id builds a fresh ChildMissionData.
-	/// A known id only changes NumberCompleted and runs the progress check, which a new id never
-	/// triggers.
+	/// pb.Key is the child id and pb.Value the completed count. A new id builds a fresh ChildMissionData
+	/// with the config child's numberRequire. A known id updates NumberCompleted (and so its Success)
+	/// and runs the progress check, which a new id never triggers.
 	/// </summary>
 	public void UpdateChildMissionData(DataResponsePB.PBIntInt pb)
 	{
-        DebugCustom.Log($"🔄 UpdateChildMissionData: pb.a(id)={pb.a}, pb.b(numberCompleted)={pb.b}, currentMissionId={CurrentMissionId}");
+        Debug.Log($"🔄 UpdateChildMissionData: pb.Key(id)={pb.Key}, pb.Value(numberCompleted)={pb.Value}, currentMissionId={CurrentMissionId}");
         
-        if (!ChildMissionDatas.ContainsKey(pb.a))
+        if (!ChildMissionDatas.ContainsKey(pb.Key))
 		{
-            ChildMissionDatas[pb.a] = new ChildMissionData(pb);
-            DebugCustom.Log($"✅ Tạo mới child mission {pb.a}");
+            ChildMissionInfo childMissionInfo = MissionInfos != null && MissionInfos.ContainsKey(CurrentMissionId) ? MissionInfos[CurrentMissionId].listChildMission.Find((ChildMissionInfo c) => c.id == pb.Key) : null;
+            ChildMissionDatas[pb.Key] = new ChildMissionData(new DataResponsePB.ChildMissionPB { childId = pb.Key, numberRequire = childMissionInfo != null ? childMissionInfo.numberRequire : 0, numberCompleted = pb.Value });
+            Debug.Log($"✅ Tạo mới child mission {pb.Key}");
         }
 		else
 		{
-            int oldValue = ChildMissionDatas[pb.a].NumberCompleted;
-            ChildMissionDatas[pb.a].NumberCompleted = pb.b;
-            DebugCustom.Log($"✅ Cập nhật child mission {pb.a}: {oldValue} → {pb.b}");
+            int oldValue = ChildMissionDatas[pb.Key].NumberCompleted;
+            ChildMissionDatas[pb.Key].UpdateNumberCompleted(pb.Value);
+            Debug.Log($"✅ Cập nhật child mission {pb.Key}: {oldValue} → {pb.Value}");
             
-			FB.mission.CheckVendorNarcoticProgress(CurrentMissionId, pb.b);
+#if OTHER_VERSION // FB (its progress check) exists nowhere
+			FB.mission.CheckVendorNarcoticProgress(CurrentMissionId, pb.Value);
+#endif
 		}
+		Completed = ChildMissionDatas.Values.All(c => c.Success);
 	}
 
 	/// <summary>

@@ -26,17 +26,14 @@ public class MissionHiddenData : MonoBehaviour
 		}
 		if (ChildMissionDatas.Count > 0)
 		{
-			if (ChildMissionDatas.Values.Last().Completed)
+			if (ChildMissionDatas.Values.Last().Success)
 			{
-                return Language.Get("TextNhiemVuTroVeTongTienKien", new object[]
-                {
-                	Language.Mission(11000 + CurrentMissionId),
-                });
+                return string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, MissionHiddenInfos[CurrentMissionId].name);
 			}
 			// Here a step is pending when merely not completed. Being sent is not considered,
 			// unlike in DescriptMainMission.
 			ChildMissionHiddenData childMissionHiddenData = (from c in ChildMissionDatas.Values
-															 where c != null && !c.Completed
+															 where c != null && !c.Success
 															 select c).FirstOrDefault<ChildMissionHiddenData>();
 			if (childMissionHiddenData == null)
 			{
@@ -46,16 +43,15 @@ public class MissionHiddenData : MonoBehaviour
             {
                 if (current.Value == childMissionHiddenData)
                 {
-                    // Text id is mission id * 100 + the config child id at position key - 1:
-                    // mission 5, key 2 with child id 2 gives 502.
-                    string @string = Language.GetString((this.MissionHiddenInfos[this.CurrentMissionId].id * 100) + this.MissionHiddenInfos[this.CurrentMissionId].listChildMission[current.Key - 1].id);
+                    // The step text is the config child's des at position key - 1.
+                    string @string = this.MissionHiddenInfos[this.CurrentMissionId].listChildMission[current.Key - 1].des;
                     @string = @string.Replace("{num}", childMissionHiddenData.NumberCompleted.ToString());
-                    return Language.Get("TextTienTrinhNhiemVu", new object[]
+                    return string.Format(StringConfig.TextTienTrinhNhiemVu, new object[]
                     {
                         current.Key,
                         childMissionHiddenData.NumberCompleted,
                         childMissionHiddenData.NumberRequire,
-                        Language.GetString(11000 + CurrentMissionId),
+                        MissionHiddenInfos[CurrentMissionId].name,
                         @string
                     });
                 }
@@ -65,8 +61,8 @@ public class MissionHiddenData : MonoBehaviour
 	}
 
     /// <summary>
-    /// Same order as the main mission: no children gives 11xx, a pending step gives the progress
-    /// line, all completed gives 10xx, otherwise 11xx.
+    /// Same order as the main mission: no children gives the mission's des, a pending step gives
+    /// the progress line, all completed gives its talkEnd, otherwise its des.
     /// </summary>
     public string DescriptMainMission()
     {
@@ -77,39 +73,36 @@ public class MissionHiddenData : MonoBehaviour
         MissionHiddenInfo missionHiddenInfo = MissionHiddenInfos[CurrentMissionId];
         if (ChildMissionDatas.Count == 0)
         {
-            int missionDescriptionLanguageId = LanguageId.GetMissionLanguageId(11 * 100 + missionHiddenInfo.id);
-            DebugCustom.Log($"✅ DescriptMainMission: ChildMissionDatas.Count=0, lấy row 11 (e=0) từ Mission.json. LanguageId={missionDescriptionLanguageId}");
-            return Language.Mission(missionDescriptionLanguageId);
+            Debug.Log($"✅ DescriptMainMission: ChildMissionDatas.Count=0, des từ MissionHidden.json");
+            return missionHiddenInfo.des;
         }
 
         var activeChild = (from c in ChildMissionDatas.Values
-                           where c != null && !c.Completed && !c.Sended
+                           where c != null && !c.Success
                            select c).FirstOrDefault();
         if (activeChild != null)
         {
-            DebugCustom.Log($"✅ DescriptMainMission: Found progress child mission");
+            Debug.Log($"✅ DescriptMainMission: Found progress child mission");
             return DescripMission();
         }
 
-        bool allCompleted = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Completed);
-        DebugCustom.Log($"✅ DescriptMainMission: allCompleted = {allCompleted}");
+        bool allCompleted = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Success);
+        Debug.Log($"✅ DescriptMainMission: allCompleted = {allCompleted}");
 
         if (allCompleted)
         {
-            int missionDescriptionLanguageId = LanguageId.GetMissionLanguageId(10 * 100 + missionHiddenInfo.id);
-            DebugCustom.Log($"✅ DescriptMainMission: Mission completed, lấy row 1 từ Mission.json. LanguageId={missionDescriptionLanguageId}, missionHiddenInfo.id={missionHiddenInfo.id}");
-            string result = Language.Mission(missionDescriptionLanguageId);
-            DebugCustom.Log($"✅ DescriptMainMission: Returning '{result}'");
+            Debug.Log($"✅ DescriptMainMission: Mission completed, talkEnd từ MissionHidden.json, missionHiddenInfo.id={missionHiddenInfo.id}");
+            string result = missionHiddenInfo.talkEnd;
+            Debug.Log($"✅ DescriptMainMission: Returning '{result}'");
             return result;
         }
         else
         {
             if (missionHiddenInfo != null)
             {
-                int missionDescriptionLanguageId = LanguageId.GetMissionLanguageId(11 * 100 + missionHiddenInfo.id);
-                DebugCustom.Log($"✅ DescriptMainMission: Fallback - Mặc định nhiệm vụ ẩn, lấy row 11 từ Mission.json. LanguageId={missionDescriptionLanguageId}, missionHiddenInfo.id={missionHiddenInfo.id}");
-                string fallbackResult = Language.Mission(missionDescriptionLanguageId);
-                DebugCustom.Log($"✅ DescriptMainMission: Returning fallback '{fallbackResult}'");
+                Debug.Log($"✅ DescriptMainMission: Fallback - Mặc định nhiệm vụ ẩn, des từ MissionHidden.json, missionHiddenInfo.id={missionHiddenInfo.id}");
+                string fallbackResult = missionHiddenInfo.des;
+                Debug.Log($"✅ DescriptMainMission: Returning fallback '{fallbackResult}'");
                 return fallbackResult;
             }
         }
@@ -126,7 +119,7 @@ public class MissionHiddenData : MonoBehaviour
 		{
 			if (_missionHiddenInfos == null)
 			{
-				MissionHiddenInfo missionHidden = FB.missionHidden.FindMission(CurrentMissionId);
+				MissionHiddenInfo missionHidden = GameManager.Instance.FindMissionHidden(CurrentMissionId);
 				if (missionHidden != null)
 				{
 					_missionHiddenInfos = new Dictionary<int, MissionHiddenInfo>
@@ -154,17 +147,17 @@ public class MissionHiddenData : MonoBehaviour
 	
 	public MissionHiddenData(DataResponsePB.MissionDataPB pb)
 	{
-		CurrentMissionId = pb.idMission;
-		Success = pb.success;
-		Rewarded = pb.rewarded;
-		Completed = pb.completed;
+		CurrentMissionId = pb.currentMissionId;
+		Success = pb.Success;
+		Rewarded = pb.Rewarded;
 		ChildMissionDatas = new Dictionary<int, ChildMissionHiddenData>();
-		DataResponsePB.PBIntInt[] missionDatas = pb.missionDatas;
-		for (int i = 0; i < missionDatas.Length; i++)
+		List<DataResponsePB.ChildMissionPB> missionDatas = pb.listChildMissions;
+		for (int i = 0; i < missionDatas.Count; i++)
 		{
-			DataResponsePB.PBIntInt pb2 = missionDatas[i];
-			UpdateChildMissionData(pb2);
+			DataResponsePB.ChildMissionPB pb2 = missionDatas[i];
+			ChildMissionDatas[pb2.childId] = new ChildMissionHiddenData(pb2);
 		}
+		Completed = ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.All(c => c.Success);
 	}
 
 	/// <summary>
@@ -172,7 +165,9 @@ public class MissionHiddenData : MonoBehaviour
 	/// </summary>
 	public void UpdateChildMissionData(DataResponsePB.PBIntInt pb)
 	{
-		ChildMissionDatas[pb.a] = new ChildMissionHiddenData(pb);
+		ChildMissionHiddenInfo childMissionInfo = MissionHiddenInfos != null && MissionHiddenInfos.ContainsKey(CurrentMissionId) ? MissionHiddenInfos[CurrentMissionId].listChildMission.Find((ChildMissionHiddenInfo c) => c.id == pb.Key) : null;
+		ChildMissionDatas[pb.Key] = new ChildMissionHiddenData(new DataResponsePB.ChildMissionPB { childId = pb.Key, numberRequire = childMissionInfo != null ? childMissionInfo.numberRequire : 0, numberCompleted = pb.Value });
+		Completed = ChildMissionDatas.Values.All(c => c.Success);
 	}
 }
 

@@ -29,6 +29,7 @@ public class PopupMenu : PopupBase
 		btnCaiDat.onClick.AddListener(uiManager.ShowUiCaiDat);
 		btnDeTu.onClick.AddListener(uiManager.ShowPopUpDeTu);
 		btnBanDo.onClick.AddListener(uiManager.ShowPopupWorldMap);
+		btnNhiemVu.onClick.AddListener(uiManager.ShowTabNhiemVu);
 		btnPk.onClick.AddListener(uiManager.ShowPopupPk);
 		btnNhanVat.onClick.AddListener(uiManager.ShowPopUpCharacter);
 		btnCuongHoa.onClick.AddListener(uiManager.ShowPopupCuongHoa);

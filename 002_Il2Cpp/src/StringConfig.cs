@@ -186,6 +186,27 @@ public static class StringConfig
 
 	public const string HienTaiKhongCoNhiemVu = "Hiện tại không có nhiệm vụ ngày";
 
+	/// <summary>
+	/// The missions tab with no mission of the kind shown.
+	/// </summary>
+	public const string KhongCoNhiemVu = "Hiện tại không có nhiệm vụ";
+
+	/// <summary>
+	/// A mission step's progress line (MissionData.DescriptMission): {0} the step, {1} done, {2} needed,
+	/// {3} the mission's name, {4} the step's text.
+	/// </summary>
+	public const string TextTienTrinhNhiemVu = "Bước {0}: {4} ({1}/{2})";
+
+	/// <summary>
+	/// A mission whose steps are all done: {0} the mission's name, to report back.
+	/// </summary>
+	public const string TextNhiemVuTroVeTongTienKien = "Trở về báo cáo nhiệm vụ {0}";
+
+	/// <summary>
+	/// A step done in another map (type 5): as TextTienTrinhNhiemVu, {5} the map's name.
+	/// </summary>
+	public const string TextNhiemVuLenTau = "Bước {0}: {4} tại {5} ({1}/{2})";
+
 	public const string CoLoiXayRaKhiLogin = "Có lỗi không xác định khi đăng nhập";
 
 	public const string EmailNotValid = "Tên tài khoản không phải là email hợp lệ";

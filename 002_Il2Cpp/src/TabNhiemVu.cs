@@ -147,14 +147,38 @@ public class TabNhiemVu : PopupBase
 
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()
 	{
+		uiManager.RemoveHandleUpdateInfoMission(UpdateInfoMission);
+		uiManager.RemoveHandleUpdateLogMission(Add_LogNhiemVu);
+		base.Dispose();
 	}
 
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		CloseBtn.onClick.AddListener(Close);
+		foreach (Button btn in listBtnHeader ?? new List<Button>())
+		{
+			Button header = btn;
+			header.onClick.AddListener(() => OnClick_Header_Btn(header));
+		}
+		btnSkipNv.onClick.AddListener(OnClick_BoQuaNhiemVu);
+		btnDiLamNv.onClick.AddListener(Onclick_DichChuyenNhiemVu);
+		btnCompleteNv.onClick.AddListener(Network.SendMsgUtils.CompleteMissionFastByButton);
+		btnAutoNvC.onClick.AddListener(OnClick_TuDongNhiemVuChinh);
+		btnNhanNvHN.onClick.AddListener(Network.SendMsgUtils.ReceiveMissionDaily);
+		btnHuyNvHN.onClick.AddListener(OnClick_HuyNhiemVuHangNgay);
+		btnCompleteNvHN.onClick.AddListener(Network.SendMsgUtils.CompleteMissionDaily);
+		btnAutoNvHN.onClick.AddListener(OnClick_TuDongNhiemVuHangNgay);
+		btnNhanNvAn.onClick.AddListener(Network.SendMsgUtils.NhanNvAn);
+		btnDoiNvAn.onClick.AddListener(OnClick_DoiNVan);
+		btnCompleteNvAn.onClick.AddListener(Network.SendMsgUtils.BaoCaoNvAn);
+		uiManager.AddHandleUpdateInfoMission(UpdateInfoMission);
+		uiManager.AddHandleUpdateLogMission(Add_LogNhiemVu);
 	}
 
 	private void FocusCurrentMap()
@@ -163,6 +187,9 @@ public class TabNhiemVu : PopupBase
 
 	public override void Show()
 	{
+		base.Show();
+		GameManager.Instance.CallSub_UpdateDescMission();
+		ShowUiChinhTuyen();
 	}
 
 	public void UpdateWorldMap(MapInfo mapInfo, PlayerProperties playerProperties)
@@ -175,54 +202,121 @@ public class TabNhiemVu : PopupBase
 
 	private void OnClick_Header_Btn(Button btn)
 	{
+		// The headers stand in the order of Enum_StateUINhiemVu: main, side, hidden, daily.
+		if (lastbtnHeader != null && lastbtnHeader.image != null)
+		{
+			lastbtnHeader.image.sprite = offSpriteBtn;
+		}
+		lastbtnHeader = btn;
+		if (btn.image != null)
+		{
+			btn.image.sprite = onSpriteBtn;
+		}
+		switch ((Enum_StateUINhiemVu)listBtnHeader.IndexOf(btn))
+		{
+		case Enum_StateUINhiemVu.NV_PHU:
+			ShowUiPhuTuyen();
+			break;
+		case Enum_StateUINhiemVu.NV_AN:
+			ShowUiNhiemVuAn();
+			break;
+		case Enum_StateUINhiemVu.NV_NGAY:
+			ShowUiHangNgay();
+			break;
+		default:
+			ShowUiChinhTuyen();
+			break;
+		}
 	}
 
 	private void ShowUiChinhTuyen()
 	{
+		Setactive((int)Enum_StateUINhiemVu.NV_CHINH);
+		uiManager.ShowInfoMission(Enum_StateUINhiemVu.NV_CHINH);
 	}
 
 	private void ShowUiPhuTuyen()
 	{
+		Setactive((int)Enum_StateUINhiemVu.NV_PHU);
+		uiManager.ShowInfoMission(Enum_StateUINhiemVu.NV_PHU);
 	}
 
 	private void ShowUiNhiemVuAn()
 	{
+		Setactive((int)Enum_StateUINhiemVu.NV_AN);
+		// The hidden missions are asked for the first time the tab shows them.
+		if (GameManager.Instance.MissionHidden == null)
+		{
+			Network.SendMsgUtils.FirstCallInfoNvAn();
+		}
+		uiManager.ShowInfoMission(Enum_StateUINhiemVu.NV_AN);
 	}
 
 	private void ShowUiHangNgay()
 	{
+		Setactive((int)Enum_StateUINhiemVu.NV_NGAY);
+		uiManager.ShowInfoMission(Enum_StateUINhiemVu.NV_NGAY);
 	}
 
 	private void UpdateInfoMission(Struct_MissionInfo info)
 	{
+		_txtProcessLvl.text = info.ProcessLevel;
+		_txtProcessTitle.text = info.ProcessTitle;
+		_txtNoiDung.text = info.ProcessContent;
+		_txtYeuCau.text = info.ProcessDescripts;
+		_txtTraNhiemVu.text = info.ProcessGiveBack;
+		for (int i = 0; i < (_itemSlot?.Length ?? 0); i++)
+		{
+			bool shown = info.Rewards != null && i < info.Rewards.Count;
+			_itemSlot[i].gameObject.SetActive(shown);
+			if (shown)
+			{
+				_itemSlot[i].Init(info.Rewards[i], ItemState.None);
+			}
+		}
 	}
 
 	private void Add_LogNhiemVu(string log, int idMap)
 	{
+		// The main mission's step and the map it is done in, for the go-there buttons.
+		endMission = GameManager.Instance.MissionMain != null && GameManager.Instance.MissionMain.Completed;
+		idMapNhiemVu = idMap;
 	}
 
 	private void Onclick_DichChuyenNhiemVu()
 	{
+		if (endMission || idMapNhiemVu <= 0 || idMapNhiemVu == GameManager.Instance.IdMapCurrent)
+		{
+			return;
+		}
+		Network.SendMsgUtils.MayDichChuyenThuong(idMapNhiemVu.ToString());
+		Close();
 	}
 
 	private void OnClick_TuDongNhiemVuHangNgay()
 	{
+		Network.SendMsgUtils.TeleportToMissionDailyMap();
+		Close();
 	}
 
 	private void OnClick_TuDongNhiemVuChinh()
 	{
+		Onclick_DichChuyenNhiemVu();
 	}
 
 	private void OnClick_HuyNhiemVuHangNgay()
 	{
+		Network.SendMsgUtils.CancelMissionDaily();
 	}
 
 	private void OnClick_BoQuaNhiemVu()
 	{
+		Network.SendMsgUtils.SkipMission();
 	}
 
 	private void OnClick_DoiNVan()
 	{
+		Network.SendMsgUtils.DoiNvAn();
 	}
 
 	private void SetInfoFirst(MapInfo mapInfo)
@@ -231,5 +325,9 @@ public class TabNhiemVu : PopupBase
 
 	private void Setactive(int id)
 	{
+		// The main mission's buttons (0), the hidden one's (2), the daily one's (3); the side missions have none.
+		objBtnThaotac.SetActive(id == (int)Enum_StateUINhiemVu.NV_CHINH);
+		objThaotacAn.SetActive(id == (int)Enum_StateUINhiemVu.NV_AN);
+		objThaoTacHangNgay.SetActive(id == (int)Enum_StateUINhiemVu.NV_NGAY);
 	}
 }

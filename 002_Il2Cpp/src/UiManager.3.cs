@@ -228,10 +228,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.AddSub_UpdateDescMission(action);
 	}
 
 	public void RemoveHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateDescMission(action);
 	}
 
 	/// <summary>
@@ -373,10 +375,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_UpdateInfoMission(action);
 	}
 
 	public void RemoveHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateInfoMission(action);
 	}
 
 	public void UpdateCountRegis(int count)

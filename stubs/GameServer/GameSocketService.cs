@@ -183,6 +183,7 @@ public static partial class GameSocketService
 				CreateCharacterEconomy(created);
 				CreateCharacterWorld(created);
 				CreateCharacterCombat(created);
+				CreateCharacterQuest(created);
 			}
 			EnterWorld(session);
 			return;
@@ -200,6 +201,7 @@ public static partial class GameSocketService
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
+			HandleQuest(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -218,6 +220,7 @@ public static partial class GameSocketService
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleQuest(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -226,6 +229,7 @@ public static partial class GameSocketService
 	static partial void CreateCharacterEconomy(Character character);
 	static partial void CreateCharacterWorld(Character character);
 	static partial void CreateCharacterCombat(Character character);
+	static partial void CreateCharacterQuest(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
@@ -234,6 +238,9 @@ public static partial class GameSocketService
 	static partial void FillLoginEconomy(Session session, LoginInfoPB login);
 	static partial void FillLoginWorld(Session session, LoginInfoPB login);
 	static partial void FillLoginCombat(Session session, LoginInfoPB login);
+	static partial void FillLoginQuest(Session session, LoginInfoPB login);
+	// An enemy of the given kind (DataEnemyList id) killed by the session's character: the missions count it.
+	static partial void EnemyKilledQuest(Session session, int enemyId);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
@@ -289,6 +296,7 @@ public static partial class GameSocketService
 		FillLoginEconomy(session, login);
 		FillLoginWorld(session, login);
 		FillLoginCombat(session, login);
+		FillLoginQuest(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
 		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
 	}
