@@ -49,6 +49,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterCombat(handler);
 		RegisterPresence(handler);
 		RegisterNpc(handler);
+		RegisterQuest(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -62,6 +63,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterCombat(GameSocketHandler handler);
 	partial void RegisterPresence(GameSocketHandler handler);
 	partial void RegisterNpc(GameSocketHandler handler);
+	partial void RegisterQuest(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -72,6 +74,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseCombat(int id, ref Type type);
 	static partial void ParsePresence(int id, ref Type type);
 	static partial void ParseNpc(int id, ref Type type);
+	static partial void ParseQuest(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -131,6 +134,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseCombat(id, ref type);
 		ParsePresence(id, ref type);
 		ParseNpc(id, ref type);
+		ParseQuest(id, ref type);
 		if (type == null)
 		{
 			return data;
