@@ -50,6 +50,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterPresence(handler);
 		RegisterNpc(handler);
 		RegisterQuest(handler);
+		RegisterTitle(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -64,6 +65,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterPresence(GameSocketHandler handler);
 	partial void RegisterNpc(GameSocketHandler handler);
 	partial void RegisterQuest(GameSocketHandler handler);
+	partial void RegisterTitle(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -75,6 +77,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParsePresence(int id, ref Type type);
 	static partial void ParseNpc(int id, ref Type type);
 	static partial void ParseQuest(int id, ref Type type);
+	static partial void ParseTitle(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -135,6 +138,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParsePresence(id, ref type);
 		ParseNpc(id, ref type);
 		ParseQuest(id, ref type);
+		ParseTitle(id, ref type);
 		if (type == null)
 		{
 			return data;

@@ -35,6 +35,7 @@ public partial class UiManager : MonoBehaviour
         }
         AddHandleDie(ShowPopupDie);
         AddHandleShowNpcChat(ShowNpcChat1);
+        AddHandleGanSkill(ShowPopupGanSkill);
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }

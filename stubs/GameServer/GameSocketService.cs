@@ -184,6 +184,7 @@ public static partial class GameSocketService
 				CreateCharacterWorld(created);
 				CreateCharacterCombat(created);
 				CreateCharacterQuest(created);
+				CreateCharacterTitle(created);
 			}
 			EnterWorld(session);
 			return;
@@ -202,6 +203,7 @@ public static partial class GameSocketService
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
 			HandleQuest(session, type, body, ref served);
+			HandleTitle(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -221,6 +223,7 @@ public static partial class GameSocketService
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleQuest(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -230,6 +233,7 @@ public static partial class GameSocketService
 	static partial void CreateCharacterWorld(Character character);
 	static partial void CreateCharacterCombat(Character character);
 	static partial void CreateCharacterQuest(Character character);
+	static partial void CreateCharacterTitle(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
@@ -241,6 +245,7 @@ public static partial class GameSocketService
 	static partial void FillLoginQuest(Session session, LoginInfoPB login);
 	// An enemy of the given kind (DataEnemyList id) killed by the session's character: the missions count it.
 	static partial void EnemyKilledQuest(Session session, int enemyId);
+	static partial void FillLoginTitle(Session session, LoginInfoPB login);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
@@ -248,6 +253,7 @@ public static partial class GameSocketService
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinNpc(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -298,6 +304,7 @@ public static partial class GameSocketService
 		FillLoginWorld(session, login);
 		FillLoginCombat(session, login);
 		FillLoginQuest(session, login);
+		FillLoginTitle(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
 		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
 	}
@@ -315,6 +322,7 @@ public static partial class GameSocketService
 		FillMapJoinSocial(session, join, ref held);
 		FillMapJoinWorld(session, join, ref held);
 		FillMapJoinPresence(session, join, ref held);
+		FillMapJoinTitle(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
 		FillMapJoinNpc(session, join, ref held);
 		if (!held)
