@@ -58,6 +58,7 @@ public class PopupUpgradeSkill : PopupBase
 
     public override void Close()
     {
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         base.Close();
     }
 
@@ -78,10 +79,18 @@ public class PopupUpgradeSkill : PopupBase
     public void Show(int _index)
     {
         index = _index;
-        curkillProperties = GameManager.Instance.GetCurrentMyTreeSkillData().skillProperties[index];
+        // The name and level follow the tree while the popup is open (an upgrade's answer).
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        uiManager.AddHandleLoadItemSkill(SetupSkill);
+        SetupSkill(GameManager.Instance.GetCurrentMyTreeSkillData(), null);
+        Show();
+    }
+
+    private void SetupSkill(TreeSkilData tree, SkillProperties _)
+    {
+        curkillProperties = tree.skillProperties[index];
         txtSkillName.text = curkillProperties.NameSkill;
         txtLevel.text = curkillProperties.LevelSkill.ToString();
-        Show();
     }
 
     public override void Show()
