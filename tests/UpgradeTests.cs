@@ -19,4 +19,39 @@ public partial class NetworkTests
 		StepUntil(() => Field<TextMeshProUGUI>(popup, "txtLevel").text == "2");
 		Assert.Equal("Phi tiêu", Field<TextMeshProUGUI>(popup, "txtSkillName").text);
 	}
+
+	// The star tab (btnTab 1): nothing put in gets the code's notice; the coat's first star costs 500
+	// silver (50 gold with the gold toggle) and 10 of the 30 crystals; two stars spend them down to 0,
+	// so the third is refused by the server and the star stays.
+	[Fact]
+	public void StarTabRaisesTheStarUntilTheCrystalsRunOut()
+	{
+		GameManager game = EnterWorld("up_star", "UpStar1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnCuongHoa.onClick.Invoke();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		Field<List<Button>>(popup, "btnTab")[1].onClick.Invoke();
+		Il2Cpp.TabDucLo tab = popup.GetTabDucLo();
+		Assert.True(tab.gameObject.activeSelf);
+		Assert.False(popup.GetTabCuongHoa().gameObject.activeSelf);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		popup.myBag[0].thisBtn.onClick.Invoke();
+		Assert.Equal("+0 >> +1", Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text);
+		Assert.Equal("500", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Assert.Equal("10", Field<TextMeshProUGUI>(tab, "PhaLeReq").text);
+		Field<Button>(tab, "ToggleXu").onClick.Invoke();
+		Assert.Equal("50", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+1 >> +2");
+		Assert.Equal(950, game.GetMyInventory().MoneyGold);
+		Assert.Equal("20", Field<ItemSlotUI>(tab, "PhaLeSlot").Number.text);
+
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+2 >> +3");
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => NoticeShows("Không đủ pha lê"));
+		Assert.Equal(2, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).star);
+	}
 }

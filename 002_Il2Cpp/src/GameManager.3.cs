@@ -846,13 +846,14 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             _myInventory.UpdateListItem(new List<EquipData> { new EquipData(pb.Equip) });
         uiManager.CallUpdataUpgradeResporn(pb.Success);
     }
+    /// <summary>
+    /// The piece raised a star takes its new star; the upgrade tab hears the result.
+    /// </summary>
     public void CallSub_HandleUpgrade(DataResponsePB.EquipUpstarResponsePB pb)
     {
-        {
-            {
-                {
-                }
-            }
-        }
+        EquipData equip = _myInventory.GetEquipData(pb.equipId);
+        if (equip != null)
+            equip.star = pb.Star;
+        uiManager.CallUpdataUpgradeResporn(pb.Success);
     }
 }

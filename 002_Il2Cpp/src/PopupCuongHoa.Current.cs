@@ -5,8 +5,8 @@ using UnityEngine.UI;
 /// <summary>
 /// The equipment-improvement popup (the menu's upgrade button; written from its callers and the
 /// skeleton of the source copy PopupCuongHoa.cs, whose bodies are another code base's): the player's
-/// equipment as slots under contentBag, and the enhance tab under contenTab, into which a slot's
-/// click puts its piece.
+/// equipment as slots under contentBag, and the tabs under contenTab (btnTab n opens the tab of
+/// TypeCuongHoa n + 1), into whose shown one a slot's click puts its piece.
 /// </summary>
 public class PopupCuongHoa : PopupBase
 {
@@ -17,6 +17,9 @@ public class PopupCuongHoa : PopupBase
 	private Button btnClose;
 
 	[SerializeField]
+	private List<Button> btnTab;
+
+	[SerializeField]
 	private Transform contentBag;
 
 	[SerializeField]
@@ -24,12 +27,23 @@ public class PopupCuongHoa : PopupBase
 
 	private Il2Cpp.TabCuongHoa tabCuongHoa;
 
+	private Il2Cpp.TabDucLo tabDucLo;
+
+	private TypeCuongHoa typeCuongHoa;
+
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
 		btnClose.onClick.AddListener(Close);
 		tabCuongHoa = GetTabCuongHoa();
 		tabCuongHoa.Init(_uiManager);
+		tabDucLo = GetTabDucLo();
+		tabDucLo.Init(_uiManager);
+		for (int i = 0; i < btnTab.Count; i++)
+		{
+			TypeCuongHoa type = (TypeCuongHoa)(i + 1);
+			btnTab[i].onClick.AddListener(() => Onclick_ShowTab(type));
+		}
 		uiManager.AddHandleUpdateBagInfo(UpdateListInBag);
 	}
 
@@ -37,12 +51,53 @@ public class PopupCuongHoa : PopupBase
 	{
 		uiManager.RemoveHandleUpdateBagInfo(UpdateListInBag);
 		tabCuongHoa.Dispose();
+		tabDucLo.Dispose();
 	}
 
+	/// <summary>
+	/// Opens on the enhance tab.
+	/// </summary>
 	public override void Show()
 	{
 		base.Show();
-		tabCuongHoa.Show(this, myBag);
+		Onclick_ShowTab(TypeCuongHoa.CUONG_HOA);
+	}
+
+	/// <summary>
+	/// Shows the tab of the type (the others closed); its button is off while it shows.
+	/// </summary>
+	public void Onclick_ShowTab(TypeCuongHoa type)
+	{
+		typeCuongHoa = type;
+		for (int i = 0; i < btnTab.Count; i++)
+			btnTab[i].interactable = i + 1 != (int)type;
+		tabCuongHoa.Close();
+		tabDucLo.Close();
+		switch (type)
+		{
+			case TypeCuongHoa.CUONG_HOA:
+				tabCuongHoa.Show(this, myBag);
+				break;
+			case TypeCuongHoa.Duc_Lo:
+				tabDucLo.Show(this, myBag);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// A slot of the bag goes into the tab shown.
+	/// </summary>
+	private void InputEquip(ItemSlotUI slot)
+	{
+		switch (typeCuongHoa)
+		{
+			case TypeCuongHoa.CUONG_HOA:
+				tabCuongHoa.InputEquip(slot);
+				break;
+			case TypeCuongHoa.Duc_Lo:
+				tabDucLo.InputEquip(slot);
+				break;
+		}
 	}
 
 	/// <summary>
@@ -51,6 +106,14 @@ public class PopupCuongHoa : PopupBase
 	public Il2Cpp.TabCuongHoa GetTabCuongHoa()
 	{
 		return contenTab.GetComponentInChildren<Il2Cpp.TabCuongHoa>(true);
+	}
+
+	/// <summary>
+	/// The star tab, the child TabDucLo of contenTab.
+	/// </summary>
+	public Il2Cpp.TabDucLo GetTabDucLo()
+	{
+		return contenTab.Find("TabDucLo").GetComponent<Il2Cpp.TabDucLo>();
 	}
 
 	/// <summary>
@@ -71,7 +134,7 @@ public class PopupCuongHoa : PopupBase
 					continue;
 				ItemSlotUI slot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), contentBag);
 				slot.Init(item, state);
-				slot.thisBtn.onClick.AddListener(() => tabCuongHoa.InputEquip(slot));
+				slot.thisBtn.onClick.AddListener(() => InputEquip(slot));
 				myBag.Add(slot);
 			}
 		}

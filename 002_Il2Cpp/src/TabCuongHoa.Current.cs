@@ -44,7 +44,6 @@ public partial class TabCuongHoa : PopupBase
 		cUONG_HOA_INFO_JSONs = UtilityCode.GetListDataJson<CUONG_HOA_INFO_JSON>("CuongHoaInfo.json");
 		btnUpgrade.onClick.AddListener(Onclick_Upgrade);
 		upgradeResporn = success => UpgradeResporn(success ? lastItemIdUpgrade : 0);
-		uiManager.AddHandleUpgradeResporn(upgradeResporn);
 	}
 
 	public override void Dispose()
@@ -59,10 +58,21 @@ public partial class TabCuongHoa : PopupBase
 		Show();
 	}
 
+	/// <summary>
+	/// Empty; it hears the server's answers while shown.
+	/// </summary>
 	public override void Show()
 	{
 		base.Show();
+		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
+		uiManager.AddHandleUpgradeResporn(upgradeResporn);
 		ClearReq();
+	}
+
+	public override void Close()
+	{
+		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
+		base.Close();
 	}
 
 	/// <summary>

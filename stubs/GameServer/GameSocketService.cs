@@ -183,6 +183,7 @@ public static partial class GameSocketService
 				CreateCharacterEconomy(created);
 				CreateCharacterWorld(created);
 				CreateCharacterCombat(created);
+				CreateCharacterUpgrade(created);
 			}
 			EnterWorld(session);
 			return;
@@ -200,6 +201,7 @@ public static partial class GameSocketService
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
+			HandleUpgrade(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -218,6 +220,7 @@ public static partial class GameSocketService
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -226,6 +229,7 @@ public static partial class GameSocketService
 	static partial void CreateCharacterEconomy(Character character);
 	static partial void CreateCharacterWorld(Character character);
 	static partial void CreateCharacterCombat(Character character);
+	static partial void CreateCharacterUpgrade(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);

@@ -1,0 +1,23 @@
+using System;
+using DataResponsePB;
+
+/// <summary>
+/// The server's answers to the equipment upgrade tabs (PopupCuongHoa) other than the enhance tab.
+/// </summary>
+public partial class MessageCenter
+{
+	partial void RegisterUpgrade(GameSocketHandler handler)
+	{
+		AddHandler(CMDClient.EQUIP_UPSTAR, handler.EquipUpStar);
+	}
+
+	static partial void ParseUpgrade(int id, ref Type type)
+	{
+		switch (id)
+		{
+		case CMDClient.EQUIP_UPSTAR:
+			type = typeof(EquipUpstarResponsePB);
+			break;
+		}
+	}
+}
