@@ -54,4 +54,45 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không đủ pha lê"));
 		Assert.Equal(2, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).star);
 	}
+
+	// The gem tab (btnTab 2): a piece has as many sockets as stars. With no star, the code refuses; with
+	// one, a gem goes in for 200 silver and fills it (a second is refused), and taking it back costs 5
+	// diamonds and returns the gem to the bag.
+	[Fact]
+	public void GemTabSetsAGemIntoEachStarsSocket()
+	{
+		GameManager game = EnterWorld("up_gem", "UpGem1");
+		MyInventory inventory = game.GetMyInventory();
+		game.uiManager.ShowPopupCuongHoa();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		long coat = popup.myBag[0].IdItem;
+		Network.SendMsgUtils.EquipUpStar(new DataResponsePB.EquipUpgradePB { equipId = coat, Type = (int)ItemType.BAC });
+		StepUntil(() => inventory.GetEquipData(coat).star == 1);
+		Field<List<Button>>(popup, "btnTab")[2].onClick.Invoke();
+		Il2Cpp.TabKhamNgoc tab = popup.GetTabKhamNgoc();
+		Button kham = Field<Button>(tab, "btnKham");
+		popup.myBag.Find(slot => slot.IsEquip && slot.IdItem != coat && slot.itemState == ItemState.TUI_DO).thisBtn.onClick.Invoke();
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.TrangBiKhongCoOKham));
+
+		popup.myBag.Find(slot => slot.IdItem == coat).thisBtn.onClick.Invoke();
+		Assert.Equal("200", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Assert.True(Field<List<Image>>(tab, "NgocKhamSlots")[0].gameObject.activeSelf);
+		Assert.False(Field<List<Image>>(tab, "NgocKhamSlots")[1].gameObject.activeSelf);
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.KoCoNgocKham));
+		popup.myBag.Find(slot => slot.IdItem == (long)ItemType.DA_QUY).thisBtn.onClick.Invoke();
+		kham.onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(coat).ListNgocKham.Length == 1);
+		Assert.Equal(2, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY));
+		Assert.Equal(9300, inventory.MoneySilver);
+		Assert.Equal("5", Field<TextMeshProUGUI>(tab, "kcReq").text);
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.HetChoDatNgocKham));
+
+		Field<Button>(tab, "btnThao").onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(coat).ListNgocKham.Length == 0);
+		Assert.Equal(3, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY));
+		Assert.Equal(95, inventory.MoneyDiamond);
+	}
 }

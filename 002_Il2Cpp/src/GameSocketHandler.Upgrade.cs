@@ -9,4 +9,20 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.CallSub_HandleUpgrade((EquipUpstarResponsePB)data);
 	}
+
+	/// <summary>
+	/// A gem set into a piece of equipment: the piece's gems as they now are, and the tab shown hears it.
+	/// </summary>
+	public void AttachDaQuyToEquip(object data)
+	{
+		GameManager.Instance.CallSub_HandleKhamNgoc((KhamDaQuyToEquipResponsePB)data);
+	}
+
+	/// <summary>
+	/// A gem taken back from a piece of equipment, as AttachDaQuyToEquip.
+	/// </summary>
+	public void RemoveNgocFromEquip(object data)
+	{
+		GameManager.Instance.CallSub_HandleKhamNgoc((KhamDaQuyToEquipResponsePB)data);
+	}
 }

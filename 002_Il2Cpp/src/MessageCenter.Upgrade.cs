@@ -9,6 +9,8 @@ public partial class MessageCenter
 	partial void RegisterUpgrade(GameSocketHandler handler)
 	{
 		AddHandler(CMDClient.EQUIP_UPSTAR, handler.EquipUpStar);
+		AddHandler(CMDClient.ATTACH_DA_QUY_TO_EQUIP, handler.AttachDaQuyToEquip);
+		AddHandler(CMDClient.REMOVE_DA_QUY_FROM_EQUIP, handler.RemoveNgocFromEquip);
 	}
 
 	static partial void ParseUpgrade(int id, ref Type type)
@@ -17,6 +19,10 @@ public partial class MessageCenter
 		{
 		case CMDClient.EQUIP_UPSTAR:
 			type = typeof(EquipUpstarResponsePB);
+			break;
+		case CMDClient.ATTACH_DA_QUY_TO_EQUIP:
+		case CMDClient.REMOVE_DA_QUY_FROM_EQUIP:
+			type = typeof(KhamDaQuyToEquipResponsePB);
 			break;
 		}
 	}

@@ -29,6 +29,8 @@ public class PopupCuongHoa : PopupBase
 
 	private Il2Cpp.TabDucLo tabDucLo;
 
+	private Il2Cpp.TabKhamNgoc tabKhamNgoc;
+
 	private TypeCuongHoa typeCuongHoa;
 
 	public override void Init(UiManager _uiManager)
@@ -39,19 +41,24 @@ public class PopupCuongHoa : PopupBase
 		tabCuongHoa.Init(_uiManager);
 		tabDucLo = GetTabDucLo();
 		tabDucLo.Init(_uiManager);
+		tabKhamNgoc = GetTabKhamNgoc();
+		tabKhamNgoc.Init(_uiManager);
 		for (int i = 0; i < btnTab.Count; i++)
 		{
 			TypeCuongHoa type = (TypeCuongHoa)(i + 1);
 			btnTab[i].onClick.AddListener(() => Onclick_ShowTab(type));
 		}
 		uiManager.AddHandleUpdateBagInfo(UpdateListInBag);
+		uiManager.AddHandleUpgradeResporn(UpgradeResporn);
 	}
 
 	public override void Dispose()
 	{
 		uiManager.RemoveHandleUpdateBagInfo(UpdateListInBag);
+		uiManager.RemoveHandleUpgradeResporn(UpgradeResporn);
 		tabCuongHoa.Dispose();
 		tabDucLo.Dispose();
+		tabKhamNgoc.Dispose();
 	}
 
 	/// <summary>
@@ -73,6 +80,7 @@ public class PopupCuongHoa : PopupBase
 			btnTab[i].interactable = i + 1 != (int)type;
 		tabCuongHoa.Close();
 		tabDucLo.Close();
+		tabKhamNgoc.Close();
 		switch (type)
 		{
 			case TypeCuongHoa.CUONG_HOA:
@@ -80,6 +88,28 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.Duc_Lo:
 				tabDucLo.Show(this, myBag);
+				break;
+			case TypeCuongHoa.KHAM_NGOC:
+				tabKhamNgoc.Show(this, myBag);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// The server's answer to an upgrade goes to the tab shown: the piece it upgraded, 0 when it failed.
+	/// </summary>
+	private void UpgradeResporn(bool success)
+	{
+		switch (typeCuongHoa)
+		{
+			case TypeCuongHoa.CUONG_HOA:
+				tabCuongHoa.UpgradeResporn(success ? tabCuongHoa.GetLastIdItemUpgrade() : 0);
+				break;
+			case TypeCuongHoa.Duc_Lo:
+				tabDucLo.UpgradeResporn(success ? tabDucLo.GetEquipSlotId() : 0);
+				break;
+			case TypeCuongHoa.KHAM_NGOC:
+				tabKhamNgoc.UpgradeResporn(success ? tabKhamNgoc.GetEquipSlotId() : 0);
 				break;
 		}
 	}
@@ -96,6 +126,9 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.Duc_Lo:
 				tabDucLo.InputEquip(slot);
+				break;
+			case TypeCuongHoa.KHAM_NGOC:
+				tabKhamNgoc.InputEquipPb(slot.IdItem, slot.valueCount);
 				break;
 		}
 	}
@@ -117,7 +150,16 @@ public class PopupCuongHoa : PopupBase
 	}
 
 	/// <summary>
-	/// The player's equipment, worn and in the bag, as slots; a click puts the piece into the tab.
+	/// The gem tab, the child TabDotPha of contenTab (as the source copy's skeleton finds it).
+	/// </summary>
+	public Il2Cpp.TabKhamNgoc GetTabKhamNgoc()
+	{
+		return contenTab.Find("TabDotPha").GetComponent<Il2Cpp.TabKhamNgoc>();
+	}
+
+	/// <summary>
+	/// The player's equipment, worn and in the bag, and the bag's gems as slots; a click puts one into
+	/// the tab shown.
 	/// </summary>
 	public void UpdateListInBag(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> data)
 	{
@@ -130,7 +172,7 @@ public class PopupCuongHoa : PopupBase
 				continue;
 			foreach (Struct_InfoItemSlot item in items.Values)
 			{
-				if (item.EquipData == null)
+				if (item.EquipData == null && item.Type != ItemType.DA_QUY)
 					continue;
 				ItemSlotUI slot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), contentBag);
 				slot.Init(item, state);

@@ -9,7 +9,7 @@ namespace Il2Cpp;
 /// The enhance tab of PopupCuongHoa (written from its proxy; the source TabCuongHoa.cs is another code
 /// base's): a piece of equipment from the popup's bag goes into equipSlot, the tab shows the silver
 /// it costs and the rate of its next level (the CuongHoaInfo table), and the upgrade is sent to the
-/// server, whose answer (UiManager.CallUpdataUpgradeResporn) shows the new level.
+/// server, whose answer (UiManager.CallUpdataUpgradeResporn, handed on by the popup) shows the new level.
 /// </summary>
 public partial class TabCuongHoa : PopupBase
 {
@@ -36,20 +36,16 @@ public partial class TabCuongHoa : PopupBase
 
 	private long lastItemIdUpgrade;
 
-	private UnityEngine.Events.UnityAction<bool> upgradeResporn;
-
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
 		cUONG_HOA_INFO_JSONs = UtilityCode.GetListDataJson<CUONG_HOA_INFO_JSON>("CuongHoaInfo.json");
 		btnUpgrade.onClick.AddListener(Onclick_Upgrade);
-		upgradeResporn = success => UpgradeResporn(success ? lastItemIdUpgrade : 0);
 	}
 
 	public override void Dispose()
 	{
 		btnUpgrade.onClick.RemoveAllListeners();
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
 	}
 
 	public void Show(PopupCuongHoa popup, List<ItemSlotUI> bag)
@@ -58,21 +54,10 @@ public partial class TabCuongHoa : PopupBase
 		Show();
 	}
 
-	/// <summary>
-	/// Empty; it hears the server's answers while shown.
-	/// </summary>
 	public override void Show()
 	{
 		base.Show();
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
-		uiManager.AddHandleUpgradeResporn(upgradeResporn);
 		ClearReq();
-	}
-
-	public override void Close()
-	{
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
-		base.Close();
 	}
 
 	/// <summary>

@@ -9,7 +9,7 @@ namespace Il2Cpp;
 /// The star tab of PopupCuongHoa (written from its proxy; the source TabDucLo.cs is another code
 /// base's): a piece of equipment from the popup's bag goes into equipSlot, the tab shows what its next
 /// star costs (the DucLoInfo table: silver or gold as the toggles pick, crystals, diamonds) and its
-/// rate, and the upgrade is sent to the server, whose answer (UiManager.CallUpdataUpgradeResporn)
+/// rate, and the upgrade is sent to the server, whose answer (UiManager.CallUpdataUpgradeResporn, handed on by the popup)
 /// shows the new star.
 /// </summary>
 public class TabDucLo : PopupBase
@@ -66,8 +66,6 @@ public class TabDucLo : PopupBase
 	/// </summary>
 	private bool IsUseXu;
 
-	private UnityEngine.Events.UnityAction<bool> upgradeResporn;
-
 	/// <summary>
 	/// Silver pays: its cost shows, its toggle is off and gold's on.
 	/// </summary>
@@ -99,7 +97,6 @@ public class TabDucLo : PopupBase
 		btnUpgrade.onClick.AddListener(Onclick_Upgrade);
 		ToggleRyo.onClick.AddListener(ChangeTypeRyo);
 		ToggleXu.onClick.AddListener(ChangeTypeXu);
-		upgradeResporn = success => UpgradeResporn(success ? equipSlot.IdItem : 0);
 	}
 
 	public override void Dispose()
@@ -107,7 +104,6 @@ public class TabDucLo : PopupBase
 		btnUpgrade.onClick.RemoveAllListeners();
 		ToggleRyo.onClick.RemoveAllListeners();
 		ToggleXu.onClick.RemoveAllListeners();
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
 	}
 
 	public void Show(PopupCuongHoa _popupCuongHoa, List<ItemSlotUI> itemSlotUIs)
@@ -117,21 +113,13 @@ public class TabDucLo : PopupBase
 	}
 
 	/// <summary>
-	/// Empty, silver chosen; it hears the server's answers while shown.
+	/// Empty, silver chosen.
 	/// </summary>
 	public override void Show()
 	{
 		base.Show();
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
-		uiManager.AddHandleUpgradeResporn(upgradeResporn);
 		ClearReq();
 		ChangeTypeRyo();
-	}
-
-	public override void Close()
-	{
-		uiManager.RemoveHandleUpgradeResporn(upgradeResporn);
-		base.Close();
 	}
 
 	public long GetEquipSlotId()

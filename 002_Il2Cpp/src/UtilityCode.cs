@@ -538,7 +538,7 @@ public static class UtilityCode
     }
     public static Struct_InfoItemSlot GetNew_Struct_InfoResouceSlot(int idItem, long value, ItemState state)
     {
-        return default(Struct_InfoItemSlot);
+        return new Struct_InfoItemSlot { ItemInfo = GetItemInfoJson(idItem), itemState = state, Value = value };
     }
 
     /// <summary>

@@ -6,11 +6,12 @@ using DataResponsePB;
 public static partial class GameSocketService
 {
 	/// <summary>
-	/// A new character's crystals (for stars).
+	/// A new character's crystals (for stars) and gems (for sockets).
 	/// </summary>
 	static partial void CreateCharacterUpgrade(Character character)
 	{
 		character.bag.Resources[(int)ItemType.PHA_LE] = 30;
+		character.bag.Resources[(int)ItemType.DA_QUY] = 3;
 	}
 
 	/// <summary>
@@ -23,6 +24,14 @@ public static partial class GameSocketService
 		case Network.SendMsgUtils.EQUIP_UPSTAR:
 			served = true;
 			EquipUpStar(session, Read<EquipUpgradePB>(body));
+			return;
+		case Network.SendMsgUtils.ATTACH_DA_QUY_TO_EQUIP:
+			served = true;
+			AttachDaQuy(session, Read<PBIntLongInt>(body));
+			return;
+		case Network.SendMsgUtils.REMOVE_DA_QUY_FROM_EQUIP:
+			served = true;
+			RemoveDaQuy(session, Read<PBLong>(body).Value);
 			return;
 		}
 	}
@@ -71,5 +80,64 @@ public static partial class GameSocketService
 		}
 		Send(session.stream, session.user, CMDClient.EQUIP_UPSTAR, "EQUIP_UPSTAR " + equip.Id + (success ? " success star " : " failed star ") + equip.Star,
 			new EquipUpstarResponsePB { Success = success, equipId = equip.Id, Star = equip.Star, Ryo = ResourceOf(session.character, money), Diamond = ResourceOf(session.character, (int)ItemType.KIM_CUONG), phaLe = ResourceOf(session.character, (int)ItemType.PHA_LE) });
+	}
+
+	/// <summary>
+	/// The socket table (DataConfig/Json/KhamNgocInfo.json, as TabKhamNgoc reads it): per socket, the
+	/// silver or gold that sets a gem there and the diamonds that take it back.
+	/// </summary>
+	private static readonly List<CUONG_HOA_INFO_JSON> khamNgocTable = UtilityCode.GetListDataJson<CUONG_HOA_INFO_JSON>("KhamNgocInfo.json");
+
+	/// <summary>
+	/// Sets a gem of the bag (value1, its item type) into the next socket of a piece (value2; as many
+	/// sockets as stars) for the socket's silver or gold (value3), the gem with it; answers with the
+	/// piece's gems (ATTACH_DA_QUY_TO_EQUIP). No such piece, no free socket, or a cost short: a notice.
+	/// </summary>
+	private static void AttachDaQuy(Session session, PBIntLongInt pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> ATTACH_DA_QUY_TO_EQUIP " + pb.Value2 + " " + (ItemType)pb.Value1 + " " + (ItemType)pb.Value3);
+		EquipPB equip = FindEquip(session.character, pb.Value2);
+		int count = equip?.listNgocKhams?.Length ?? 0;
+		CUONG_HOA_INFO_JSON next = khamNgocTable.Find(row => row.level == count + 1);
+		if (equip == null || next == null || count >= equip.Star || pb.Value1 != (int)ItemType.DA_QUY)
+		{
+			Notice(session, StringConfig.HetChoDatNgocKham);
+			return;
+		}
+		bool gold = pb.Value3 == (int)ItemType.VANG;
+		int money = gold ? (int)ItemType.VANG : (int)ItemType.BAC;
+		if (!AddResources(session, new Dictionary<int, long> { [money] = -(gold ? next.numberXu : next.numberRyo), [pb.Value1] = -1 }))
+		{
+			Notice(session, ResourceOf(session.character, pb.Value1) < 1 ? StringConfig.KoCoNgocKham : "Không đủ " + (gold ? "vàng" : "bạc"));
+			return;
+		}
+		List<long> gems = new List<long>(equip.listNgocKhams ?? new long[0]) { pb.Value1 };
+		equip.listNgocKhams = gems.ToArray();
+		Send(session.stream, session.user, CMDClient.ATTACH_DA_QUY_TO_EQUIP, "ATTACH_DA_QUY_TO_EQUIP " + equip.Id + " [" + string.Join(",", gems) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = equip.listNgocKhams });
+	}
+
+	/// <summary>
+	/// Takes the last gem of a piece back into the bag for its socket's diamonds; answers with the
+	/// piece's gems (REMOVE_DA_QUY_FROM_EQUIP). No gem, or too few diamonds: a notice.
+	/// </summary>
+	private static void RemoveDaQuy(Session session, long equipId)
+	{
+		Console.WriteLine("[game] " + session.user + " -> REMOVE_DA_QUY_FROM_EQUIP " + equipId);
+		EquipPB equip = FindEquip(session.character, equipId);
+		int count = equip?.listNgocKhams?.Length ?? 0;
+		CUONG_HOA_INFO_JSON last = khamNgocTable.Find(row => row.level == count);
+		if (count == 0 || last == null)
+		{
+			Notice(session, StringConfig.ChuaCoNgocKhamTrangBi);
+			return;
+		}
+		long gem = equip.listNgocKhams[count - 1];
+		if (!AddResources(session, new Dictionary<int, long> { [(int)ItemType.KIM_CUONG] = -last.numberKimCuong, [(int)gem] = 1 }))
+		{
+			Notice(session, "Không đủ kim cương");
+			return;
+		}
+		equip.listNgocKhams = equip.listNgocKhams[..(count - 1)];
+		Send(session.stream, session.user, CMDClient.REMOVE_DA_QUY_FROM_EQUIP, "REMOVE_DA_QUY_FROM_EQUIP " + equip.Id + " [" + string.Join(",", equip.listNgocKhams) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = equip.listNgocKhams });
 	}
 }

@@ -10,6 +10,10 @@ namespace Network
 	{
 		public const int EQUIP_UPSTAR = 380;
 
+		public const int ATTACH_DA_QUY_TO_EQUIP = 381;
+
+		public const int REMOVE_DA_QUY_FROM_EQUIP = 382;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -17,6 +21,25 @@ namespace Network
 		public static void EquipUpStar(EquipUpgradePB pb)
 		{
 			SendMessage(pb, 0, EQUIP_UPSTAR);
+		}
+
+		/// <summary>
+		/// Sets a gem (its item type) into the next socket of a piece of equipment (TabKhamNgoc), paid in
+		/// the money of moneyType (ItemType BAC or VANG): value1 the gem, value2 the piece, value3 the
+		/// money; the server answers with ATTACH_DA_QUY_TO_EQUIP.
+		/// </summary>
+		public static void AttachDaQuyToEquip(long equipId, int idNgoc, int moneyType)
+		{
+			SendMessage(new PBIntLongInt { Value1 = idNgoc, Value2 = equipId, Value3 = moneyType }, 0, ATTACH_DA_QUY_TO_EQUIP);
+		}
+
+		/// <summary>
+		/// Takes the last gem of a piece of equipment back into the bag (TabKhamNgoc) for diamonds; the
+		/// server answers with REMOVE_DA_QUY_FROM_EQUIP.
+		/// </summary>
+		public static void RemoveDaQuyFromEquip(long equipId)
+		{
+			SendMessage(new PBLong { Value = equipId }, 0, REMOVE_DA_QUY_FROM_EQUIP);
 		}
 	}
 }
