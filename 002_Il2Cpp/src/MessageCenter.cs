@@ -51,6 +51,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterNpc(handler);
 		RegisterQuest(handler);
 		RegisterTitle(handler);
+		RegisterUpgrade(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -66,6 +67,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterNpc(GameSocketHandler handler);
 	partial void RegisterQuest(GameSocketHandler handler);
 	partial void RegisterTitle(GameSocketHandler handler);
+	partial void RegisterUpgrade(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -78,6 +80,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseNpc(int id, ref Type type);
 	static partial void ParseQuest(int id, ref Type type);
 	static partial void ParseTitle(int id, ref Type type);
+	static partial void ParseUpgrade(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -139,6 +142,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseNpc(id, ref type);
 		ParseQuest(id, ref type);
 		ParseTitle(id, ref type);
+		ParseUpgrade(id, ref type);
 		if (type == null)
 		{
 			return data;

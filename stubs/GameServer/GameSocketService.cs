@@ -185,6 +185,7 @@ public static partial class GameSocketService
 				CreateCharacterCombat(created);
 				CreateCharacterQuest(created);
 				CreateCharacterTitle(created);
+				CreateCharacterUpgrade(created);
 			}
 			EnterWorld(session);
 			return;
@@ -204,6 +205,7 @@ public static partial class GameSocketService
 			HandlePresence(session, type, body, ref served);
 			HandleQuest(session, type, body, ref served);
 			HandleTitle(session, type, body, ref served);
+			HandleUpgrade(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -224,6 +226,7 @@ public static partial class GameSocketService
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleQuest(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -234,6 +237,7 @@ public static partial class GameSocketService
 	static partial void CreateCharacterCombat(Character character);
 	static partial void CreateCharacterQuest(Character character);
 	static partial void CreateCharacterTitle(Character character);
+	static partial void CreateCharacterUpgrade(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
