@@ -71,6 +71,7 @@ public void Initialize()
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
+    _mapRong = new Dictionary<long, RongThanVisual>();
     AddSub_PlayerAcceptTrade(uiManager.ShowPopupTrade);
     ChatSys = new ChatSystem();
     _helloWorld = true;

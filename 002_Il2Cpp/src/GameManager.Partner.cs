@@ -127,4 +127,37 @@ public partial class GameManager
 		}
 		_petManager.AddPet(new Data_PetProperties(idPlayer, idPet), master.transform);
 	}
+
+	/// <summary>
+	/// The dragon summoned by a player's seven balls rises beside it; the summoner gets the wish popup.
+	/// </summary>
+	public void GoiRongThanhCong(long idPlayer, TypeRong type)
+	{
+		RemoveRongVisual(idPlayer);
+		Player summoner = _playerManager.GetPlayerById(idPlayer);
+		Vector3 at = summoner != null ? summoner.transform.position : Vector3.zero;
+		RongThanVisual rong = Instantiate(Resources.Load<RongThanVisual>("Ingame/RongThan/RongThan"), _playersHolder);
+		rong.Init(new Vector2(at.x * 45 / Screen.width, at.y * 45 / Screen.height), type);
+		_mapRong[idPlayer] = rong;
+		if (idPlayer == GetMyId())
+		{
+			uiManager.ShowPopupRongThan((int)type);
+		}
+	}
+
+	/// <summary>
+	/// The dragon of this summoner leaves (its wish made); the summoner's wish popup closes.
+	/// </summary>
+	public void RemoveRongVisual(long idPlayer)
+	{
+		if (_mapRong.TryGetValue(idPlayer, out RongThanVisual rong))
+		{
+			rong.Dispose();
+			_mapRong.Remove(idPlayer);
+		}
+		if (idPlayer == GetMyId())
+		{
+			uiManager.ClosePopupRongThan();
+		}
+	}
 }

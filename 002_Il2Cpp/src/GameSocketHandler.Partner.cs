@@ -115,4 +115,21 @@ public partial class GameSocketHandler
 		GameManager.Instance.GetMyInventory().UpdateTrade(pb.listEquipAdds.ConvertAll(equip => new EquipData(equip)), new System.Collections.Generic.List<long>(pb.listEquipRemoves ?? new long[0]), pb.mapVatPhamUpdates);
 		UiManager.Instance.CloseTrade();
 	}
+
+	/// <summary>
+	/// A player's seven balls summoned the dragon: key = the dragon (TypeRong), value = the summoner.
+	/// </summary>
+	public void GoiRongThanhCong(object data)
+	{
+		PBIntLong pb = (PBIntLong)data;
+		GameManager.Instance.GoiRongThanhCong(pb.Value, (TypeRong)pb.Key);
+	}
+
+	/// <summary>
+	/// The dragon of this summoner leaves.
+	/// </summary>
+	public void RemoveRongVisual(object data)
+	{
+		GameManager.Instance.RemoveRongVisual(((PBLong)data).Value);
+	}
 }

@@ -21,6 +21,8 @@ public partial class MessageCenter
 		AddHandler(CMDClient.PLAYER_ACCEPT_PK, handler.PlayerAcceptPK);
 		AddHandler(CMDClient.PLAYER_REMOVE_STATE_PK, handler.RemoveStatePK);
 		AddHandler(CMDClient.THACH_DAU_RESULT, handler.ThachDauResult);
+		AddHandler(CMDClient.TRIEU_HOI_RONG_THAN, handler.GoiRongThanhCong);
+		AddHandler(CMDClient.REMOVE_RONG_THAN, handler.RemoveRongVisual);
 	}
 
 	static partial void ParsePartner(int id, ref Type type)
@@ -62,6 +64,12 @@ public partial class MessageCenter
 			break;
 		case CMDClient.THACH_DAU_RESULT:
 			type = typeof(ResultThachDauPB);
+			break;
+		case CMDClient.TRIEU_HOI_RONG_THAN:
+			type = typeof(PBIntLong);
+			break;
+		case CMDClient.REMOVE_RONG_THAN:
+			type = typeof(PBLong);
 			break;
 		}
 	}

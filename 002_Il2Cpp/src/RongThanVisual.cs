@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using DG.Tweening;
 using Spine.Unity;
 using UnityEngine;
 
@@ -17,25 +18,24 @@ public class RongThanVisual : MonoBehaviour
     {
         // Grid position is scaled by one 45th of the screen size per axis: with width 1080 the
         // step is 24, so x = 2 becomes 48.
-        float width = Constant.GetScreenWidth() / 45;
-        float height = Constant.GetScreenHeight() / 45;
+        float width = Screen.width / 45;
+        float height = Screen.height / 45;
 
-        _pos = pos.Multi(new Vector2(width, height));
+        _pos = Vector2.Scale(pos, new Vector2(width, height));
         this.transform.position = _pos;
 
         this._state = state;
 
-        _visual
-            .SetSkin("body05")
-            .SetSlotColor("body",
-                type == TypeRong.Normal ? RongThanConfig.Sick : RongThanConfig.Heal);
+        _visual.Skeleton.SetSkin("body05");
+        _visual.Skeleton.FindSlot("body").SetColor(
+                type == TypeRong.Rong_Thuong ? RongThanConfig.Sick : RongThanConfig.Heal);
 
         // The visual is switched on and the animation started only through this delayed callback.
-        Util.TryCallBack(() =>
+        DOVirtual.DelayedCall(2, () =>
         {
             _visual.gameObject.SetActive(true);
-            Util.StartCoroutineExtension(ChangeAnim(state));
-        }, 2, _visual.GetMonoBase(), false);
+            StartCoroutine(ChangeAnim(state));
+        }, false).SetLink(gameObject);
     }
 
     private IEnumerator ChangeAnim(int state)
@@ -44,41 +44,38 @@ public class RongThanVisual : MonoBehaviour
         // after a wait; anything higher plays the attack animation straight away.
         if (state <= 3)
         {
-            yield return _visual.ChangeAnimationOrNull(RongThanConfig.ANIM_IDE_SICK, true, 2);
+            _visual.AnimationState.SetAnimation(0, RongThanConfig.ANIM_IDE_SICK, true);
+            yield return null;
         }
         else if (state <= 5)
         {
-            _visual.SetPosition(new Vector3(0, -30000, 0));
+            _visual.transform.position = new Vector3(0, -30000, 0);
 
             yield return new WaitForSeconds(0.5f);
-            _visual.SetPosition(new Vector3(0, _visual.transform.position.y + 40000f, 0));
+            _visual.transform.position = new Vector3(0, _visual.transform.position.y + 40000f, 0);
 
-            _visual.ChangeAnimationOrNull(RongThanConfig.ANIM_IDE_NORMAL, true);
+            _visual.AnimationState.SetAnimation(0, RongThanConfig.ANIM_IDE_NORMAL, true);
 
-            TaskAsync.DelayTwoSuccess(() => false, () =>
-            {
-                TaskAsync.Delay(5000, () =>
-                {
-                    _visual.SetPosition(_pos);
-                    _visual.ChangeAnimationOrNull(RongThanConfig.ANIM_ATTACH, true);
-                    return true;
-                });
-            }, () => { Dispose(); });
+            yield return new WaitForSeconds(5);
+            _visual.transform.position = _pos;
+            _visual.AnimationState.SetAnimation(0, RongThanConfig.ANIM_ATTACH, true);
         }
         else if (state <= 6)
         {
-            _visual.SetPosition(new Vector3(0, -30000, 0));
+            _visual.transform.position = new Vector3(0, -30000, 0);
             yield return new WaitForSeconds(3);
-            _visual.SetPosition(new Vector3(0, _visual.transform.position.y + 40000f, 0));
-            _visual.ChangeAnimationOrNull(RongThanConfig.ANIM_ATTACH, true);
+            _visual.transform.position = new Vector3(0, _visual.transform.position.y + 40000f, 0);
+            _visual.AnimationState.SetAnimation(0, RongThanConfig.ANIM_ATTACH, true);
 
-            TaskAsync.DelayBreak(() => false, null, () => { Dispose(); }, 20000);
+            yield return new WaitForSeconds(20);
+            Dispose();
         }
         else
         {
-            yield return _visual.ChangeAnimationOrNull(RongThanConfig.ANIM_ATTACH, true);
+            _visual.AnimationState.SetAnimation(0, RongThanConfig.ANIM_ATTACH, true);
 
-            TaskAsync.DelayBreak(() => false, null, () => { Dispose(); }, 20000);
+            yield return new WaitForSeconds(20);
+            Dispose();
         }
     }
 

@@ -496,10 +496,20 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowPopupRongThan(int type)
     {
+        if (popupUocRongThan == null)
+        {
+            popupUocRongThan = Instantiate(Resources.Load<PopupUocRongThan>("Popup/PopupUocRongThan"), transform);
+            popupUocRongThan.Init(this);
+        }
+        popupUocRongThan.Show(type);
     }
 
     public void ClosePopupRongThan()
     {
+        if (popupUocRongThan != null)
+        {
+            popupUocRongThan.Close();
+        }
     }
 
     public void ShowPopupInfoDetu(DeTuData data)

@@ -865,6 +865,13 @@ public static class UtilityCode
     /// </summary>
     public static TypeRong GetTypeRong(int idNRCheck)
     {
+        foreach (TypeRong type in new[] { TypeRong.Rong_Thuong, TypeRong.Rong_Hac_Am, TypeRong.Rong_Namek })
+        {
+            if (idNRCheck >= (int)type && idNRCheck < (int)type + 7)
+            {
+                return type;
+            }
+        }
         return default(TypeRong);
     }
     

@@ -256,11 +256,15 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Uses number items of a stack: a healing potion gives back 100 hp each; other items can't be
-	/// used from the bag.
+	/// Uses number items of a stack: a healing potion gives back 100 hp each, a dragon ball summons
+	/// the dragon (UseDragonBall); other items can't be used from the bag.
 	/// </summary>
 	private static void UseItem(Session session, int type, int number)
 	{
+		if (UseDragonBall(session, type))
+		{
+			return;
+		}
 		if ((ItemType)type != ItemType.BINH_HOI_PHUC_NHO)
 		{
 			Notice(session, "Không thể dùng vật phẩm này.");

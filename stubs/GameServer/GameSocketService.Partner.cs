@@ -47,6 +47,11 @@ public static partial class GameSocketService
 		/// The player this character is fighting in a duel, or null.
 		/// </summary>
 		public Session pkWith;
+
+		/// <summary>
+		/// The dragon this character's seven balls summoned (TypeRong), 0 when none is out.
+		/// </summary>
+		public int dragon;
 	}
 
 	/// <summary>
@@ -65,6 +70,10 @@ public static partial class GameSocketService
 	static partial void CreateCharacterPartner(Character character)
 	{
 		character.bag.Resources[(int)Enum_SkinPet.Pet_1] = 1;
+		for (int ball = (int)ItemType.NGOC_RONG_1_SAO; ball <= (int)ItemType.NGOC_RONG_7_SAO; ball++)
+		{
+			character.bag.Resources[ball] = 1;
+		}
 		character.disciples.Add(new DeTuPB { Id = character.id * 1000 + 1, playerId = character.id, Level = 1, Star = 1, characterId = character.type, classId = character.type });
 	}
 
@@ -79,6 +88,10 @@ public static partial class GameSocketService
 		session.character.activeDeTu = 0;
 		session.character.tradeAsk = 0;
 		EndTrade(session.character.trade, session);
+		if (session.character.dragon != 0)
+		{
+			RemoveDragon(session, false);
+		}
 		session.character.pkAsk = 0;
 		if (session.character.pkWith != null)
 		{
@@ -117,6 +130,10 @@ public static partial class GameSocketService
 		case SendMsgUtils.ACCEPT_PK:
 			served = true;
 			AcceptPk(session, Read<PlayerAcceptPkPB>(body));
+			return;
+		case SendMsgUtils.UOC_RONG_THAN:
+			served = true;
+			Wish(session, Read<PBIntInt>(body));
 			return;
 		case SendMsgUtils.LOCK_LIST_ITEM_TRADE:
 			served = true;
@@ -449,5 +466,89 @@ public static partial class GameSocketService
 		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
 		SendOther(winner, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
 		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
+	}
+
+	/// <summary>
+	/// A dragon ball used from the bag (ItemType NGOC_RONG_1_SAO .. 7, and the other dragons' sets):
+	/// with all seven of its set in the bag, its dragon (UtilityCode.GetTypeRong) is summoned for every
+	/// player to see (TRIEU_HOI_RONG_THAN: the dragon, the summoner); without, the notice. False for any
+	/// other item.
+	/// </summary>
+	private static bool UseDragonBall(Session session, int type)
+	{
+		int dragon = (int)UtilityCode.GetTypeRong(type);
+		if (dragon == 0)
+		{
+			return false;
+		}
+		Console.WriteLine("[game] " + session.user + " -> use dragon ball " + type);
+		for (int ball = dragon; ball < dragon + 7; ball++)
+		{
+			if (ResourceOf(session.character, ball) <= 0)
+			{
+				Notice(session, "Cần đủ 7 viên ngọc rồng để gọi rồng thần");
+				return true;
+			}
+		}
+		if (session.character.dragon != 0)
+		{
+			Notice(session, "Rồng thần đã được triệu hồi");
+			return true;
+		}
+		session.character.dragon = dragon;
+		SendAll(session, CMDClient.TRIEU_HOI_RONG_THAN, "TRIEU_HOI_RONG_THAN " + (TypeRong)dragon + " by " + session.character.name, new PBIntLong { Key = dragon, Value = session.character.id });
+		return true;
+	}
+
+	/// <summary>
+	/// The summoner's wish (key: the dragon, value: the wish's index in DieuUoc.json): its gifts go
+	/// into the bag, the seven balls are spent and the dragon leaves. No dragon out, or no such wish:
+	/// nothing.
+	/// </summary>
+	private static void Wish(Session session, PBIntInt pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UOC_RONG_THAN " + (TypeRong)pb.Key + " wish " + pb.Value);
+		int dragon = session.character.dragon;
+		ListDieuUoc wishes = UtilityCode.GetListDataJson<ListDieuUoc>("DieuUoc")?.Find(x => x.type == dragon);
+		if (dragon == 0 || dragon != pb.Key || wishes?.listGifts == null || pb.Value < 0 || pb.Value >= wishes.listGifts.Length)
+		{
+			Notice(session, "Không thể ước điều này");
+			return;
+		}
+		Dictionary<int, long> balls = new Dictionary<int, long>();
+		for (int ball = dragon; ball < dragon + 7; ball++)
+		{
+			balls[ball] = -1;
+		}
+		if (!AddResources(session, balls))
+		{
+			Notice(session, "Cần đủ 7 viên ngọc rồng để gọi rồng thần");
+			return;
+		}
+		Dictionary<int, long> gifts = new Dictionary<int, long>();
+		foreach (ListGift gift in wishes.listGifts[pb.Value].listGift ?? new ListGift[0])
+		{
+			gifts[gift.infoId] = (gifts.TryGetValue(gift.infoId, out long n) ? n : 0) + gift.number;
+		}
+		GiveItems(session, null, gifts);
+		RemoveDragon(session, true);
+	}
+
+	/// <summary>
+	/// The character's dragon leaves (REMOVE_RONG_THAN: the summoner) for every player, the summoner
+	/// too unless it has left.
+	/// </summary>
+	private static void RemoveDragon(Session session, bool toSummoner)
+	{
+		session.character.dragon = 0;
+		PBLong pb = new PBLong { Value = session.character.id };
+		if (toSummoner)
+		{
+			Send(session.stream, session.user, CMDClient.REMOVE_RONG_THAN, "REMOVE_RONG_THAN " + session.character.name, pb);
+		}
+		foreach (Session other in Others(session))
+		{
+			SendOther(other, CMDClient.REMOVE_RONG_THAN, "REMOVE_RONG_THAN " + session.character.name, pb);
+		}
 	}
 }

@@ -139,6 +139,12 @@ namespace Spine
 
 		public SlotData Data { get; }
 
+		public float R { get; set; } = 1f;
+
+		public float G { get; set; } = 1f;
+
+		public float B { get; set; } = 1f;
+
 		public float A { get; set; } = 1f;
 
 		public Attachment Attachment { get; set; }

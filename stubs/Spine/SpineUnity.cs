@@ -274,6 +274,14 @@ namespace Spine.Unity
 			skeleton.A = color.a;
 		}
 
+		public static void SetColor(this Slot slot, Color color)
+		{
+			slot.R = color.r;
+			slot.G = color.g;
+			slot.B = color.b;
+			slot.A = color.a;
+		}
+
 		public static Vector3 GetWorldPosition(this Bone bone, Transform spineGameObjectTransform)
 		{
 			return spineGameObjectTransform.TransformPoint(new Vector3(bone.WorldX, bone.WorldY));

@@ -21,6 +21,8 @@ namespace Network
 
 		public const int ACCEPT_PK = 106;
 
+		public const int UOC_RONG_THAN = 107;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -76,6 +78,15 @@ namespace Network
 		public static void AcceptPk(long idPlayer, bool accept)
 		{
 			SendMessage(new PlayerAcceptPkPB { Accept = accept, Player1 = idPlayer, Player2 = GameManager.Instance.GetMyId() }, 0, ACCEPT_PK);
+		}
+
+		/// <summary>
+		/// The summoner's wish to its dragon: key = the dragon (TypeRong), value = the wish's index
+		/// among the dragon's wishes (DieuUoc.json).
+		/// </summary>
+		public static void UocRongThan(int type, int index)
+		{
+			SendMessage(new PBIntInt { Key = type, Value = index }, 0, UOC_RONG_THAN);
 		}
 	}
 }
