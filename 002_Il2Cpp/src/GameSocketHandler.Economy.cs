@@ -1,4 +1,5 @@
 using DataResponsePB;
+using EvtaNia.Includes;
 
 public partial class GameSocketHandler
 {
@@ -58,5 +59,30 @@ public partial class GameSocketHandler
 	public void UpdateDiamondVongQuay(object data)
 	{
 		UiManager.Instance.CallUpdataDiamondVongQuay(((PBLong)data).Value);
+	}
+
+	/// <summary>
+	/// A page of the consignment list all players see: the buy tab shows it.
+	/// </summary>
+	public void ShopKiGuiSever(object data)
+	{
+		UiManager.Instance.CallKyGuiListBuy((InfoShopKiGuiPB)data);
+	}
+
+	/// <summary>
+	/// A page of this player's own consignments: the sell tab shows it.
+	/// </summary>
+	public void ShopKiGuiPlayer(object data)
+	{
+		UiManager.Instance.CallKyGuiListSale((InfoShopKiGuiPB)data);
+	}
+
+	/// <summary>
+	/// A consignment changed (key: its KyGuiState, bought, renewed or taken back; value: its id).
+	/// </summary>
+	public void BuyItemKiGuiSuccess(object data)
+	{
+		PBIntLong pb = (PBIntLong)data;
+		UiManager.Instance.CallIDKyGuiBuyssuccess((KyGuiState)pb.Key, pb.Value);
 	}
 }

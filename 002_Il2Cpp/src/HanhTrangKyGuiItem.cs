@@ -34,9 +34,27 @@ public class HanhTrangKyGuiItem : EnhancedScrollerCellView
             var info = _data[index];
             itemUi.gameObject.SetActive(true);
 
-            itemUi.InitInfo();
-            itemUi.UpdateDataSendTop(info);
-            itemUi.UpdateActive(true);
+            itemUi.Init(info, ItemState.SALE_KY_GUI);
+            itemUi.thisBtn.onClick.RemoveAllListeners();
+            itemUi.thisBtn.onClick.AddListener(() => SendTop(info));
+        }
+    }
+
+    /// <summary>
+    /// A slot chosen: the consignment popup's sale form takes it (a piece of equipment, or the whole
+    /// stack of items), with its name.
+    /// </summary>
+    private void SendTop(Struct_InfoItemSlot info)
+    {
+        uiManager = UiManager.Instance;
+        if (info.EquipData != null)
+        {
+            EquipInfo equipInfo = info.EquipData.EquipInfo;
+            uiManager.CallKyGuiEquipSetup(info.Id, 1, equipInfo != null ? equipInfo.name : info.IdInfo.ToString());
+        }
+        else
+        {
+            uiManager.CallKyGuiItemSetup(info.Id, (int)info.Value, info.ItemInfo.name);
         }
     }
 }

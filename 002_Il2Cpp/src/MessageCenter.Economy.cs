@@ -2,7 +2,7 @@ using System;
 using DataResponsePB;
 
 /// <summary>
-/// The server's messages of the shop, top-up, lucky wheel, level packs and ranking.
+/// The server's messages of the shop, top-up, lucky wheel, level packs, ranking and consignment.
 /// </summary>
 public partial class MessageCenter
 {
@@ -15,6 +15,9 @@ public partial class MessageCenter
 		AddHandler(CMDClient.UPDATE_DIAMOND_VONGQUAY, handler.UpdateDiamondVongQuay);
 		AddHandler(CMDClient.RABK_INFO, handler.RankInfo);
 		AddHandler(CMDClient.INFO_NAP_LEVEL, handler.InfoNapLevel);
+		AddHandler(CMDClient.SHOP_KI_GUI_SEVER, handler.ShopKiGuiSever);
+		AddHandler(CMDClient.SHOP_KI_GUI_PLAYER, handler.ShopKiGuiPlayer);
+		AddHandler(CMDClient.BUY_ITEM_KI_GUI_SUCCESS, handler.BuyItemKiGuiSuccess);
 	}
 
 	static partial void ParseEconomy(int id, ref Type type)
@@ -41,6 +44,13 @@ public partial class MessageCenter
 			break;
 		case CMDClient.INFO_NAP_LEVEL:
 			type = typeof(PhucLoiDataPB);
+			break;
+		case CMDClient.SHOP_KI_GUI_SEVER:
+		case CMDClient.SHOP_KI_GUI_PLAYER:
+			type = typeof(InfoShopKiGuiPB);
+			break;
+		case CMDClient.BUY_ITEM_KI_GUI_SUCCESS:
+			type = typeof(PBIntLong);
 			break;
 		}
 	}

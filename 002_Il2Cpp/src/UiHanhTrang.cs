@@ -69,6 +69,7 @@ public partial class UiHanhTrang : PopupBase
         btnCancelMultiDrop.gameObject.SetActive(false);
         selectedItemsToDrop = new List<long>();
         uiManager.AddHandleUpdateBagInfo(UpdateListHanhTrang);
+        transform.Find("btnKyGui").GetComponent<Button>().onClick.AddListener(uiManager.ShowPopupKyGui);
     }
 
     // Logic cho button chọn nhiều vật phẩm

@@ -1,5 +1,7 @@
 using DataResponsePB;
+using EvtaNia.Includes;
 using UnityEngine;
+using UnityEngine.Events;
 
 public partial class UiManager : MonoBehaviour
 {
@@ -87,4 +89,79 @@ public partial class UiManager : MonoBehaviour
 	{
 		popupCommunicate?.ShowInfoRank(pb);
 	}
+
+	/// <summary>
+	/// The consignment popup (the bag's consignment button), on its buy tab.
+	/// </summary>
+	public void ShowPopupKyGui()
+	{
+		ShowPopup(ref popupKyGui, "Popup/PopupKyGui");
+	}
+
+	#region  -------Ky Gui---------
+
+	public void AddHandle_GetKyGuiListBuy(UnityAction<DataResponsePB.InfoShopKiGuiPB> unityAction)
+	{
+		KyGuiListBuy += unityAction;
+	}
+	public void RemoveHandle_GetKyGuiListBuy(UnityAction<DataResponsePB.InfoShopKiGuiPB> unityAction)
+	{
+		KyGuiListBuy -= unityAction;
+	}
+	/// <summary>
+	/// The consignment popup listens only once it has been made: before that an answer finds no one.
+	/// </summary>
+	public void CallKyGuiListBuy(DataResponsePB.InfoShopKiGuiPB data1)
+	{
+		UiManager.Instance.KyGuiListBuy?.Invoke(data1);
+	}
+	public void AddHandle_GetKyGuiListSale(UnityAction<DataResponsePB.InfoShopKiGuiPB> unityAction)
+	{
+		KyGuiListSale += unityAction;
+	}
+	public void RemoveHandle_GetKyGuiListSale(UnityAction<DataResponsePB.InfoShopKiGuiPB> unityAction)
+	{
+		KyGuiListSale -= unityAction;
+	}
+	public void CallKyGuiListSale(DataResponsePB.InfoShopKiGuiPB data1)
+	{
+		UiManager.Instance.KyGuiListSale?.Invoke(data1);
+	}
+	public void AddHandle_IDKyGuiBuyssuccess(UnityAction<KyGuiState, long> unityAction)
+	{
+		IDKyGuiBuyssuccess += unityAction;
+	}
+	public void RemoveHandle_IDKyGuiBuyssuccess(UnityAction<KyGuiState, long> unityAction)
+	{
+		IDKyGuiBuyssuccess -= unityAction;
+	}
+	public void CallIDKyGuiBuyssuccess(KyGuiState kyGuiState, long data1)
+	{
+		IDKyGuiBuyssuccess?.Invoke(kyGuiState, data1);
+	}
+	public void AddHandle_KyGuiItemSetup(UnityAction<long, int, string> unityAction)
+	{
+		KyGuiItemSetup += unityAction;
+	}
+	public void RemoveHandle_KyGuiItemSetup(UnityAction<long, int, string> unityAction)
+	{
+		KyGuiItemSetup -= unityAction;
+	}
+	public void CallKyGuiItemSetup(long _id, int _maxValue, string _nameItem)
+	{
+		KyGuiItemSetup(_id, _maxValue, _nameItem);
+	}
+	public void AddHandle_KyGuiEquipSetup(UnityAction<long, int, string> unityAction)
+	{
+		KyGuiEquipSetup += unityAction;
+	}
+	public void RemoveHandle_KyGuiEquipSetup(UnityAction<long, int, string> unityAction)
+	{
+		KyGuiEquipSetup -= unityAction;
+	}
+	public void CallKyGuiEquipSetup(long _id, int _maxValue, string _nameItem)
+	{
+		KyGuiEquipSetup(_id, _maxValue, _nameItem);
+	}
+	#endregion
 }

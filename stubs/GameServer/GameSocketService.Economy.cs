@@ -1,6 +1,7 @@
-// Stand-in for the game's socket server: the shop and the gold bar -> diamond exchange (their tables, the game's own data files), paid from the character's resources; real-money payments go to the billing stand-in (Billing.cs).
+// Stand-in for the game's socket server: the shop and the gold bar -> diamond exchange (their tables, the game's own data files), paid from the character's resources; the consignment list all players share; real-money payments go to the billing stand-in (Billing.cs).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DataResponsePB;
 using EvtaNia.Includes;
 using Network;
@@ -104,6 +105,35 @@ public static partial class GameSocketService
 			Console.WriteLine("[game] " + session.user + " -> GET_INFO_NAP_LEVEL");
 			// No pack is ever bought: the popup's buy ends at the code's notice that buying is not open yet.
 			Send(session.stream, session.user, CMDClient.INFO_NAP_LEVEL, "INFO_NAP_LEVEL bought none", new PhucLoiDataPB { listGiftReceiveds = new int[0] });
+			break;
+		case SendMsgUtils.GET_SHOP_KI_GUI_SEVER:
+		{
+			served = true;
+			PBIntInt pb = Read<PBIntInt>(body);
+			Console.WriteLine("[game] " + session.user + " -> GET_SHOP_KI_GUI_SEVER page " + pb.Value);
+			SendKyGuiList(session, CMDClient.SHOP_KI_GUI_SEVER, "SHOP_KI_GUI_SEVER", null, pb.Key, pb.Value);
+			break;
+		}
+		case SendMsgUtils.GET_SHOP_KI_GUI_PLAYER:
+		{
+			served = true;
+			int page = Read<PBInt>(body).Value;
+			Console.WriteLine("[game] " + session.user + " -> GET_SHOP_KI_GUI_PLAYER page " + page);
+			SendKyGuiList(session, CMDClient.SHOP_KI_GUI_PLAYER, "SHOP_KI_GUI_PLAYER", session.character, 0, page);
+			break;
+		}
+		case SendMsgUtils.SALE_ITEM_KI_GUI:
+			served = true;
+			SaleItemKiGui(session, Read<KyGuiShopPB>(body));
+			break;
+		case SendMsgUtils.BUY_ITEM_KI_GUI:
+			served = true;
+			BuyItemKiGui(session, Read<PBLong>(body).Value);
+			break;
+		case SendMsgUtils.UNSALE_ITEM_KI_GUI:
+		case SendMsgUtils.GIA_HAN_ITEM_KI_GUI:
+			served = true;
+			ChangeOwnKiGui(session, Read<PBLong>(body).Value, type == SendMsgUtils.GIA_HAN_ITEM_KI_GUI);
 			break;
 		case SendMsgUtils.GET_RANK:
 			served = true;
@@ -286,5 +316,212 @@ public static partial class GameSocketService
 			}
 		}
 		Send(session.stream, session.user, CMDClient.RABK_INFO, "RABK_INFO " + (RankingState)state + ": " + string.Join(", ", pb.listRanks.ConvertAll(r => r.Rank + ". " + r.Name + " " + r.Value)), pb);
+	}
+
+	/// <summary>
+	/// One consignment of the list all players share: what is on sale (with its id, seller's name,
+	/// count and price), who sells it and until when (ms since 1970).
+	/// </summary>
+	private class KyGui
+	{
+		public ItemKiGuiPB item;
+		public Character seller;
+		public long until;
+	}
+
+	private static readonly List<KyGui> kyGuis = new List<KyGui>();
+
+	private static long lastKyGuiId;
+
+	/// <summary>
+	/// Consignments a page of the lists holds.
+	/// </summary>
+	private const int KY_GUI_PAGE = 10;
+
+	/// <summary>
+	/// How long a consignment stays on sale, and how long a renewal gives it (ms).
+	/// </summary>
+	private const long KY_GUI_TIME = 24L * 60 * 60 * 1000;
+
+	private static long NowMs => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+
+	/// <summary>
+	/// A page of the consignments (of one seller, or of all: every player sees the same list), newest
+	/// first; pageNumber is the count of pages. The kind shown is not kept apart: all are listed.
+	/// </summary>
+	private static void SendKyGuiList(Session session, int type, string name, Character seller, int typeShow, int page)
+	{
+		InfoShopKiGuiPB pb = new InfoShopKiGuiPB { typeShop = typeShow };
+		List<KyGui> listed;
+		lock (kyGuis)
+		{
+			listed = kyGuis.Where(k => seller == null || k.seller == seller).Reverse().ToList();
+		}
+		pb.pageNumber = Math.Max(1, (listed.Count + KY_GUI_PAGE - 1) / KY_GUI_PAGE);
+		foreach (KyGui kyGui in listed.Skip(Math.Max(0, page) * KY_GUI_PAGE).Take(KY_GUI_PAGE))
+		{
+			kyGui.item.timeRemain = Math.Max(0, kyGui.until - NowMs);
+			pb.itemKiGues.Add(kyGui.item);
+		}
+		Send(session.stream, session.user, type, name + " " + listed.Count + ": " + string.Join(", ", pb.itemKiGues.Select(KyGuiText)), pb);
+	}
+
+	private static string KyGuiText(ItemKiGuiPB item)
+	{
+		return item.Id + " " + (item.Equip != null ? "equip " + item.Equip.infoId : (ItemType)item.itemType + " x" + item.Number) + " by " + item.Name + " for " + item.Price + " " + (ItemType)item.priceType;
+	}
+
+	/// <summary>
+	/// Puts a piece of equipment of the bag (kyGuiType 1: not worn, tradeable) or a whole stack of
+	/// items (an item of a consignment kind, ItemInfo.kiGuiType) on sale at its price; it leaves the
+	/// seller's bag.
+	/// </summary>
+	private static void SaleItemKiGui(Session session, KyGuiShopPB pb)
+	{
+		Character me = session.character;
+		Console.WriteLine("[game] " + session.user + " -> SALE_ITEM_KI_GUI " + (pb.kyGuiType == 1 ? "equip " + pb.Id : "item " + (ItemType)pb.itemType) + " for " + pb.Price + " " + (ItemType)pb.typePrice);
+		ItemKiGuiPB item = new ItemKiGuiPB { Name = me.name, Price = pb.Price, priceType = pb.typePrice };
+		if (pb.Price <= 0)
+		{
+			Notice(session, "Giá bán không hợp lệ");
+			return;
+		}
+		if (pb.kyGuiType == 1)
+		{
+			EquipPB equip = FindEquip(me, pb.Id);
+			if (equip == null || equip.State != (int)ItemState.TUI_DO || !equip.canTrade)
+			{
+				Notice(session, "Vật phẩm không thể ký gửi");
+				return;
+			}
+			item.Equip = TakeEquip(session, pb.Id);
+			item.Number = 1;
+		}
+		else
+		{
+			long count = ResourceOf(me, pb.itemType);
+			if (count <= 0 || count > int.MaxValue || (UtilityCode.GetItemInfoJson(pb.itemType)?.kiGuiType ?? 0) <= 0 || !AddResource(session, pb.itemType, -count))
+			{
+				Notice(session, "Vật phẩm không thể ký gửi");
+				return;
+			}
+			item.itemType = pb.itemType;
+			item.Number = (int)count;
+		}
+		item.Id = System.Threading.Interlocked.Increment(ref lastKyGuiId);
+		lock (kyGuis)
+		{
+			kyGuis.Add(new KyGui { item = item, seller = me, until = NowMs + KY_GUI_TIME });
+		}
+		Notice(session, "Ký gửi thành công");
+		SendKyGuiList(session, CMDClient.SHOP_KI_GUI_PLAYER, "SHOP_KI_GUI_PLAYER", me, 0, 0);
+	}
+
+	/// <summary>
+	/// Buys a consignment: not one's own, and paid in full (else refused and it stays on sale). The
+	/// price goes to the seller (at once if online, else into the bag for the next login) and the
+	/// item into the buyer's bag.
+	/// </summary>
+	private static void BuyItemKiGui(Session session, long id)
+	{
+		Console.WriteLine("[game] " + session.user + " -> BUY_ITEM_KI_GUI " + id);
+		KyGui kyGui;
+		lock (kyGuis)
+		{
+			kyGui = kyGuis.Find(k => k.item.Id == id);
+			if (kyGui != null && kyGui.seller != session.character)
+			{
+				kyGuis.Remove(kyGui);
+			}
+		}
+		if (kyGui == null)
+		{
+			Notice(session, "Vật phẩm đã được bán");
+			return;
+		}
+		if (kyGui.seller == session.character)
+		{
+			Notice(session, "Không thể mua vật phẩm của chính mình");
+			return;
+		}
+		ItemKiGuiPB item = kyGui.item;
+		if (!AddResource(session, item.priceType, -item.Price))
+		{
+			lock (kyGuis)
+			{
+				kyGuis.Add(kyGui);
+			}
+			Notice(session, "Bạn không đủ tiền");
+			return;
+		}
+		GiveKyGui(session, item);
+		Send(session.stream, session.user, CMDClient.BUY_ITEM_KI_GUI_SUCCESS, "BUY_ITEM_KI_GUI_SUCCESS " + KyGuiText(item), new PBIntLong { Key = (int)KyGuiState.BUY_SUCCESS, Value = item.Id });
+		Session seller = SessionOf(kyGui.seller);
+		if (seller == null)
+		{
+			lock (kyGui.seller.bag)
+			{
+				kyGui.seller.bag.Resources.TryGetValue(item.priceType, out long count);
+				kyGui.seller.bag.Resources[item.priceType] = count + item.Price;
+			}
+			return;
+		}
+		Deliver(seller, to =>
+		{
+			AddResource(to, item.priceType, item.Price);
+			Send(to.stream, to.user, CMDClient.BUY_ITEM_KI_GUI_SUCCESS, "BUY_ITEM_KI_GUI_SUCCESS " + KyGuiText(item), new PBIntLong { Key = (int)KyGuiState.BUY_SUCCESS, Value = item.Id });
+			Notice(to, "Vật phẩm ký gửi đã được bán");
+		});
+	}
+
+	/// <summary>
+	/// What a consignment holds, into a bag (bought, or taken back).
+	/// </summary>
+	private static void GiveKyGui(Session session, ItemKiGuiPB item)
+	{
+		if (item.Equip != null)
+		{
+			GiveItems(session, new List<EquipPB> { item.Equip }, null);
+		}
+		else
+		{
+			GiveItems(session, null, new Dictionary<int, long> { [item.itemType] = item.Number });
+		}
+	}
+
+	/// <summary>
+	/// One's own consignment: taken back into the bag, or renewed for the full time.
+	/// </summary>
+	private static void ChangeOwnKiGui(Session session, long id, bool extend)
+	{
+		Console.WriteLine("[game] " + session.user + " -> " + (extend ? "GIA_HAN_ITEM_KI_GUI " : "UNSALE_ITEM_KI_GUI ") + id);
+		KyGui kyGui;
+		lock (kyGuis)
+		{
+			kyGui = kyGuis.Find(k => k.item.Id == id && k.seller == session.character);
+			if (kyGui != null && extend)
+			{
+				kyGui.until = NowMs + KY_GUI_TIME;
+			}
+			else if (kyGui != null)
+			{
+				kyGuis.Remove(kyGui);
+			}
+		}
+		if (kyGui == null)
+		{
+			Notice(session, "Vật phẩm không tồn tại");
+			return;
+		}
+		if (!extend)
+		{
+			GiveKyGui(session, kyGui.item);
+		}
+		KyGuiState state = extend ? KyGuiState.EXTEND : KyGuiState.CANCLE_SALE;
+		Send(session.stream, session.user, CMDClient.BUY_ITEM_KI_GUI_SUCCESS, "BUY_ITEM_KI_GUI_SUCCESS " + state + " " + id, new PBIntLong { Key = (int)state, Value = id });
+		if (extend)
+		{
+			SendKyGuiList(session, CMDClient.SHOP_KI_GUI_PLAYER, "SHOP_KI_GUI_PLAYER", session.character, 0, 0);
+		}
 	}
 }

@@ -29,6 +29,18 @@ namespace Network
 
 		public const int GET_INFO_NAP_LEVEL = 190;
 
+		public const int GET_SHOP_KI_GUI_SEVER = 191;
+
+		public const int GET_SHOP_KI_GUI_PLAYER = 192;
+
+		public const int SALE_ITEM_KI_GUI = 193;
+
+		public const int BUY_ITEM_KI_GUI = 194;
+
+		public const int UNSALE_ITEM_KI_GUI = 195;
+
+		public const int GIA_HAN_ITEM_KI_GUI = 196;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -116,6 +128,55 @@ namespace Network
 		public static void GetVipReward(int id)
 		{
 			SendMessage(new PBInt { Value = id }, 0, GET_VIP_REWARD);
+		}
+
+		/// <summary>
+		/// Asks for a page of the consignment list all players see (SHOP_KI_GUI_SEVER): the kind shown
+		/// and the page (from 0).
+		/// </summary>
+		public static void GetShopKiGuiSever(int typeShow, int page)
+		{
+			SendMessage(new PBIntInt { Key = typeShow, Value = page }, 0, GET_SHOP_KI_GUI_SEVER);
+		}
+
+		/// <summary>
+		/// Asks for a page of this player's own consignments (SHOP_KI_GUI_PLAYER).
+		/// </summary>
+		public static void GetShopKiGuiPlayer(int page)
+		{
+			SendMessage(new PBInt { Value = page }, 0, GET_SHOP_KI_GUI_PLAYER);
+		}
+
+		/// <summary>
+		/// Puts a piece of equipment or a stack of items from the bag on consignment at a price.
+		/// </summary>
+		public static void SaleItemKiGui(KyGuiShopPB pb)
+		{
+			SendMessage(pb, 0, SALE_ITEM_KI_GUI);
+		}
+
+		/// <summary>
+		/// Buys a consignment by its id (BUY_ITEM_KI_GUI_SUCCESS).
+		/// </summary>
+		public static void BuyItemKiGui(long id)
+		{
+			SendMessage(new PBLong { Value = id }, 0, BUY_ITEM_KI_GUI);
+		}
+
+		/// <summary>
+		/// Takes one's own consignment back into the bag.
+		/// </summary>
+		public static void UnSaleItemKiGui(long id)
+		{
+			SendMessage(new PBLong { Value = id }, 0, UNSALE_ITEM_KI_GUI);
+		}
+
+		/// <summary>
+		/// Renews one's own consignment for another full time.
+		/// </summary>
+		public static void GiaHanItemKiGui(long id)
+		{
+			SendMessage(new PBLong { Value = id }, 0, GIA_HAN_ITEM_KI_GUI);
 		}
 	}
 }
