@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using I2.Loc;
@@ -20,40 +19,30 @@ public class ItemPopupDoiVp : MonoBehaviour
         btnTrade.onClick.AddListener(Onclick_Trade);
     }
 
+    /// <summary>
+    /// A row of the exchange table: valueManh of the item _idManh (held) for one of _idVp.
+    /// </summary>
     public void InitData(int _idManh, long valueManh, int _idVp)
     {
         this.idManh = _idManh;
         this.idVp = _idVp;
-        nameVP = LocalizationManager.GetTranslation($"item_name_{idVp}");
-        this.itemSlotUI1.InitDataManh(_idManh, valueManh, 0);
-        this.itemSlotUI2.InitDataItem(this.idVp, 1, 1);
+        ItemInfo info = UtilityCode.GetItemInfoJson(idVp);
+        nameVP = info != null ? info.name : idVp.ToString();
+        this.itemSlotUI1.Setup(new giftJson { infoId = _idManh, number = valueManh });
+        this.itemSlotUI2.Setup(new giftJson { infoId = this.idVp, number = 1 });
         txtName.text = nameVP + " (" + LocalizationManager.GetTranslation("txt_vp") + ")";
     }
 
+    /// <summary>
+    /// Only with the item to give in the bag; the server takes the table's count of it (too few:
+    /// its notice) and gives the row's item.
+    /// </summary>
     private void Onclick_Trade()
     {
-        var itemInfo = UiManager.Ins.itemBag.FirstOrDefault(t => t.idItem == this.idManh);
+        var itemInfo = GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, (ItemType)this.idManh) > 0 ? UtilityCode.GetItemInfoJson(this.idManh) : null;
         if (itemInfo != null)
         {
-            var confirm = "";
-            switch (_Global.language)
-            {
-                case ELanguageName.vn:
-                    confirm = "Đổi <color=#9F5A00>" + itemInfo.name + "</color> thành <color=#960400>" +
-                              1 + " " + nameVP + "</color> ?";
-                    break;
-                case ELanguageName.en:
-                    confirm = "Convert <color=#9F5A00>" + itemInfo.name + "</color> into <color=#960400>" +
-                              1 + " " + nameVP + "</color> ?";
-                    break;
-                case ELanguageName.tu:
-                    confirm = "將 <color=#9F5A00>" + itemInfo.name + "</color>轉換為<color=#960400>" +
-                              1 + " " + nameVP + "</color> ?";
-                    break;
-            }
-
-            var textConfirm = confirm;
-            UiManager.Ins.ShowMessageConfirm(textConfirm, () => { ApiManager.Ins.ApiDoiVp(idManh, 1, nameVP); });
+            Network.SendMsgUtils.DoiVp(idManh, idVp);
         }
     }
 }

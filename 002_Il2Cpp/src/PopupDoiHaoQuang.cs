@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using DG.Tweening;
 using I2.Loc;
-using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -21,81 +19,50 @@ public class PopupDoiHaoQuang : PopupBase
 
     public override void Close()
     {
-        UiManager.Ins.ClosePopup(this.gameObject);
+        base.Close();
     }
 
     public override void Dispose()
     {
+        uiManager.RemoveHandleUpdateMoneyUI(OnMoneyChanged);
     }
 
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
         btnClose.onClick.AddListener((() => { this.Close(); }));
-        string jsonSubItem = _Global.DataResourceM.LoadItemSubJsonById(5);
-        List<SubItemInfo> subItemInfos =
-            JsonConvert.DeserializeObject<List<SubItemInfo>>(jsonSubItem);
+        uiManager.jsonDoiHQs = UtilityCode.GetListDataJson<jsonDoiHaoQuang>("DoiHaoQuang");
         itemPopupDoiHQs = new List<ItemPopupDoiHaoQuang>();
-        List<SubItemInfo> doiManhInfo =
-            subItemInfos.Where(t => t.doiVp == 0 &&
-                                    t.loaiVp == 3).ToList();
-        foreach (SubItemInfo subItemInfo in doiManhInfo)
+        foreach (jsonDoiHaoQuang row in uiManager.jsonDoiHQs)
         {
-            int id = subItemInfo.vp;
-            if (MainGui.isEvent2 && id is >= 1428 and <= 1432 ||
-                id >= MainGui.evenCoupleIdMin && id <= MainGui.evenCoupleIdMax)
-            {
-                ItemPopupDoiHaoQuang clone = Instantiate(this.itemPopupDoiHQPrefabs, this.contentScroll);
-                DataItem.PerdataDoiHaoQuang.TryGetValue(subItemInfo.idManh, out var manhNhanDc);
-                clone.InitData(subItemInfo.idManh, 1, subItemInfo.vp, manhNhanDc);
-                itemPopupDoiHQs.Add(clone);
-            }
+            ItemPopupDoiHaoQuang clone = Instantiate(this.itemPopupDoiHQPrefabs, this.contentScroll);
+            clone.InitData(row.itemSub, row.numberRequire, row.itemType, row.numberReceive);
+            itemPopupDoiHQs.Add(clone);
         }
+        uiManager.AddHandleUpdateMoneyUI(OnMoneyChanged);
     }
 
+    /// <summary>
+    /// The currency bar over it (its plus opens the top-up and its diamond exchange).
+    /// </summary>
     public override void Show()
     {
+        base.Show();
+        uiManager.ShowPanelMoney(this);
     }
 
+    /// <summary>
+    /// The rows that take this item (the table's itemSub), the count of it held and the title.
+    /// </summary>
     public void ShowTrade(int id)
     {
         this.idSubItem = id;
-        SubItemInfo json =
-            DataGame.listSubItem.FirstOrDefault(t => t.idManh == id && t.loaiVp == 3);
-        if (EArms.LearnMiniGun == DataGame.player.eArm)
+        for (int i = 0; i < itemPopupDoiHQs.Count; i++)
         {
-            switch (_Global.language)
-            {
-                case ELanguageName.vn:
-                    this.nameSubItem = json.name + " Súng milinggun";
-                    break;
-                case ELanguageName.en:
-                    this.nameSubItem = json.name + " MiniGun";
-                    break;
-                case ELanguageName.tu:
-                    this.nameSubItem = json.name + " 手槍";
-                    break;
-            }
+            itemPopupDoiHQs[i].gameObject.SetActive(uiManager.jsonDoiHQs[i].itemSub == id);
         }
-        else if (EArms.Aks47 == DataGame.player.eArm)
-        {
-            switch (_Global.language)
-            {
-                case ELanguageName.vn:
-                    this.nameSubItem = json.name + " AKS";
-                    break;
-                case ELanguageName.en:
-                    this.nameSubItem = json.name + " AKS";
-                    break;
-                case ELanguageName.tu:
-                    this.nameSubItem = json.name + " AKS";
-                    break;
-            }
-        }
-        else
-        {
-            this.nameSubItem = LocalizationManager.GetTranslation($"item_name_{json.vp}");
-        }
+        ItemInfo info = UtilityCode.GetItemInfoJson(id);
+        this.nameSubItem = info != null ? info.name : id.ToString();
 
         UpdateSlConLai();
 
@@ -103,16 +70,14 @@ public class PopupDoiHaoQuang : PopupBase
                              " (" + LocalizationManager.GetTranslation("txt_vpHaoQuang") + ")";
     }
 
+    private void OnMoneyChanged(Struct_UpdateMoney money)
+    {
+        UpdateSlConLai();
+    }
+
     private void UpdateSlConLai()
     {
-        if (DataItem.PerdataDoiHaoQuang.TryGetValue(this.idSubItem, out var value))
-        {
-            txtCurentValue.text = "" + value;
-        }
-        else
-        {
-            txtCurentValue.text = "0";
-        }
+        txtCurentValue.text = "" + GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, (ItemType)this.idSubItem);
     }
 }
 

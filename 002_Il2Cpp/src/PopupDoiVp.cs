@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DG.Tweening;
-using I2.Loc;
-using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -19,61 +16,61 @@ public class PopupDoiVp : PopupBase
 
     public override void Close()
     {
-        UiManager.Ins.ClosePopup(this.gameObject);
+        base.Close();
     }
 
     public override void Dispose()
     {
+        uiManager.RemoveHandleUpdateMoneyUI(OnMoneyChanged);
     }
 
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
         btnClose.onClick.AddListener((() => { this.Close(); }));
-        string jsonSubItem = _Global.DataResourceM.LoadItemSubJsonById(5);
-        List<SubItemInfo> subItemInfos =
-            JsonConvert.DeserializeObject<List<SubItemInfo>>(jsonSubItem);
+        uiManager.jsonDoiVps = UtilityCode.GetListDataJson<jsonDoiVp>("DoiVp");
         itemPopupDoiVps = new List<ItemPopupDoiVp>();
-        List<SubItemInfo> listSubItem =
-            subItemInfos.Where(t => t.doiVp == 0 &&
-                                   t.loaiVp == 0).ToList();
-        foreach (SubItemInfo subItemInfo in listSubItem)
+        foreach (jsonDoiVp row in uiManager.jsonDoiVps)
         {
-            int id = subItemInfo.vp;
-            if (MainGui.isEvent2 && id is >= 1008 and <= 1009 ||
-                (id >= MainGui.evenCoupleIdMin && id <= MainGui.evenCoupleIdMax))
-            {
-                ItemPopupDoiVp clone = Instantiate(this.itemPopupDoiVpPrefabs, this.contentScroll);
-                clone.InitData(subItemInfo.idManh, 1, subItemInfo.vp);
-                itemPopupDoiVps.Add(clone);
-            }
+            ItemPopupDoiVp clone = Instantiate(this.itemPopupDoiVpPrefabs, this.contentScroll);
+            clone.InitData(row.itemSub, row.numberRequire, row.itemType);
+            itemPopupDoiVps.Add(clone);
         }
+        uiManager.AddHandleUpdateMoneyUI(OnMoneyChanged);
     }
 
+    /// <summary>
+    /// The currency bar over it (its plus opens the top-up and its diamond exchange).
+    /// </summary>
     public override void Show()
     {
+        base.Show();
+        uiManager.ShowPanelMoney(this);
     }
 
+    /// <summary>
+    /// The rows that take this item (the table's itemSub), and the count of it held.
+    /// </summary>
     public void ShowTrade(int id)
     {
         this.idSubItem = id;
-        SubItemInfo json =
-            DataGame.listSubItem.FirstOrDefault(t => t.idManh == id &&
-                                                     t.loaiVp == 0);
-        this.nameSubItem = LocalizationManager.GetTranslation($"item_name_mh_0{json.vp}");
+        for (int i = 0; i < itemPopupDoiVps.Count; i++)
+        {
+            itemPopupDoiVps[i].gameObject.SetActive(uiManager.jsonDoiVps[i].itemSub == id);
+        }
+        ItemInfo info = UtilityCode.GetItemInfoJson(id);
+        this.nameSubItem = info != null ? info.name : id.ToString();
+        UpdateSlConLai();
+    }
+
+    private void OnMoneyChanged(Struct_UpdateMoney money)
+    {
         UpdateSlConLai();
     }
 
     private void UpdateSlConLai()
     {
-        if (DataItem.perdataDoiVps.TryGetValue(this.idSubItem, out var value))
-        {
-            txtCurentValue.text = "" + value;
-        }
-        else
-        {
-            txtCurentValue.text = "0";
-        }
+        txtCurentValue.text = "" + GameManager.Instance.GetMyInventory().LaySoLuongVatPham(ItemState.TUI_DO, (ItemType)this.idSubItem);
     }
 }
 

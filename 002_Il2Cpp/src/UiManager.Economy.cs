@@ -98,6 +98,38 @@ public partial class UiManager : MonoBehaviour
 		ShowPopup(ref popupKyGui, "Popup/PopupKyGui");
 	}
 
+	/// <summary>
+	/// The exchange of items for an item (an NPC's action): its rows that take itemsubId.
+	/// </summary>
+	public void ShowPopupDoiVp(int itemsubId)
+	{
+		ShowPopup(ref popupDoiVp, "Popup/PopupDoiVp");
+		popupDoiVp.ShowTrade(itemsubId);
+	}
+
+	/// <summary>
+	/// The aura exchange (an NPC's action): its rows that take itemsubId.
+	/// </summary>
+	public void ShowPopupDoiHQ(int itemsubId)
+	{
+		ShowPopup(ref popupDoiHQ, "Popup/PopupDoiHaoQuang");
+		popupDoiHQ.ShowTrade(itemsubId);
+	}
+
+	/// <summary>
+	/// The currency bar, over a popup that shows money: made from its prefab the first time, then
+	/// moved under the popup; its plus opens the top-up.
+	/// </summary>
+	public void ShowPanelMoney(PopupBase popup)
+	{
+		if (_panelMoney == null)
+		{
+			_panelMoney = Instantiate(Resources.Load<PanelMoney>("Popup/PanelMoney"), transform);
+			_panelMoney.Init(this);
+		}
+		_panelMoney.Show(popup.transform);
+	}
+
 	#region  -------Ky Gui---------
 
 	public void AddHandle_GetKyGuiListBuy(UnityAction<DataResponsePB.InfoShopKiGuiPB> unityAction)

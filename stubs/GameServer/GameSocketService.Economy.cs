@@ -40,6 +40,14 @@ public static partial class GameSocketService
 	private static readonly List<DoiKimCuongJson> doiKimCuongTable = UtilityCode.GetListDataJson<DoiKimCuongJson>("DoiKimCuong");
 
 	/// <summary>
+	/// The exchanges of items for items (an NPC's), each row numberRequire of itemSub for
+	/// numberReceive of itemType.
+	/// </summary>
+	private static readonly List<jsonDoiVp> doiVpTable = UtilityCode.GetListDataJson<jsonDoiVp>("DoiVp");
+
+	private static readonly List<jsonDoiHaoQuang> doiHaoQuangTable = UtilityCode.GetListDataJson<jsonDoiHaoQuang>("DoiHaoQuang");
+
+	/// <summary>
 	/// The VIP gifts by gold bars topped up.
 	/// </summary>
 	private static readonly List<QuaVipThoiVangJson> quaVipTable = UtilityCode.GetListDataJson<QuaVipThoiVangJson>("QuaVipThoiVang");
@@ -135,6 +143,24 @@ public static partial class GameSocketService
 			served = true;
 			ChangeOwnKiGui(session, Read<PBLong>(body).Value, type == SendMsgUtils.GIA_HAN_ITEM_KI_GUI);
 			break;
+		case SendMsgUtils.DOI_VP:
+		{
+			served = true;
+			PBIntInt pb = Read<PBIntInt>(body);
+			Console.WriteLine("[game] " + session.user + " -> DOI_VP " + (ItemType)pb.Key + " -> " + (ItemType)pb.Value);
+			jsonDoiVp row = doiVpTable.Find(x => x.itemSub == pb.Key && x.itemType == pb.Value);
+			Exchange(session, row?.itemSub ?? 0, row?.numberRequire ?? 0, row?.itemType ?? 0, row?.numberReceive ?? 0);
+			break;
+		}
+		case SendMsgUtils.DOI_HAO_QUANG:
+		{
+			served = true;
+			int itemSub = Read<PBInt>(body).Value;
+			Console.WriteLine("[game] " + session.user + " -> DOI_HAO_QUANG " + (ItemType)itemSub);
+			jsonDoiHaoQuang row = doiHaoQuangTable.Find(x => x.itemSub == itemSub);
+			Exchange(session, row?.itemSub ?? 0, row?.numberRequire ?? 0, row?.itemType ?? 0, row?.numberReceive ?? 0);
+			break;
+		}
 		case SendMsgUtils.GET_RANK:
 			served = true;
 			SendRank(session, Read<PBInt>(body).Value);
@@ -189,6 +215,18 @@ public static partial class GameSocketService
 		if (row == null || !AddResources(session, new Dictionary<int, long> { [(int)ItemType.THOI_VANG] = -row.thoiVang, [(int)ItemType.KIM_CUONG] = row.kimCuong }))
 		{
 			Notice(session, "Bạn không đủ thỏi vàng");
+		}
+	}
+
+	/// <summary>
+	/// An exchange row: require of one item for receive of another, all or nothing; no such row
+	/// (require 0) or too few of the item given is refused.
+	/// </summary>
+	private static void Exchange(Session session, int itemSub, int require, int itemType, int receive)
+	{
+		if (require <= 0 || !AddResources(session, new Dictionary<int, long> { [itemSub] = -require, [itemType] = receive }))
+		{
+			Notice(session, "Không đủ vật phẩm để đổi");
 		}
 	}
 

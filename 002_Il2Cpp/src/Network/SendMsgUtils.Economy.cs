@@ -41,6 +41,10 @@ namespace Network
 
 		public const int GIA_HAN_ITEM_KI_GUI = 196;
 
+		public const int DOI_VP = 197;
+
+		public const int DOI_HAO_QUANG = 198;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -177,6 +181,22 @@ namespace Network
 		public static void GiaHanItemKiGui(long id)
 		{
 			SendMessage(new PBLong { Value = id }, 0, GIA_HAN_ITEM_KI_GUI);
+		}
+
+		/// <summary>
+		/// Exchanges by a row of DoiVp.json: the item given (itemSub) and the item taken (itemType).
+		/// </summary>
+		public static void DoiVp(int itemSub, int itemType)
+		{
+			SendMessage(new PBIntInt { Key = itemSub, Value = itemType }, 0, DOI_VP);
+		}
+
+		/// <summary>
+		/// Exchanges by the row of DoiHaoQuang.json that takes this item (itemSub).
+		/// </summary>
+		public static void DoiHaoQuang(int itemSub)
+		{
+			SendMessage(new PBInt { Value = itemSub }, 0, DOI_HAO_QUANG);
 		}
 	}
 }
