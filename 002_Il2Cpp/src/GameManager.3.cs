@@ -772,8 +772,16 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         _subUpdateDescMission -= callback;
     }
+    /// <summary>
+    /// The main mission's progress line and the map of its step to the listeners (the missions tab).
+    /// </summary>
     public void CallSub_UpdateDescMission()
     {
+        if (_missionMain == null || _missionMain.MissionInfos == null)
+        {
+            return;
+        }
+        _subUpdateDescMission?.Invoke(_missionMain.DescriptMission(), _missionMain.GetIdMapMissionCurrent());
     }
 
     public void AddSub_UpdateInfoMission(UnityAction<Struct_MissionInfo> callback)
@@ -846,13 +854,14 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             _myInventory.UpdateListItem(new List<EquipData> { new EquipData(pb.Equip) });
         uiManager.CallUpdataUpgradeResporn(pb.Success);
     }
+    /// <summary>
+    /// The piece raised a star takes its new star; the upgrade tab hears the result.
+    /// </summary>
     public void CallSub_HandleUpgrade(DataResponsePB.EquipUpstarResponsePB pb)
     {
-        {
-            {
-                {
-                }
-            }
-        }
+        EquipData equip = _myInventory.GetEquipData(pb.equipId);
+        if (equip != null)
+            equip.star = pb.Star;
+        uiManager.CallUpdataUpgradeResporn(pb.Success);
     }
 }

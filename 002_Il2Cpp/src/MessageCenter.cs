@@ -48,7 +48,10 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterWorld(handler);
 		RegisterCombat(handler);
 		RegisterPresence(handler);
+		RegisterNpc(handler);
+		RegisterQuest(handler);
 		RegisterTitle(handler);
+		RegisterUpgrade(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -61,7 +64,10 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterWorld(GameSocketHandler handler);
 	partial void RegisterCombat(GameSocketHandler handler);
 	partial void RegisterPresence(GameSocketHandler handler);
+	partial void RegisterNpc(GameSocketHandler handler);
+	partial void RegisterQuest(GameSocketHandler handler);
 	partial void RegisterTitle(GameSocketHandler handler);
+	partial void RegisterUpgrade(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -71,7 +77,10 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseWorld(int id, ref Type type);
 	static partial void ParseCombat(int id, ref Type type);
 	static partial void ParsePresence(int id, ref Type type);
+	static partial void ParseNpc(int id, ref Type type);
+	static partial void ParseQuest(int id, ref Type type);
 	static partial void ParseTitle(int id, ref Type type);
+	static partial void ParseUpgrade(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -130,7 +139,10 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseWorld(id, ref type);
 		ParseCombat(id, ref type);
 		ParsePresence(id, ref type);
+		ParseNpc(id, ref type);
+		ParseQuest(id, ref type);
 		ParseTitle(id, ref type);
+		ParseUpgrade(id, ref type);
 		if (type == null)
 		{
 			return data;

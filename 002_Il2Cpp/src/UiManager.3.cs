@@ -77,6 +77,7 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_NpcChat(action);
 	}
 
 	public void RemoveHandleDie(UnityAction action)
@@ -230,10 +231,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.AddSub_UpdateDescMission(action);
 	}
 
 	public void RemoveHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateDescMission(action);
 	}
 
 	/// <summary>
@@ -375,10 +378,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_UpdateInfoMission(action);
 	}
 
 	public void RemoveHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateInfoMission(action);
 	}
 
 	public void UpdateCountRegis(int count)

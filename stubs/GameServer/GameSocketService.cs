@@ -183,7 +183,9 @@ public static partial class GameSocketService
 				CreateCharacterEconomy(created);
 				CreateCharacterWorld(created);
 				CreateCharacterCombat(created);
+				CreateCharacterQuest(created);
 				CreateCharacterTitle(created);
+				CreateCharacterUpgrade(created);
 			}
 			EnterWorld(session);
 			return;
@@ -201,7 +203,9 @@ public static partial class GameSocketService
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
+			HandleQuest(session, type, body, ref served);
 			HandleTitle(session, type, body, ref served);
+			HandleUpgrade(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -220,7 +224,9 @@ public static partial class GameSocketService
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleQuest(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -229,7 +235,9 @@ public static partial class GameSocketService
 	static partial void CreateCharacterEconomy(Character character);
 	static partial void CreateCharacterWorld(Character character);
 	static partial void CreateCharacterCombat(Character character);
+	static partial void CreateCharacterQuest(Character character);
 	static partial void CreateCharacterTitle(Character character);
+	static partial void CreateCharacterUpgrade(Character character);
 	static partial void FillLoginPlumbing(Session session, LoginInfoPB login);
 	static partial void FillLoginAccount(Session session, LoginInfoPB login);
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login);
@@ -238,6 +246,9 @@ public static partial class GameSocketService
 	static partial void FillLoginEconomy(Session session, LoginInfoPB login);
 	static partial void FillLoginWorld(Session session, LoginInfoPB login);
 	static partial void FillLoginCombat(Session session, LoginInfoPB login);
+	static partial void FillLoginQuest(Session session, LoginInfoPB login);
+	// An enemy of the given kind (DataEnemyList id) killed by the session's character: the missions count it.
+	static partial void EnemyKilledQuest(Session session, int enemyId);
 	static partial void FillLoginTitle(Session session, LoginInfoPB login);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
@@ -245,6 +256,7 @@ public static partial class GameSocketService
 	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinNpc(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
@@ -295,6 +307,7 @@ public static partial class GameSocketService
 		FillLoginEconomy(session, login);
 		FillLoginWorld(session, login);
 		FillLoginCombat(session, login);
+		FillLoginQuest(session, login);
 		FillLoginTitle(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
 		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
@@ -315,6 +328,7 @@ public static partial class GameSocketService
 		FillMapJoinPresence(session, join, ref held);
 		FillMapJoinTitle(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
+		FillMapJoinNpc(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, type, name + " map " + join.mapId, join);
