@@ -33,9 +33,10 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows(I2.Loc.LocalizationManager.GetTranslation("SILLO_NhanThuat_CollectThuatDaCo")));
 	}
 
-	// The titles are the DanhHieu pieces of the bag (Tân Binh, Fan Cứng for a new character): the list comes
-	// to its listeners, one worn shows on the sheet and reaches the other players of the map, one not had is
-	// refused, taking it off clears the sheet; another player's title reaches that player.
+	// The titles are the DanhHieu pieces of the bag (Tân Binh, Fan Cứng for a new character): the book's title
+	// page lists them, one worn from there shows on the sheet and reaches the other players of the map; the
+	// list comes to its listeners, one not had is refused, taking it off clears the sheet; another player's
+	// title reaches that player.
 	[Fact]
 	public void TitleWornShowsOnTheSheetAndToOthers()
 	{
@@ -44,16 +45,21 @@ public partial class NetworkTests
 		StepUntil(() => game.PlayerManager.GetPlayerById(b.Id) != null);
 		game.uiManager.ShowPopUpCharacter();
 		TextMeshProUGUI title = Field<TextMeshProUGUI>(game.uiManager.GetPopUpCharacter().GetTabNhanVat(), "titleCurrent");
+		game.uiManager.ShowPopupBST();
+		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
+		Field<Button>(book, "btnDanhHieu").onClick.Invoke();
+		Assert.Equal(2, book.ListItemSlot.Count);
+		book.ListItemSlot[1].thisBtn.onClick.Invoke();
+		Field<Button>(Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip"), "btnUse").onClick.Invoke();
+		StepUntil(() => title.text == "Fan Cứng");
+		PBIntLong seen = b.Expect<PBIntLong>(CMDClient.USE_DANH_HIEU);
+		Assert.Equal((int)Enum_DanhHieu.FanCung, seen.Key);
+		Assert.Equal(game.GetMyId(), seen.Value);
 		List<int> titles = null;
 		game.AddSub_ReceiveDanhHieuList(list => titles = list);
 		Network.SendMsgUtils.GetDanhHieuList();
 		StepUntil(() => titles != null);
 		Assert.Equal(new[] { (int)Enum_DanhHieu.TanBinh, (int)Enum_DanhHieu.FanCung }, titles);
-		Network.SendMsgUtils.ChangeDanhHieu((int)Enum_DanhHieu.FanCung);
-		StepUntil(() => title.text == "Fan Cứng");
-		PBIntLong seen = b.Expect<PBIntLong>(CMDClient.USE_DANH_HIEU);
-		Assert.Equal((int)Enum_DanhHieu.FanCung, seen.Key);
-		Assert.Equal(game.GetMyId(), seen.Value);
 		Network.SendMsgUtils.ChangeDanhHieu((int)Enum_DanhHieu.TinhAnh);
 		StepUntil(() => NoticeShows("Bạn chưa có danh hiệu này."));
 		Network.SendMsgUtils.UnequipDanhHieu();

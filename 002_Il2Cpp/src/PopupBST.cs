@@ -204,9 +204,29 @@ public class PopupBST : PopupBase
        
 
     }
+    /// <summary>
+    /// The page of a kind of piece (mounts, pets, titles: targetType): one slot per piece of it the player
+    /// has, worn or in the bag; a slot's click opens the piece's info, which wears it or takes it off.
+    /// </summary>
     void SetUpBagSuuTapByType(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, ItemType targetType)
     {
-       
+        foreach (ItemSlotUI slot in ListItemSlot)
+            Destroy(slot.gameObject);
+        ListItemSlot.Clear();
+        foreach (ItemState state in new[] { ItemState.TRANG_BI, ItemState.TUI_DO })
+        {
+            if (!Data.TryGetValue(state, out var items))
+                continue;
+            foreach (Struct_InfoItemSlot item in items.Values)
+            {
+                if (item.EquipData == null || (int)item.EquipData.type != (int)targetType)
+                    continue;
+                ItemSlotUI slot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), scollView.transform);
+                slot.Init(item, state);
+                slot.thisBtn.onClick.AddListener(slot.onBtnClick);
+                ListItemSlot.Add(slot);
+            }
+        }
     }
     void CollectSubBuff(Dictionary<long, EquipData> bestByInfoId, Struct_InfoItemSlot item)
     {
