@@ -234,7 +234,6 @@ public partial class GameManager : Singleton<GameManager>
 				info.ProcessTitle = StringConfig.HienTaiKhongCoNhiemVu;
 				return info;
 			}
-			info.ProcessLevel = _missionDaily.CountMax > 0 ? _missionDaily.CountMax.ToString() : string.Empty;
 			info.ProcessTitle = I2.Loc.LocalizationManager.GetTranslation(daily.des).Replace("{num}", _missionDaily.NumberRequire.ToString());
 			info.ProcessDescripts = _missionDaily.CountCurrent + "/" + _missionDaily.NumberRequire;
 			return info;
