@@ -96,7 +96,7 @@ public class MissionData
 	}
 
 	/// <summary>
-	/// a is the NPC id and b the map id. a = -1 means there is nothing to visit.
+	/// Key is the NPC id and Value the map id. Key = -1 means there is nothing to visit.
 	/// </summary>
 	public DataResponsePB.PBIntInt GetIdNpcMissionCurrent()
 	{
@@ -113,8 +113,7 @@ public class MissionData
 		{
 			return result;
 		}
-		// Steps already touched: accepted, sent, completed or null. The last of them in
-		// enumeration order decides the target.
+		// Steps already done (or null). The last of them in enumeration order decides the target.
 		List<KeyValuePair<int, ChildMissionData>> list = (from c in ChildMissionDatas.ToList()
 													where c.Value == null || c.Value.Success
 													select c).ToList();
@@ -131,7 +130,7 @@ public class MissionData
             result.Value = _missionInfos[CurrentMissionId].listChildMission[list[list.Count - 1].Key - 1].mapId;
             return result;
 		}
-		// No step touched yet, so target the first step that is neither completed nor sent.
+		// No step done yet, so target the first step that is not done.
 		ChildMissionData childMissionData = ChildMissionDatas.Values.ToList().Find((ChildMissionData c) => c != null && !c.Success);
 		if (childMissionData == null)
 		{
@@ -142,7 +141,7 @@ public class MissionData
 			if (kvp.Value == childMissionData)
 			{
 				// Here the key is matched against the config child id rather than used as an
-				// index. With no match, a and b keep their defaults.
+				// index. With no match, Key and Value keep their defaults.
 				ChildMissionInfo childMissionInfo = _missionInfos[CurrentMissionId].listChildMission.Find((ChildMissionInfo c) => c.id == kvp.Key);
 				if (childMissionInfo != null)
 				{
@@ -191,7 +190,7 @@ public class MissionData
 	}
 
 	/// <summary>
-	/// Progress line for the first step that is neither completed nor sent. When the last child in
+	/// Progress line for the first step that is not done. When the last child in
 	/// enumeration order is completed, it returns the return-to-giver text instead.
 	/// </summary>
 	public string DescriptMission()
@@ -207,7 +206,7 @@ public class MissionData
 		}
 		if (ChildMissionDatas.Count > 0 && ChildMissionDatas.Values.Last().Success)
 		{
-			// 11000 + mission id is the mission's text id, e.g. mission 7 reads 11007.
+			// The mission's name from the table.
 			return string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, _missionInfos[CurrentMissionId].name);
 		}
 		if (ChildMissionDatas.Count > 0)

@@ -30,8 +30,7 @@ public class MissionHiddenData : MonoBehaviour
 			{
                 return string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, MissionHiddenInfos[CurrentMissionId].name);
 			}
-			// Here a step is pending when merely not completed. Being sent is not considered,
-			// unlike in DescriptMainMission.
+			// A step is pending when not done.
 			ChildMissionHiddenData childMissionHiddenData = (from c in ChildMissionDatas.Values
 															 where c != null && !c.Success
 															 select c).FirstOrDefault<ChildMissionHiddenData>();
