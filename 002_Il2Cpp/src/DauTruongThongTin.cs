@@ -24,14 +24,20 @@ public class DauTruongThongTin : PopupBase
 
     public override void Close()
     {
+#if OTHER_VERSION // animIn, UiManager.Inst.Show_Dialog exist nowhere
         animIn.Play("Out");
         UiManager.Inst.Show_Dialog(false);
+#else
+        base.Close();
+#endif
     }
 
     public override void Dispose()
     {
         base.Dispose();
+#if OTHER_VERSION // UiManager.Inst.dauTruongCanvas, E_UI exist nowhere
         UiManager.Inst.dauTruongCanvas.OnDisableUI(E_UI.DauTruongThongTin);
+#endif
     }
 
     /// <summary>
@@ -53,7 +59,9 @@ public class DauTruongThongTin : PopupBase
             if (time.Hours <= 0 && time.Minutes <= 0 && time.Seconds <= 0)
             {
                 isBaoDanh = false;
+#if OTHER_VERSION // Cmd exists nowhere
                 Cmd.OnRequestGetJoinTime?.Invoke();
+#endif
 
             }
         }
@@ -62,7 +70,8 @@ public class DauTruongThongTin : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        EventListener.AddListener<UpdateBaoDanhDayTot>(E_EventKeys.updateNumberBaoDanh, (obj) => { UpdateNumberDk(obj.Rank); });
+        // The number of players signed up (NUMBER_DK_VO_DAI).
+        uiManager.AddHandleSoLuongPLayerVoDai(UpdateNumberDk);
     }
 
     public override void Show()
@@ -85,15 +94,19 @@ public class DauTruongThongTin : PopupBase
         
         // Arguments are matched by exact runtime type, so their order matters only among ints.
         // First throws if no ConfigServer, bool or int is passed.
+#if OTHER_VERSION // DataStaticPB.ConfigServer exists nowhere
         DataStaticPB.ConfigServer config =(DataStaticPB.ConfigServer)args.First(x => x.GetType() == typeof(DataStaticPB.ConfigServer));
+#endif
         isBaoDanh = (bool)args.First(x => x.GetType() == typeof(bool));
        
+#if OTHER_VERSION
         txtDiem.text =""+ config.Point;
+#endif
         int phut = (int)args.First(x => x.GetType() == typeof(int));
         // The second int is the base time; if absent it falls back to phut. For example (config,
         // true, 5) gives phut 5 and time 5, and (config, true, 5, 1000) gives time 1000.
         int time = (int)args.Where(x => x.GetType() == typeof(int)).Skip(1).DefaultIfEmpty(phut).First();
-        Debug.LogError("~~~~~  "+ time+"  ~~~~~   "+phut +" ~~~~~  " + config);
+        Debug.LogError("~~~~~  "+ time+"  ~~~~~   "+phut );
         if (isBaoDanh)
         {
             SetBaoDanhTime( phut, time);
@@ -101,21 +114,24 @@ public class DauTruongThongTin : PopupBase
         }
         else
         {
+#if OTHER_VERSION
             EndTime = Utilities.LongToDate( (long)config.EndTime);
             txtTime.text = String.Format("<color=#787878>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,
                 EndTime.Hour, EndTime.Minute) + "</color>";
+#endif
             // Clearing first keeps repeated Setup calls from stacking several register requests on
             // one click.
             btnJoin.onClick.RemoveAllListeners();
             txtbtn.text = "Đăng ký";
             btnJoin.onClick.AddListener(() =>
             {
-                Cmd.OnRequestDKDauTruong?.Invoke();
+                Network.SendMsgUtils.RegisterDaiHoiVoThuat();
             });
         }
    
         // Int1 picks the reward slot (1 is the first, 2 is the second) and other values are
         // ignored. Int2 is the item id and Int3 the amount.
+#if OTHER_VERSION // ItemDonateEntry exists nowhere
         foreach (var i in config.InClug)
         {
             if (i.Int1 == 1)
@@ -138,13 +154,13 @@ public class DauTruongThongTin : PopupBase
             }
             
         }
-            
+#endif            
     }
 
     void SetBaoDanhTime(int phut,int time)
     {
         // The deadline is the converted base time plus phut minutes.
-        EndTime = Utilities.LongToDate(time).AddMinutes(phut);
+        EndTime = DateTimeOffset.FromUnixTimeMilliseconds(time).LocalDateTime.AddMinutes(phut);
         DateTime Now = DateTime.Now;
         TimeSpan timesp = EndTime.Subtract(Now);
         txtTime.text = String.Format("<color=#FF0000>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,EndTime.Hour,EndTime.Minute) +"</color>";
@@ -153,7 +169,9 @@ public class DauTruongThongTin : PopupBase
         if ( timesp.Minutes <=0 && timesp.Seconds<=0)
         {
             isBaoDanh = false;
+#if OTHER_VERSION // Cmd exists nowhere
             Cmd.OnRequestGetJoinTime?.Invoke();
+#endif
         }
     }
 }

@@ -24,8 +24,12 @@ public class DhvtNgoaiHangThongTin : PopupBase
 
     public override void Close()
     {
+#if OTHER_VERSION // animIn, UiManager.Inst.Show_Dialog exist nowhere
         animIn.Play("Out");
         UiManager.Inst.Show_Dialog(false);
+#else
+        base.Close();
+#endif
     }
 
     public override void Dispose()
@@ -52,7 +56,9 @@ public class DhvtNgoaiHangThongTin : PopupBase
             if (time.Hours <= 0 && time.Minutes <= 0 && time.Seconds <= 0)
             {
                 isBaoDanh = false;
+#if OTHER_VERSION // Cmd exists nowhere
                 Cmd.OnRequestGetJoinTime?.Invoke();
+#endif
 
             }
         }
@@ -61,7 +67,8 @@ public class DhvtNgoaiHangThongTin : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        EventListener.AddListener<UpdateBaoDanhDayTot>(E_EventKeys.updateNumberBaoDanh, (obj) => { UpdateNumberDk(obj.Rank); });
+        // The number of players signed up (NUMBER_DK_VO_DAI).
+        uiManager.AddHandleSoLuongPLayerVoDai(UpdateNumberDk);
     }
 
     public override void Show()
@@ -84,15 +91,19 @@ public class DhvtNgoaiHangThongTin : PopupBase
 
         // Lookup is by exact runtime type, so only the order among int arguments matters. First
         // throws when a ConfigServer, bool or int is missing.
+#if OTHER_VERSION // DataStaticPB.ConfigServer exists nowhere
         DataStaticPB.ConfigServer config = (DataStaticPB.ConfigServer)args.First(x => x.GetType() == typeof(DataStaticPB.ConfigServer));
+#endif
         isBaoDanh = (bool)args.First(x => x.GetType() == typeof(bool));
 
+#if OTHER_VERSION
         txtDiem.text = "" + config.Point;
+#endif
         int phut = (int)args.First(x => x.GetType() == typeof(int));
         // The second int is the base time and falls back to phut when missing. For example
         // (config, true, 10) gives time 10, and (config, true, 10, 500) gives time 500.
         int time = (int)args.Where(x => x.GetType() == typeof(int)).Skip(1).DefaultIfEmpty(phut).First();
-        Debug.LogError("~~~~~  " + time + "  ~~~~~   " + phut + " ~~~~~  " + config);
+        Debug.LogError("~~~~~  " + time + "  ~~~~~   " + phut );
         if (isBaoDanh)
         {
             SetBaoDanhTime(phut, time);
@@ -100,21 +111,24 @@ public class DhvtNgoaiHangThongTin : PopupBase
         }
         else
         {
+#if OTHER_VERSION
             EndTime = Utilities.LongToDate((long)config.EndTime);
             txtTime.text = String.Format("<color=#787878>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,
                 EndTime.Hour, EndTime.Minute) + "</color>";
+#endif
             // Removing listeners first keeps repeated Setup calls from sending several register
             // requests per click.
             btnJoin.onClick.RemoveAllListeners();
             txtbtn.text = "Đăng ký";
             btnJoin.onClick.AddListener(() =>
             {
-                Cmd.OnRequestDKDauTruong?.Invoke();
+                Network.SendMsgUtils.RegisterDaiHoiVoThuat_NgoaiHang();
             });
         }
 
         // Int1 selects the slot (1 is the first, 2 is the second) and anything else is skipped.
         // Int2 is the item id and Int3 the amount.
+#if OTHER_VERSION // ItemDonateEntry exists nowhere
         foreach (var i in config.InClug)
         {
             if (i.Int1 == 1)
@@ -137,13 +151,13 @@ public class DhvtNgoaiHangThongTin : PopupBase
             }
 
         }
-
+#endif
     }
 
     void SetBaoDanhTime(int phut, int time)
     {
         // The deadline equals the converted base time plus phut minutes.
-        EndTime = Utilities.LongToDate(time).AddMinutes(phut);
+        EndTime = DateTimeOffset.FromUnixTimeMilliseconds(time).LocalDateTime.AddMinutes(phut);
         DateTime Now = DateTime.Now;
         TimeSpan timesp = EndTime.Subtract(Now);
         txtTime.text = String.Format("<color=#FF0000>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year, EndTime.Hour, EndTime.Minute) + "</color>";
@@ -151,7 +165,9 @@ public class DhvtNgoaiHangThongTin : PopupBase
         if (timesp.Minutes <= 0 && timesp.Seconds <= 0)
         {
             isBaoDanh = false;
+#if OTHER_VERSION // Cmd exists nowhere
             Cmd.OnRequestGetJoinTime?.Invoke();
+#endif
         }
     }
 }

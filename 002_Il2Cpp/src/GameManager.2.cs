@@ -23,6 +23,7 @@ public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 /// </summary>
 public void Logout()
 {
+    PubSubUnRegister();
     NetworkManager.Connection.CloseConnect();
     UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
 }
@@ -73,6 +74,7 @@ public void Initialize()
     _petManager = new PetManager(this, _petHolder);
     AddSub_PlayerAcceptTrade(uiManager.ShowPopupTrade);
     ChatSys = new ChatSystem();
+    PubSubRegister();
     _helloWorld = true;
 }
 
@@ -142,8 +144,20 @@ protected override void Awake()
     _playerManager = new PlayerManager(this);
 }
 private void OnApplicationFocus(bool hasFocus) { }
-private void PubSubRegister() { }
-private void PubSubUnRegister() { }
+/// <summary>
+/// Hears the messages published in the game's scope (the boss warning) and shows the warning texts
+/// on the notice line.
+/// </summary>
+private void PubSubRegister()
+{
+    PubSub.Scope(PUBSUB_SCOPE).Subscribe<BossWarningInfo>(BossWarningInfo);
+    AddSubWarningText(CanvasNotice.Instance.ShowTextNotice);
+}
+private void PubSubUnRegister()
+{
+    PubSub.Scope(PUBSUB_SCOPE).Unsubscribe<BossWarningInfo>(BossWarningInfo);
+    RemoveSubWarningText(CanvasNotice.Instance.ShowTextNotice);
+}
 private void FixedUpdate() { _eventFixUpdate?.Invoke(); }
 private void LateUpdate() { }
 protected override void OnApplicationQuit() { }

@@ -253,7 +253,13 @@ public partial class GameManager : Singleton<GameManager>
         _updateCurDataHoaHong.Invoke(pb.Value);
     }
 
-    private async void BossWarningInfo(BossWarningInfo data) { }
+    /// <summary>
+    /// A boss is in the player's area (typeWarning not 0) or no longer: the minimap's notice.
+    /// </summary>
+    private async void BossWarningInfo(BossWarningInfo data)
+    {
+        uiManager.GetCanvasInfoFreze().GetPanelMiniMap()?.ShowThongBaoKhuVucCoBoss(data.Data.typeWarning != 0);
+    }
 
     public GalleryPB _BSTSP { get; private set; }
     private UnityEvent<GalleryPB> _updateInfoBSTSuPhu;

@@ -48,6 +48,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterWorld(handler);
 		RegisterCombat(handler);
 		RegisterPresence(handler);
+		RegisterDungeon(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -60,6 +61,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterWorld(GameSocketHandler handler);
 	partial void RegisterCombat(GameSocketHandler handler);
 	partial void RegisterPresence(GameSocketHandler handler);
+	partial void RegisterDungeon(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -69,6 +71,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseWorld(int id, ref Type type);
 	static partial void ParseCombat(int id, ref Type type);
 	static partial void ParsePresence(int id, ref Type type);
+	static partial void ParseDungeon(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -127,6 +130,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseWorld(id, ref type);
 		ParseCombat(id, ref type);
 		ParsePresence(id, ref type);
+		ParseDungeon(id, ref type);
 		if (type == null)
 		{
 			return data;

@@ -6,6 +6,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using Ui;
 
+/// <summary>
+/// The HUD panel of missions, party and dungeon: in a dungeon it shows the map's name and the time
+/// left (UPDATE_STATE_BATTLE), and its exit button leaves the dungeon.
+/// </summary>
 public class PanelNhiemVuVaToDoi : Panelbase
 {
     [SerializeField] private Button btnSize;
@@ -62,48 +66,79 @@ public class PanelNhiemVuVaToDoi : Panelbase
     }
     public override void Dispose()
     {
-
+        GameManager.Instance.uiManager.RemoveHandlePhoBanPanel(SetDataPhoBan);
+        GameManager.Instance.uiManager.RemoveHandleDataThapPanel(SetDataPhoBanThap);
     }
     void OnDisable()
     {
 
     }
+    /// <summary>
+    /// Wires the size, exit and tab buttons and hears the dungeon's state and tower points.
+    /// </summary>
     public override void Init()
     {
-
+        btnSize.onClick.AddListener(Onclick_BtnSize);
+        btnThoatPhoBan.onClick.AddListener(() => { ThoatPhoBan(); });
+        btnNhiemvu.onClick.AddListener(Onclick_ShowNhiemVu);
+        btnTodoi.onClick.AddListener(Onclick_ShowToDoi);
+        btnPhoBan.onClick.AddListener(Onclick_ShowPhoBan);
+        GameManager.Instance.uiManager.AddHandlePhoBanPanel(SetDataPhoBan);
+        GameManager.Instance.uiManager.AddHandleDataThapPanel(SetDataPhoBanThap);
     }
     void FixedUpdate()
     {
     }
 
+    /// <summary>
+    /// Leaves the dungeon for the map the player came from.
+    /// </summary>
     void ThoatPhoBan()
     {
-
+        Network.SendMsgUtils.OutPhoBan();
     }
 
     public void CloseDataPhoBan()
     {
         tweenMoving?.Kill();
+        ClearLinePhoBan();
+    }
 
+    /// <summary>
+    /// Blanks the dungeon's lines.
+    /// </summary>
+    void ClearLinePhoBan()
+    {
+        _textNamePhoBan.text = "";
+        _textLevelPhoBan.text = "";
+        _textStatusPhoBan.text = "";
+        _textGiaTocThanThuPhoBan.text = "";
+        _textThanThuHp.text = "";
+        _textPheTa.text = "";
+        _textPheDich.text = "";
+        phoBanTimeCountUI.SetupTime(0);
     }
     int lastMapId = -1;
 
     /// <summary>
-    /// Applies one dungeon state update. lastMapId starts at -1, so the first call counts as a new
-    /// map unless idMap is itself -1.
+    /// Applies one dungeon state update (the map joined last is its map). lastMapId starts at -1,
+    /// so the first call counts as a new map.
     /// </summary>
     public void SetDataPhoBan(DataResponsePB.BattleStatePB battleStatePB)
     {
-        bool newMapId = lastMapId != battleStatePB.idMap;
-        lastMapId = battleStatePB.idMap;
+        bool newMapId = lastMapId != GameManager.Instance.IdMapCurrent;
+        lastMapId = GameManager.Instance.IdMapCurrent;
+        CurentBattleState = (TypeBattle)battleStatePB.typeBattle;
+#if OTHER_VERSION // levelMap, pheTa, pheDich exist nowhere in BattleStatePB
         _textLevelPhoBan.text = $"Cấp: {battleStatePB.levelMap}";
         _textPheTa.text = $"<sprite index=23 color=#7FFF00>{battleStatePB.pheTa}";
         _textPheDich.text = $"<sprite index=22 color=#7FFF00>{battleStatePB.pheDich}";
+#endif
 
 
-        // A value of 1 marks tower mode. The name is fixed, the countdown is zeroed and the level,
-        // status and faction texts are blanked, overwriting what was set above.
-        if (battleStatePB.isMonsterThapOrmonsterPB == 1)// là tháp
+        // The tower (THAP_THU_THACH) has a fixed name, no countdown and blank level, status and
+        // faction texts.
+        if (CurentBattleState == TypeBattle.THAP_THU_THACH)// là tháp
         {
             _textNamePhoBan.text = $"Trời Phạt";
             timePhoBan = 0;
@@ -117,10 +152,12 @@ public class PanelNhiemVuVaToDoi : Panelbase
         else
         {
             _textNamePhoBan.text = $"{battleStatePB.nameMap}";
-            // The countdown is in seconds, plus one. For example, 2 min 30 s gives 151.
-            timePhoBan = (60 * battleStatePB.minuteCountDown) + battleStatePB.secondCountDown + 1;
+            // The countdown is the message's Time in seconds, plus one. For example, 150 gives 151.
+            timePhoBan = battleStatePB.Time + 1;
+#if OTHER_VERSION // pointRequest, levelMap and MainController exist nowhere
             _textGiaTocThanThuPhoBan.text = $"Chiến lực: <color=#FFFFFF>{battleStatePB.pointRequest} ({MainController.ServerInfo.playerInfo.combat})</color>";
             _textLevelPhoBan.text = $"lv.<color=#FFFFFF>{battleStatePB.levelMap}";
+#endif
             // The timer is reset only on the first dungeon update or while _waitingForNewMap is
             // set, and then only when the map id changed. A repeated update for the same map keeps
             // the running timer.
@@ -128,12 +165,13 @@ public class PanelNhiemVuVaToDoi : Panelbase
             {
                 if (newMapId)
                 {
-                    phoBanTimeCountUI.ResetTimer();
+                    phoBanTimeCountUI.SetupTime(timePhoBan);
                 }
 
                 _phoBanTimerStarted = true;
             }
         }
+#if OTHER_VERSION // addThanThuHp, hpMonsterPB, status, all, countExplosive, count exist nowhere in BattleStatePB
         if (battleStatePB.addThanThuHp)
         {
             _textThanThuHp.text = $"Thần thú Máu: {battleStatePB.hpMonsterPB}";
@@ -164,6 +202,7 @@ public class PanelNhiemVuVaToDoi : Panelbase
             default:
                 break;
         }
+#endif
     }
     private void LayoutPbText()
     {
@@ -174,7 +213,7 @@ public class PanelNhiemVuVaToDoi : Panelbase
     /// </summary>
     public void SetDataPhoBanThap(DataResponsePB.PBInt pb)
     {
-        if (pb.value == -1)
+        if (pb.Value == -1)
         {
             _textThapPointDay.text = "Điểm:  <color=#FF0000>0</color>";
             _textThapPointAll.text = "Tổng:  <color=#FF0000>0</color>";
@@ -182,15 +221,17 @@ public class PanelNhiemVuVaToDoi : Panelbase
             return;
         }
 
-        _textThapPointDay.text = $"Điểm:  <color=#00FF00>{pb.value}</color>";
+        _textThapPointDay.text = $"Điểm:  <color=#00FF00>{pb.Value}</color>";
+#if OTHER_VERSION // valueTP exists nowhere in PBInt
         _textThapPointAll.text = $"Tổng:  <color=#00FF00>{pb.valueTP}</color>";
+#endif
         // Only a gain is announced and stored. For example, 40 then 55 posts "+ 15 điểm". A lower
         // value updates the text but keeps _currentPoint.
-        int diff = pb.value - _currentPoint;
+        int diff = pb.Value - _currentPoint;
         if (diff > 0)
         {
-            ItemTextAlert.UseToChat($"<color=#00FF00>+ {diff} điểm</color>", true);
-            _currentPoint = pb.value;
+            CanvasNotice.Instance.ShowTextNotice($"<color=#00FF00>+ {diff} điểm</color>");
+            _currentPoint = pb.Value;
         }
     }
 
@@ -227,16 +268,20 @@ public class PanelNhiemVuVaToDoi : Panelbase
             // The dungeon button spins only when the quest list has entries.
             btnPhoBan.transform.DORotate(new Vector3(0, 0, 360), 1f, RotateMode.FastBeyond360);
         }
+#if OTHER_VERSION // MainController, PanelManager, TutorialController.STATUS_TUTORIAL_EXE exist nowhere
         if (MainController.Me.tutorialStatus == TutorialController.STATUS_TUTORIAL_EXE)
         {
             PanelManager.inst.popUpTuyetChieu.gameObject.SetActive(false);
         }
+#endif
 
 
     }
     private void OnClick_ShowNhiemVuTutorial()
     {
+#if OTHER_VERSION // TutorialController.PopStep exists nowhere
         TutorialController.Instance.PopStep();
+#endif
     }
     public void Onclick_ShowPhoBan()
     {
@@ -257,6 +302,7 @@ public class PanelNhiemVuVaToDoi : Panelbase
     }
     public void DisBanToDoi(ToDoiGiaiTanInfo obj)
     {
+#if OTHER_VERSION // ToDoiGiaiTanInfo.index, RoomEnterRequest exist nowhere
         partycount--;
         ToDoiObj[obj.index].gameObject.SetActive(false);
         int currentPlayer = 0;
@@ -268,10 +314,12 @@ public class PanelNhiemVuVaToDoi : Panelbase
 
         if (currentPlayer >= 2)
             RoomEnterRequest.inst.partyInfo = null;
+#endif
     }
 
     public void UpdateInfoToDOi(PartyInfo partyInfo, bool isMaster)
     {
+#if OTHER_VERSION // ConfigManager, DataManager, PlayerInfoRes, PartyInfo.playerInfos and the slot's imgIcon, textInfo, youbtn, kickbtn, index exist nowhere
         // Hides every slot first, so slots past the party array length stay hidden.
         foreach (var item in ToDoiObj)
         {
@@ -321,13 +369,13 @@ public class PanelNhiemVuVaToDoi : Panelbase
         {
             item.SetLayoutVertical();
         }
-
+#endif
     }
 
     void Add_LogNhiemVu(string log, int idMap)
     {
-        if (PanelManager.inst.panelNhiemvuVAndToDoi.idMapNhiemVu != idMap)
-            PanelManager.inst.panelNhiemvuVAndToDoi.idMapNhiemVu = idMap;
+        if (idMapNhiemVu != idMap)
+            idMapNhiemVu = idMap;
         else
             return;
     }
@@ -343,12 +391,9 @@ public class PanelNhiemVuVaToDoi : Panelbase
         yield return null; // chờ 1 frame
         if (_waitingForNewMap)
         {
-            phoBanTimeCountUI.ResetTimer();
+            phoBanTimeCountUI.SetupTime(timePhoBan);
             _waitingForNewMap = false;
         }
     }
 
-    void ans()
-    {
-    }
 }

@@ -101,7 +101,7 @@ public class SanAkara : PopupBase
     {
         base.Init(_uiManager);
         uiManager.AddHandleInfoBossData(UpdateInfoDataBoss);
-        btnJoinMapBoss.onClick.AddListener(Network.SendMsgUtils.PlayerJoinSpecialByIdBossAkara);
+        btnJoinMapBoss.onClick.AddListener(OnClick_JOinBoss);
         // Since C# 5, each foreach iteration gets its own variable, so every listener captures its
         // own header button.
         foreach (Button listBtnHeader in this.listBtnHeader)
@@ -131,7 +131,10 @@ public class SanAkara : PopupBase
         }
     }
 
-    private void OnClick_JOinBoss()
+    /// <summary>
+    /// The join button: asks to enter the boss's map (SanDouma asks for Douma's).
+    /// </summary>
+    protected virtual void OnClick_JOinBoss()
     {
         // Puts the last header tab back in its normal look. Child 0 is the normal state and child
         // 1 the selected state.
@@ -141,6 +144,7 @@ public class SanAkara : PopupBase
             lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
             lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
         }
+        Network.SendMsgUtils.PlayerJoinSpecialByIdBossAkara();
     }
 
     public override void Show()
@@ -180,6 +184,11 @@ public class SanAkara : PopupBase
 
     public void UpdateInfoDataBoss(BossWordlInfoPB pb)
     {
+        // The Akara and Douma tabs hear every boss's message: each keeps to the bosses of its list.
+        if (!bossInfoUis.Exists(boss => boss.bossId == pb.bossId))
+        {
+            return;
+        }
         // Destroy is deferred to the end of the frame, so the children can still be walked while
         // they are being removed. The "blur" child is kept.
         foreach (Transform item in btnContent)

@@ -62,6 +62,7 @@ public class ThapVoTan : PopupBase
 		this.curentTypeBattle = typeBattle;
 		// Every Show resets to the first header tab, so listBtnHeader must not be empty.
 		this.OnClick_Header_Btn(this.listBtnHeader[0]);
+		this.thapVoTanThongTin.Show(this.curentTypeBattle);
 		if (this.curentTypeBattle == TypeBattle.TIEU_DOI_CHIEN)
 		{
 			// The daily ranking object is shown only for TIEU_DOI_CHIEN. Any other type logs an

@@ -62,8 +62,15 @@ public class ThapVoTanThongTin : PopupBase
 		this.txtTang.text = (this.curentTypeBattle == TypeBattle.TIEU_DOI_CHIEN) ? 3.ToString() : 6.ToString();
 	}
 
+	/// <summary>
+	/// The join button: the squad battle's map for TIEU_DOI_CHIEN.
+	/// </summary>
 	private void Onclick_JoinThap()
 	{
+		if (this.curentTypeBattle == TypeBattle.TIEU_DOI_CHIEN)
+		{
+			Network.SendMsgUtils.JoinTieuDoiChien();
+		}
 	}
 
 	public override void Show()

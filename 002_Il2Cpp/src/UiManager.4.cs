@@ -468,11 +468,11 @@ public partial class UiManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Always returns null, so callers must handle a missing canvas info.
+    /// The frozen canvas (the minimap's holder).
     /// </summary>
     public PanelCanvasInfoFreze GetCanvasInfoFreze()
     {
-        return null;
+        return panelCanvasInfoFreze;
     }
   
     /// <summary>

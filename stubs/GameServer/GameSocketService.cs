@@ -200,6 +200,7 @@ public static partial class GameSocketService
 			HandleWorld(session, type, body, ref served);
 			HandleCombat(session, type, body, ref served);
 			HandlePresence(session, type, body, ref served);
+			HandleDungeon(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -218,6 +219,7 @@ public static partial class GameSocketService
 	static partial void HandleWorld(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleCombat(Session session, int type, byte[] body, ref bool served);
 	static partial void HandlePresence(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -240,6 +242,7 @@ public static partial class GameSocketService
 	static partial void FillMapJoinWorld(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinCombat(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -307,6 +310,7 @@ public static partial class GameSocketService
 		FillMapJoinWorld(session, join, ref held);
 		FillMapJoinPresence(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
+		FillMapJoinDungeon(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, type, name + " map " + join.mapId, join);

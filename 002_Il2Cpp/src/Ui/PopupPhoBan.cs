@@ -73,27 +73,37 @@ public class PopupPhoBan : PopupBase {
 	public override void Init(UiManager _uiManager) {
 		base.Init(_uiManager);
 		btnClose.onClick.AddListener(Close);
-		sanBossAkara = tabholder.GetComponentInChildren<SanAkara>(true);
-		if (sanBossAkara != null) sanBossAkara.Init(uiManager);
+		foreach (SanAkara tab in tabholder.GetComponentsInChildren<SanAkara>(true)) {
+			if (tab is SanDouma douma) sanBossDouma = douma;
+			else sanBossAkara = tab;
+			tab.Init(uiManager);
+		}
+		thapVoTan = tabholder.GetComponentInChildren<ThapVoTan>(true);
+		if (thapVoTan != null) thapVoTan.Init(uiManager);
 		foreach (Button header in listBtnHeader) {
 			Button btn = header;
 			btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
 		}
 	}
 	/// <summary>
-	/// Opens on the first header's tab.
+	/// Opens on the first header's tab and asks for the dungeons' state (the boss tabs' rows).
 	/// </summary>
 	public override void Show() {
 		base.Show();
+		Network.SendMsgUtils.GetInfoPhoBan();
 		if (listBtnHeader.Count > 0) OnClick_Header_Btn(listBtnHeader[0]);
 	}
 	public void OnClick_Header_Btn(Button btn) {
 		CloseAllTab();
 		lastbtnHeader = btn;
 		if (btn.name == nameof(SanAkara)) ShowSanBossAkara();
+		else if (btn.name == nameof(SanDouma)) ShowSanBossDouma();
+		else if (btn.name == nameof(ThapVoTan)) ShowThapVoTan();
 	}
 	public void CloseAllTab() {
 		if (sanBossAkara != null) sanBossAkara.Close();
+		if (sanBossDouma != null) sanBossDouma.Close();
+		if (thapVoTan != null) thapVoTan.Close();
 	}
 	public ChienDich GetChienDich() {
 		return null;
@@ -132,10 +142,10 @@ public class PopupPhoBan : PopupBase {
 		return sanBossAkara;
 	}
 	public SanDouma GetSanBossDouma() {
-		return null;
+		return sanBossDouma;
 	}
 	public ThapVoTan GetThapVoTan() {
-		return null;
+		return thapVoTan;
 	}
 	public ThapVoTan GetThapSuKien() {
 		return null;
@@ -166,6 +176,7 @@ public class PopupPhoBan : PopupBase {
 	public void ShowDhvtNgoaiHang() {
 	}
 	public void ShowThapVoTan() {
+		thapVoTan.Show();
 	}
 	public void ShowThapSuKien() {
 	}
@@ -179,6 +190,7 @@ public class PopupPhoBan : PopupBase {
 		sanBossAkara.Show();
 	}
 	public void ShowSanBossDouma() {
+		sanBossDouma.Show();
 	}
 	public void ShowDaiChien() {
 	}

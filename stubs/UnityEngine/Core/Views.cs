@@ -52,7 +52,10 @@ namespace UnityEngine
 					continue;
 				foreach (JProperty p in data.Properties())
 				{
-					FieldInfo f = t.GetField(p.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+					// A derived class's data may name a field of its base (applied first, it wins).
+					FieldInfo f = null;
+					for (Type d = t; f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
+						f = d.GetField(p.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 					if (f == null)
 						Child(owner.transform, p.Name, (string)p.Value);
 					else if (IsEmpty(f.GetValue(target), f.FieldType))
@@ -74,6 +77,10 @@ namespace UnityEngine
 				return spec.ToObject(ft);
 			if (spec.Type == JTokenType.Integer || spec.Type == JTokenType.Array)
 			{
+				Type element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
+				// Items of a plain serializable class written out whole, as the prefab held them.
+				if (spec.Type == JTokenType.Array && spec.First?.Type == JTokenType.Object)
+					return spec.ToObject(ft);
 				var names = new List<string>();
 				if (spec.Type == JTokenType.Integer)
 					for (int i = 0; i < (int)spec; i++)
@@ -81,7 +88,6 @@ namespace UnityEngine
 				else
 					foreach (JToken n in spec)
 						names.Add((string)n);
-				Type element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
 				IList items = ft.IsArray ? Array.CreateInstance(element, names.Count) : (IList)Activator.CreateInstance(ft);
 				Transform holder = Child(owner.transform, f.Name, "");
 				for (int i = 0; i < names.Count; i++)

@@ -1,0 +1,59 @@
+namespace Network
+{
+	/// <summary>
+	/// The dungeons' requests: their state, the boss and squad maps, the tournament sign-up (ids
+	/// 340-359).
+	/// </summary>
+	public partial class SendMsgUtils
+	{
+		public const int GET_INFO_PHO_BAN = 340;
+
+		public const int PLAYER_JOIN_SPECIAL_BY_ID_BOSS_DOUMA = 341;
+
+		public const int JOIN_TIEU_DOI_CHIEN = 342;
+
+		public const int REGISTER_DAI_HOI_VO_THUAT = 343;
+
+		public const int REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG = 344;
+
+		/// <summary>
+		/// Asks for the dungeons' state (PopupPhoBan opening): the world bosses answer INFO_WORLDBOSS.
+		/// </summary>
+		public static void GetInfoPhoBan()
+		{
+			NetworkManager.Instance.SendOut(0, GET_INFO_PHO_BAN);
+		}
+
+		/// <summary>
+		/// Enters Douma's boss map (the Douma tab's join button).
+		/// </summary>
+		public static void PlayerJoinSpecialByIdBossDouma()
+		{
+			NetworkManager.Instance.SendOut(0, PLAYER_JOIN_SPECIAL_BY_ID_BOSS_DOUMA);
+		}
+
+		/// <summary>
+		/// Enters the squad battle's map (ThapVoTanThongTin's join button).
+		/// </summary>
+		public static void JoinTieuDoiChien()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_TIEU_DOI_CHIEN);
+		}
+
+		/// <summary>
+		/// Signs up for the tournament (DauTruongThongTin's register button).
+		/// </summary>
+		public static void RegisterDaiHoiVoThuat()
+		{
+			NetworkManager.Instance.SendOut(0, REGISTER_DAI_HOI_VO_THUAT);
+		}
+
+		/// <summary>
+		/// Signs up for the outer tournament (DhvtNgoaiHangThongTin's register button).
+		/// </summary>
+		public static void RegisterDaiHoiVoThuat_NgoaiHang()
+		{
+			NetworkManager.Instance.SendOut(0, REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG);
+		}
+	}
+}
