@@ -206,6 +206,7 @@ public static partial class GameSocketService
 			HandleQuest(session, type, body, ref served);
 			HandleTitle(session, type, body, ref served);
 			HandleUpgrade(session, type, body, ref served);
+			HandleDungeon(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -227,6 +228,7 @@ public static partial class GameSocketService
 	static partial void HandleQuest(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -258,6 +260,7 @@ public static partial class GameSocketService
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinNpc(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	static partial void FillMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -329,6 +332,7 @@ public static partial class GameSocketService
 		FillMapJoinTitle(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
 		FillMapJoinNpc(session, join, ref held);
+		FillMapJoinDungeon(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, type, name + " map " + join.mapId, join);
