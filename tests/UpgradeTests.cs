@@ -95,4 +95,30 @@ public partial class NetworkTests
 		Assert.Equal(3, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY));
 		Assert.Equal(95, inventory.MoneyDiamond);
 	}
+
+	// The recycle tab (btnTab 4): nothing put in gets the code's notice; the boots become one gem, leave
+	// the bag and the tab empties.
+	[Fact]
+	public void RecycleTabTurnsAPieceIntoItsItems()
+	{
+		GameManager game = EnterWorld("up_recycle", "UpRecycle1");
+		MyInventory inventory = game.GetMyInventory();
+		game.uiManager.ShowPopupCuongHoa();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		Field<List<Button>>(popup, "btnTab")[4].onClick.Invoke();
+		Il2Cpp.TabTaiChe tab = Field<Il2Cpp.TabTaiChe>(popup, "tabTaiChe");
+		Field<Button>(tab, "btnTaiChe").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		ItemSlotUI boots = popup.myBag.Find(slot => slot.idInfoItem == 5001);
+		long id = boots.IdItem;
+		boots.thisBtn.onClick.Invoke();
+		Assert.Equal("1", Field<TextMeshProUGUI>(tab, "valueCount").text);
+		Assert.Equal((long)ItemType.DA_QUY, Field<ItemSlotUI>(tab, "nextEquipSlot").IdItem);
+		Field<Button>(tab, "btnTaiChe").onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(id) == null && inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY) == 4);
+		StepUntil(() => NoticeShows("Đã đưa vào túi đồ"));
+		Assert.Equal(0, tab.GetEquipSlotId());
+		Assert.DoesNotContain(popup.myBag, slot => slot.IdItem == id);
+	}
 }

@@ -25,4 +25,13 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.CallSub_HandleKhamNgoc((KhamDaQuyToEquipResponsePB)data);
 	}
+
+	/// <summary>
+	/// A piece recycled (key: the item type it became, value: how many; the bag's own messages carry
+	/// the change): the tab shown hears it.
+	/// </summary>
+	public void TaiCheSucces(object data)
+	{
+		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(true);
+	}
 }

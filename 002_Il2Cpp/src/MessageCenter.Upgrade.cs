@@ -11,6 +11,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.EQUIP_UPSTAR, handler.EquipUpStar);
 		AddHandler(CMDClient.ATTACH_DA_QUY_TO_EQUIP, handler.AttachDaQuyToEquip);
 		AddHandler(CMDClient.REMOVE_DA_QUY_FROM_EQUIP, handler.RemoveNgocFromEquip);
+		AddHandler(CMDClient.TAI_CHE_SUCCESS, handler.TaiCheSucces);
 	}
 
 	static partial void ParseUpgrade(int id, ref Type type)
@@ -23,6 +24,9 @@ public partial class MessageCenter
 		case CMDClient.ATTACH_DA_QUY_TO_EQUIP:
 		case CMDClient.REMOVE_DA_QUY_FROM_EQUIP:
 			type = typeof(KhamDaQuyToEquipResponsePB);
+			break;
+		case CMDClient.TAI_CHE_SUCCESS:
+			type = typeof(PBIntLong);
 			break;
 		}
 	}

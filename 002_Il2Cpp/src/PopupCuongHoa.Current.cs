@@ -31,6 +31,8 @@ public class PopupCuongHoa : PopupBase
 
 	private Il2Cpp.TabKhamNgoc tabKhamNgoc;
 
+	private Il2Cpp.TabTaiChe tabTaiChe;
+
 	private TypeCuongHoa typeCuongHoa;
 
 	public override void Init(UiManager _uiManager)
@@ -43,6 +45,8 @@ public class PopupCuongHoa : PopupBase
 		tabDucLo.Init(_uiManager);
 		tabKhamNgoc = GetTabKhamNgoc();
 		tabKhamNgoc.Init(_uiManager);
+		tabTaiChe = contenTab.Find("TabTaiChe").GetComponent<Il2Cpp.TabTaiChe>();
+		tabTaiChe.Init(_uiManager);
 		for (int i = 0; i < btnTab.Count; i++)
 		{
 			TypeCuongHoa type = (TypeCuongHoa)(i + 1);
@@ -59,6 +63,7 @@ public class PopupCuongHoa : PopupBase
 		tabCuongHoa.Dispose();
 		tabDucLo.Dispose();
 		tabKhamNgoc.Dispose();
+		tabTaiChe.Dispose();
 	}
 
 	/// <summary>
@@ -81,6 +86,7 @@ public class PopupCuongHoa : PopupBase
 		tabCuongHoa.Close();
 		tabDucLo.Close();
 		tabKhamNgoc.Close();
+		tabTaiChe.Close();
 		switch (type)
 		{
 			case TypeCuongHoa.CUONG_HOA:
@@ -91,6 +97,9 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.KHAM_NGOC:
 				tabKhamNgoc.Show(this, myBag);
+				break;
+			case TypeCuongHoa.TAI_CHE:
+				tabTaiChe.Show(this, myBag);
 				break;
 		}
 	}
@@ -111,6 +120,9 @@ public class PopupCuongHoa : PopupBase
 			case TypeCuongHoa.KHAM_NGOC:
 				tabKhamNgoc.UpgradeResporn(success ? tabKhamNgoc.GetEquipSlotId() : 0);
 				break;
+			case TypeCuongHoa.TAI_CHE:
+				tabTaiChe.UpgradeResporn(success ? tabTaiChe.GetEquipSlotId() : 0);
+				break;
 		}
 	}
 
@@ -129,6 +141,9 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.KHAM_NGOC:
 				tabKhamNgoc.InputEquipPb(slot.IdItem, slot.valueCount);
+				break;
+			case TypeCuongHoa.TAI_CHE:
+				tabTaiChe.InputEquip(slot);
 				break;
 		}
 	}

@@ -33,6 +33,10 @@ public static partial class GameSocketService
 			served = true;
 			RemoveDaQuy(session, Read<PBLong>(body).Value);
 			return;
+		case Network.SendMsgUtils.TAI_CHE:
+			served = true;
+			TaiChe(session, Read<PBLong>(body).Value);
+			return;
 		}
 	}
 
@@ -139,5 +143,30 @@ public static partial class GameSocketService
 		}
 		equip.listNgocKhams = equip.listNgocKhams[..(count - 1)];
 		Send(session.stream, session.user, CMDClient.REMOVE_DA_QUY_FROM_EQUIP, "REMOVE_DA_QUY_FROM_EQUIP " + equip.Id + " [" + string.Join(",", equip.listNgocKhams) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = equip.listNgocKhams });
+	}
+
+	/// <summary>
+	/// The recycle table (DataConfig/Json/TaiCheInfo.json, as TabTaiChe reads it): what each piece of
+	/// the equipment table becomes.
+	/// </summary>
+	private static readonly List<TaiCheInfoJson> taiCheTable = UtilityCode.GetListDataJson<TaiCheInfoJson>("TaiCheInfo.json");
+
+	/// <summary>
+	/// Recycles a piece of equipment (worn ones come off): it leaves the bag (REMOVE_EQUIP) and its
+	/// row's items come in (UPDATE_BAG); answers TAI_CHE_SUCCESS with what it became. A piece the
+	/// character lacks or the table has no row for gets a notice.
+	/// </summary>
+	private static void TaiChe(Session session, long equipId)
+	{
+		Console.WriteLine("[game] " + session.user + " -> TAI_CHE " + equipId);
+		EquipPB equip = FindEquip(session.character, equipId);
+		TaiCheInfoJson row = equip == null ? null : taiCheTable.Find(t => t.itemType == equip.infoId);
+		if (row == null || TakeEquip(session, equipId) == null)
+		{
+			Notice(session, "Trang bị không hợp lệ");
+			return;
+		}
+		GiveItems(session, null, new Dictionary<int, long> { [row.targetType] = row.number });
+		Send(session.stream, session.user, CMDClient.TAI_CHE_SUCCESS, "TAI_CHE_SUCCESS " + (ItemType)row.targetType + " " + row.number, new PBIntLong { Key = row.targetType, Value = row.number });
 	}
 }

@@ -14,6 +14,8 @@ namespace Network
 
 		public const int REMOVE_DA_QUY_FROM_EQUIP = 382;
 
+		public const int TAI_CHE = 383;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -40,6 +42,15 @@ namespace Network
 		public static void RemoveDaQuyFromEquip(long equipId)
 		{
 			SendMessage(new PBLong { Value = equipId }, 0, REMOVE_DA_QUY_FROM_EQUIP);
+		}
+
+		/// <summary>
+		/// Recycles a piece of equipment into the items of the recycle table (TabTaiChe); the server
+		/// answers with REMOVE_EQUIP, UPDATE_BAG and TAI_CHE_SUCCESS.
+		/// </summary>
+		public static void TaiCheEquip(long equipId)
+		{
+			SendMessage(new PBLong { Value = equipId }, 0, TAI_CHE);
 		}
 	}
 }
