@@ -161,8 +161,9 @@ public partial class GameManager : Singleton<GameManager>
 
 	#region Attack
 	/// <summary>
-	/// Uses a skill on the target (the nearest enemy is picked when there is none): false, with the
-	/// code's notice, when there is no enemy to hit or the skill is cooling down.
+	/// Uses a skill on the target (the nearest enemy is picked when there is none; a player it is in a
+	/// duel with is hit): false, with the code's notice, when there is no enemy to hit or the skill is
+	/// cooling down.
 	/// </summary>
 	public bool AttackBySkill(int idSkill)
 	{
@@ -170,6 +171,11 @@ public partial class GameManager : Singleton<GameManager>
 		{
 			CanvasNotice.Instance.ShowTextNotice(string.Format(StringConfig.CooldownSkillHasntEnded, Mathf.CeilToInt(GetCooldownSkill(idSkill) / 1000f)));
 			return false;
+		}
+		if (_onClickManager.TargetIsPlayerPk())
+		{
+			Network.SendMsgUtils.PlayerAttack(idSkill, new long[] { _onClickManager.IdTargetCurrent() });
+			return true;
 		}
 		if (TargetCurrentIsEnemyDie())
 		{

@@ -254,10 +254,11 @@ public partial class OnClickManager
 
     public bool TargetIsPlayerPk()
     {
-        if (TargetIsPlayer())
+        if (!TargetIsPlayer())
             return false;
 
-        return false;
+        Player player = _playerManager.GetPlayerById(_onClickCurrent.TargetId);
+        return player != null && player.GetPvpStage() >= GameManager.STATE_THACH_DAU;
     }
 
     public bool AutoOnClickPlayerPkNear()

@@ -227,8 +227,8 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// A skill used on an enemy: ignored while dead or for a skill not equipped, refused while it
-	/// cools down or with no living target; else the enemy loses the skill's damage and the skill cools down. A
+	/// A skill used on an enemy (or on the other player of a duel, DuelHit): ignored while dead or for
+	/// a skill not equipped, refused while it cools down or with no living target; else the enemy loses the skill's damage and the skill cools down. A
 	/// kill drops the enemy's item for the killer and gives experience; an enemy that lives hits
 	/// back.
 	/// </summary>
@@ -243,7 +243,7 @@ public static partial class GameSocketService
 		MapEnemy enemy;
 		lock (map)
 		{
-			enemy = map.enemies.Find(e => e.idInMap == target && e.hp > 0);
+			enemy = pb.listCharacters != null ? null : map.enemies.Find(e => e.idInMap == target && e.hp > 0);
 		}
 		if (character.dead || skill == null)
 		{
@@ -253,7 +253,7 @@ public static partial class GameSocketService
 		{
 			refusal = string.Format(StringConfig.CooldownSkillHasntEnded, Math.Ceiling((readyAt - DateTime.UtcNow).TotalSeconds));
 		}
-		else if (enemy == null)
+		else if (enemy == null && DuelTarget(session, pb.listCharacters) == null)
 		{
 			refusal = StringConfig.NoTarget;
 		}
@@ -263,6 +263,11 @@ public static partial class GameSocketService
 			return;
 		}
 		character.skillReadyAt[skill.idSkill] = DateTime.UtcNow.AddMilliseconds(skill.Cooldown);
+		if (enemy == null)
+		{
+			DuelHit(session, DuelTarget(session, pb.listCharacters), skill);
+			return;
+		}
 		long hp;
 		lock (map)
 		{

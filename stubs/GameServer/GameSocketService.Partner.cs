@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
+using EvtaNia.Includes;
 using Network;
 
 public static partial class GameSocketService
@@ -455,17 +456,53 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Ends a duel, the winner's side told the result (THACH_DAU_RESULT) and both
-	/// players' duel state removed (PLAYER_REMOVE_STATE_PK to every player). The one who leaves
-	/// the map loses.
+	/// Ends a duel, each side still here told the result (THACH_DAU_RESULT) and both players' duel
+	/// state removed (PLAYER_REMOVE_STATE_PK to every player). The one whose HP reaches 0, or who
+	/// leaves the map (gone), loses.
 	/// </summary>
-	private static void EndDuel(Session winner, Session loser)
+	private static void EndDuel(Session winner, Session loser, bool gone = true)
 	{
 		winner.character.pkWith = null;
 		loser.character.pkWith = null;
 		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
 		SendOther(winner, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
 		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
+		if (!gone)
+		{
+			SendOther(loser, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT lost against " + winner.character.name, new ResultThachDauPB { isWin = false, otherName = winner.character.name });
+			SendAll(loser, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + loser.character.name, new PBLong { Value = loser.character.id });
+		}
+	}
+
+	/// <summary>
+	/// The player an attack names (ClienSendAttackPB.listCharacters, the first) when it is the other
+	/// side of the attacker's duel, else null.
+	/// </summary>
+	private static Session DuelTarget(Session session, long[] ids)
+	{
+		Session other = session.character.pkWith;
+		return ids != null && ids.Length > 0 && other != null && other.character.id == ids[0] ? other : null;
+	}
+
+	/// <summary>
+	/// A skill's hit on the other side of a duel: it loses the skill's damage (UPDATE_HP), the skill
+	/// cools down; at 0 HP the duel ends, won by the attacker.
+	/// </summary>
+	private static void DuelHit(Session session, Session target, SkillInfoPB skill)
+	{
+		Character character = session.character;
+		long hp = Math.Max(0, GetProp(target.character, PlayerStats.CURRENT_HP) - skill.Damage);
+		Console.WriteLine("[game] duel " + character.name + " hits " + target.character.name + " for " + skill.Damage + ", " + hp + " hp left");
+		AttackInfoPB success = new AttackInfoPB { idAttack = character.id, idSkill = skill.idSkill };
+		success.listTargetCharacters[target.character.id] = new InfoTypePB();
+		Send(session.stream, session.user, CMDClient.PLAYER_ATTACK_SUCCESS, "PLAYER_ATTACK_SUCCESS player " + target.character.id, success);
+		Deliver(target, to => SetHp(to, hp, -skill.Damage));
+		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms",
+			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
+		if (hp == 0)
+		{
+			EndDuel(session, target, false);
+		}
 	}
 
 	/// <summary>

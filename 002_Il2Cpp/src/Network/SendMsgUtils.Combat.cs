@@ -26,6 +26,14 @@ namespace Network
 		}
 
 		/// <summary>
+		/// Uses a skill on players (a duel's other side; the first is the main target).
+		/// </summary>
+		public static void PlayerAttack(int idSkill, long[] listCharacters)
+		{
+			SendMessage(new ClienSendAttackPB { idSkill = idSkill, targetMainId = listCharacters[0], listCharacters = listCharacters }, 0, PLAYER_ATTACK);
+		}
+
+		/// <summary>
 		/// Revives in place, paid in diamonds.
 		/// </summary>
 		public static void PlayerRevival()
