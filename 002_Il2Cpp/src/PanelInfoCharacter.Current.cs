@@ -28,6 +28,18 @@ public class PanelInfoCharacter : Panelbase
 	[SerializeField]
 	private TextMeshProUGUI targetTxtHp;
 
+	/// <summary>
+	/// The disciple's part of the panel, shown while a disciple of the player is out.
+	/// </summary>
+	[SerializeField]
+	private GameObject UeThoInfoObj;
+
+	/// <summary>
+	/// The disciple's avatar: a click opens its info and modes (PopupInfoDeTu).
+	/// </summary>
+	[SerializeField]
+	private UnityEngine.UI.Image avatarUeTho;
+
 	public override void Init()
 	{
 		GameManager.Instance.AddSubUpdateMyExp(updateExpUi);
@@ -35,6 +47,32 @@ public class PanelInfoCharacter : Panelbase
 		UiManager.Instance.AddSubSelectTarget(ShowInforTarget);
 		UiManager.Instance.AddSubOffTarget(CloseInforTarget);
 		CloseInforTarget();
+		InitInfoUeTho();
+	}
+
+	/// <summary>
+	/// The avatar's click opens the info and modes of the disciple out.
+	/// </summary>
+	public void InitInfoUeTho()
+	{
+		avatarUeTho.GetComponent<UnityEngine.UI.Button>()?.onClick.AddListener(() =>
+		{
+			UiManager ui = UiManager.Instance;
+			DeTuData deTu = ui.deTuPBs.Find(d => d.id == ui.GetLastDetuUsed());
+			if (deTu != null)
+			{
+				ui.ShowPopupInfoDetu(deTu);
+			}
+		});
+		SetOnOffUIUeTho(UiManager.Instance.GetLastDetuUsed());
+	}
+
+	/// <summary>
+	/// The disciple's part shows while the disciple of this id is out (0: none).
+	/// </summary>
+	public void SetOnOffUIUeTho(long idDeTu)
+	{
+		UeThoInfoObj.SetActive(idDeTu != 0);
 	}
 
 	public override void Dispose()

@@ -1,3 +1,4 @@
+using Network;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
@@ -76,13 +77,13 @@ public class PopupInfoDeTu : PopupBase
     }
 
     /// <summary>
-    /// Must run before the mode buttons do anything: while currentDetuData is null, they only play
-    /// the click sound. The highlighted mode is taken from stateSelect.
+    /// Must run before the mode buttons do anything: while currentDetuData is null, they do
+    /// nothing. The highlighted mode is taken from the disciple's state.
     /// </summary>
     public void ShowInfo(DeTuData data)
     {
         currentDetuData = data;
-        _currentState = currentDetuData.stateSelect;
+        _currentState = (Enum_StateDeTu)currentDetuData.state;
         SetupDataUeTho();
         RefreshModeButtons();
     }
@@ -93,22 +94,22 @@ public class PopupInfoDeTu : PopupBase
 
         // A null or empty list shows a placeholder. Otherwise entries are joined by newlines with
         // none at the end, for example ["a","b"] becomes "a\nb".
-        if (currentDetuData.strengths == null || currentDetuData.strengths.Count == 0)
+        if (currentDetuData.listDesBuffMain == null || currentDetuData.listDesBuffMain.Count == 0)
         {
             txtSucManh.text = "Không có bình chọn";
         }
         else
         {
             string s = "";
-            for (int i = 0; i < currentDetuData.strengths.Count; i++)
+            for (int i = 0; i < currentDetuData.listDesBuffMain.Count; i++)
             {
-                if (i < currentDetuData.strengths.Count - 1)
+                if (i < currentDetuData.listDesBuffMain.Count - 1)
                 {
-                    s += currentDetuData.strengths[i] + "\n";
+                    s += currentDetuData.listDesBuffMain[i] + "\n";
                 }
                 else
                 {
-                    s += currentDetuData.strengths[i];
+                    s += currentDetuData.listDesBuffMain[i];
                 }
             }
             txtSucManh.text = s;
@@ -117,11 +118,11 @@ public class PopupInfoDeTu : PopupBase
 
     private void RefreshModeButtons()
     {
-        SetButtonSprite(btnVenha, _currentState == Enum_StateDeTu.RETURN);
-        SetButtonSprite(btnBaove, _currentState == Enum_StateDeTu.DEFENSE);
-        SetButtonSprite(btnDitheo, _currentState == Enum_StateDeTu.FOLLOW);
-        SetButtonSprite(btnTancong, _currentState == Enum_StateDeTu.ATTACK);
-        SetButtonSprite(btnHopthe, _currentState == Enum_StateDeTu.MERGE);
+        SetButtonSprite(btnVenha, _currentState == Enum_StateDeTu.VE_NHA);
+        SetButtonSprite(btnBaove, _currentState == Enum_StateDeTu.BAO_VE);
+        SetButtonSprite(btnDitheo, _currentState == Enum_StateDeTu.DI_THEO);
+        SetButtonSprite(btnTancong, _currentState == Enum_StateDeTu.TAN_CONG);
+        SetButtonSprite(btnHopthe, _currentState == Enum_StateDeTu.HOP_THE);
     }
 
     /// <summary>
@@ -147,56 +148,42 @@ public class PopupInfoDeTu : PopupBase
 
     private void Onclick_SetUeThoAtk()
     {
-        SoundController.Instance.PlayAudioClickButton();
         if (currentDetuData == null) return;
-        // Flips the mood between 0 and 1 (0 becomes 1, 1 becomes 0), assuming moodSetting holds
-        // one of those two values. Attack and defend both flip it; follow sends nothing.
-        int newValue = 1 - currentDetuData.moodSetting;
-        currentDetuData.SendSetMood(newValue);
-        currentDetuData.state = Enum_StateDeTu.ATTACK;
-        SetStateAndRefresh(currentDetuData.state);
-        UiManager.Instance.currentDetuView.RefreshData(currentDetuData);
+        // Attack and defend send the disciple's new mode; follow sends nothing.
+        SendMsgUtils.PlayerActiveDetu(currentDetuData.id, (int)Enum_StateDeTu.TAN_CONG);
+        currentDetuData.state = (int)Enum_StateDeTu.TAN_CONG;
+        SetStateAndRefresh((Enum_StateDeTu)currentDetuData.state);
     }
 
     private void Onclick_SetUeThoDef()
     {
-        SoundController.Instance.PlayAudioClickButton();
         if (currentDetuData == null) return;
-        int newValue = 1 - currentDetuData.moodSetting;
-        currentDetuData.SendSetMood(newValue);
-        currentDetuData.state = Enum_StateDeTu.DEFENSE;
-        SetStateAndRefresh(currentDetuData.state);
-        UiManager.Instance.currentDetuView.RefreshData(currentDetuData);
+        SendMsgUtils.PlayerActiveDetu(currentDetuData.id, (int)Enum_StateDeTu.BAO_VE);
+        currentDetuData.state = (int)Enum_StateDeTu.BAO_VE;
+        SetStateAndRefresh((Enum_StateDeTu)currentDetuData.state);
     }
 
     private void Onclick_SetUeThoFollow()
     {
-        SoundController.Instance.PlayAudioClickButton();
         if (currentDetuData == null) return;
-        currentDetuData.state = Enum_StateDeTu.FOLLOW;
-        SetStateAndRefresh(currentDetuData.state);
-        UiManager.Instance.currentDetuView.RefreshData(currentDetuData);
+        currentDetuData.state = (int)Enum_StateDeTu.DI_THEO;
+        SetStateAndRefresh((Enum_StateDeTu)currentDetuData.state);
     }
 
     private void Onclick_SetUeThoHopThe()
     {
-        SoundController.Instance.PlayAudioClickButton();
         if (currentDetuData == null) return;
-        // Merge and return send the same ShareDetu request; they differ only in the local state
-        // they set.
-        currentDetuData.SendSetPlayerDetu(PlayerStatus.ShareDetu);
-        currentDetuData.state = Enum_StateDeTu.MERGE;
-        SetStateAndRefresh(currentDetuData.state);
-        UiManager.Instance.currentDetuView.RefreshData(currentDetuData);
+        // Merge joins the disciple with its master; return sends it home.
+        SendMsgUtils.HopThePlayerNormal();
+        currentDetuData.state = (int)Enum_StateDeTu.HOP_THE;
+        SetStateAndRefresh((Enum_StateDeTu)currentDetuData.state);
     }
 
     private void Onclick_SetUeThoVeNha()
     {
-        SoundController.Instance.PlayAudioClickButton();
         if (currentDetuData == null) return;
-        currentDetuData.SendSetPlayerDetu(PlayerStatus.ShareDetu);
-        currentDetuData.state = Enum_StateDeTu.RETURN;
-        SetStateAndRefresh(currentDetuData.state);
-        UiManager.Instance.currentDetuView.RefreshData(currentDetuData);
+        SendMsgUtils.PlayerActiveDetu(currentDetuData.id, (int)Enum_StateDeTu.VE_NHA);
+        currentDetuData.state = (int)Enum_StateDeTu.VE_NHA;
+        SetStateAndRefresh((Enum_StateDeTu)currentDetuData.state);
     }
 }

@@ -514,6 +514,8 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowPopupInfoDetu(DeTuData data)
     {
+        ShowPopup(ref popupInfoDeTu, "Popup/PopupInfoDeTu");
+        popupInfoDeTu.ShowInfo(data);
     }
         
     public void ShowPopupNangCapDauThan()

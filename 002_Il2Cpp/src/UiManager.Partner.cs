@@ -29,6 +29,7 @@ public partial class UiManager
 	{
 		_LastDetuUsed = id;
 		UeThoDetuActionS?.Invoke(deTuPBs, _LastDetuUsed);
+		panelInfoCharacter?.SetOnOffUIUeTho(id);
 	}
 
 	/// <summary>

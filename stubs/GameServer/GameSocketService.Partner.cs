@@ -20,6 +20,11 @@ public static partial class GameSocketService
 		public long activeDeTu;
 
 		/// <summary>
+		/// The mode of the disciple out (Enum_StateDeTu).
+		/// </summary>
+		public int activeDeTuState;
+
+		/// <summary>
 		/// The character's PK flag (GameManager.FlagPlayer).
 		/// </summary>
 		public int flag;
@@ -132,6 +137,11 @@ public static partial class GameSocketService
 			served = true;
 			AcceptPk(session, Read<PlayerAcceptPkPB>(body));
 			return;
+		case SendMsgUtils.HOP_THE_PLAYER_NORMAL:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> HOP_THE_PLAYER_NORMAL");
+			ActiveDeTu(session, new PBIntLong { Key = (int)Enum_StateDeTu.HOP_THE, Value = session.character.activeDeTu });
+			return;
 		case SendMsgUtils.UOC_RONG_THAN:
 			served = true;
 			Wish(session, Read<PBIntInt>(body));
@@ -157,8 +167,9 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Summons a disciple (any state but VE_NHA) beside its master or sends it home; a summon of the
-	/// one already out, or of a disciple the character does not have, is refused.
+	/// Summons a disciple (any state but VE_NHA) beside its master, changes the mode of the one out,
+	/// or sends it home; a summon of the one already out in the same mode, or of a disciple the
+	/// character does not have, is refused.
 	/// </summary>
 	private static void ActiveDeTu(Session session, PBIntLong pb)
 	{
@@ -171,12 +182,13 @@ public static partial class GameSocketService
 			return;
 		}
 		bool home = pb.Key == (int)Enum_StateDeTu.VE_NHA;
-		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id)
+		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id && character.activeDeTuState == pb.Key)
 		{
 			Notice(session, home ? "Đệ tử đang ở nhà" : "Đệ tử đã được triệu hồi");
 			return;
 		}
 		character.activeDeTu = home ? 0 : deTu.Id;
+		character.activeDeTuState = pb.Key;
 		DeTuDataSpawnPB spawn = new DeTuDataSpawnPB
 		{
 			Id = deTu.Id,

@@ -23,6 +23,8 @@ namespace Network
 
 		public const int UOC_RONG_THAN = 107;
 
+		public const int HOP_THE_PLAYER_NORMAL = 108;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -87,6 +89,14 @@ namespace Network
 		public static void UocRongThan(int type, int index)
 		{
 			SendMessage(new PBIntInt { Key = type, Value = index }, 0, UOC_RONG_THAN);
+		}
+
+		/// <summary>
+		/// Merges the player's disciple that is out with its master (Enum_StateDeTu.HOP_THE).
+		/// </summary>
+		public static void HopThePlayerNormal()
+		{
+			NetworkManager.Instance.SendOut(0, HOP_THE_PLAYER_NORMAL);
 		}
 	}
 }

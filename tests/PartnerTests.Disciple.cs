@@ -1,0 +1,40 @@
+using DataResponsePB;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The disciple's info and modes (PopupInfoDeTu), opened from the HUD's disciple avatar.
+public partial class NetworkTests
+{
+	// The disciple out shows on the HUD; its avatar opens the info popup, whose attack and merge buttons
+	// send the new mode, which the server serves to every player (PLAYER_ACITVE_DETU with the mode);
+	// sent home, the HUD's disciple part hides.
+	[Fact]
+	public void DiscipleModeChangeIsServed()
+	{
+		GameManager game = EnterWorld("pt_mode", "Mode1");
+		UiManager ui = UiManager.Instance;
+		using WirePlayer other = new WirePlayer("pt_mode2", "Mode2");
+		GameObject hud = Field<GameObject>(ui.panelInfoCharacter, "UeThoInfoObj");
+		Assert.False(hud.activeSelf);
+		DeTuData deTu = ui.deTuPBs[0];
+		Network.SendMsgUtils.PlayerActiveDetu(deTu.id, (int)Enum_StateDeTu.DI_THEO);
+		StepUntil(() => hud.activeSelf);
+
+		Field<Image>(ui.panelInfoCharacter, "avatarUeTho").GetComponent<Button>().onClick.Invoke();
+		PopupInfoDeTu popup = ui.GetComponentInChildren<PopupInfoDeTu>();
+		Field<Button>(popup, "btnTancong").onClick.Invoke();
+		DeTuDataSpawnPB mode;
+		do
+		{
+			mode = (DeTuDataSpawnPB)other.Receive(CMDClient.PLAYER_ACITVE_DETU);
+		}
+		while (mode.State != (int)Enum_StateDeTu.TAN_CONG);
+		Assert.Equal(deTu.id, mode.Id);
+		Field<Button>(popup, "btnHopthe").onClick.Invoke();
+		Assert.Equal((int)Enum_StateDeTu.HOP_THE, ((DeTuDataSpawnPB)other.Receive(CMDClient.PLAYER_ACITVE_DETU)).State);
+
+		Field<Button>(popup, "btnVenha").onClick.Invoke();
+		StepUntil(() => !hud.activeSelf);
+	}
+}
