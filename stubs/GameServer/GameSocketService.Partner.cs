@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
+using EvtaNia.Includes;
 using Network;
 
 public static partial class GameSocketService
@@ -17,6 +18,11 @@ public static partial class GameSocketService
 		/// The id of the disciple out beside the character, 0 when none is.
 		/// </summary>
 		public long activeDeTu;
+
+		/// <summary>
+		/// The mode of the disciple out (Enum_StateDeTu).
+		/// </summary>
+		public int activeDeTuState;
 
 		/// <summary>
 		/// The character's PK flag (GameManager.FlagPlayer).
@@ -131,6 +137,11 @@ public static partial class GameSocketService
 			served = true;
 			AcceptPk(session, Read<PlayerAcceptPkPB>(body));
 			return;
+		case SendMsgUtils.HOP_THE_PLAYER_NORMAL:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> HOP_THE_PLAYER_NORMAL");
+			ActiveDeTu(session, new PBIntLong { Key = (int)Enum_StateDeTu.HOP_THE, Value = session.character.activeDeTu });
+			return;
 		case SendMsgUtils.UOC_RONG_THAN:
 			served = true;
 			Wish(session, Read<PBIntInt>(body));
@@ -156,8 +167,9 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Summons a disciple (any state but VE_NHA) beside its master or sends it home; a summon of the
-	/// one already out, or of a disciple the character does not have, is refused.
+	/// Summons a disciple (any state but VE_NHA) beside its master, changes the mode of the one out,
+	/// or sends it home; a summon of the one already out in the same mode, or of a disciple the
+	/// character does not have, is refused.
 	/// </summary>
 	private static void ActiveDeTu(Session session, PBIntLong pb)
 	{
@@ -170,12 +182,13 @@ public static partial class GameSocketService
 			return;
 		}
 		bool home = pb.Key == (int)Enum_StateDeTu.VE_NHA;
-		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id)
+		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id && character.activeDeTuState == pb.Key)
 		{
 			Notice(session, home ? "Đệ tử đang ở nhà" : "Đệ tử đã được triệu hồi");
 			return;
 		}
 		character.activeDeTu = home ? 0 : deTu.Id;
+		character.activeDeTuState = pb.Key;
 		DeTuDataSpawnPB spawn = new DeTuDataSpawnPB
 		{
 			Id = deTu.Id,
@@ -455,17 +468,53 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Ends a duel, the winner's side told the result (THACH_DAU_RESULT) and both
-	/// players' duel state removed (PLAYER_REMOVE_STATE_PK to every player). The one who leaves
-	/// the map loses.
+	/// Ends a duel, each side still here told the result (THACH_DAU_RESULT) and both players' duel
+	/// state removed (PLAYER_REMOVE_STATE_PK to every player). The one whose HP reaches 0, or who
+	/// leaves the map (gone), loses.
 	/// </summary>
-	private static void EndDuel(Session winner, Session loser)
+	private static void EndDuel(Session winner, Session loser, bool gone = true)
 	{
 		winner.character.pkWith = null;
 		loser.character.pkWith = null;
 		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
 		SendOther(winner, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
 		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
+		if (!gone)
+		{
+			SendOther(loser, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT lost against " + winner.character.name, new ResultThachDauPB { isWin = false, otherName = winner.character.name });
+			SendAll(loser, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + loser.character.name, new PBLong { Value = loser.character.id });
+		}
+	}
+
+	/// <summary>
+	/// The player an attack names (ClienSendAttackPB.listCharacters, the first) when it is the other
+	/// side of the attacker's duel, else null.
+	/// </summary>
+	private static Session DuelTarget(Session session, long[] ids)
+	{
+		Session other = session.character.pkWith;
+		return ids != null && ids.Length > 0 && other != null && other.character.id == ids[0] ? other : null;
+	}
+
+	/// <summary>
+	/// A skill's hit on the other side of a duel: it loses the skill's damage (UPDATE_HP), the skill
+	/// cools down; at 0 HP the duel ends, won by the attacker.
+	/// </summary>
+	private static void DuelHit(Session session, Session target, SkillInfoPB skill)
+	{
+		Character character = session.character;
+		long hp = Math.Max(0, GetProp(target.character, PlayerStats.CURRENT_HP) - skill.Damage);
+		Console.WriteLine("[game] duel " + character.name + " hits " + target.character.name + " for " + skill.Damage + ", " + hp + " hp left");
+		AttackInfoPB success = new AttackInfoPB { idAttack = character.id, idSkill = skill.idSkill };
+		success.listTargetCharacters[target.character.id] = new InfoTypePB();
+		Send(session.stream, session.user, CMDClient.PLAYER_ATTACK_SUCCESS, "PLAYER_ATTACK_SUCCESS player " + target.character.id, success);
+		Deliver(target, to => SetHp(to, hp, -skill.Damage));
+		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms",
+			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
+		if (hp == 0)
+		{
+			EndDuel(session, target, false);
+		}
 	}
 
 	/// <summary>
