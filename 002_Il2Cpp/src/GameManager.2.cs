@@ -59,11 +59,13 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
     foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
     uiManager.SetLastDetuUsed(pb.deTuActiveId);
+    SetMissionFromLogin(pb);
 }
 
 public void Initialize()
 {
     LoadMapInfo();
+    LoadNpcChats();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _textUpManager = new TextUpManager();
@@ -71,6 +73,7 @@ public void Initialize()
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
+    _mapRong = new Dictionary<long, RongThanVisual>();
     AddSub_PlayerAcceptTrade(uiManager.ShowPopupTrade);
     ChatSys = new ChatSystem();
     _helloWorld = true;
@@ -85,6 +88,7 @@ private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
     SpawnOtherPlayers(pb);
     if (!await InitMap(pb)) return;
+    foreach (NPCInfoPB npc in pb.npcInfoes) InitNpcEvent(npc);
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     CreateEnemiesOfMap(pb);
     LoadInfoToUIWhenInitMap(pb);
@@ -454,7 +458,15 @@ public Dictionary<int, SkillProperties> GetAllEquipSkill()
 }
 public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill += callback; }
 public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill -= callback; }
-public void CallEquipSkill(int idSkill) { }
+/// <summary>
+/// A skill is to be put in a slot: its listeners (the slot popup) get the skill and the slots as they are.
+/// </summary>
+public void CallEquipSkill(int idSkill)
+{
+    SkillInfoPB info = _playerManager.ListSkill?.listSkills.Find(s => s.idSkill == idSkill);
+    SkillProperties skill = info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = idSkill };
+    _subEquipSkill?.Invoke(skill, GetAllEquipSkill());
+}
 #endregion
 #region SKILL COOLDOWN
 

@@ -58,6 +58,7 @@ public class PopupUpgradeSkill : PopupBase
 
     public override void Close()
     {
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         base.Close();
     }
 
@@ -70,6 +71,7 @@ public class PopupUpgradeSkill : PopupBase
     {
         base.Init(_uiManager);
         btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
+        btnGan.onClick.AddListener(Onclick_GanSkill);
     }
 
     /// <summary>
@@ -78,10 +80,18 @@ public class PopupUpgradeSkill : PopupBase
     public void Show(int _index)
     {
         index = _index;
-        curkillProperties = GameManager.Instance.GetCurrentMyTreeSkillData().skillProperties[index];
+        // The name and level follow the tree while the popup is open (an upgrade's answer).
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        uiManager.AddHandleLoadItemSkill(SetupSkill);
+        SetupSkill(GameManager.Instance.GetCurrentMyTreeSkillData(), null);
+        Show();
+    }
+
+    private void SetupSkill(TreeSkilData tree, SkillProperties _)
+    {
+        curkillProperties = tree.skillProperties[index];
         txtSkillName.text = curkillProperties.NameSkill;
         txtLevel.text = curkillProperties.LevelSkill.ToString();
-        Show();
     }
 
     public override void Show()
@@ -229,8 +239,12 @@ public class PopupUpgradeSkill : PopupBase
     {
     }
 
+    /// <summary>
+    /// Puts the shown skill in a slot: the slot popup opens with it (GameManager.CallEquipSkill).
+    /// </summary>
     public void Onclick_GanSkill()
     {
+        GameManager.Instance.CallEquipSkill(curkillProperties.IdSkill);
     }
 
     public void OnClick_UpgradBiThuat()

@@ -34,6 +34,8 @@ public partial class UiManager : MonoBehaviour
             if (panel != null) panel.Init();
         }
         AddHandleDie(ShowPopupDie);
+        AddHandleShowNpcChat(ShowNpcChat1);
+        AddHandleGanSkill(ShowPopupGanSkill);
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine.UI;
+using Xunit;
+
+// The upgrade tabs of PopupCuongHoa beyond the enhance tab, and the upgrade popups' refresh, as a user
+// runs them in the world against the server stand-in.
+public partial class NetworkTests
+{
+	// The skill popup opened on a row shows the skill's new level once the upgrade is answered.
+	[Fact]
+	public void SkillUpgradePopupShowsTheNewLevel()
+	{
+		GameManager game = EnterWorld("up_skill", "UpSkill1");
+		game.uiManager.ShowPopupUpgradeSkill(1);
+		PopupUpgradeSkill popup = Field<PopupUpgradeSkill>(game.uiManager, "popupUpgradeSkill");
+		Assert.Equal("1", Field<TextMeshProUGUI>(popup, "txtLevel").text);
+		Field<Button>(popup, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(popup, "txtLevel").text == "2");
+		Assert.Equal("Phi tiêu", Field<TextMeshProUGUI>(popup, "txtSkillName").text);
+	}
+
+	// The star tab (btnTab 1): nothing put in gets the code's notice; the coat's first star costs 500
+	// silver (50 gold with the gold toggle) and 10 of the 30 crystals; two stars spend them down to 0,
+	// so the third is refused by the server and the star stays.
+	[Fact]
+	public void StarTabRaisesTheStarUntilTheCrystalsRunOut()
+	{
+		GameManager game = EnterWorld("up_star", "UpStar1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnCuongHoa.onClick.Invoke();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		Field<List<Button>>(popup, "btnTab")[1].onClick.Invoke();
+		Il2Cpp.TabDucLo tab = popup.GetTabDucLo();
+		Assert.True(tab.gameObject.activeSelf);
+		Assert.False(popup.GetTabCuongHoa().gameObject.activeSelf);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		popup.myBag[0].thisBtn.onClick.Invoke();
+		Assert.Equal("+0 >> +1", Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text);
+		Assert.Equal("500", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Assert.Equal("10", Field<TextMeshProUGUI>(tab, "PhaLeReq").text);
+		Field<Button>(tab, "ToggleXu").onClick.Invoke();
+		Assert.Equal("50", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+1 >> +2");
+		Assert.Equal(950, game.GetMyInventory().MoneyGold);
+		Assert.Equal("20", Field<ItemSlotUI>(tab, "PhaLeSlot").Number.text);
+
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(tab, "EquipLevelTitle").text == "+2 >> +3");
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => NoticeShows("Không đủ pha lê"));
+		Assert.Equal(2, game.GetMyInventory().GetEquipData(popup.myBag[0].IdItem).star);
+	}
+
+	// The gem tab (btnTab 2): a piece has as many sockets as stars. With no star, the code refuses; with
+	// one, a gem goes in for 200 silver and fills it (a second is refused), and taking it back costs 5
+	// diamonds and returns the gem to the bag.
+	[Fact]
+	public void GemTabSetsAGemIntoEachStarsSocket()
+	{
+		GameManager game = EnterWorld("up_gem", "UpGem1");
+		MyInventory inventory = game.GetMyInventory();
+		game.uiManager.ShowPopupCuongHoa();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		long coat = popup.myBag[0].IdItem;
+		Network.SendMsgUtils.EquipUpStar(new DataResponsePB.EquipUpgradePB { equipId = coat, Type = (int)ItemType.BAC });
+		StepUntil(() => inventory.GetEquipData(coat).star == 1);
+		Field<List<Button>>(popup, "btnTab")[2].onClick.Invoke();
+		Il2Cpp.TabKhamNgoc tab = popup.GetTabKhamNgoc();
+		Button kham = Field<Button>(tab, "btnKham");
+		popup.myBag.Find(slot => slot.IsEquip && slot.IdItem != coat && slot.itemState == ItemState.TUI_DO).thisBtn.onClick.Invoke();
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.TrangBiKhongCoOKham));
+
+		popup.myBag.Find(slot => slot.IdItem == coat).thisBtn.onClick.Invoke();
+		Assert.Equal("200", Field<TextMeshProUGUI>(tab, "ryoReq").text);
+		Assert.True(Field<List<Image>>(tab, "NgocKhamSlots")[0].gameObject.activeSelf);
+		Assert.False(Field<List<Image>>(tab, "NgocKhamSlots")[1].gameObject.activeSelf);
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.KoCoNgocKham));
+		popup.myBag.Find(slot => slot.IdItem == (long)ItemType.DA_QUY).thisBtn.onClick.Invoke();
+		kham.onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(coat).ListNgocKham.Length == 1);
+		Assert.Equal(2, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY));
+		Assert.Equal(9300, inventory.MoneySilver);
+		Assert.Equal("5", Field<TextMeshProUGUI>(tab, "kcReq").text);
+		kham.onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.HetChoDatNgocKham));
+
+		Field<Button>(tab, "btnThao").onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(coat).ListNgocKham.Length == 0);
+		Assert.Equal(3, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.DA_QUY));
+		Assert.Equal(95, inventory.MoneyDiamond);
+	}
+}
