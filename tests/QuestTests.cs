@@ -39,33 +39,42 @@ public partial class NetworkTests
 
 		long silver = ServerCharacter<BagPB>("qt_main", "bag").Resources[(int)ItemType.BAC];
 		Field<UnityEngine.UI.Button>(tab, "btnCompleteNv").onClick.Invoke();
-		StepUntil(() => MissionText(tab, "_txtProcessTitle") == "Gặp trưởng làng");
-		Assert.Equal("Bước 1: Nói chuyện với trưởng làng (0/1)", MissionText(tab, "_txtYeuCau"));
+		StepUntil(() => MissionText(tab, "_txtProcessTitle") == "Gặp Neko");
+		Assert.Equal("Bước 1: Nói chuyện với Neko (0/1)", MissionText(tab, "_txtYeuCau"));
 		Assert.Equal(silver + 1000, ServerCharacter<BagPB>("qt_main", "bag").Resources[(int)ItemType.BAC]);
 		SetServerEnemyHp(1, 100);
 	}
 
-	// A talk reported by the client counts only for a talk step; a skip costs its diamonds and is
-	// refused without them.
+	// A talk reported by the client counts only for a talk step: the talk with the step's NPC (Neko)
+	// counts it and the same NPC then takes the mission in; a skip costs its diamonds and is refused
+	// without them.
 	[Fact]
-	public void TalkStepsCountOnlyTalksAndSkipCostsDiamonds()
+	public void TalkWithTheStepsNpcCountsAndSkipCostsDiamonds()
 	{
-		EnterWorld("qt_talk", "Talk1");
+		GameManager game = EnterWorld("qt_talk", "Talk1");
 		TabNhiemVu tab = OpenMissions();
 		Network.SendMsgUtils.ChildMissionCompleteFromClient();
 		Field<UnityEngine.UI.Button>(tab, "btnCompleteNv").onClick.Invoke();
 		StepUntil(() => NoticeShows("Nhiệm vụ chưa hoàn thành"));
 
 		Field<UnityEngine.UI.Button>(tab, "btnSkipNv").onClick.Invoke();
-		StepUntil(() => MissionText(tab, "_txtProcessTitle") == "Gặp trưởng làng");
-		Assert.Equal("Bước 1: Nói chuyện với trưởng làng (0/1)", MissionText(tab, "_txtYeuCau"));
-		Network.SendMsgUtils.ChildMissionCompleteFromClient();
-		StepUntil(() => MissionText(tab, "_txtTraNhiemVu") == string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, "Gặp trưởng làng"));
+		StepUntil(() => MissionText(tab, "_txtProcessTitle") == "Gặp Neko");
+		Assert.Equal("Bước 1: Nói chuyện với Neko (0/1)", MissionText(tab, "_txtYeuCau"));
+		game.CallSub_NpcChat(1);
+		PopupNpcChat1 chat = UiManager.Instance.GetComponentInChildren<PopupNpcChat1>();
+		Assert.Equal("Ngươi đã diệt sói? Giỏi lắm!", Field<TMP_Text>(chat, "txtNpcChat").text);
+		Field<UnityEngine.UI.Button[]>(chat, "BtnActions")[0].onClick.Invoke();
+		Field<UnityEngine.UI.Button>(chat, "_btnChapNhanNhiemVu").onClick.Invoke();
+		StepUntil(() => MissionText(tab, "_txtTraNhiemVu") == string.Format(StringConfig.TextNhiemVuTroVeTongTienKien, "Gặp Neko"));
+		game.CallSub_NpcChat(1);
+		Field<UnityEngine.UI.Button[]>(chat, "BtnActions")[0].onClick.Invoke();
+		Field<UnityEngine.UI.Button>(chat, "_btnChapNhanNhiemVu").onClick.Invoke();
+		StepUntil(() => MissionText(tab, "_txtProcessTitle") == "Săn gấu");
 
 		ServerCharacter<BagPB>("qt_talk", "bag").Resources[(int)ItemType.KIM_CUONG] = GameSocketService.SKIP_MISSION_DIAMONDS - 1;
 		Field<UnityEngine.UI.Button>(tab, "btnSkipNv").onClick.Invoke();
 		StepUntil(() => NoticeShows("Không đủ kim cương để bỏ qua nhiệm vụ"));
-		Assert.Equal("Gặp trưởng làng", MissionText(tab, "_txtProcessTitle"));
+		Assert.Equal("Săn gấu", MissionText(tab, "_txtProcessTitle"));
 	}
 
 	// The daily mission: none to hand in, one taken at a time, counted by kills of its enemy,

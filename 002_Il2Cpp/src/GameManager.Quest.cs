@@ -244,6 +244,34 @@ public partial class GameManager : Singleton<GameManager>
 		}
 	}
 
+	/// <summary>
+	/// An NPC's talk offers the current main mission where a step of it is at that NPC (the popup
+	/// looks for it): accepted there (1) while that step is not done, handed in there (0) after.
+	/// </summary>
+	partial void MissionOfNpcChat(int npcId, ref int acceptedMission, ref MissionInfo missionInfo)
+	{
+		if (_missionMain == null || _missionMain.MissionInfos == null)
+		{
+			return;
+		}
+		missionInfo = _missionMain.GetMissionInfoCurrent();
+		acceptedMission = _missionMain.CanShowAcceptMission(npcId);
+	}
+
+	/// <summary>
+	/// The NPC of the main mission's current step, where it is done and handed in.
+	/// </summary>
+	partial void NpcsOfMissionMain(ref PBIntInt npcs)
+	{
+		if (_missionMain == null || _missionMain.MissionInfos == null)
+		{
+			return;
+		}
+		PBIntInt current = _missionMain.GetIdNpcMissionCurrent();
+		npcs = new PBIntInt { Key = current.Key, Value = current.Key };
+	}
+
+
 	private static void AddRewards(List<Struct_InfoItemSlot> slots, List<GeneralItem> rewards)
 	{
 		foreach (GeneralItem reward in rewards ?? new List<GeneralItem>())
