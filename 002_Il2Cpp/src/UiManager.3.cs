@@ -77,6 +77,7 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleShowNpcChat(UnityAction<int, int, MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_NpcChat(action);
 	}
 
 	public void RemoveHandleDie(UnityAction action)
@@ -126,10 +127,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
 	{
+		GameManager.Instance.AddSubEquipSkill(action);
 	}
 
 	public void RemoveHandleGanSkill(UnityAction<SkillProperties, Dictionary<int, SkillProperties>> action)
 	{
+		GameManager.Instance.RemoveSubEquipSkill(action);
 	}
 
 	public void AddHandleMapsBiThuat(UnityAction<Dictionary<int, SkillProperties>> action)
@@ -228,10 +231,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.AddSub_UpdateDescMission(action);
 	}
 
 	public void RemoveHandleUpdateLogMission(UnityAction<string, int> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateDescMission(action);
 	}
 
 	/// <summary>
@@ -373,10 +378,12 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.AddSub_UpdateInfoMission(action);
 	}
 
 	public void RemoveHandleUpdateInfoMission(UnityAction<Struct_MissionInfo> action)
 	{
+		GameManager.Instance.RemoveSub_UpdateInfoMission(action);
 	}
 
 	public void UpdateCountRegis(int count)

@@ -538,7 +538,7 @@ public static class UtilityCode
     }
     public static Struct_InfoItemSlot GetNew_Struct_InfoResouceSlot(int idItem, long value, ItemState state)
     {
-        return default(Struct_InfoItemSlot);
+        return new Struct_InfoItemSlot { ItemInfo = GetItemInfoJson(idItem), itemState = state, Value = value };
     }
 
     /// <summary>
@@ -787,7 +787,10 @@ public static class UtilityCode
     #endregion
 
     #region DanhHieu
-    public static string GetDanhHieu(int id) { return null; }
+    /// <summary>
+    /// A title's name: its row of the equipment table (EquipInfo.json, type DanhHieu); none for 0 or an unknown id.
+    /// </summary>
+    public static string GetDanhHieu(int id) { return GetEquipInfo(id)?.name ?? ""; }
     public static string GetDanhHieu(int id, out string str)
     {
         str = null;
@@ -865,6 +868,13 @@ public static class UtilityCode
     /// </summary>
     public static TypeRong GetTypeRong(int idNRCheck)
     {
+        foreach (TypeRong type in new[] { TypeRong.Rong_Thuong, TypeRong.Rong_Hac_Am, TypeRong.Rong_Namek })
+        {
+            if (idNRCheck >= (int)type && idNRCheck < (int)type + 7)
+            {
+                return type;
+            }
+        }
         return default(TypeRong);
     }
     
