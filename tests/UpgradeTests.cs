@@ -121,4 +121,43 @@ public partial class NetworkTests
 		Assert.Equal(0, tab.GetEquipSlotId());
 		Assert.DoesNotContain(popup.myBag, slot => slot.IdItem == id);
 	}
+
+	// The collection book's pages and tabs: the master's page lists the worn coat; its upgrade tab takes
+	// the book to level 1, which opens one socket for the gem tab (a second gem is refused); the pets'
+	// page is empty and its book can't be upgraded.
+	[Fact]
+	public void CollectionBookPagesUpgradeAndSocketTheMastersBook()
+	{
+		GameManager game = EnterWorld("up_book", "UpBook1");
+		game.uiManager.ShowPopupMenu();
+		Field<PopupMenu>(game.uiManager, "popupMenu").btnBoSuuTap.onClick.Invoke();
+		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
+		Assert.Single(book.ListItemSlot);
+		Assert.Equal(4001, book.ListItemSlot[0].idInfoItem);
+		List<Button> tabs = Field<List<Button>>(book, "listBtnHeader");
+		tabs[1].onClick.Invoke();
+		TabCuongHoaBST upgrade = book.GetTabCuongHoaBST();
+		Assert.False(book.GetTabThongTinBST().gameObject.activeSelf);
+		Assert.Equal("Lv.0", Field<TMP_Text>(upgrade, "_txtLvCur").text);
+		Assert.Equal("1000", Field<TextMeshProUGUI>(upgrade, "ryoReq").text);
+		Field<Button>(upgrade, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => Field<TMP_Text>(upgrade, "_txtLvCur").text == "Lv.1");
+		Assert.Equal(9000, game.GetMyInventory().MoneySilver);
+
+		tabs[2].onClick.Invoke();
+		Il2Cpp.TabKhamNgocBST gems = book.GetTabKhamNgocBST();
+		Assert.Equal("3", Field<ItemSlotUI>(gems, "atf").Number.text);
+		Assert.Equal("200", Field<TextMeshProUGUI>(gems, "ryoReq").text);
+		Field<Button>(gems, "btnKham").onClick.Invoke();
+		StepUntil(() => game._BSTSP.listNgocKhams?.Length == 1);
+		Assert.Equal("2", Field<ItemSlotUI>(gems, "atf").Number.text);
+		Field<Button>(gems, "btnKham").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.HetChoDatNgocKham));
+
+		Field<Button>(book, "btnPet").onClick.Invoke();
+		Assert.Empty(book.ListItemSlot);
+		tabs[1].onClick.Invoke();
+		Field<Button>(upgrade, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows("Không thể nâng cấp bộ sưu tập này"));
+	}
 }

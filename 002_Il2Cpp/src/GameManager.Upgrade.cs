@@ -13,4 +13,16 @@ public partial class GameManager : Singleton<GameManager>
 			equip.ListNgocKham = pb.listNgocKhams ?? new long[0];
 		uiManager.CallUpdataUpgradeResporn(true);
 	}
+
+	/// <summary>
+	/// A collection book (login's bag, COLLECTION_BOOK) goes to the disciple's (BST_DETU) or the
+	/// master's holder.
+	/// </summary>
+	public void UpdateInfoBST(DataResponsePB.GalleryPB pb)
+	{
+		if (pb.typeGallery == (int)TypeBST.BST_DETU)
+			UpdateInfoBSTDT(pb);
+		else
+			UpdateInfoBSTSuphu(pb);
+	}
 }

@@ -34,4 +34,13 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(true);
 	}
+
+	/// <summary>
+	/// A collection book as it now is: the disciple's (BST_DETU) or the master's, whose listeners (the
+	/// book's tabs) hear it.
+	/// </summary>
+	public void UpdateBST(object data)
+	{
+		GameManager.Instance.UpdateInfoBST((GalleryPB)data);
+	}
 }

@@ -2,7 +2,8 @@ using System;
 using DataResponsePB;
 
 /// <summary>
-/// The server's answers to the equipment upgrade tabs (PopupCuongHoa) other than the enhance tab.
+/// The server's answers to the equipment upgrade tabs (PopupCuongHoa) other than the enhance tab, and
+/// the collection book (PopupBST).
 /// </summary>
 public partial class MessageCenter
 {
@@ -12,6 +13,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.ATTACH_DA_QUY_TO_EQUIP, handler.AttachDaQuyToEquip);
 		AddHandler(CMDClient.REMOVE_DA_QUY_FROM_EQUIP, handler.RemoveNgocFromEquip);
 		AddHandler(CMDClient.TAI_CHE_SUCCESS, handler.TaiCheSucces);
+		AddHandler(CMDClient.COLLECTION_BOOK, handler.UpdateBST);
 	}
 
 	static partial void ParseUpgrade(int id, ref Type type)
@@ -27,6 +29,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.TAI_CHE_SUCCESS:
 			type = typeof(PBIntLong);
+			break;
+		case CMDClient.COLLECTION_BOOK:
+			type = typeof(GalleryPB);
 			break;
 		}
 	}

@@ -81,6 +81,7 @@ public class MyInventory
 		UpdateMaxSlot(pb.maxSlotHanhTrang, pb.maxSlotRuongDo);
 		AddListItem(pb.Equips);
 		UpdateVatPham(pb.Resources, pb.resourcesBoxs);
+		foreach (GalleryPB gallery in pb.galleryInfoes) _parent.UpdateInfoBST(gallery);
 	}
 
 	public int GetSoMonTrangBiKichHoat(int typeSpecial, int typeCharUse)

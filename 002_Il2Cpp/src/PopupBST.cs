@@ -90,6 +90,8 @@ public class PopupBST : PopupBase
         tabThongTinBST = tabHolder.GetChild(0).GetComponent<TabThongTinBST>();
         tabCuongHoaBST = tabHolder.GetChild(1).GetComponent<TabCuongHoaBST>();
         tabKhamNgocBST = tabHolder.GetChild(2).GetComponent<TabKhamNgocBST>();
+        tabCuongHoaBST.Init(_uiManager);
+        tabKhamNgocBST.Init(_uiManager);
         uiManager.AddHandleUpdateBagInfo(data => bagData = data);
         // Closing goes through UiManager.ClosePopupBST instead of this popup's Close.
         _.BindClick(btnClose, delegate {
@@ -103,6 +105,19 @@ public class PopupBST : PopupBase
         });
         _.BindClick(btnPrepPage, delegate {
             PrepPage();
+        });
+        // The tab buttons: 0 info, 1 upgrade, 2 gem socketing (the tabHolder's order).
+        _.BindClick(listBtnHeader[0], delegate {
+            SetAvtiveBtnSw(listBtnHeader[0]);
+            ShowTabThongTin();
+        });
+        _.BindClick(listBtnHeader[1], delegate {
+            SetAvtiveBtnSw(listBtnHeader[1]);
+            ShowTabCuongHoa();
+        });
+        _.BindClick(listBtnHeader[2], delegate {
+            SetAvtiveBtnSw(listBtnHeader[2]);
+            ShowTabKhamNgoc();
         });
         // Each header click highlights its button first and then refills the slots. Bag data is
         // the last bag update UiManager handed on (AddHandleUpdateBagInfo).
@@ -145,6 +160,8 @@ public class PopupBST : PopupBase
         base.Show();
         stateBST = TypeBST.BST_SUPHU;
         SetAvtiveBtnHead(btnSuPhu);
+        SetUpBagSuPhu(bagData);
+        SetAvtiveBtnSw(listBtnHeader[0]);
         ShowTabThongTin();
     }
     public void ShowSpine()
@@ -187,9 +204,37 @@ public class PopupBST : PopupBase
     {
        
     }
+    /// <summary>
+    /// The master's page: the equipment he wears.
+    /// </summary>
     void SetUpBagSuPhu(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-       
+        stateBST = TypeBST.BST_SUPHU;
+        SetUpBagSlots(Data, item => item.itemState == ItemState.TRANG_BI);
+    }
+
+    /// <summary>
+    /// The page's slots, one per piece of equipment of the bag that the filter keeps (a click opens its
+    /// info); the slots before are gone.
+    /// </summary>
+    void SetUpBagSlots(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, System.Predicate<Struct_InfoItemSlot> filter)
+    {
+        foreach (ItemSlotUI slot in ListItemSlot)
+            Destroy(slot.gameObject);
+        ListItemSlot.Clear();
+        if (Data == null) return;
+        foreach (ItemState state in new[] { ItemState.TRANG_BI, ItemState.TUI_DO })
+        {
+            if (!Data.TryGetValue(state, out var items)) continue;
+            foreach (Struct_InfoItemSlot item in items.Values)
+            {
+                if (item.EquipData == null || !filter(item)) continue;
+                ItemSlotUI itemSlot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), GetPageObj().transform);
+                itemSlot.Init(item, state);
+                itemSlot.thisBtn.onClick.AddListener(itemSlot.onBtnClick);
+                ListItemSlot.Add(itemSlot);
+            }
+        }
     }
     void SetUpBagDeTu(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
@@ -204,9 +249,13 @@ public class PopupBST : PopupBase
        
 
     }
+    /// <summary>
+    /// A page of the collection (mounts, pets, titles): the equipment of that type, worn or in the bag.
+    /// </summary>
     void SetUpBagSuuTapByType(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, ItemType targetType)
     {
-       
+        stateBST = targetType == ItemType.E_PET ? TypeBST.BST_PET : targetType == ItemType.E_THU_CUOI ? TypeBST.BST_THUCUOI : TypeBST.BST_DANH_HIEU;
+        SetUpBagSlots(Data, item => (int)item.EquipData.type == (int)targetType);
     }
     void CollectSubBuff(Dictionary<long, EquipData> bestByInfoId, Struct_InfoItemSlot item)
     {
@@ -216,9 +265,13 @@ public class PopupBST : PopupBase
     {
         return 0;
     }
+    /// <summary>
+    /// The costumes' page: the costumes (TypeEquip.TrangPhuc), worn or in the bag.
+    /// </summary>
     void SetUpBagCaiTrang(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-       
+        stateBST = TypeBST.BST_CAITRANG;
+        SetUpBagSlots(Data, item => item.EquipData.type == TypeEquip.TrangPhuc);
     }
     void SetupSpineForSuuTapType(ItemType targetType, long idInfo)
     {
@@ -277,9 +330,14 @@ public class PopupBST : PopupBase
     {
 
     }
+    /// <summary>
+    /// The chosen tab button is off, the one chosen before on again.
+    /// </summary>
     public void SetAvtiveBtnSw(Button btn)
     {
-      
+        if (lastbtnSw != null) lastbtnSw.interactable = true;
+        lastbtnSw = btn;
+        btn.interactable = false;
     }
     /// <summary>
     /// The chosen header button is off, the one chosen before on again.
@@ -294,20 +352,12 @@ public class PopupBST : PopupBase
     {
         return null;
     }
+    /// <summary>
+    /// The page the slots go under.
+    /// </summary>
     GameObject GetPageObj()
     {
-        switch (stateBST)
-        {
-            case TypeBST.BST_SUPHU:
-                return null;
-            case TypeBST.BST_DETU:
-                return null;
-            case TypeBST.BST_CAITRANG:
-                return null;
-            default:
-                break;
-        }
-        return null;
+        return objectPage;
     }
     public TabKhamNgocBST GetTabKhamNgocBST()
     {
@@ -343,6 +393,7 @@ public class PopupBST : PopupBase
     public void ShowTabCuongHoa()
     {
         CloseAlltab();
+        tabCuongHoaBST.Show(ListItemSlot, this, stateBST);
     }
     public void CloseTabCuongHoa()
     {
@@ -351,6 +402,7 @@ public class PopupBST : PopupBase
     public void ShowTabKhamNgoc()
     {
         CloseAlltab();
+        tabKhamNgocBST.Show(this, stateBST);
     }
     public void CloseTabKhamNgoc()
     {

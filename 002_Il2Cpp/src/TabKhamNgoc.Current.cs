@@ -153,23 +153,36 @@ public class TabKhamNgoc : PopupBase
 		curentStar = LevelEquip;
 		long[] gems = GameManager.Instance.GetMyInventory().GetEquipData(GetEquipSlotId())?.ListNgocKham ?? new long[0];
 		SetupNgocKhamList(gems);
-		CUONG_HOA_INFO_JSON next = gems.Length < curentStar ? khamNgocInfos?.Find(t => t.level == gems.Length + 1) : null;
-		CUONG_HOA_INFO_JSON last = gems.Length > 0 ? khamNgocInfos?.Find(t => t.level == gems.Length) : null;
-		ryoReq.text = next != null ? (IsUseXu ? next.numberXu : next.numberRyo).ToString() : string.Empty;
-		kcReq.text = last != null ? last.numberKimCuong.ToString() : string.Empty;
+		SetupCosts(khamNgocInfos, curentStar, gems.Length, IsUseXu, ryoReq, kcReq);
 	}
 
 	/// <summary>
-	/// The sockets the piece has show (filled ones with their gem's sprite); the others hide.
+	/// What the next gem costs (silver, or gold when useXu) while a socket is free, and the diamonds that
+	/// take the last one back, from the socket table (also the collection book's gem tab).
 	/// </summary>
+	public static void SetupCosts(List<CUONG_HOA_INFO_JSON> table, int sockets, int gems, bool useXu, TextMeshProUGUI ryoReq, TextMeshProUGUI kcReq)
+	{
+		CUONG_HOA_INFO_JSON next = gems < sockets ? table?.Find(t => t.level == gems + 1) : null;
+		CUONG_HOA_INFO_JSON last = gems > 0 ? table?.Find(t => t.level == gems) : null;
+		ryoReq.text = next != null ? (useXu ? next.numberXu : next.numberRyo).ToString() : string.Empty;
+		kcReq.text = last != null ? last.numberKimCuong.ToString() : string.Empty;
+	}
+
 	private void SetupNgocKhamList(long[] data)
 	{
-		ClearNgocKhamList();
-		for (int i = 0; i < NgocKhamSlots.Count; i++)
+		SetupSockets(NgocKhamSlots, NgocKhamSlotSprite, curentStar, data);
+	}
+
+	/// <summary>
+	/// The sockets there are show (filled ones with their gem's sprite, the others with empty); the rest
+	/// hide (also the collection book's gem tab).
+	/// </summary>
+	public static void SetupSockets(List<Image> slots, Sprite empty, int sockets, long[] data)
+	{
+		for (int i = 0; i < slots.Count; i++)
 		{
-			NgocKhamSlots[i].gameObject.SetActive(i < curentStar);
-			if (i < data.Length)
-				NgocKhamSlots[i].sprite = UtilityCode.GetIconItem((int)data[i]);
+			slots[i].gameObject.SetActive(i < sockets);
+			slots[i].sprite = i < data.Length ? UtilityCode.GetIconItem((int)data[i]) : empty;
 		}
 	}
 

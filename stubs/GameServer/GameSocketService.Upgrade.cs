@@ -6,12 +6,14 @@ using DataResponsePB;
 public static partial class GameSocketService
 {
 	/// <summary>
-	/// A new character's crystals (for stars) and gems (for sockets).
+	/// A new character's crystals (for stars) and gems (for sockets), and the master's collection book
+	/// at level 0 (in the bag, so the login carries it).
 	/// </summary>
 	static partial void CreateCharacterUpgrade(Character character)
 	{
 		character.bag.Resources[(int)ItemType.PHA_LE] = 30;
 		character.bag.Resources[(int)ItemType.DA_QUY] = 3;
+		character.bag.galleryInfoes.Add(new GalleryPB { typeGallery = (int)TypeBST.BST_SUPHU });
 	}
 
 	/// <summary>
@@ -36,6 +38,18 @@ public static partial class GameSocketService
 		case Network.SendMsgUtils.TAI_CHE:
 			served = true;
 			TaiChe(session, Read<PBLong>(body).Value);
+			return;
+		case Network.SendMsgUtils.UPGRADE_BST:
+			served = true;
+			UpgradeBST(session, Read<PBInt>(body).Value);
+			return;
+		case Network.SendMsgUtils.KHAM_NGOC_BST:
+			served = true;
+			KhamNgocBST(session, Read<PBIntInt>(body));
+			return;
+		case Network.SendMsgUtils.THAO_NGOC_BST:
+			served = true;
+			ThaoNgocBST(session, Read<PBInt>(body).Value);
 			return;
 		}
 	}
@@ -73,11 +87,7 @@ public static partial class GameSocketService
 			Notice(session, "Không đủ " + (lacking ?? "nguyên liệu"));
 			return;
 		}
-		bool success;
-		lock (upgradeLuck)
-		{
-			success = upgradeLuck.Next(100) < next.rate;
-		}
+		bool success = Roll(next.rate);
 		if (success)
 		{
 			equip.Star++;
@@ -94,57 +104,81 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// Sets a gem of the bag (value1, its item type) into the next socket of a piece (value2; as many
-	/// sockets as stars) for the socket's silver or gold (value3), the gem with it; answers with the
-	/// piece's gems (ATTACH_DA_QUY_TO_EQUIP). No such piece, no free socket, or a cost short: a notice.
+	/// sockets as stars) for the socket's silver or gold (value3); answers with the piece's gems
+	/// (ATTACH_DA_QUY_TO_EQUIP).
 	/// </summary>
 	private static void AttachDaQuy(Session session, PBIntLongInt pb)
 	{
 		Console.WriteLine("[game] " + session.user + " -> ATTACH_DA_QUY_TO_EQUIP " + pb.Value2 + " " + (ItemType)pb.Value1 + " " + (ItemType)pb.Value3);
 		EquipPB equip = FindEquip(session.character, pb.Value2);
-		int count = equip?.listNgocKhams?.Length ?? 0;
-		CUONG_HOA_INFO_JSON next = khamNgocTable.Find(row => row.level == count + 1);
-		if (equip == null || next == null || count >= equip.Star || pb.Value1 != (int)ItemType.DA_QUY)
+		long[] gems = AttachGem(session, equip?.listNgocKhams, equip?.Star ?? 0, pb.Value1, pb.Value3);
+		if (gems == null)
 		{
-			Notice(session, StringConfig.HetChoDatNgocKham);
 			return;
 		}
-		bool gold = pb.Value3 == (int)ItemType.VANG;
-		int money = gold ? (int)ItemType.VANG : (int)ItemType.BAC;
-		if (!AddResources(session, new Dictionary<int, long> { [money] = -(gold ? next.numberXu : next.numberRyo), [pb.Value1] = -1 }))
-		{
-			Notice(session, ResourceOf(session.character, pb.Value1) < 1 ? StringConfig.KoCoNgocKham : "Không đủ " + (gold ? "vàng" : "bạc"));
-			return;
-		}
-		List<long> gems = new List<long>(equip.listNgocKhams ?? new long[0]) { pb.Value1 };
-		equip.listNgocKhams = gems.ToArray();
-		Send(session.stream, session.user, CMDClient.ATTACH_DA_QUY_TO_EQUIP, "ATTACH_DA_QUY_TO_EQUIP " + equip.Id + " [" + string.Join(",", gems) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = equip.listNgocKhams });
+		equip.listNgocKhams = gems;
+		Send(session.stream, session.user, CMDClient.ATTACH_DA_QUY_TO_EQUIP, "ATTACH_DA_QUY_TO_EQUIP " + equip.Id + " [" + string.Join(",", gems) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = gems });
 	}
 
 	/// <summary>
+	/// The gems after one of the bag (gemType) goes into the next of sockets, paid with the socket's
+	/// silver or gold (money) and the gem; null, after a notice, when no socket is free, the gem is not
+	/// one or a cost is short.
+	/// </summary>
+	private static long[] AttachGem(Session session, long[] gems, int sockets, int gemType, int money)
+	{
+		int count = gems?.Length ?? 0;
+		CUONG_HOA_INFO_JSON next = khamNgocTable.Find(row => row.level == count + 1);
+		if (next == null || count >= sockets || gemType != (int)ItemType.DA_QUY)
+		{
+			Notice(session, StringConfig.HetChoDatNgocKham);
+			return null;
+		}
+		bool gold = money == (int)ItemType.VANG;
+		if (!AddResources(session, new Dictionary<int, long> { [gold ? (int)ItemType.VANG : (int)ItemType.BAC] = -(gold ? next.numberXu : next.numberRyo), [gemType] = -1 }))
+		{
+			Notice(session, ResourceOf(session.character, gemType) < 1 ? StringConfig.KoCoNgocKham : "Không đủ " + (gold ? "vàng" : "bạc"));
+			return null;
+		}
+		return new List<long>(gems ?? new long[0]) { gemType }.ToArray();
+	}
+	/// <summary>
 	/// Takes the last gem of a piece back into the bag for its socket's diamonds; answers with the
-	/// piece's gems (REMOVE_DA_QUY_FROM_EQUIP). No gem, or too few diamonds: a notice.
+	/// piece's gems (REMOVE_DA_QUY_FROM_EQUIP).
 	/// </summary>
 	private static void RemoveDaQuy(Session session, long equipId)
 	{
 		Console.WriteLine("[game] " + session.user + " -> REMOVE_DA_QUY_FROM_EQUIP " + equipId);
 		EquipPB equip = FindEquip(session.character, equipId);
-		int count = equip?.listNgocKhams?.Length ?? 0;
+		long[] gems = RemoveGem(session, equip?.listNgocKhams);
+		if (gems == null)
+		{
+			return;
+		}
+		equip.listNgocKhams = gems;
+		Send(session.stream, session.user, CMDClient.REMOVE_DA_QUY_FROM_EQUIP, "REMOVE_DA_QUY_FROM_EQUIP " + equip.Id + " [" + string.Join(",", gems) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = gems });
+	}
+
+	/// <summary>
+	/// The gems after the last goes back into the bag for its socket's diamonds; null, after a notice,
+	/// when there is none or too few diamonds.
+	/// </summary>
+	private static long[] RemoveGem(Session session, long[] gems)
+	{
+		int count = gems?.Length ?? 0;
 		CUONG_HOA_INFO_JSON last = khamNgocTable.Find(row => row.level == count);
 		if (count == 0 || last == null)
 		{
 			Notice(session, StringConfig.ChuaCoNgocKhamTrangBi);
-			return;
+			return null;
 		}
-		long gem = equip.listNgocKhams[count - 1];
-		if (!AddResources(session, new Dictionary<int, long> { [(int)ItemType.KIM_CUONG] = -last.numberKimCuong, [(int)gem] = 1 }))
+		if (!AddResources(session, new Dictionary<int, long> { [(int)ItemType.KIM_CUONG] = -last.numberKimCuong, [(int)gems[count - 1]] = 1 }))
 		{
 			Notice(session, "Không đủ kim cương");
-			return;
+			return null;
 		}
-		equip.listNgocKhams = equip.listNgocKhams[..(count - 1)];
-		Send(session.stream, session.user, CMDClient.REMOVE_DA_QUY_FROM_EQUIP, "REMOVE_DA_QUY_FROM_EQUIP " + equip.Id + " [" + string.Join(",", equip.listNgocKhams) + "]", new KhamDaQuyToEquipResponsePB { equipId = equip.Id, listNgocKhams = equip.listNgocKhams });
+		return gems[..(count - 1)];
 	}
-
 	/// <summary>
 	/// The recycle table (DataConfig/Json/TaiCheInfo.json, as TabTaiChe reads it): what each piece of
 	/// the equipment table becomes.
@@ -168,5 +202,102 @@ public static partial class GameSocketService
 		}
 		GiveItems(session, null, new Dictionary<int, long> { [row.targetType] = row.number });
 		Send(session.stream, session.user, CMDClient.TAI_CHE_SUCCESS, "TAI_CHE_SUCCESS " + (ItemType)row.targetType + " " + row.number, new PBIntLong { Key = row.targetType, Value = row.number });
+	}
+
+	/// <summary>
+	/// The collection book's level table (DataConfig/Json/BSTCuongHoaInfo.json, as TabCuongHoaBST reads
+	/// it): per next level, its silver, crystals and rate.
+	/// </summary>
+	private static readonly List<CUONG_HOA_INFO_JSON> bstTable = UtilityCode.GetListDataJson<CUONG_HOA_INFO_JSON>("BSTCuongHoaInfo.json");
+
+	/// <summary>
+	/// The character's collection book of a kind (TypeBST), or null.
+	/// </summary>
+	private static GalleryPB FindGallery(Character character, int typeBST)
+	{
+		lock (character.bag)
+		{
+			return character.bag.galleryInfoes.Find(g => g.typeGallery == typeBST);
+		}
+	}
+
+	/// <summary>
+	/// Sends a collection book as it now is (COLLECTION_BOOK).
+	/// </summary>
+	private static void SendGallery(Session session, GalleryPB gallery)
+	{
+		Send(session.stream, session.user, CMDClient.COLLECTION_BOOK, "COLLECTION_BOOK level " + gallery.Level + " gems [" + string.Join(",", gallery.listNgocKhams ?? new long[0]) + "]", gallery);
+	}
+
+	/// <summary>
+	/// Raises a collection book one level for the next level's silver and crystals, at its rate; the
+	/// outcome goes as a notice, the book as it now is after it. No book, the last level or a cost
+	/// short: a notice.
+	/// </summary>
+	private static void UpgradeBST(Session session, int typeBST)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_BST " + (TypeBST)typeBST);
+		GalleryPB gallery = FindGallery(session.character, typeBST);
+		CUONG_HOA_INFO_JSON next = gallery == null ? null : bstTable.Find(row => row.level == gallery.Level + 1);
+		if (next == null)
+		{
+			Notice(session, "Không thể nâng cấp bộ sưu tập này");
+			return;
+		}
+		if (!AddResources(session, new Dictionary<int, long> { [(int)ItemType.BAC] = -next.numberRyo, [(int)ItemType.PHA_LE] = -next.numberPhaLe }))
+		{
+			Notice(session, "Không đủ nguyên liệu");
+			return;
+		}
+		bool success = Roll(next.rate);
+		if (success)
+		{
+			gallery.Level++;
+		}
+		Notice(session, success ? StringConfig.NangCapThanhCong : StringConfig.NangCapThatBai);
+		SendGallery(session, gallery);
+	}
+
+	/// <summary>
+	/// Sets a gem of the bag into a collection book's next socket (as many as its levels) for the
+	/// socket's silver or gold (value); answers with the book.
+	/// </summary>
+	private static void KhamNgocBST(Session session, PBIntInt pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> KHAM_NGOC_BST " + (TypeBST)pb.Key + " " + (ItemType)pb.Value);
+		GalleryPB gallery = FindGallery(session.character, pb.Key);
+		long[] gems = AttachGem(session, gallery?.listNgocKhams, gallery?.Level ?? 0, (int)ItemType.DA_QUY, pb.Value);
+		if (gems == null)
+		{
+			return;
+		}
+		gallery.listNgocKhams = gems;
+		SendGallery(session, gallery);
+	}
+	/// <summary>
+	/// Takes a collection book's last gem back into the bag for its socket's diamonds; answers with the
+	/// book.
+	/// </summary>
+	private static void ThaoNgocBST(Session session, int typeBST)
+	{
+		Console.WriteLine("[game] " + session.user + " -> THAO_NGOC_BST " + (TypeBST)typeBST);
+		GalleryPB gallery = FindGallery(session.character, typeBST);
+		long[] gems = RemoveGem(session, gallery?.listNgocKhams);
+		if (gems == null)
+		{
+			return;
+		}
+		gallery.listNgocKhams = gems;
+		SendGallery(session, gallery);
+	}
+	/// <summary>
+	/// True at rate percent of the calls (the upgrades' luck).
+	/// </summary>
+	private static bool Roll(long rate)
+	{
+		lock (upgradeLuck)
+		{
+			return upgradeLuck.Next(100) < rate;
+		}
 	}
 }

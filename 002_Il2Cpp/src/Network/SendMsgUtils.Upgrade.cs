@@ -16,6 +16,12 @@ namespace Network
 
 		public const int TAI_CHE = 383;
 
+		public const int UPGRADE_BST = 384;
+
+		public const int KHAM_NGOC_BST = 385;
+
+		public const int THAO_NGOC_BST = 386;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -51,6 +57,33 @@ namespace Network
 		public static void TaiCheEquip(long equipId)
 		{
 			SendMessage(new PBLong { Value = equipId }, 0, TAI_CHE);
+		}
+
+		/// <summary>
+		/// Raises the collection book of a kind (TypeBST) one level (TabCuongHoaBST); the server answers
+		/// with the resources it took and the book (COLLECTION_BOOK).
+		/// </summary>
+		public static void UpgradeBST(int typeBST)
+		{
+			SendMessage(new PBInt { Value = typeBST }, 0, UPGRADE_BST);
+		}
+
+		/// <summary>
+		/// Sets a gem of the bag into the next socket of the collection book of a kind (key, TypeBST),
+		/// paid in the money of value (ItemType BAC or VANG) (TabKhamNgocBST); answered with the book.
+		/// </summary>
+		public static void KhamNgocBST(int typeBST, int moneyType)
+		{
+			SendMessage(new PBIntInt { Key = typeBST, Value = moneyType }, 0, KHAM_NGOC_BST);
+		}
+
+		/// <summary>
+		/// Takes the last gem of the collection book of a kind (TypeBST) back into the bag for diamonds
+		/// (TabKhamNgocBST); answered with the book.
+		/// </summary>
+		public static void ThaoNgocBST(int typeBST)
+		{
+			SendMessage(new PBInt { Value = typeBST }, 0, THAO_NGOC_BST);
 		}
 	}
 }
