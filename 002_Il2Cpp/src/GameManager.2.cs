@@ -23,6 +23,7 @@ public void SetHpBarIntoTarget(TargetUIInfo target, long id) { }
 /// </summary>
 public void Logout()
 {
+    PubSubUnRegister();
     NetworkManager.Connection.CloseConnect();
     UnityEngine.SceneManagement.SceneManager.LoadScene("MainMenu");
 }
@@ -59,11 +60,13 @@ public void SetDataTempFromLogin(LoginInfoPB pb)
     if (pb.diemTiemNang != null) _playerManager.InitMyAttributes(pb.diemTiemNang);
     foreach (DeTuPB deTu in pb.listDetus) uiManager.SetupDatetuPb(deTu);
     uiManager.SetLastDetuUsed(pb.deTuActiveId);
+    SetMissionFromLogin(pb);
 }
 
 public void Initialize()
 {
     LoadMapInfo();
+    LoadNpcChats();
     _enemyManager = new EnemyManager(this, _enemiesHolder);
     _itemDropManager = new ItemDropManager(this, _holderItemDrop);
     _textUpManager = new TextUpManager();
@@ -71,8 +74,10 @@ public void Initialize()
     _onClickManager = new OnClickManager(this, _playerManager, _enemyManager, _ueThoManager, _radiusCheckTarget);
     uiManager.Init();
     _petManager = new PetManager(this, _petHolder);
+    _mapRong = new Dictionary<long, RongThanVisual>();
     AddSub_PlayerAcceptTrade(uiManager.ShowPopupTrade);
     ChatSys = new ChatSystem();
+    PubSubRegister();
     _helloWorld = true;
 }
 
@@ -85,6 +90,7 @@ private async UniTask JoinMapInternal(InfoMapToPlayerJoinPB pb)
 {
     SpawnOtherPlayers(pb);
     if (!await InitMap(pb)) return;
+    foreach (NPCInfoPB npc in pb.npcInfoes) InitNpcEvent(npc);
     if (_playerManager.GetMyPlayer() == null) SpawnPlayerFirstLogin();
     CreateEnemiesOfMap(pb);
     LoadInfoToUIWhenInitMap(pb);
@@ -142,8 +148,20 @@ protected override void Awake()
     _playerManager = new PlayerManager(this);
 }
 private void OnApplicationFocus(bool hasFocus) { }
-private void PubSubRegister() { }
-private void PubSubUnRegister() { }
+/// <summary>
+/// Hears the messages published in the game's scope (the boss warning) and shows the warning texts
+/// on the notice line.
+/// </summary>
+private void PubSubRegister()
+{
+    PubSub.Scope(PUBSUB_SCOPE).Subscribe<BossWarningInfo>(BossWarningInfo);
+    AddSubWarningText(CanvasNotice.Instance.ShowTextNotice);
+}
+private void PubSubUnRegister()
+{
+    PubSub.Scope(PUBSUB_SCOPE).Unsubscribe<BossWarningInfo>(BossWarningInfo);
+    RemoveSubWarningText(CanvasNotice.Instance.ShowTextNotice);
+}
 private void FixedUpdate() { _eventFixUpdate?.Invoke(); }
 private void LateUpdate() { }
 protected override void OnApplicationQuit() { }
@@ -454,7 +472,15 @@ public Dictionary<int, SkillProperties> GetAllEquipSkill()
 }
 public void AddSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill += callback; }
 public void RemoveSubEquipSkill(UnityEngine.Events.UnityAction<SkillProperties, Dictionary<int, SkillProperties>> callback) { _subEquipSkill -= callback; }
-public void CallEquipSkill(int idSkill) { }
+/// <summary>
+/// A skill is to be put in a slot: its listeners (the slot popup) get the skill and the slots as they are.
+/// </summary>
+public void CallEquipSkill(int idSkill)
+{
+    SkillInfoPB info = _playerManager.ListSkill?.listSkills.Find(s => s.idSkill == idSkill);
+    SkillProperties skill = info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = idSkill };
+    _subEquipSkill?.Invoke(skill, GetAllEquipSkill());
+}
 #endregion
 #region SKILL COOLDOWN
 

@@ -250,7 +250,8 @@ public class PopupBST : PopupBase
 
     }
     /// <summary>
-    /// A page of the collection (mounts, pets, titles): the equipment of that type, worn or in the bag.
+    /// The page of a kind of piece (mounts, pets, titles: targetType): one slot per piece of it the player
+    /// has, worn or in the bag; a slot's click opens the piece's info, which wears it or takes it off.
     /// </summary>
     void SetUpBagSuuTapByType(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, ItemType targetType)
     {
@@ -357,7 +358,7 @@ public class PopupBST : PopupBase
     /// </summary>
     GameObject GetPageObj()
     {
-        return objectPage;
+        return scollView.gameObject;
     }
     public TabKhamNgocBST GetTabKhamNgocBST()
     {

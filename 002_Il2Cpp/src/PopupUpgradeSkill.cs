@@ -71,6 +71,8 @@ public class PopupUpgradeSkill : PopupBase
     {
         base.Init(_uiManager);
         btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
+        btnGan.onClick.AddListener(Onclick_GanSkill);
+        btnClose.onClick.AddListener(Close);
     }
 
     /// <summary>
@@ -238,8 +240,12 @@ public class PopupUpgradeSkill : PopupBase
     {
     }
 
+    /// <summary>
+    /// Puts the shown skill in a slot: the slot popup opens with it (GameManager.CallEquipSkill).
+    /// </summary>
     public void Onclick_GanSkill()
     {
+        GameManager.Instance.CallEquipSkill(curkillProperties.IdSkill);
     }
 
     public void OnClick_UpgradBiThuat()

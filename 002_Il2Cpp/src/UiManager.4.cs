@@ -468,11 +468,11 @@ public partial class UiManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Always returns null, so callers must handle a missing canvas info.
+    /// The frozen canvas (the minimap's holder).
     /// </summary>
     public PanelCanvasInfoFreze GetCanvasInfoFreze()
     {
-        return null;
+        return panelCanvasInfoFreze;
     }
   
     /// <summary>
@@ -496,14 +496,26 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowPopupRongThan(int type)
     {
+        if (popupUocRongThan == null)
+        {
+            popupUocRongThan = Instantiate(Resources.Load<PopupUocRongThan>("Popup/PopupUocRongThan"), transform);
+            popupUocRongThan.Init(this);
+        }
+        popupUocRongThan.Show(type);
     }
 
     public void ClosePopupRongThan()
     {
+        if (popupUocRongThan != null)
+        {
+            popupUocRongThan.Close();
+        }
     }
 
     public void ShowPopupInfoDetu(DeTuData data)
     {
+        ShowPopup(ref popupInfoDeTu, "Popup/PopupInfoDeTu");
+        popupInfoDeTu.ShowInfo(data);
     }
         
     public void ShowPopupNangCapDauThan()

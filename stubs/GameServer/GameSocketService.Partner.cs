@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
+using EvtaNia.Includes;
 using Network;
 
 public static partial class GameSocketService
@@ -17,6 +18,11 @@ public static partial class GameSocketService
 		/// The id of the disciple out beside the character, 0 when none is.
 		/// </summary>
 		public long activeDeTu;
+
+		/// <summary>
+		/// The mode of the disciple out (Enum_StateDeTu).
+		/// </summary>
+		public int activeDeTuState;
 
 		/// <summary>
 		/// The character's PK flag (GameManager.FlagPlayer).
@@ -47,6 +53,11 @@ public static partial class GameSocketService
 		/// The player this character is fighting in a duel, or null.
 		/// </summary>
 		public Session pkWith;
+
+		/// <summary>
+		/// The dragon this character's seven balls summoned (TypeRong), 0 when none is out.
+		/// </summary>
+		public int dragon;
 	}
 
 	/// <summary>
@@ -65,6 +76,10 @@ public static partial class GameSocketService
 	static partial void CreateCharacterPartner(Character character)
 	{
 		character.bag.Resources[(int)Enum_SkinPet.Pet_1] = 1;
+		for (int ball = (int)ItemType.NGOC_RONG_1_SAO; ball <= (int)ItemType.NGOC_RONG_7_SAO; ball++)
+		{
+			character.bag.Resources[ball] = 1;
+		}
 		character.disciples.Add(new DeTuPB { Id = character.id * 1000 + 1, playerId = character.id, Level = 1, Star = 1, characterId = character.type, classId = character.type });
 	}
 
@@ -79,6 +94,10 @@ public static partial class GameSocketService
 		session.character.activeDeTu = 0;
 		session.character.tradeAsk = 0;
 		EndTrade(session.character.trade, session);
+		if (session.character.dragon != 0)
+		{
+			RemoveDragon(session, false);
+		}
 		session.character.pkAsk = 0;
 		if (session.character.pkWith != null)
 		{
@@ -118,6 +137,15 @@ public static partial class GameSocketService
 			served = true;
 			AcceptPk(session, Read<PlayerAcceptPkPB>(body));
 			return;
+		case SendMsgUtils.HOP_THE_PLAYER_NORMAL:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> HOP_THE_PLAYER_NORMAL");
+			ActiveDeTu(session, new PBIntLong { Key = (int)Enum_StateDeTu.HOP_THE, Value = session.character.activeDeTu });
+			return;
+		case SendMsgUtils.UOC_RONG_THAN:
+			served = true;
+			Wish(session, Read<PBIntInt>(body));
+			return;
 		case SendMsgUtils.LOCK_LIST_ITEM_TRADE:
 			served = true;
 			LockTrade(session, Read<LockTradeDataPB>(body));
@@ -139,8 +167,9 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Summons a disciple (any state but VE_NHA) beside its master or sends it home; a summon of the
-	/// one already out, or of a disciple the character does not have, is refused.
+	/// Summons a disciple (any state but VE_NHA) beside its master, changes the mode of the one out,
+	/// or sends it home; a summon of the one already out in the same mode, or of a disciple the
+	/// character does not have, is refused.
 	/// </summary>
 	private static void ActiveDeTu(Session session, PBIntLong pb)
 	{
@@ -153,12 +182,13 @@ public static partial class GameSocketService
 			return;
 		}
 		bool home = pb.Key == (int)Enum_StateDeTu.VE_NHA;
-		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id)
+		if (home ? character.activeDeTu != deTu.Id : character.activeDeTu == deTu.Id && character.activeDeTuState == pb.Key)
 		{
 			Notice(session, home ? "Đệ tử đang ở nhà" : "Đệ tử đã được triệu hồi");
 			return;
 		}
 		character.activeDeTu = home ? 0 : deTu.Id;
+		character.activeDeTuState = pb.Key;
 		DeTuDataSpawnPB spawn = new DeTuDataSpawnPB
 		{
 			Id = deTu.Id,
@@ -438,16 +468,136 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Ends a duel, the winner's side told the result (THACH_DAU_RESULT) and both
-	/// players' duel state removed (PLAYER_REMOVE_STATE_PK to every player). The one who leaves
-	/// the map loses.
+	/// Ends a duel, each side still here told the result (THACH_DAU_RESULT) and both players' duel
+	/// state removed (PLAYER_REMOVE_STATE_PK to every player). The one whose HP reaches 0, or who
+	/// leaves the map (gone), loses.
 	/// </summary>
-	private static void EndDuel(Session winner, Session loser)
+	private static void EndDuel(Session winner, Session loser, bool gone = true)
 	{
 		winner.character.pkWith = null;
 		loser.character.pkWith = null;
 		Console.WriteLine("[game] duel " + winner.character.name + " won against " + loser.character.name);
 		SendOther(winner, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT won against " + loser.character.name, new ResultThachDauPB { isWin = true, otherName = loser.character.name });
 		SendAll(winner, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + winner.character.name, new PBLong { Value = winner.character.id });
+		if (!gone)
+		{
+			SendOther(loser, CMDClient.THACH_DAU_RESULT, "THACH_DAU_RESULT lost against " + winner.character.name, new ResultThachDauPB { isWin = false, otherName = winner.character.name });
+			SendAll(loser, CMDClient.PLAYER_REMOVE_STATE_PK, "PLAYER_REMOVE_STATE_PK " + loser.character.name, new PBLong { Value = loser.character.id });
+		}
+	}
+
+	/// <summary>
+	/// The player an attack names (ClienSendAttackPB.listCharacters, the first) when it is the other
+	/// side of the attacker's duel, else null.
+	/// </summary>
+	private static Session DuelTarget(Session session, long[] ids)
+	{
+		Session other = session.character.pkWith;
+		return ids != null && ids.Length > 0 && other != null && other.character.id == ids[0] ? other : null;
+	}
+
+	/// <summary>
+	/// A skill's hit on the other side of a duel: it loses the skill's damage (UPDATE_HP), the skill
+	/// cools down; at 0 HP the duel ends, won by the attacker.
+	/// </summary>
+	private static void DuelHit(Session session, Session target, SkillInfoPB skill)
+	{
+		Character character = session.character;
+		long hp = Math.Max(0, GetProp(target.character, PlayerStats.CURRENT_HP) - skill.Damage);
+		Console.WriteLine("[game] duel " + character.name + " hits " + target.character.name + " for " + skill.Damage + ", " + hp + " hp left");
+		AttackInfoPB success = new AttackInfoPB { idAttack = character.id, idSkill = skill.idSkill };
+		success.listTargetCharacters[target.character.id] = new InfoTypePB();
+		Send(session.stream, session.user, CMDClient.PLAYER_ATTACK_SUCCESS, "PLAYER_ATTACK_SUCCESS player " + target.character.id, success);
+		Deliver(target, to => SetHp(to, hp, -skill.Damage));
+		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms",
+			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
+		if (hp == 0)
+		{
+			EndDuel(session, target, false);
+		}
+	}
+
+	/// <summary>
+	/// A dragon ball used from the bag (ItemType NGOC_RONG_1_SAO .. 7, and the other dragons' sets):
+	/// with all seven of its set in the bag, its dragon (UtilityCode.GetTypeRong) is summoned for every
+	/// player to see (TRIEU_HOI_RONG_THAN: the dragon, the summoner); without, the notice. False for any
+	/// other item.
+	/// </summary>
+	private static bool UseDragonBall(Session session, int type)
+	{
+		int dragon = (int)UtilityCode.GetTypeRong(type);
+		if (dragon == 0)
+		{
+			return false;
+		}
+		Console.WriteLine("[game] " + session.user + " -> use dragon ball " + type);
+		for (int ball = dragon; ball < dragon + 7; ball++)
+		{
+			if (ResourceOf(session.character, ball) <= 0)
+			{
+				Notice(session, "Cần đủ 7 viên ngọc rồng để gọi rồng thần");
+				return true;
+			}
+		}
+		if (session.character.dragon != 0)
+		{
+			Notice(session, "Rồng thần đã được triệu hồi");
+			return true;
+		}
+		session.character.dragon = dragon;
+		SendAll(session, CMDClient.TRIEU_HOI_RONG_THAN, "TRIEU_HOI_RONG_THAN " + (TypeRong)dragon + " by " + session.character.name, new PBIntLong { Key = dragon, Value = session.character.id });
+		return true;
+	}
+
+	/// <summary>
+	/// The summoner's wish (key: the dragon, value: the wish's index in DieuUoc.json): its gifts go
+	/// into the bag, the seven balls are spent and the dragon leaves. No dragon out, or no such wish:
+	/// nothing.
+	/// </summary>
+	private static void Wish(Session session, PBIntInt pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UOC_RONG_THAN " + (TypeRong)pb.Key + " wish " + pb.Value);
+		int dragon = session.character.dragon;
+		ListDieuUoc wishes = UtilityCode.GetListDataJson<ListDieuUoc>("DieuUoc")?.Find(x => x.type == dragon);
+		if (dragon == 0 || dragon != pb.Key || wishes?.listGifts == null || pb.Value < 0 || pb.Value >= wishes.listGifts.Length)
+		{
+			Notice(session, "Không thể ước điều này");
+			return;
+		}
+		Dictionary<int, long> balls = new Dictionary<int, long>();
+		for (int ball = dragon; ball < dragon + 7; ball++)
+		{
+			balls[ball] = -1;
+		}
+		if (!AddResources(session, balls))
+		{
+			Notice(session, "Cần đủ 7 viên ngọc rồng để gọi rồng thần");
+			return;
+		}
+		Dictionary<int, long> gifts = new Dictionary<int, long>();
+		foreach (ListGift gift in wishes.listGifts[pb.Value].listGift ?? new ListGift[0])
+		{
+			gifts[gift.infoId] = (gifts.TryGetValue(gift.infoId, out long n) ? n : 0) + gift.number;
+		}
+		GiveItems(session, null, gifts);
+		RemoveDragon(session, true);
+	}
+
+	/// <summary>
+	/// The character's dragon leaves (REMOVE_RONG_THAN: the summoner) for every player, the summoner
+	/// too unless it has left.
+	/// </summary>
+	private static void RemoveDragon(Session session, bool toSummoner)
+	{
+		session.character.dragon = 0;
+		PBLong pb = new PBLong { Value = session.character.id };
+		if (toSummoner)
+		{
+			Send(session.stream, session.user, CMDClient.REMOVE_RONG_THAN, "REMOVE_RONG_THAN " + session.character.name, pb);
+		}
+		foreach (Session other in Others(session))
+		{
+			SendOther(other, CMDClient.REMOVE_RONG_THAN, "REMOVE_RONG_THAN " + session.character.name, pb);
+		}
 	}
 }

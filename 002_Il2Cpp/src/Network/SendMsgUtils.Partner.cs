@@ -21,6 +21,10 @@ namespace Network
 
 		public const int ACCEPT_PK = 106;
 
+		public const int UOC_RONG_THAN = 107;
+
+		public const int HOP_THE_PLAYER_NORMAL = 108;
+
 		/// <summary>
 		/// Sets a disciple's state: key = Enum_StateDeTu (DI_THEO summons it beside the player,
 		/// VE_NHA sends it home), value = the disciple's id.
@@ -76,6 +80,23 @@ namespace Network
 		public static void AcceptPk(long idPlayer, bool accept)
 		{
 			SendMessage(new PlayerAcceptPkPB { Accept = accept, Player1 = idPlayer, Player2 = GameManager.Instance.GetMyId() }, 0, ACCEPT_PK);
+		}
+
+		/// <summary>
+		/// The summoner's wish to its dragon: key = the dragon (TypeRong), value = the wish's index
+		/// among the dragon's wishes (DieuUoc.json).
+		/// </summary>
+		public static void UocRongThan(int type, int index)
+		{
+			SendMessage(new PBIntInt { Key = type, Value = index }, 0, UOC_RONG_THAN);
+		}
+
+		/// <summary>
+		/// Merges the player's disciple that is out with its master (Enum_StateDeTu.HOP_THE).
+		/// </summary>
+		public static void HopThePlayerNormal()
+		{
+			NetworkManager.Instance.SendOut(0, HOP_THE_PLAYER_NORMAL);
 		}
 	}
 }
