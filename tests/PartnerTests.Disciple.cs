@@ -37,4 +37,19 @@ public partial class NetworkTests
 		Field<Button>(popup, "btnVenha").onClick.Invoke();
 		StepUntil(() => !hud.activeSelf);
 	}
+
+	// The disciple popup's first header button opens the info tab with the disciple's points and stats.
+	[Fact]
+	public void DiscipleInfoTabShowsItsStats()
+	{
+		EnterWorld("pt_info", "Info1");
+		UiManager ui = UiManager.Instance;
+		ui.ShowPopUpDeTu();
+		TabUeTho tab = ui.GetComponentInChildren<TabUeTho>();
+		tab.listBtnHeader[0].onClick.Invoke();
+		Assert.True(tab.ueThoThongTin.gameObject.activeInHierarchy);
+		Assert.Equal("100", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtValueHp").text);
+		Assert.Equal("8", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtValueSatThuong").text);
+		Assert.Equal("1", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtPointSucManh").text);
+	}
 }

@@ -125,7 +125,7 @@ public class DeTuData
 
 	public long GetChiSo(PlayerStats type)
 	{
-		return 0L;
+		return listChiSo != null && listChiSo.TryGetValue((int)type, out long value) ? value : 0L;
 	}
 
 	public long id;

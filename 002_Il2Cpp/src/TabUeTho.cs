@@ -61,6 +61,7 @@ public class TabUeTho : PopupBase
 			int index = i;
 			btn.onClick.AddListener(() => OnClick_Header_Btn(btn, index));
 		}
+		ueThoThongTin.Init(_uiManager);
 		btnTrieuHoi.onClick.AddListener(OnclickTrieuHoi);
 		btnThuHoi.onClick.AddListener(OnclickThuHoi);
 		uiManager.AddSubUeThoDetuActionS(SetupDataDeTuPb);
@@ -181,7 +182,7 @@ public class TabUeTho : PopupBase
 
 	public void ShowUiThongTin()
 	{
-		ueThoThongTin.gameObject.SetActive(true);
+		ueThoThongTin.Show(currentDetuData);
 	}
 
 	public void CloseUiThongTin()

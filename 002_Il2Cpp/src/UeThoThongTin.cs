@@ -4,6 +4,7 @@ using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using EvtaNia.Includes;
 /// <summary>
 /// UI: Ue thợ thông tin
 /// </summary>
@@ -55,9 +56,9 @@ public class UeThoThongTin : PopupBase
     {
         foreach (var item in ListBuffIcon)
         {
-            if (item.gameObject.activeSelf && item.timeSecond > 0)
+            if (item.gameObject.activeSelf && item.time > 0)
             {
-                item.UpdateTimeStart();
+                item.time = Mathf.Max(0, item.time - Time.fixedDeltaTime);
             }
         }
     }
@@ -74,11 +75,8 @@ public class UeThoThongTin : PopupBase
 
     public override void Init(UiManager _uiManager)
     {
-        // This is set before base.Init so the value is already in place while base initialisation
-        // runs.
-        NoCheckCategoryAtStart = true;
         base.Init(_uiManager);
-        hide();
+        gameObject.SetActive(false);
         _lastTitleBtn = null;
         TitleChiSo.onClick.AddListener(() => OnClick_TitleBtn(TitleChiSo));
         TitleKichBo.onClick.AddListener(() => OnClick_TitleBtn(TitleKichBo));
@@ -109,10 +107,10 @@ public class UeThoThongTin : PopupBase
         {
             case "btn_ChiSo":
                 bufParent.SetActive(false);
-                LocalDataManager.Instance.uiManager.GetShowUI(UiName.UeThoTrangBi).Show(currentDetu);
+                SetupChiSoNoitai();
                 break;
             case "btn_KichBo":
-                LocalDataManager.Instance.uiManager.GetShowUI(UiName.UeThoKichBo).Show(currentDetu);
+                UpdateKichBoTrangBi();
                 break;
         }
         // The previous button is reset after the new one is highlighted.
@@ -132,92 +130,43 @@ public class UeThoThongTin : PopupBase
         Show();
     }
     /// <summary>
-    /// Attribute and combat stats come from the player's level row in PLAYER_LEVELS. Only HP, MP
-    /// and PhamChat come from currentDetu.
+    /// The disciple's potential points (strength, vitality, agility, chakra) and its stats
+    /// (DeTuData.GetChiSo), with its quality.
     /// </summary>
     private void SetupChiSoNoitai()
     {
-        // get cấp nên players để lấy được chỉ số Thể Lực + Nội Tại cuối cùng
-        int playerLevel = DataManager.Instance.S_CharaterData<RxInt>(CharaterDataReceiptType.Level).Value;
+        txtThucTinh.SetText("Thực tính: " + currentDetu.quality);
 
-        var playerCurrentStatLevel = DataCsvReader.Instance.PLAYER_LEVELS[playerLevel];
-        var playerNext = DataCsvReader.Instance.PLAYER_LEVELS[Mathf.Min(playerLevel + 1, DataCsvReader.Instance.PLAYER_LEVELS.Count)];
+        txtPointSucManh.SetText(currentDetu.pointDamage.ToString());
+        txtPointTheLuc.SetText(currentDetu.pointHp.ToString());
+        txtPointNhanhNhen.SetText(currentDetu.pointThanPhap.ToString());
+        txtPointCharka.SetText(currentDetu.pointChakra.ToString());
+        txtValueHp.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.MAX_HP)));
+        txtValueCharka.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.MAX_MANA)));
 
-
-        // Attribute slots are 0 TheLuc, 1 SucManh, 2 NhanhNhen and 3 Charka. The same noitai
-        // values also feed the derived stats below.
-        int maxPointSucManh = playerCurrentStatLevel.GetPoint(1);
-        var noitaiSucManh = playerCurrentStatLevel.GetNoitai(1);
-        int pointSucManh = playerCurrentStatLevel.GetPoint(1) + noitaiSucManh;
-
-        int maxPointTheLuc = playerCurrentStatLevel.GetPoint(0);
-        var noitaiTheLuc = playerCurrentStatLevel.GetNoitai(0);
-        int pointTheLuc = playerCurrentStatLevel.GetPoint(0) + noitaiTheLuc;
-
-        int maxPointNhanhNhen = playerCurrentStatLevel.GetPoint(2);
-        var noitaiNhanhNhen = playerCurrentStatLevel.GetNoitai(2);
-        int pointNhanhNhen = playerCurrentStatLevel.GetPoint(2) + noitaiNhanhNhen;
-
-        int maxPointCharka = playerCurrentStatLevel.GetPoint(3);
-        var noitaiCharka = playerCurrentStatLevel.GetNoitai(3);
-        int pointCharka = playerCurrentStatLevel.GetPoint(3) + noitaiCharka;
-
-        var noitaiThuongChudong = playerCurrentStatLevel.Damagestat;
-        int damageByPoint = playerCurrentStatLevel.GetPoint(1) + noitaiSucManh;
-        // For example, playerNext.Damagestat 200 with damageByPoint 300 gives 200 × 1.3 = 260. The
-        // cast truncates, and the total adds the current row's Damagestat.
-        int damageExtra = (int)(playerNext.Damagestat * (1 + damageByPoint * 0.001f));
-        int tongSatThuong = noitaiThuongChudong + damageExtra;
-
-        var noitaiGiamThuong = playerCurrentStatLevel.CritDamageReductionStat + noitaiTheLuc;
-
-        var noitaiNeTranh = playerCurrentStatLevel.EvasionRateStat + noitaiNhanhNhen;
-
-        var noitaiTiLeChiMang = playerCurrentStatLevel.CriticalRateStat + noitaiNhanhNhen;
-
-        var noitaiThuongChiMang = playerCurrentStatLevel.Criticaldamage + noitaiTheLuc;
-
-        var noitaiChinhXac = playerCurrentStatLevel.HitRateStat + noitaiNhanhNhen;
-
-        var noitaiKangPhong = playerCurrentStatLevel.AntipoisonStat + noitaiCharka;
-        var noitaiKangLoi = playerCurrentStatLevel.AntiparalysisStat + noitaiCharka;
-        var noitaiKangThuy = playerCurrentStatLevel.AntifrozenStat + noitaiCharka;
-        var noitaiKangHoa = playerCurrentStatLevel.AntiburnStat + noitaiCharka;
-        var noitaiKangTho = playerCurrentStatLevel.AntiPetrifiedStat + noitaiCharka;
-
-
-        txtThucTinh.SetText(AddColorTo("Thực tính: " + currentDetu.GetPhamChat(), currentDetu.GetPhamChat()));
-
-        // Shows the base capped at GetPoint, with any surplus on a green second line. For example,
-        // 40 with noitai 15 shows 40 and "nội tại +15". A noitai of zero or less adds no line.
-        txtPointSucManh.SetText(Mathf.Min(pointSucManh, maxPointSucManh) + (pointSucManh > maxPointSucManh ? ("\n<color=green>nội tại +" + (pointSucManh - maxPointSucManh) + "</color>") : ""));
-        txtPointTheLuc.SetText(Mathf.Min(pointTheLuc, maxPointTheLuc) + (pointTheLuc > maxPointTheLuc ? ("\n<color=green>nội tại +" + (pointTheLuc - maxPointTheLuc) + "</color>") : ""));
-        txtPointNhanhNhen.SetText(Mathf.Min(pointNhanhNhen, maxPointNhanhNhen) + (pointNhanhNhen > maxPointNhanhNhen ? ("\n<color=green>nội tại +" + (pointNhanhNhen - maxPointNhanhNhen) + "</color>") : ""));
-        txtPointCharka.SetText(Mathf.Min(pointCharka, maxPointCharka) + (pointCharka > maxPointCharka ? ("\n<color=green>nội tại +" + (pointCharka - maxPointCharka) + "</color>") : ""));
-        // The maximum is x + y of the stat vector, and the cast to long drops any fraction.
-        // UpdateHpMPDetu uses the same sum.
-        txtValueHp.SetText(DataCsvReader.Instance.ConvertNumber((long)(currentDetu.info.hPMax_DeTuStat.x + currentDetu.info.hPMax_DeTuStat.y)));
-        txtValueCharka.SetText(DataCsvReader.Instance.ConvertNumber((long)(currentDetu.info.mPMax_DeTuStat.x + currentDetu.info.mPMax_DeTuStat.y)));
-
-        txtValueSatThuong.SetText(DataCsvReader.Instance.ConvertNumber(tongSatThuong) + (damageExtra > 0 ? "\n<color=green>nội tại " + DataCsvReader.Instance.ConvertNumber(damageExtra) + "</color>" : ""));
-        txtValueGiamSatThuong.SetText(DataCsvReader.Instance.ConvertNumber(noitaiGiamThuong) + "%");
-        txtValueNeTranh.SetText(DataCsvReader.Instance.ConvertNumber(noitaiNeTranh) + "%");
-        txtValueTiLeChiMang.SetText(DataCsvReader.Instance.ConvertNumber(noitaiTiLeChiMang) + "%");
-        txtValueSatThuongChiMang.SetText(DataCsvReader.Instance.ConvertNumber(noitaiThuongChiMang) + "%");
-        txtValueChinhXac.SetText(DataCsvReader.Instance.ConvertNumber(noitaiChinhXac) + "%");
-        txtValueKhangPhong.SetText(DataCsvReader.Instance.ConvertNumber(noitaiKangPhong) + "%");
-        txtValueKhangLoi.SetText(DataCsvReader.Instance.ConvertNumber(noitaiKangLoi) + "%");
-        txtValueKhangThuy.SetText(DataCsvReader.Instance.ConvertNumber(noitaiKangThuy) + "%");
-        txtValueKhangHoa.SetText(DataCsvReader.Instance.ConvertNumber(noitaiKangHoa) + "%");
-        txtValueKhangTho.SetText(DataCsvReader.Instance.ConvertNumber(noitaiKangTho) + "%");
+        txtValueSatThuong.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.CURRENT_DAMAGE)));
+        txtValueGiamSatThuong.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.GIAM_SAT_THUONG)) + "%");
+        txtValueNeTranh.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.AVOID)) + "%");
+        txtValueTiLeChiMang.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.PERCENT_CRIT)) + "%");
+        txtValueSatThuongChiMang.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.CRIT)) + "%");
+        txtValueChinhXac.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.CHINH_XAC)) + "%");
+        txtValueKhangPhong.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.KHANG_PHONG)) + "%");
+        txtValueKhangLoi.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.KHANG_LOI)) + "%");
+        txtValueKhangThuy.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.KHANG_THUY)) + "%");
+        txtValueKhangHoa.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.KHANG_HOA)) + "%");
+        txtValueKhangTho.SetText("0%");
+        txtValueGiap.SetText(UtilityCode.FormatNumber(currentDetu.GetChiSo(PlayerStats.DEFEND)));
+        UpdateHpMPDetu(currentDetu.currentHp, currentDetu.currentMana);
     }
 
     private void UpdateHpMPDetu(long curentHp, long curentMp)
     {
-        txtHPBar.SetText(DataCsvReader.Instance.ConvertNumber(curentHp) + "/" + DataCsvReader.Instance.ConvertNumber((long)(currentDetu.info.hPMax_DeTuStat.x + currentDetu.info.hPMax_DeTuStat.y)));
-        txtMPBar.SetText(DataCsvReader.Instance.ConvertNumber(curentMp) + "/" + DataCsvReader.Instance.ConvertNumber((long)(currentDetu.info.mPMax_DeTuStat.x + currentDetu.info.mPMax_DeTuStat.y)));
-        hPBar.fillAmount = curentHp / (currentDetu.info.hPMax_DeTuStat.x + currentDetu.info.hPMax_DeTuStat.y);
-        mPBar.fillAmount = curentMp / (currentDetu.info.mPMax_DeTuStat.x + currentDetu.info.mPMax_DeTuStat.y);
+        long maxHp = currentDetu.GetChiSo(PlayerStats.MAX_HP);
+        long maxMp = currentDetu.GetChiSo(PlayerStats.MAX_MANA);
+        txtHPBar.SetText(UtilityCode.FormatNumber(curentHp) + "/" + UtilityCode.FormatNumber(maxHp));
+        txtMPBar.SetText(UtilityCode.FormatNumber(curentMp) + "/" + UtilityCode.FormatNumber(maxMp));
+        hPBar.fillAmount = maxHp > 0 ? (float)curentHp / maxHp : 0;
+        mPBar.fillAmount = maxMp > 0 ? (float)curentMp / maxMp : 0;
     }
 
     public void updateExp(long Exp, int level)
@@ -231,15 +180,13 @@ public class UeThoThongTin : PopupBase
     /// </summary>
     public void UpdateKichBoTrangBi()
     {
-        List<EquipProperties> bos = currentDetu.GetAllBo();
-
-        Debug.Log($"[UpdateKichBoTrangBi] bos.Count: {bos.Count}, currentDetu.info.bis.Count: {currentDetu.info.bis.Count}");
+        List<EquipData> bos = currentDetu.listEquipsActive.ConvertAll(id => GameManager.Instance.GetMyInventory().GetEquipData(id)).FindAll(e => e != null);
 
         if (bos.Count >= 8)
         {
-            EquipProperties bo8 = bos.FirstOrDefault(t => t.type == 8);
-            txtBo8.SetText(bo8.GetName());
-            txtValueBo8.SetText("+" + bo8.GetCurrentStat());
+            EquipData bo8 = bos.FirstOrDefault(t => (int)t.type == 8);
+            txtBo8.SetText(bo8?.EquipInfo?.name);
+            txtValueBo8.SetText("+" + bo8?.level);
         }
         else
         {
@@ -248,9 +195,9 @@ public class UeThoThongTin : PopupBase
         }
         if (bos.Count >= 12)
         {
-            EquipProperties bo12 = bos.FirstOrDefault(t => t.type == 12);
-            txtBo12.SetText(bo12.GetName());
-            txtValueBo12.SetText("+" + bo12.GetCurrentStat());
+            EquipData bo12 = bos.FirstOrDefault(t => (int)t.type == 12);
+            txtBo12.SetText(bo12?.EquipInfo?.name);
+            txtValueBo12.SetText("+" + bo12?.level);
         }
         else
         {
@@ -259,9 +206,9 @@ public class UeThoThongTin : PopupBase
         }
         if (bos.Count >= 14)
         {
-            EquipProperties bo14 = bos.FirstOrDefault(t => t.type == 14);
-            txtBo14.SetText(bo14.GetName());
-            txtValueBo14.SetText("+" + bo14.GetCurrentStat());
+            EquipData bo14 = bos.FirstOrDefault(t => (int)t.type == 14);
+            txtBo14.SetText(bo14?.EquipInfo?.name);
+            txtValueBo14.SetText("+" + bo14?.level);
         }
         else
         {
@@ -270,9 +217,9 @@ public class UeThoThongTin : PopupBase
         }
         if (bos.Count >= 16)
         {
-            EquipProperties bo16 = bos.FirstOrDefault(t => t.type == 16);
-            txtBo16.SetText(bo16.GetName());
-            txtValueBo16.SetText("+" + bo16.GetCurrentStat());
+            EquipData bo16 = bos.FirstOrDefault(t => (int)t.type == 16);
+            txtBo16.SetText(bo16?.EquipInfo?.name);
+            txtValueBo16.SetText("+" + bo16?.level);
         }
         else
         {
@@ -286,8 +233,7 @@ public class UeThoThongTin : PopupBase
     }
 
     /// <summary>
-    /// Returns the first icon in list order whose AvatarBuffInfo, BuffProperties or SkillBuff id
-    /// matches, checked in that order. A null or empty list gives null.
+    /// Returns the first icon in list order whose buff id matches. A null or empty list gives null.
     /// </summary>
     public CharacterBuffIcon CheckBuff(int id)
     {
@@ -297,17 +243,7 @@ public class UeThoThongTin : PopupBase
             foreach (var buffIcon in ListBuffIcon)
             {
 
-                if (buffIcon.AvatarBuffInfo != null && buffIcon.AvatarBuffInfo.BuffId == id)
-                {
-                    a = buffIcon; return a;
-                }
-
-                if (buffIcon.BuffProperties != null && buffIcon.BuffProperties.Id == id)
-                {
-                    a = buffIcon; return a;
-                }
-
-                if (buffIcon.SkillBuff != null && buffIcon.SkillBuff.Id == id)
+                if (buffIcon.id == id)
                 {
                     a = buffIcon; return a;
                 }
@@ -326,9 +262,9 @@ public class UeThoThongTin : PopupBase
     {
         foreach (var icon in ListBuffIcon)
         {
-            if (icon.gameObject.activeSelf && icon.timeSecond > 0)
+            if (icon.gameObject.activeSelf && icon.time > 0)
             {
-                icon.UpdateTimeStart();
+                icon.time = Mathf.Max(0, icon.time - Time.fixedDeltaTime);
             }
         }
     }

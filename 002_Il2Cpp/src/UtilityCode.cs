@@ -561,7 +561,7 @@ public static class UtilityCode
 
     public static string FormatNumber(long value)
     {
-        return null;
+        return JalnoVia.ExtensionMethod._.FormatNumber(value);
     }
     public static string FormatNumberSucManh(long value)
     {

@@ -10,7 +10,7 @@ public static partial class GameSocketService
 	private partial class Character
 	{
 		/// <summary>
-		/// The character's disciples (one given at creation).
+		/// The character's disciples (one given at creation, with its stats and the basic skill).
 		/// </summary>
 		public List<DeTuPB> disciples = new List<DeTuPB>();
 
@@ -80,7 +80,12 @@ public static partial class GameSocketService
 		{
 			character.bag.Resources[ball] = 1;
 		}
-		character.disciples.Add(new DeTuPB { Id = character.id * 1000 + 1, playerId = character.id, Level = 1, Star = 1, characterId = character.type, classId = character.type });
+		DeTuPB deTu = new DeTuPB { Id = character.id * 1000 + 1, playerId = character.id, Level = 1, Star = 1, Quality = 1, characterId = character.type, classId = character.type, pointDamage = 1, pointHp = 1, pointThanPhap = 1, pointChakra = 1, listSkillActives = new[] { BasicSkill.idSkill } };
+		deTu.listChiSoes[(int)PlayerStats.MAX_HP] = 100;
+		deTu.listChiSoes[(int)PlayerStats.MAX_MANA] = 50;
+		deTu.listChiSoes[(int)PlayerStats.CURRENT_DAMAGE] = 8;
+		deTu.listChiSoes[(int)PlayerStats.DEFEND] = 2;
+		character.disciples.Add(deTu);
 	}
 
 	static partial void FillLoginPartner(Session session, LoginInfoPB login)
