@@ -37,6 +37,28 @@ public partial class NetworkTests
 		StepUntil(() => NoticeShows("Không đủ vật phẩm để đổi"));
 	}
 
+	// The shop's currency bar: its plus opens the top-up on the gold bar exchange, whose first row
+	// takes its gold bars and gives its diamonds.
+	[Fact]
+	public void CurrencyBarOpensTheGoldBarExchange()
+	{
+		GameManager game = EnterWorld("eco_money", "Money1");
+		ClickMenu(menu => menu.btnCuaHang);
+		PanelMoney bar = game.uiManager.GetComponentInChildren<PopupShop>().GetComponentInChildren<PanelMoney>();
+		MyInventory inventory = game.GetMyInventory();
+		long bars = inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.THOI_VANG);
+		long diamonds = inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG);
+		Assert.Equal(diamonds.ToString(), Field<TMPro.TextMeshProUGUI>(bar, "txtDiamond").text);
+		Field<Button>(bar, "btnPlus").onClick.Invoke();
+		PlayerLoopRunner.Step(0.02f);
+		DoiKimCuong tab = game.uiManager.GetComponentInChildren<DoiKimCuong>();
+		DoiKimCuongJson row = UtilityCode.GetListDataJson<DoiKimCuongJson>("DoiKimCuong")[0];
+		Field<Button>(Field<List<DoiKimCuongItemUI>>(tab, "spawnedItems")[0], "btnDoi").onClick.Invoke();
+		StepUntil(() => inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.THOI_VANG) == bars - row.thoiVang);
+		Assert.Equal(diamonds + row.kimCuong, inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG));
+		Assert.Equal((diamonds + row.kimCuong).ToString(), Field<TMPro.TextMeshProUGUI>(bar, "txtDiamond").text);
+	}
+
 	// The server exchanges only by a row of its tables: the aura exchange's row by the item given,
 	// too few of it refused, and a pair no row of DoiVp.json names refused.
 	[Fact]

@@ -435,6 +435,7 @@ public class PopupShop : PopupBase
     public override void Show()
     {
         gameObject.SetActive(true);
+        uiManager.ShowPanelMoney(this);
         GameManager.Instance.CallSub_UpdateMoney();
     }
 
