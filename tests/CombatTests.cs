@@ -218,6 +218,21 @@ public partial class NetworkTests
 		Assert.True(others != null && others.gameObject.activeInHierarchy);
 	}
 
+	// A map join takes the drops of the map left off the ground (the revival's trip home among them).
+	[Fact]
+	public void AMapJoinTakesTheDropsOfTheMapLeftAway()
+	{
+		GameManager game = EnterWorld("cb_dropjoin", "DropJoin1");
+		Transform drops = Field<Transform>(game, "_holderItemDrop");
+		ListDropItemPB list = new ListDropItemPB();
+		list.listDrops.Add(new BattleDropItemPB { Id = 9101, infoId = 282, Number = 1, playerId = -7 });
+		Receive(CMDClient.DROP_ITEM, list);
+		bool Shown() => drops.GetComponentsInChildren<ItemDropOnGround>().Any(d => d.GetBelongPlayer() == -7);
+		Assert.True(Shown());
+		Network.SendMsgUtils.MayDichChuyenThuong("2");
+		StepUntil(() => game.IdMapCurrent == 2 && !Shown());
+	}
+
 	// A kill gives its experience, which floats up over the player for a while; passing the level
 	// table's need for the level raises the level on the HUD.
 	[Fact]

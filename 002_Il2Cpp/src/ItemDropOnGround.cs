@@ -145,8 +145,9 @@ public class ItemDropOnGround : MonoBehaviour, IPointerEnterHandler,IPointerClic
     }
     public void Dispose()
     {
-        // Only the follow tween is killed. The object is neither destroyed nor pooled here.
+        // The follow tween is killed and the object leaves the map.
         _followTween?.Kill();
+        Destroy(gameObject);
     }
 
     public void OnPointerEnter(PointerEventData eventData)
