@@ -3,7 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// VIP gifts: the top-up popup's VIP tab (QuaVip) and the server's milestones.
+// VIP gifts and welfare packs: the top-up popup's VIP tab (QuaVip) and the server's milestones, the
+// events popup's daily support packs; they sell for real money, which the billing stand-in never takes.
 public partial class NetworkTests
 {
 	// The VIP tab shows the gold bars topped up against each milestone of its table, with no claim
@@ -22,5 +23,29 @@ public partial class NetworkTests
 		Assert.False(Field<Button>(first, "btnNhan").gameObject.activeSelf);
 		Network.SendMsgUtils.GetVipReward(table[0].id);
 		StepUntil(() => NoticeShows("Chưa đạt mốc nạp"));
+	}
+
+	// The events popup's super-sale tab lists the daily support packs of their table with their
+	// prices; a pack's buy opens the payment popup at its price, and nothing is bought.
+	[Fact]
+	public void SupportPacksListTheirTableAndStayUnbought()
+	{
+		GameManager game = EnterWorld("eco_hotro", "HoTro1");
+		ClickMenu(menu => menu.btnSuKien);
+		PopupSuKien events = game.uiManager.GetComponentInChildren<PopupSuKien>();
+		Field<List<Button>>(events, "btnTab")[7].onClick.Invoke();
+		SieuKhuyenMai sale = null;
+		StepUntil(() => (sale = events.GetComponentInChildren<SieuKhuyenMai>()) != null && !Field<bool>(sale, "_runningScale"));
+		sale.Onclick_ShowTab(2);
+		TabhoTroNgay tab = Field<TabhoTroNgay>(sale, "tabhoTroNgay");
+		List<GoiSieuKmJson> table = UtilityCode.GetListDataJson<GoiSieuKmJson>("GoiSieuKM");
+		List<Il2Cpp.PackBuyItem> packs = Field<List<Il2Cpp.PackBuyItem>>(tab, "packBuyItems");
+		Assert.Equal(table.Count, packs.Count);
+		Assert.Equal(table[1].money.ToString(), packs[1].txtPrice.text);
+		packs[0].btnBuy.onClick.Invoke();
+		popupChangeAtm atm = game.uiManager.GetComponentInChildren<popupChangeAtm>();
+		Assert.Equal(table[0].money.ToString("N0"), Field<TMPro.TextMeshProUGUI>(atm, "txtMoney").text);
+		atm.Onclick_BuyAtm();
+		StepUntil(() => NoticeShows(Billing.UNPAID));
 	}
 }

@@ -85,4 +85,12 @@ public partial class GameSocketHandler
 		PBIntLong pb = (PBIntLong)data;
 		UiManager.Instance.CallIDKyGuiBuyssuccess((KyGuiState)pb.Key, pb.Value);
 	}
+
+	/// <summary>
+	/// The daily support packs bought: the support tab marks them.
+	/// </summary>
+	public void InfoGoiHoTro(object data)
+	{
+		UiManager.Instance.CallUpdateGoiHoTro((PhucLoiDataPB)data);
+	}
 }

@@ -18,6 +18,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.SHOP_KI_GUI_SEVER, handler.ShopKiGuiSever);
 		AddHandler(CMDClient.SHOP_KI_GUI_PLAYER, handler.ShopKiGuiPlayer);
 		AddHandler(CMDClient.BUY_ITEM_KI_GUI_SUCCESS, handler.BuyItemKiGuiSuccess);
+		AddHandler(CMDClient.INFO_HO_TRO, handler.InfoGoiHoTro);
 	}
 
 	static partial void ParseEconomy(int id, ref Type type)
@@ -43,6 +44,7 @@ public partial class MessageCenter
 			type = typeof(LeaderBoardPB);
 			break;
 		case CMDClient.INFO_NAP_LEVEL:
+		case CMDClient.INFO_HO_TRO:
 			type = typeof(PhucLoiDataPB);
 			break;
 		case CMDClient.SHOP_KI_GUI_SEVER:

@@ -53,6 +53,8 @@ public class PopupSuKien : PopupBase
 			// The foreach variable is fresh on each iteration, so each listener passes its own
 			// button.
 			item.onClick.AddListener(() => OnClickSelectBtn(item));
+			// Tab i of btnTab opens tab id i + 1 (Onclick_ShowTab's ids are 1-based).
+			item.onClick.AddListener(() => Onclick_ShowTab(btnTab.IndexOf(item) + 1));
 		}
 
 		ShowVongQuayThienPhu();

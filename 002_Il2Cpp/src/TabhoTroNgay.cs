@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Threading.Tasks;
-using Newtonsoft.Json;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -18,6 +16,7 @@ public class TabhoTroNgay : PopupBase
 
     public override void Close()
     {
+        uiManager.RemoveHandleUpdateGoiHoTro(UpdateGoiHoTro);
         base.Close();
     }
 
@@ -52,16 +51,11 @@ public class TabhoTroNgay : PopupBase
 
     public void SetupGif()
     {
-        var nguonbay = ResourceManager.GetInstance.GetResource<EmbededMonoBehaviour.GoiSieuKM>();
-
-        // The bundled text stores quotes as "&qoute;", so they must be restored before parsing.
-        string jsondata = nguonbay.Data.text.Replace("&qoute;", "\"");
-
-        goiHoTroNgayJsons = JsonConvert.DeserializeObject<List<GoiSieuKmJson>>(jsondata);
+        goiHoTroNgayJsons = UtilityCode.GetListDataJson<GoiSieuKmJson>("GoiSieuKM");
 
         // Below level 21 the serialized rows are reused. Otherwise a new list is used on every
         // call, so rows created there are not in packBuyItems and UpdateGoiHoTro never marks them.
-        bool lv20 = MonoSingleton<Data>.GetInstance.MainUser.Level < 21;
+        bool lv20 = GameManager.Instance.PlayerManager.GetMyPlayer().Properties.PlayerLevel < 21;
         List<PackBuyItem> source = lv20 ? this.packBuyItems : new List<PackBuyItem>();
 
         for (int i = 0; i < goiHoTroNgayJsons.Count; i++)
@@ -83,8 +77,9 @@ public class TabhoTroNgay : PopupBase
             packBuyItem.SetupHoTroNgay(i + 15, goiHoTroNgayJsons[i]);
         }
 
-        // This subscribes again on every Show, and nothing in this class removes the subscription.
-        DataResponse.GetInstance.eventDataHandler.EegBuyFlashSaleSuccess += UpdateGoiHoTro;
+        // The packs bought come as INFO_HO_TRO; Close stops hearing them.
+        uiManager.AddHandleUpdateGoiHoTro(UpdateGoiHoTro);
+        Network.SendMsgUtils.GetInfoGoiHoTro();
     }
 
 
@@ -101,7 +96,7 @@ public class TabhoTroNgay : PopupBase
     {
         foreach (var item in this.packBuyItems)
         {
-            if (phucLoiDataPB.BoughtIndices.Any(x => x == item.id))
+            if (phucLoiDataPB.listGiftReceiveds.Any(x => x == item.id))
             {
                 item.SetColected();
             }

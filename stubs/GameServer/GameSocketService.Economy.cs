@@ -161,6 +161,12 @@ public static partial class GameSocketService
 			Exchange(session, row?.itemSub ?? 0, row?.numberRequire ?? 0, row?.itemType ?? 0, row?.numberReceive ?? 0);
 			break;
 		}
+		case SendMsgUtils.GET_INFO_GOI_HO_TRO:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> GET_INFO_GOI_HO_TRO");
+			// Support packs are paid with real money, which the billing stand-in never takes: none is bought.
+			Send(session.stream, session.user, CMDClient.INFO_HO_TRO, "INFO_HO_TRO bought none", new PhucLoiDataPB { listGiftReceiveds = new int[0] });
+			break;
 		case SendMsgUtils.GET_RANK:
 			served = true;
 			SendRank(session, Read<PBInt>(body).Value);

@@ -1,6 +1,6 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using Il2CppTMPro;
+using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -69,6 +69,29 @@ namespace Il2Cpp
             }
         }
 
+
+        /// <summary>
+        /// A daily support pack (TabhoTroNgay): its price in money, and in diamonds or else gems,
+        /// and its gifts. Bought with real money: the buy button opens the payment popup
+        /// (popupChangeAtm, GOI_HO_TRO_NGAY). The background sprite (goiKmTuanBG[index]) is art.
+        /// </summary>
+        public void SetupHoTroNgay(int index, global::GoiSieuKmJson goiHoTroNgayJson)
+        {
+            id = goiHoTroNgayJson.id;
+            if (vndObj)
+                vndObj.SetActive(goiHoTroNgayJson.money != 0);
+            if (goiHoTroNgayJson.money != 0)
+            {
+                txtPrice.text = goiHoTroNgayJson.money.ToString();
+            }
+            int ngoc = goiHoTroNgayJson.diamond != 0 ? goiHoTroNgayJson.diamond : goiHoTroNgayJson.gem;
+            txtPrice2.text = ngoc != 0 ? ngoc.ToString() : "";
+            diamondObj.SetActive(ngoc != 0);
+            SetSlotGif(goiHoTroNgayJson.listGift);
+            btnBuy.onClick.RemoveAllListeners();
+            btnBuy2.onClick.RemoveAllListeners();
+            btnBuy.onClick.AddListener(() => global::UiManager.Instance.ShowPopupChangeAtm(goiHoTroNgayJson.money, ngoc, EvtaNia.Includes.PAY_MENT_TYPE.GOI_HO_TRO_NGAY, goiHoTroNgayJson.id));
+        }
 
         private void SetSlotGif(global::giftJson[] giftJsons)
         {

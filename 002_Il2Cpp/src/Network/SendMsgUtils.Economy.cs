@@ -45,6 +45,8 @@ namespace Network
 
 		public const int DOI_HAO_QUANG = 198;
 
+		public const int GET_INFO_GOI_HO_TRO = 199;
+
 		/// <summary>
 		/// Buys an entry of the shop table (ItemShop.json): the tab, the entry's id and how many.
 		/// </summary>
@@ -197,6 +199,14 @@ namespace Network
 		public static void DoiHaoQuang(int itemSub)
 		{
 			SendMessage(new PBInt { Value = itemSub }, 0, DOI_HAO_QUANG);
+		}
+
+		/// <summary>
+		/// Asks for the daily support packs bought (INFO_HO_TRO).
+		/// </summary>
+		public static void GetInfoGoiHoTro()
+		{
+			NetworkManager.Instance.SendOut(0, GET_INFO_GOI_HO_TRO);
 		}
 	}
 }
