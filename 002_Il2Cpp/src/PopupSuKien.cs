@@ -113,6 +113,14 @@ public class PopupSuKien : PopupBase
 		{
 			napTien.Close();
 		}
+		if (cuaHangKhoBau != null)
+		{
+			cuaHangKhoBau.Close();
+		}
+		if (sieuKhuyenMai != null)
+		{
+			sieuKhuyenMai.Close();
+		}
 	}
 
 	public void ShowPopupPhucLoi()
