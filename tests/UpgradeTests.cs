@@ -160,4 +160,37 @@ public partial class NetworkTests
 		Field<Button>(upgrade, "btnUpgrade").onClick.Invoke();
 		Assert.True(NoticeShows("Không thể nâng cấp bộ sưu tập này"));
 	}
+
+	// The transfer tab (btnTab 5): a piece without a level can't be the first; the sword raised a level
+	// passes it to the boots for the one ticket, after which the next transfer lacks one.
+	[Fact]
+	public void TransferTabMovesALevelForATicket()
+	{
+		GameManager game = EnterWorld("up_transfer", "UpTransfer1");
+		MyInventory inventory = game.GetMyInventory();
+		game.uiManager.ShowPopupCuongHoa();
+		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
+		long sword = popup.myBag.Find(slot => slot.idInfoItem == 1001).IdItem;
+		long boots = popup.myBag.Find(slot => slot.idInfoItem == 5001).IdItem;
+		Network.SendMsgUtils.EquipUpgrade(new DataResponsePB.EquipUpgradePB { equipId = sword });
+		StepUntil(() => inventory.GetEquipData(sword).level == 1);
+		Field<List<Button>>(popup, "btnTab")[5].onClick.Invoke();
+		Il2Cpp.TabChuyenHoa tab = Field<Il2Cpp.TabChuyenHoa>(popup, "tabChuyenHoa");
+		Assert.Equal("1/1", Field<TextMeshProUGUI>(tab, "VeChuyenReq").text);
+		popup.myBag.Find(slot => slot.IdItem == boots).thisBtn.onClick.Invoke();
+		Assert.True(NoticeShows("Trang bị không hợp lệ"));
+		popup.myBag.Find(slot => slot.IdItem == sword).thisBtn.onClick.Invoke();
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows(StringConfig.ChuaCoTrangBiDatVao));
+
+		popup.myBag.Find(slot => slot.IdItem == boots).thisBtn.onClick.Invoke();
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		StepUntil(() => inventory.GetEquipData(boots).level == 1);
+		Assert.Equal(0, inventory.GetEquipData(sword).level);
+		Assert.Equal("0/1", Field<TextMeshProUGUI>(tab, "VeChuyenReq").text);
+		popup.myBag.Find(slot => slot.IdItem == boots).thisBtn.onClick.Invoke();
+		popup.myBag.Find(slot => slot.IdItem == sword).thisBtn.onClick.Invoke();
+		Field<Button>(tab, "btnUpgrade").onClick.Invoke();
+		Assert.True(NoticeShows("Không đủ vé chuyển hóa"));
+	}
 }

@@ -36,6 +36,15 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// A level moved from one piece (key) onto another (value; UPDATE_EQUIP carries both): the tab
+	/// shown hears it.
+	/// </summary>
+	public void ChuyenHoaSucces(object data)
+	{
+		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(true);
+	}
+
+	/// <summary>
 	/// A collection book as it now is: the disciple's (BST_DETU) or the master's, whose listeners (the
 	/// book's tabs) hear it.
 	/// </summary>

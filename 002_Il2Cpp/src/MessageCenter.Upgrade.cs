@@ -14,6 +14,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.REMOVE_DA_QUY_FROM_EQUIP, handler.RemoveNgocFromEquip);
 		AddHandler(CMDClient.TAI_CHE_SUCCESS, handler.TaiCheSucces);
 		AddHandler(CMDClient.COLLECTION_BOOK, handler.UpdateBST);
+		AddHandler(CMDClient.CHUYEN_HOA_DATA, handler.ChuyenHoaSucces);
 	}
 
 	static partial void ParseUpgrade(int id, ref Type type)
@@ -32,6 +33,9 @@ public partial class MessageCenter
 			break;
 		case CMDClient.COLLECTION_BOOK:
 			type = typeof(GalleryPB);
+			break;
+		case CMDClient.CHUYEN_HOA_DATA:
+			type = typeof(PBLongLong);
 			break;
 		}
 	}

@@ -33,6 +33,8 @@ public class PopupCuongHoa : PopupBase
 
 	private Il2Cpp.TabTaiChe tabTaiChe;
 
+	private Il2Cpp.TabChuyenHoa tabChuyenHoa;
+
 	private TypeCuongHoa typeCuongHoa;
 
 	public override void Init(UiManager _uiManager)
@@ -47,6 +49,8 @@ public class PopupCuongHoa : PopupBase
 		tabKhamNgoc.Init(_uiManager);
 		tabTaiChe = contenTab.Find("TabTaiChe").GetComponent<Il2Cpp.TabTaiChe>();
 		tabTaiChe.Init(_uiManager);
+		tabChuyenHoa = contenTab.Find("TabChuyenHoa").GetComponent<Il2Cpp.TabChuyenHoa>();
+		tabChuyenHoa.Init(_uiManager);
 		for (int i = 0; i < btnTab.Count; i++)
 		{
 			TypeCuongHoa type = (TypeCuongHoa)(i + 1);
@@ -64,6 +68,7 @@ public class PopupCuongHoa : PopupBase
 		tabDucLo.Dispose();
 		tabKhamNgoc.Dispose();
 		tabTaiChe.Dispose();
+		tabChuyenHoa.Dispose();
 	}
 
 	/// <summary>
@@ -87,6 +92,7 @@ public class PopupCuongHoa : PopupBase
 		tabDucLo.Close();
 		tabKhamNgoc.Close();
 		tabTaiChe.Close();
+		tabChuyenHoa.Close();
 		switch (type)
 		{
 			case TypeCuongHoa.CUONG_HOA:
@@ -100,6 +106,9 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.TAI_CHE:
 				tabTaiChe.Show(this, myBag);
+				break;
+			case TypeCuongHoa.CHUYEN_HOA:
+				tabChuyenHoa.Show(this, myBag);
 				break;
 		}
 	}
@@ -123,6 +132,9 @@ public class PopupCuongHoa : PopupBase
 			case TypeCuongHoa.TAI_CHE:
 				tabTaiChe.UpgradeResporn(success ? tabTaiChe.GetEquipSlotId() : 0);
 				break;
+			case TypeCuongHoa.CHUYEN_HOA:
+				tabChuyenHoa.UpgradeResporn(success ? tabChuyenHoa.GetEquipSlotId() : 0);
+				break;
 		}
 	}
 
@@ -144,6 +156,9 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.TAI_CHE:
 				tabTaiChe.InputEquip(slot);
+				break;
+			case TypeCuongHoa.CHUYEN_HOA:
+				tabChuyenHoa.InputEquip(slot);
 				break;
 		}
 	}

@@ -6,13 +6,14 @@ using DataResponsePB;
 public static partial class GameSocketService
 {
 	/// <summary>
-	/// A new character's crystals (for stars) and gems (for sockets), and the master's collection book
+	/// A new character's crystals (for stars), gems (for sockets), a transfer ticket, and the master's collection book
 	/// at level 0 (in the bag, so the login carries it).
 	/// </summary>
 	static partial void CreateCharacterUpgrade(Character character)
 	{
 		character.bag.Resources[(int)ItemType.PHA_LE] = 30;
 		character.bag.Resources[(int)ItemType.DA_QUY] = 3;
+		character.bag.Resources[(int)ItemType.VE_CHUYEN_HOA_SO_CAP] = 1;
 		character.bag.galleryInfoes.Add(new GalleryPB { typeGallery = (int)TypeBST.BST_SUPHU });
 	}
 
@@ -38,6 +39,10 @@ public static partial class GameSocketService
 		case Network.SendMsgUtils.TAI_CHE:
 			served = true;
 			TaiChe(session, Read<PBLong>(body).Value);
+			return;
+		case Network.SendMsgUtils.CHUYEN_HOA:
+			served = true;
+			ChuyenHoa(session, Read<PBLongLong>(body));
 			return;
 		case Network.SendMsgUtils.UPGRADE_BST:
 			served = true;
@@ -299,5 +304,31 @@ public static partial class GameSocketService
 		{
 			return upgradeLuck.Next(100) < rate;
 		}
+	}
+
+	/// <summary>
+	/// Moves the level of a piece (key) onto another (value), neither worn, for a transfer ticket; the
+	/// first goes back to level 0. Answers with both pieces (UPDATE_EQUIP) and CHUYEN_HOA_DATA. Pieces
+	/// the character lacks, worn, the same one, a first without a level or no ticket: a notice.
+	/// </summary>
+	private static void ChuyenHoa(Session session, PBLongLong pb)
+	{
+		Console.WriteLine("[game] " + session.user + " -> CHUYEN_HOA " + pb.Key + " -> " + pb.Value);
+		EquipPB from = FindEquip(session.character, pb.Key);
+		EquipPB to = FindEquip(session.character, pb.Value);
+		if (from == null || to == null || from == to || from.Level == 0 || from.State == (int)ItemState.TRANG_BI || to.State == (int)ItemState.TRANG_BI)
+		{
+			Notice(session, "Trang bị không hợp lệ");
+			return;
+		}
+		if (!AddResource(session, (int)ItemType.VE_CHUYEN_HOA_SO_CAP, -1))
+		{
+			Notice(session, "Không đủ vé chuyển hóa");
+			return;
+		}
+		to.Level = from.Level;
+		from.Level = 0;
+		SendEquips(session, from, to);
+		Send(session.stream, session.user, CMDClient.CHUYEN_HOA_DATA, "CHUYEN_HOA_DATA " + from.Id + " -> " + to.Id + " level " + to.Level, new PBLongLong { Key = from.Id, Value = to.Id });
 	}
 }

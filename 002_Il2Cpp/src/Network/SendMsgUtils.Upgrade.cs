@@ -22,6 +22,8 @@ namespace Network
 
 		public const int THAO_NGOC_BST = 386;
 
+		public const int CHUYEN_HOA = 387;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -84,6 +86,15 @@ namespace Network
 		public static void ThaoNgocBST(int typeBST)
 		{
 			SendMessage(new PBInt { Value = typeBST }, 0, THAO_NGOC_BST);
+		}
+
+		/// <summary>
+		/// Moves the level of a piece (key) onto another (value) for a transfer ticket (TabChuyenHoa); the
+		/// server answers with the resources, both pieces (UPDATE_EQUIP) and CHUYEN_HOA_DATA.
+		/// </summary>
+		public static void ChuyenHoaEquip(long fromId, long toId)
+		{
+			SendMessage(new PBLongLong { Key = fromId, Value = toId }, 0, CHUYEN_HOA);
 		}
 	}
 }
