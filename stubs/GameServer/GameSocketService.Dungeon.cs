@@ -56,6 +56,9 @@ public static partial class GameSocketService
 	/// </summary>
 	public const string ALREADY_SIGNED_UP = "Bạn đã đăng ký rồi";
 
+	/// <summary>
+	/// Douma, the world boss of BOSS_TG_DUOMA (its row in PhoBan.json).
+	/// </summary>
 	public const int DOUMA_BOSS_ID = 2;
 
 	private static PhoBanRow PhoBanOf(Predicate<PhoBanRow> match) => phoBans.Value.Find(match);
