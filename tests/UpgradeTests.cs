@@ -161,6 +161,22 @@ public partial class NetworkTests
 		Assert.True(NoticeShows("Không thể nâng cấp bộ sưu tập này"));
 	}
 
+	// The disciple's page lists what the disciple wears, and the master's page leaves it out.
+	[Fact]
+	public void CollectionBookKeepsTheDisciplesPiecesOnTheirPage()
+	{
+		GameManager game = EnterWorld("up_bookdetu", "UpBookDt1");
+		game.uiManager.ShowPopupBST();
+		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
+		MyInventory inventory = game.GetMyInventory();
+		inventory.AddListItem(new List<DataResponsePB.EquipPB> { new DataResponsePB.EquipPB { Id = 9, infoId = 1001, Type = (int)TypeEquip.VU_KHI, State = (int)ItemState.TRANG_BI_DE_TU } });
+		inventory.CallSub_UpdateItem();
+		Field<Button>(book, "btnDeTu").onClick.Invoke();
+		Assert.Equal(9, Assert.Single(book.ListItemSlot).IdItem);
+		Field<Button>(book, "btnSuPhu").onClick.Invoke();
+		Assert.Equal(4001, Assert.Single(book.ListItemSlot).idInfoItem);
+	}
+
 	// The transfer tab (btnTab 5): a piece without a level can't be the first; the sword raised a level
 	// passes it to the boots for the one ticket, after which the next transfer lacks one.
 	[Fact]

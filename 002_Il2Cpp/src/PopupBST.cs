@@ -214,8 +214,8 @@ public class PopupBST : PopupBase
     }
 
     /// <summary>
-    /// The page's slots, one per piece of equipment of the bag that the filter keeps (a click opens its
-    /// info); the slots before are gone.
+    /// The page's slots, one per piece of equipment (worn by the player or the disciple, or in the bag)
+    /// that the filter keeps (a click opens its info); the slots before are gone.
     /// </summary>
     void SetUpBagSlots(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, System.Predicate<Struct_InfoItemSlot> filter)
     {
@@ -223,7 +223,7 @@ public class PopupBST : PopupBase
             Destroy(slot.gameObject);
         ListItemSlot.Clear();
         if (Data == null) return;
-        foreach (ItemState state in new[] { ItemState.TRANG_BI, ItemState.TUI_DO })
+        foreach (ItemState state in new[] { ItemState.TRANG_BI, ItemState.TUI_DO, ItemState.TRANG_BI_DE_TU })
         {
             if (!Data.TryGetValue(state, out var items)) continue;
             foreach (Struct_InfoItemSlot item in items.Values)
@@ -236,9 +236,13 @@ public class PopupBST : PopupBase
             }
         }
     }
+    /// <summary>
+    /// The disciple's page: the equipment the disciple wears.
+    /// </summary>
     void SetUpBagDeTu(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
-      
+        stateBST = TypeBST.BST_DETU;
+        SetUpBagSlots(Data, item => item.itemState == ItemState.TRANG_BI_DE_TU);
     }
     void ApplyDeTuEquipSkinsFromBag(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
@@ -256,7 +260,7 @@ public class PopupBST : PopupBase
     void SetUpBagSuuTapByType(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data, ItemType targetType)
     {
         stateBST = targetType == ItemType.E_PET ? TypeBST.BST_PET : targetType == ItemType.E_THU_CUOI ? TypeBST.BST_THUCUOI : TypeBST.BST_DANH_HIEU;
-        SetUpBagSlots(Data, item => (int)item.EquipData.type == (int)targetType);
+        SetUpBagSlots(Data, item => item.itemState != ItemState.TRANG_BI_DE_TU && (int)item.EquipData.type == (int)targetType);
     }
     void CollectSubBuff(Dictionary<long, EquipData> bestByInfoId, Struct_InfoItemSlot item)
     {
@@ -272,7 +276,7 @@ public class PopupBST : PopupBase
     void SetUpBagCaiTrang(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
         stateBST = TypeBST.BST_CAITRANG;
-        SetUpBagSlots(Data, item => item.EquipData.type == TypeEquip.TrangPhuc);
+        SetUpBagSlots(Data, item => item.itemState != ItemState.TRANG_BI_DE_TU && item.EquipData.type == TypeEquip.TrangPhuc);
     }
     void SetupSpineForSuuTapType(ItemType targetType, long idInfo)
     {
