@@ -38,9 +38,10 @@ public partial class NetworkTests
 		StepUntil(() => !hud.activeSelf);
 	}
 
-	// The disciple popup's first header button opens the info tab with the disciple's points and stats.
+	// The disciple popup's first header button opens the info tab with the disciple's points and stats,
+	// the second the skills tab with a row per skill of the disciple (its name from the skill table).
 	[Fact]
-	public void DiscipleInfoTabShowsItsStats()
+	public void DiscipleTabsShowItsStatsAndSkills()
 	{
 		EnterWorld("pt_info", "Info1");
 		UiManager ui = UiManager.Instance;
@@ -51,5 +52,12 @@ public partial class NetworkTests
 		Assert.Equal("100", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtValueHp").text);
 		Assert.Equal("8", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtValueSatThuong").text);
 		Assert.Equal("1", Field<TMPro.TextMeshProUGUI>(tab.ueThoThongTin, "txtPointSucManh").text);
+
+		tab.listBtnHeader[1].onClick.Invoke();
+		Assert.False(tab.ueThoThongTin.gameObject.activeSelf);
+		System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatUI> rows = Field<System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatUI>>(tab.ueThoNhanThuat, "itemIconBIThuatUis");
+		Assert.True(rows[0].gameObject.activeInHierarchy);
+		Assert.Equal("Đánh thường", Field<TMPro.TextMeshProUGUI>(rows[0], "nameSkill").text);
+		Assert.False(rows[1].gameObject.activeSelf);
 	}
 }

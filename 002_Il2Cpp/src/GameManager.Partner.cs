@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using DataResponsePB;
 using UnityEngine;
 using UnityEngine.Events;
@@ -159,5 +160,19 @@ public partial class GameManager
 		{
 			uiManager.ClosePopupRongThan();
 		}
+	}
+
+	/// <summary>
+	/// The disciple's skills (its active skills) as the skill tree shows them, with the skill table's rows.
+	/// </summary>
+	public TreeSkilData GetTreeSkillDeTu(DeTuData deTu)
+	{
+		List<SkillInfoPB> table = UtilityCode.GetListDataJson<SkillInfoPB>("SkillInfo.json") ?? new List<SkillInfoPB>();
+		List<SkillProperties> skills = (deTu.listSkillActive ?? new List<int>()).ConvertAll(idSkill =>
+		{
+			SkillInfoPB info = table.Find(row => row.idSkill == idSkill);
+			return info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = idSkill };
+		});
+		return new TreeSkilData { LevelChar = deTu.level, skillProperties = skills, skillPropertiesBiThuat = new List<SkillProperties>() };
 	}
 }

@@ -192,7 +192,7 @@ public class TabUeTho : PopupBase
 
 	public void ShowUiNhanThuat()
 	{
-		ueThoNhanThuat.gameObject.SetActive(true);
+		ueThoNhanThuat.Show(currentDetuData);
 	}
 
 	public void CloseUiNhanThuat()

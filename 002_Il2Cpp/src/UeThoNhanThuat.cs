@@ -55,47 +55,36 @@ public class UeThoNhanThuat : PopupBase
 
     public override void Close()
     {
-        ObjectPoolManager.Instance.BackToPool(itemIconBiThuatUiPrefabs);
-        ObjectPoolManager.Instance.BackToPool(itemIconNhanThuatUiPrefabs);
         base.Close();
     }
 
     /// <summary>
-    /// The lists are cleared before their objects go back to the pool, so no entry is left pointing
-    /// at a pooled icon.
+    /// The lists are cleared before their objects are destroyed, so no entry is left pointing at a
+    /// destroyed icon.
     /// </summary>
     public override void Dispose()
     {
         itemChuDongs.Clear();
         itemBiDongs.Clear();
-        foreach (Transform child in contentChuDong)
-        {
-            ObjectPoolManager.Instance.BackToPool(child.gameObject);
-        }
-        foreach (Transform child in contentBiDong)
-        {
-            ObjectPoolManager.Instance.BackToPool(child.gameObject);
-        }
-        foreach (Transform child in contentNhanThuat)
-        {
-            ObjectPoolManager.Instance.BackToPool(child.gameObject);
-        }
+        ReleaseAll(contentChuDong);
+        ReleaseAll(contentBiDong);
+        ReleaseAll(contentNhanThuat);
     }
 
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
 
-        // Until a DeTuData with info has been assigned, nothing below runs, and tabs, pooled
-        // children and the tree keep their previous state.
-        if (currentDeTuData == null || currentDeTuData.info == null)
+        // Until a DeTuData has been assigned, nothing below runs, and tabs, children and the tree
+        // keep their previous state.
+        if (currentDeTuData == null)
         {
             return;
         }
 
-        // Pooled children are released and the list emptied first, so reloading does not stack a
-        // second set of icons.
-        contentChuDong.GetComponent<PoolObjectManagerHelper>().ReleaseAll();
+        // Children are destroyed and the list emptied first, so reloading does not stack a second
+        // set of icons.
+        ReleaseAll(contentChuDong);
         itemIconNhanThuatUis.RemoveAll(a => true);
         // Init always opens on the active tab.
         contentChuDong.parent.parent.gameObject.SetActive(true);
@@ -105,24 +94,26 @@ public class UeThoNhanThuat : PopupBase
         LoadDataBiThuat();
         SetupChiSoNoitai();
 
-        contentChuDong.GetComponent<PoolObjectManagerHelper>().AddToAutoReleased();
-        contentBiDong.GetComponent<PoolObjectManagerHelper>().AddToAutoReleased();
-        contentNhanThuat.GetComponent<PoolObjectManagerHelper>().AddToAutoReleased();
-
-        hide();
+        gameObject.SetActive(false);
         ApplyOpenSkillLabels();
 
         // Load data vào UI UE Thợ
-        SetupDataNhanThuat(currentDeTuData.info.treeSkil);
+        SetupDataNhanThuat(GameManager.Instance.GetTreeSkillDeTu(currentDeTuData));
         SetupChiSoNoitai();
     }
 
     private void ApplyOpenSkillLabels()
     {
-        PopupToggleTab[] tabs = GetComponentsInChildren<PopupToggleTab>(true);
-        for (int i = 0; i < tabs.Length; i++)
+    }
+
+    /// <summary>
+    /// Destroys the icons under a list's content.
+    /// </summary>
+    private static void ReleaseAll(Transform content)
+    {
+        foreach (Transform child in content)
         {
-            tabs[i].UpdateLabel();
+            Destroy(child.gameObject);
         }
     }
 
@@ -156,11 +147,10 @@ public class UeThoNhanThuat : PopupBase
     {
         currentDeTuData = deTuData;
         LoadDataBiThuat();
-        contentNhanThuat.GetComponent<PoolObjectManagerHelper>().ReleaseAll();
+        ReleaseAll(contentNhanThuat);
         itemIconNhanThuatUis.RemoveAll(a => true);
 
-        Debug.Log("update data de tu");
-        SetupDataNhanThuat(currentDeTuData.info.treeSkil);
+        SetupDataNhanThuat(GameManager.Instance.GetTreeSkillDeTu(currentDeTuData));
     }
 
     void SetupChiSoNoitai() { }
@@ -171,6 +161,7 @@ public class UeThoNhanThuat : PopupBase
     public void Show(DeTuData deTuData)
     {
         currentDeTuData = deTuData;
+        SetupDataNhanThuat(GameManager.Instance.GetTreeSkillDeTu(currentDeTuData));
         Show();
     }
 
@@ -181,48 +172,12 @@ public class UeThoNhanThuat : PopupBase
     public void LoadDataBiThuat()
     {
         // Lấy data stack từ DeTuData
-        contentChuDong.GetComponent<PoolObjectManagerHelper>().ReleaseAll();
-        contentBiDong.GetComponent<PoolObjectManagerHelper>().ReleaseAll();
-        var dt = currentDeTuData?.info;
+        ReleaseAll(contentChuDong);
+        ReleaseAll(contentBiDong);
         itemChuDongs = new List<ItemIconBiThuatDeTuUI>();
         itemBiDongs = new Dictionary<int, ItemIconBiThuatDeTuUI>();
-
-        // With no active list, both collections stay empty and no passive icons are built either.
-        if (dt?.bithuatChuDong == null) return;
-
-        // Active icons keep the order of bithuatChuDong.
-        for (int i = 0; i < dt.bithuatChuDong.Count; i++)
-        {
-            var item = dt.bithuatChuDong[i];
-            var ui = Instantiate(itemIconBiThuatUiPrefabs, contentChuDong).GetComponent<ItemIconBiThuatDeTuUI>();
-            ui.Init(item, false, true);
-            itemChuDongs.Add(ui);
-        }
-
-        if (dt.PopupIdx == 0)
-        {
-            var sorted = new SortedDictionary<int, int>(dt.bithuatBiDongs ?? new Dictionary<int, int>());
-            foreach (var kvp in sorted)
-            {
-                var item = DataCsvReader.Instance.BiThuatCaches[kvp.Value];
-            }
-        }
-        else
-        {
-            // A null passive map counts as empty. SortedDictionary orders passives by key
-            // ascending, so keys {5, 2, 9} give 2, 5, 9.
-            var sorted = new SortedDictionary<int, int>(dt.bithuatBiDongs ?? new Dictionary<int, int>());
-
-            foreach (var kvp in sorted)
-            {
-                var item = DataCsvReader.Instance.BiThuatCaches[kvp.Value];
-                var ui = Instantiate(itemIconBiThuatUiPrefabs, contentBiDong).GetComponent<ItemIconBiThuatDeTuUI>();
-                ui.Init(item, false, false);
-                // Keys come from a dictionary, so Add cannot meet a duplicate here.
-                itemBiDongs.Add(kvp.Key, ui);
-            }
-        }
-
+        // The disciple's secret arts (listBiThuatActive) have no table in this version: both lists
+        // stay empty.
     }
 
     public void reloadDataBiThuat(List<SkillProperties> listdata)
@@ -238,159 +193,18 @@ public class UeThoNhanThuat : PopupBase
     /// </summary>
     public void SetupDataNhanThuat(TreeSkilData treeSkilData)
     {
-        // The incoming tree is written into the current info before anything is built. Passing
-        // null clears the stored tree and leaves the old icons in place.
-        if (currentDeTuData == null || currentDeTuData.info == null)
-            return;
-        currentDeTuData.info.treeSkil = treeSkilData;
-        if (currentDeTuData.info.treeSkil == null)
+        // Passing null leaves the old icons in place.
+        if (currentDeTuData == null || treeSkilData == null)
             return;
 
-        // Clear old skill items
-        if (itemIconNhanThuatUis != null)
+        // One row per skill of the disciple, in order; rows beyond them hide.
+        for (int i = 0; i < itemIconBIThuatUis.Count; i++)
         {
-            // Old tree icons are destroyed, not pooled.
-            foreach (var ui in itemIconNhanThuatUis)
+            bool shown = i < treeSkilData.skillProperties.Count;
+            itemIconBIThuatUis[i].gameObject.SetActive(shown);
+            if (shown)
             {
-                if (ui != null)
-                    Destroy(ui.gameObject);
-            }
-            itemIconNhanThuatUis.Clear();
-        }
-
-        var dt = currentDeTuData.info;
-        int apakey = dt.ApakeyDetu;
-        var currentTreeSkilData = dt.treeSkil;
-
-        // An apakey of 0 builds from playableHeroesJsonModel. Any other value uses the destiny
-        // catalogue path below.
-        if (apakey == 0)
-        {
-            // Human (không xoay tác): dùng DataCsvReader.NhanThuatCaches
-            var human = LocalDataManager.Instance.playableHeroesJsonModel;
-            if (human == null || human.Branch == null) return;
-
-            int skillId = human.Branch.skillid;
-            for (int i = 0; i < human.ListSkillPartner.Count; i++)
-            {
-                int id;
-                SkillProperties skill;
-                if (skillId != 0)
-                {
-                    // Ids are consecutive from skillId, for example skillId 500 gives 500, 501,
-                    // 502.
-                    id = skillId + i;
-                    skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                    ItemIconNhanThuatDeTuUI ui = Instantiate(itemIconNhanThuatUiPrefabs, contentNhanThuat).GetComponent<ItemIconNhanThuatDeTuUI>();
-                    ui.Init(human.TreeSkilData.treeSkil[i], skill);
-                    itemIconNhanThuatUis.Add(ui);
-                }
-                else
-                {
-                    // When skillId is 0, only the first two passes create icons. Both read column
-                    // 30 of row formid and bind tree entries 1 and 2.
-                    if (i == 0)
-                    {
-                        id = human.ListSkillPartner[human.Branch.formid][30];
-                        skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                        ItemIconNhanThuatDeTuUI uiNt1 = Instantiate(itemIconNhanThuatUiPrefabs, contentNhanThuat).GetComponent<ItemIconNhanThuatDeTuUI>();
-                        uiNt1.Init(human.TreeSkilData.treeSkil[1], skill);
-                        itemIconNhanThuatUis.Add(uiNt1);
-                    }
-                    if (i == 1)
-                    {
-                        id = human.ListSkillPartner[human.Branch.formid][30];
-                        skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                        ItemIconNhanThuatDeTuUI uiNt2 = Instantiate(itemIconNhanThuatUiPrefabs, contentNhanThuat).GetComponent<ItemIconNhanThuatDeTuUI>();
-                        uiNt2.Init(human.TreeSkilData.treeSkil[2], skill);
-                        itemIconNhanThuatUis.Add(uiNt2);
-                    }
-                }
-            }
-
-            // This pass re-inits existing icons by index and only touches entries whose status is
-            // 3. It needs an icon at every index it reaches.
-            if (currentTreeSkilData != null && currentTreeSkilData.treeSkil != null)
-            {
-                for (int i = 0; i < LocalDataManager.Instance.playableHeroesJsonModel.ListSkillPartner.Count; i++)
-                {
-                    SkillProperties item = new SkillProperties();
-                    item = DataCsvReader.Instance.NhanThuatCaches[LocalDataManager.Instance.playableHeroesJsonModel.ListSkillPartner[0][i]];
-
-                    if (currentDeTuData.info.treeSkil.treeSkil[i].status == 3)
-                    {
-                        itemIconNhanThuatUis[i].Init(currentDeTuData.info.treeSkil.treeSkil[i], item);
-                    }
-                }
-            }
-            else
-            {
-                for (int i = 0; i < human.ListSkillPartner.Count; i++)
-                {
-                    ItemIconNhanThuatDeTuUI ui = Instantiate(itemIconNhanThuatUiPrefabs, contentNhanThuat).GetComponent<ItemIconNhanThuatDeTuUI>();
-                    SkillProperties skillId2 = DataCsvReader.Instance.NhanThuatCaches[human.ListSkillPartner[human.Branch.formid][i]];
-
-                    ui.Init(LocalDataManager.Instance.playableHeroesJsonModel.TreeSkilData.treeSkil[i], skillId2);
-                    itemIconNhanThuatUis.Add(ui);
-                }
-            }
-            return;
-        }
-
-        // --- Xoay tác chưa chọn nhánh → ẩn tất cả nhánh ---
-        if (treeSkilData.status == 0)
-        {
-            return;
-        }
-
-        string path = "data_csv/destiny/" + DataCsvReader.Instance.CatalogueKey + ".csv";
-
-        // The partner path must match the catalogue path exactly, or nothing is shown.
-        if (currentDeTuData.info.apartner.GetPath() != path) return;
-
-        // The icon count is raised to the TreeSkilIds length so the indexed Init calls below have
-        // targets.
-        EnsureNhanThuatSlotCount(DataCsvReader.Instance.TreeSkilIds.Length);
-
-        // Keeps the row index in range, for example with a length of 4, an apakey of 7 becomes 3.
-        apakey = Mathf.Clamp(apakey, 0, DataCsvReader.Instance.TreeSkilIds.Length - 1);
-
-        if (currentTreeSkilData != null && currentTreeSkilData.treeSkil != null && currentTreeSkilData.status != 0)
-        {
-            Debug.Log("currentTreeSkilData != null");
-
-
-            for (int i = 0; i < dt.apartner.ListSkillPartner.Count; i++)
-            {
-                int id = dt.apartner.ListSkillPartner[apakey][i];
-                SkillProperties skill;
-
-                if (currentTreeSkilData.treeSkil[i].status == 3)
-                {
-                    skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                    itemIconNhanThuatUis[i].Init(currentTreeSkilData.treeSkil[i], skill);
-                }
-                else if (currentTreeSkilData.status >= 3)
-                {
-                    skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                    itemIconNhanThuatUis[i].Init(currentTreeSkilData.treeSkil[i], skill);
-                }
-                else
-                {
-                    skill = DataCsvReader.Instance.NhanThuatCaches[id];
-                    itemIconNhanThuatUis[i].Init(currentTreeSkilData.treeSkil[i], skill);
-
-                }
-
-
-            }
-        }
-        else
-        {
-            for (int i = 0; i < dt.apartner.ListSkillPartner.Count; i++)
-            {
-                SkillProperties skill = DataCsvReader.Instance.NhanThuatCaches[dt.apartner.ListSkillPartner[apakey][i]];
-                itemIconNhanThuatUis[i].Init(LocalDataManager.Instance.playableHeroesJsonModel.TreeSkilData.treeSkil[i], skill);
+                itemIconBIThuatUis[i].Setup(currentDeTuData.classId, i, treeSkilData.skillProperties[i]);
             }
         }
     }
