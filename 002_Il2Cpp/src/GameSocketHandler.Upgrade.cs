@@ -25,4 +25,31 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.CallSub_HandleKhamNgoc((KhamDaQuyToEquipResponsePB)data);
 	}
+
+	/// <summary>
+	/// A piece recycled (key: the item type it became, value: how many; the bag's own messages carry
+	/// the change): the tab shown hears it.
+	/// </summary>
+	public void TaiCheSucces(object data)
+	{
+		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(true);
+	}
+
+	/// <summary>
+	/// A level moved from one piece (key) onto another (value; UPDATE_EQUIP carries both): the tab
+	/// shown hears it.
+	/// </summary>
+	public void ChuyenHoaSucces(object data)
+	{
+		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(true);
+	}
+
+	/// <summary>
+	/// A collection book as it now is: the disciple's (BST_DETU) or the master's, whose listeners (the
+	/// book's tabs) hear it.
+	/// </summary>
+	public void UpdateBST(object data)
+	{
+		GameManager.Instance.UpdateInfoBST((GalleryPB)data);
+	}
 }

@@ -52,6 +52,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterQuest(handler);
 		RegisterTitle(handler);
 		RegisterUpgrade(handler);
+		RegisterDungeon(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -68,6 +69,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterQuest(GameSocketHandler handler);
 	partial void RegisterTitle(GameSocketHandler handler);
 	partial void RegisterUpgrade(GameSocketHandler handler);
+	partial void RegisterDungeon(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -81,6 +83,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseQuest(int id, ref Type type);
 	static partial void ParseTitle(int id, ref Type type);
 	static partial void ParseUpgrade(int id, ref Type type);
+	static partial void ParseDungeon(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -143,6 +146,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseQuest(id, ref type);
 		ParseTitle(id, ref type);
 		ParseUpgrade(id, ref type);
+		ParseDungeon(id, ref type);
 		if (type == null)
 		{
 			return data;

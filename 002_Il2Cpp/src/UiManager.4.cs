@@ -468,11 +468,11 @@ public partial class UiManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Always returns null, so callers must handle a missing canvas info.
+    /// The frozen canvas (the minimap's holder).
     /// </summary>
     public PanelCanvasInfoFreze GetCanvasInfoFreze()
     {
-        return null;
+        return panelCanvasInfoFreze;
     }
   
     /// <summary>
@@ -514,6 +514,8 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowPopupInfoDetu(DeTuData data)
     {
+        ShowPopup(ref popupInfoDeTu, "Popup/PopupInfoDeTu");
+        popupInfoDeTu.ShowInfo(data);
     }
         
     public void ShowPopupNangCapDauThan()

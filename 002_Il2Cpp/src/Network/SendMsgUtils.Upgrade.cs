@@ -14,6 +14,16 @@ namespace Network
 
 		public const int REMOVE_DA_QUY_FROM_EQUIP = 382;
 
+		public const int TAI_CHE = 383;
+
+		public const int UPGRADE_BST = 384;
+
+		public const int KHAM_NGOC_BST = 385;
+
+		public const int THAO_NGOC_BST = 386;
+
+		public const int CHUYEN_HOA = 387;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -40,6 +50,51 @@ namespace Network
 		public static void RemoveDaQuyFromEquip(long equipId)
 		{
 			SendMessage(new PBLong { Value = equipId }, 0, REMOVE_DA_QUY_FROM_EQUIP);
+		}
+
+		/// <summary>
+		/// Recycles a piece of equipment into the items of the recycle table (TabTaiChe); the server
+		/// answers with REMOVE_EQUIP, UPDATE_BAG and TAI_CHE_SUCCESS.
+		/// </summary>
+		public static void TaiCheEquip(long equipId)
+		{
+			SendMessage(new PBLong { Value = equipId }, 0, TAI_CHE);
+		}
+
+		/// <summary>
+		/// Raises the collection book of a kind (TypeBST) one level (TabCuongHoaBST); the server answers
+		/// with the resources it took and the book (COLLECTION_BOOK).
+		/// </summary>
+		public static void UpgradeBST(int typeBST)
+		{
+			SendMessage(new PBInt { Value = typeBST }, 0, UPGRADE_BST);
+		}
+
+		/// <summary>
+		/// Sets a gem of the bag into the next socket of the collection book of a kind (key, TypeBST),
+		/// paid in the money of value (ItemType BAC or VANG) (TabKhamNgocBST); answered with the book.
+		/// </summary>
+		public static void KhamNgocBST(int typeBST, int moneyType)
+		{
+			SendMessage(new PBIntInt { Key = typeBST, Value = moneyType }, 0, KHAM_NGOC_BST);
+		}
+
+		/// <summary>
+		/// Takes the last gem of the collection book of a kind (TypeBST) back into the bag for diamonds
+		/// (TabKhamNgocBST); answered with the book.
+		/// </summary>
+		public static void ThaoNgocBST(int typeBST)
+		{
+			SendMessage(new PBInt { Value = typeBST }, 0, THAO_NGOC_BST);
+		}
+
+		/// <summary>
+		/// Moves the level of a piece (key) onto another (value) for a transfer ticket (TabChuyenHoa); the
+		/// server answers with the resources, both pieces (UPDATE_EQUIP) and CHUYEN_HOA_DATA.
+		/// </summary>
+		public static void ChuyenHoaEquip(long fromId, long toId)
+		{
+			SendMessage(new PBLongLong { Key = fromId, Value = toId }, 0, CHUYEN_HOA);
 		}
 	}
 }
