@@ -7,6 +7,7 @@ using Xunit;
 // Skills: the slots and an upgrade, kept by the server stand-in from the skill table (SkillInfo.json).
 public partial class NetworkTests
 {
+	// The login's skills' data (DATA_SKILL_INFO, the skill table) gives a slot its skill's cooldown.
 	// A new character has skills 1 and 3 unlocked, 1 in slot 0 and one skill point: slotting 3 reaches
 	// the skill bar, a locked skill is refused, an upgrade (the tree's row, then its popup's button) puts level 2 (id 4) in the slot and spends the
 	// only point (the open skill tree on the sheet shows both), so the next upgrade is refused.
@@ -14,6 +15,7 @@ public partial class NetworkTests
 	public void SkillSlotsAndUpgrade()
 	{
 		GameManager game = EnterWorld("ch_skills", "Skills1");
+		Assert.Equal(1000, game.GetAllEquipSkill()[0].Cooldown);
 		game.uiManager.ShowPopUpCharacter();
 		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
 		Field<List<Button>>(tab, "listBtnHeader").Find(btn => btn.name == "BtnNhanThuat").onClick.Invoke();

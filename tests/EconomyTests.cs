@@ -50,8 +50,9 @@ public partial class NetworkTests
 		connection.SendMsg(0, Network.SendMsgUtils.LOGIN, Body(new PBString { Value = NewAccountToken(user) }));
 		Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, NextResponse(connection).id);
 		connection.SendMsg(0, Network.SendMsgUtils.CREATE_CHARACTER, Body(new PBIntString { Key = 1, Value = name }));
+		Assert.Equal(CMDClient.DATA_SKILL_INFO, NextResponse(connection).id);
 		NetResponse login = NextResponse(connection);
-		// The first map join after a login waits for the captcha's code (the skills' data may come first).
+		// The first map join after a login waits for the captcha's code.
 		NetResponse captcha = NextResponse(connection);
 		Assert.Equal(CMDClient.CHECK_CAPTCHA, captcha.id);
 		connection.SendMsg(0, Network.SendMsgUtils.SEND_CAPTCHA_SUCCESS, Body(new PBString { Value = ((PBIntString)captcha.response).Value }));

@@ -52,11 +52,14 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The login carries the bag, the stats (LoginInfoPB.Bag, propInfo, set by the shared part) and the
-	/// potential points.
+	/// potential points; the skills' data (the skill table) goes just before it.
 	/// </summary>
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login)
 	{
 		login.diemTiemNang = session.character.points;
+		ListSkillDataPB skillInfo = new ListSkillDataPB();
+		skillInfo.listSkills.AddRange(skillTable);
+		Send(session.stream, session.user, CMDClient.DATA_SKILL_INFO, "DATA_SKILL_INFO " + skillTable.Count + " skills", skillInfo);
 	}
 
 	/// <summary>
