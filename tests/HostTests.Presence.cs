@@ -23,6 +23,11 @@ public partial class NetworkTests
 			Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, ReadUntil(stream, CMDClient.NEED_CREATE_CHARACTER).Item1);
 			stream.Write(Package(Network.SendMsgUtils.CREATE_CHARACTER, new PBIntString { Key = 1, Value = "Comer2" }));
 			string code = ((PBIntString)ReadUntil(stream, CMDClient.CHECK_CAPTCHA).Item2).Value;
+			for (int i = 0; i < 40; i++)
+			{
+				UnityEngine.PlayerLoopRunner.Step(0.05f);
+			}
+			Assert.DoesNotContain("Comer2", ScreenTexts());
 			stream.Write(Package(Network.SendMsgUtils.SEND_CAPTCHA_SUCCESS, new PBString { Value = code }));
 			var join = (InfoMapToPlayerJoinPB)ReadUntil(stream, CMDClient.INFOR_ROOM).Item2;
 			Assert.Contains(join.otherPlayers, other => other.Name == "Seer1");

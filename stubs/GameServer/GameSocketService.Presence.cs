@@ -25,6 +25,10 @@ public static partial class GameSocketService
 	/// </summary>
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
+		if (held)
+		{
+			return;
+		}
 		Character character = session.character;
 		if (character.inMap)
 		{
