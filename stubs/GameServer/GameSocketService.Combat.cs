@@ -279,6 +279,7 @@ public static partial class GameSocketService
 		Send(session.stream, session.user, CMDClient.PLAYER_ATTACK_SUCCESS, "PLAYER_ATTACK_SUCCESS enemy " + enemy.idInMap, success);
 		SendMap(session, character.combatMapId, CMDClient.UPDATE_HP_ENEMY, "UPDATE_HP_ENEMY " + enemy.idInMap + " " + hp + "/" + enemy.row.hp,
 			new UpdateValuePB { Id = enemy.idInMap, currentValue = hp, addValue = -skill.Damage });
+		EnemyHitBoss(session, enemy, skill.Damage, hp);
 		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms",
 			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
 		if (hp <= 0)
@@ -312,6 +313,7 @@ public static partial class GameSocketService
 			{
 				enemy.hp = enemy.row.hp;
 			}
+			EnemyRenewedBoss(mapId, enemy);
 			SendMap(session, mapId, CMDClient.RENEW_ENEMY, "RENEW_ENEMY " + enemy.idInMap, enemy.ToPB());
 		});
 	}

@@ -71,17 +71,14 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The boss map's damage ranking (TOP_DAME_OMEGA): the players in it with the damage they dealt,
-	/// none yet, as nothing hurts the boss in the stand-in.
+	/// The boss map's damage ranking (TOP_DAME_OMEGA): the players in it with the damage they dealt
+	/// to its boss (GameSocketService.Boss.cs).
 	/// </summary>
 	private static void SendDamageRanking(Session session)
 	{
-		ListPBLongString ranking = new ListPBLongString();
-		ranking.Lists.Add(new PBLongString { Key = 0, Value = session.character.name });
-		foreach (Session other in InMap(session))
-		{
-			ranking.Lists.Add(new PBLongString { Key = 0, Value = other.character.name });
-		}
+		List<Session> players = InMap(session);
+		players.Insert(0, session);
+		ListPBLongString ranking = DamageBoard(session.character.combatMapId, players);
 		Send(session.stream, session.user, CMDClient.TOP_DAME_OMEGA, "TOP_DAME_OMEGA " + ranking.Lists.Count + " players", ranking);
 	}
 

@@ -251,6 +251,10 @@ public static partial class GameSocketService
 	static partial void FillLoginQuest(Session session, LoginInfoPB login);
 	// An enemy of the given kind (DataEnemyList id) killed by the session's character: the missions count it.
 	static partial void EnemyKilledQuest(Session session, int enemyId);
+	// A hit of the session's character on an enemy of its map (the HP left): a boss's damage board counts it, its death marks it dead.
+	static partial void EnemyHitBoss(Session session, MapEnemy enemy, long damage, long hp);
+	// An enemy of the map back after its respawn: a boss renews.
+	static partial void EnemyRenewedBoss(int mapId, MapEnemy enemy);
 	static partial void FillLoginTitle(Session session, LoginInfoPB login);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
