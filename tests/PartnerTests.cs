@@ -65,13 +65,17 @@ public partial class NetworkTests
 		Assert.Equal((int)GameManager.FlagPlayer.Pk, seen.Value3);
 	}
 
-	// A pet item of the bag used: the server sends the pet, which comes out beside the player; a pet
-	// the bag does not hold gets the notice and no second pet.
+	// A pet item of the bag used (its info's use button): the server sends the pet, which comes out beside
+	// the player; a pet the bag does not hold gets the notice and no second pet.
 	[Fact]
 	public void PetItemUsedShowsThePet()
 	{
 		GameManager game = EnterWorld("pt_pet", "Petter1");
-		Network.SendMsgUtils.UsePet((int)Enum_SkinPet.Pet_1);
+		game.uiManager.ShowPopUpCharacter();
+		TabNhanVat tab = game.uiManager.GetPopUpCharacter().GetTabNhanVat();
+		tab.ShowUiHanhTrang();
+		tab.GetUiHanhTrang().ListItemSlot.Find(slot => slot.idInfoItem == (int)Enum_SkinPet.Pet_1).thisBtn.onClick.Invoke();
+		Field<Button>(Field<PopupShowInfoItem>(game.uiManager, "popupShowInfoItem"), "btnUse").onClick.Invoke();
 		Transform pets = Field<Transform>(game, "_petHolder");
 		StepUntil(() => pets.Find("Pet_11001") != null);
 

@@ -94,10 +94,17 @@ public class PopupShowInfoItem : PopupBase
     }
 
     /// <summary>
-    /// Uses one item of the stack; the server answers with the new count and what the item does.
+    /// Uses one item of the stack; the server answers with the new count and what the item does. A pet
+    /// item (its id a pet of Enum_SkinPet) calls the pet out.
     /// </summary>
     public void UseItem()
     {
+        if (System.Enum.IsDefined(typeof(Enum_SkinPet), (int)id))
+        {
+            Network.SendMsgUtils.UsePet((int)id);
+            Close();
+            return;
+        }
         Network.SendMsgUtils.PlayerSetStateItem((int)id, id, ItemState.SU_DUNG, 1);
         Close();
     }
