@@ -21,7 +21,9 @@ public partial class NetworkTests
 		StepUntil(() => players.GetPlayerById(other.Id).GetPvpStage() == GameManager.STATE_THACH_DAU);
 		game.SelectPlayer(other.Id);
 
-		long hp = other.login.propInfo.Props[(int)PlayerStats.CURRENT_HP];
+		// 15 HP: two hits of the skill's 10, the second stopping at 0.
+		long hp = 15;
+		ServerCharacter<PropsInfoPB>("pt_fight2", "props").Props[(int)PlayerStats.CURRENT_HP] = hp;
 		while (hp > 0)
 		{
 			// The skill (1 s of cooldown on the server) is used again once it is ready.
