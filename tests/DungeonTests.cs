@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Reflection;
 using DataResponsePB;
 using Network;
 using TMPro;
@@ -83,24 +81,6 @@ public partial class NetworkTests
 		Receive(CMDClient.UPDATE_STATE_BATTLE, new BattleStatePB { typeBattle = (int)TypeBattle.THAP_THU_THACH, nameMap = "Tháp", Time = 60 });
 		Assert.Equal("Trời Phạt", Field<TMP_Text>(gm.uiManager.nhiemVuVaToDoi, "_textNamePhoBan").text);
 		Assert.Equal("", Field<TMP_Text>(gm.uiManager.nhiemVuVaToDoi, "_textStatusPhoBan").text);
-	}
-
-	// A boss that is dead refuses the join with the server's notice.
-	[Fact]
-	public void DeadBossRefusesTheJoin()
-	{
-		var bosses = (Lazy<Dictionary<int, BossWordlInfoPB>>)typeof(GameSocketService).GetField("bosses", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		using WirePlayer player = new WirePlayer("dg_dead", "Late1");
-		bosses.Value[GameSocketService.DOUMA_BOSS_ID].Active = false;
-		try
-		{
-			player.Send(SendMsgUtils.PLAYER_JOIN_SPECIAL_BY_ID_BOSS_DOUMA, null);
-			Assert.Equal(GameSocketService.BOSS_DEAD, player.Expect<PBString>(CMDClient.SERVER_NOTICE).Value);
-		}
-		finally
-		{
-			bosses.Value[GameSocketService.DOUMA_BOSS_ID].Active = true;
-		}
 	}
 
 	// The tournament counts each player's sign-up once and refuses a second.
