@@ -27,8 +27,7 @@ public partial class NetworkTests
 	public void StarTabRaisesTheStarUntilTheCrystalsRunOut()
 	{
 		GameManager game = EnterWorld("up_star", "UpStar1");
-		game.uiManager.ShowPopupMenu();
-		Field<PopupMenu>(game.uiManager, "popupMenu").btnCuongHoa.onClick.Invoke();
+		ClickMenu(menu => menu.btnCuongHoa);
 		PopupCuongHoa popup = Field<PopupCuongHoa>(game.uiManager, "popupCuongHoa");
 		Field<List<Button>>(popup, "btnTab")[1].onClick.Invoke();
 		Il2Cpp.TabDucLo tab = popup.GetTabDucLo();
@@ -129,8 +128,7 @@ public partial class NetworkTests
 	public void CollectionBookPagesUpgradeAndSocketTheMastersBook()
 	{
 		GameManager game = EnterWorld("up_book", "UpBook1");
-		game.uiManager.ShowPopupMenu();
-		Field<PopupMenu>(game.uiManager, "popupMenu").btnBoSuuTap.onClick.Invoke();
+		ClickMenu(menu => menu.btnBoSuuTap);
 		PopupBST book = Field<PopupBST>(game.uiManager, "popuspBST");
 		Assert.Single(book.ListItemSlot);
 		Assert.Equal(4001, book.ListItemSlot[0].idInfoItem);
