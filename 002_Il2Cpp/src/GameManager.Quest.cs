@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using DataResponsePB;
 using JalnoVia.DesignPattern;
-using Newtonsoft.Json;
-using UnityEngine;
 
 /// <summary>
 /// Missions: the main, daily and hidden missions the server keeps for the character, their tables,
@@ -37,8 +35,7 @@ public partial class GameManager : Singleton<GameManager>
 		if (_missionTable == null)
 		{
 			_missionTable = new Dictionary<int, MissionInfo>();
-			TextAsset txt = Resources.Load<TextAsset>("DataConfig/Json/Mission");
-			MissionInfoLoad load = txt != null ? JsonConvert.DeserializeObject<MissionInfoLoad>(txt.text) : null;
+			MissionInfoLoad load = UtilityCode.GetDataJson<MissionInfoLoad>("Mission");
 			foreach (MissionInfo info in load?.data ?? new List<MissionInfo>())
 			{
 				_missionTable[info.id] = info;

@@ -362,9 +362,13 @@ public static class UtilityCode
         string txt = GetTextJson(fileName);
         return txt == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<List<T>>(txt);
     }
+    /// <summary>
+    /// One object of the game's data (a JSON object in DataConfig/Json); default when the file is missing.
+    /// </summary>
     public static T GetDataJson<T>(string fileName)
     {
-        return default(T);
+        string txt = GetTextJson(fileName);
+        return txt == null ? default(T) : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(txt);
     }
     private static string GetTextJson(string nameFile)
     {
