@@ -47,18 +47,12 @@ public class PopupUocRongThan : PopupBase
         StopAllCoroutines();
     }
 
-    public override void Show()
-    {
-        base.Show();
-    }
-
     /// <summary>
     /// The wishes of the dragon of this type (TypeRong), one button each, shown once the dragon has
-    /// risen; a wish sends its index.
+    /// risen; a wish sends its index (the popup is shown by UiManager.ShowPopupRongThan).
     /// </summary>
     public void Show(int type)
     {
-        Show();
         foreach (Button btn in btnWish)
         {
             Destroy(btn.gameObject);

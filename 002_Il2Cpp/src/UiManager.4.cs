@@ -496,11 +496,7 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowPopupRongThan(int type)
     {
-        if (popupUocRongThan == null)
-        {
-            popupUocRongThan = Instantiate(Resources.Load<PopupUocRongThan>("Popup/PopupUocRongThan"), transform);
-            popupUocRongThan.Init(this);
-        }
+        ShowPopup(ref popupUocRongThan, "Popup/PopupUocRongThan");
         popupUocRongThan.Show(type);
     }
 
