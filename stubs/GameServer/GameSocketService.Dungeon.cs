@@ -30,12 +30,11 @@ public static partial class GameSocketService
 	private static readonly Lazy<List<PhoBanRow>> phoBans = new Lazy<List<PhoBanRow>>(() => UtilityCode.GetListDataJson<PhoBanRow>("PhoBan.json"));
 
 	/// <summary>
-	/// Each world boss's state (alive, time to renew, who killed it last), by boss id; Akara's is the
-	/// world's own.
+	/// Each world boss's state (alive, time to renew, who killed it last), by boss id.
 	/// </summary>
 	private static readonly Lazy<Dictionary<int, BossWordlInfoPB>> bosses = new Lazy<Dictionary<int, BossWordlInfoPB>>(() =>
 	{
-		Dictionary<int, BossWordlInfoPB> table = new Dictionary<int, BossWordlInfoPB> { [AKARA_BOSS_ID] = akara };
+		Dictionary<int, BossWordlInfoPB> table = new Dictionary<int, BossWordlInfoPB>();
 		foreach (PhoBanRow row in phoBans.Value)
 		{
 			if (row.bossId != 0 && !table.ContainsKey(row.bossId))

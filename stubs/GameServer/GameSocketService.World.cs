@@ -22,14 +22,12 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Akara, the world boss of BOSS_TG_AKARA: its map (in MapInfo.json, closed to the world map),
-	/// whether it is alive, who killed it last.
+	/// Akara, the world boss of BOSS_TG_AKARA (its row in PhoBan.json), and its map (in MapInfo.json,
+	/// closed to the world map).
 	/// </summary>
 	public const int AKARA_BOSS_ID = 1;
 
 	public const int AKARA_MAP = 100;
-
-	private static readonly BossWordlInfoPB akara = new BossWordlInfoPB { bossId = AKARA_BOSS_ID, Active = true, timeRenew = 0 };
 
 	/// <summary>
 	/// Each map has this many areas, each for at most AREA_MAX players.
@@ -122,20 +120,8 @@ public static partial class GameSocketService
 		case SendMsgUtils.PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA:
 		{
 			served = true;
-			Character character = session.character;
 			Console.WriteLine("[game] " + session.user + " -> PLAYER_JOIN_SPECIAL_BY_ID_BOSS_AKARA");
-			if (!akara.Active)
-			{
-				Notice(session, BOSS_DEAD);
-				return;
-			}
-			if (character.mapBeforePhoBan == 0)
-			{
-				character.mapBeforePhoBan = character.mapId;
-			}
-			SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = AKARA_MAP, mapId = AKARA_MAP, idArea = 1, typeMap = (int)TypeBattle.BOSS_TG_AKARA });
-			Send(session.stream, session.user, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS Akara alive", akara);
-			SendDamageRanking(session);
+			JoinPhoBan(session, PhoBanOf(r => r.bossId == AKARA_BOSS_ID));
 			return;
 		}
 		case SendMsgUtils.OUT_PHO_BAN:
