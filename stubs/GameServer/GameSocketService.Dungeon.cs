@@ -87,20 +87,18 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// A join into a dungeon's map goes out here, followed by the dungeon's state (UPDATE_STATE_BATTLE:
-	/// its name, the seconds left) and, where its boss lives, the boss warning; a join out of one
-	/// is followed by CLOSE_PHO_BAN. Held joins (a captcha first) are left alone.
+	/// A join into a dungeon's map is followed by the dungeon's state (UPDATE_STATE_BATTLE: its name,
+	/// the seconds left) and, where its boss lives, the boss warning; a join out of one is followed by
+	/// CLOSE_PHO_BAN. A held join (a captcha first) is followed once it goes.
 	/// </summary>
-	static partial void FillMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join, ref bool held)
+	static partial void SentMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join)
 	{
 		Character character = session.character;
 		PhoBanRow row = PhoBanOf(r => r.mapId == join.mapId);
-		if (held || (row == null && character.phoBanMap == 0))
+		if (row == null && character.phoBanMap == 0)
 		{
 			return;
 		}
-		held = true;
-		Send(session.stream, session.user, CMDClient.INFOR_ROOM, "INFOR_ROOM map " + join.mapId, join);
 		if (row == null)
 		{
 			character.phoBanMap = 0;

@@ -264,7 +264,8 @@ public static partial class GameSocketService
 	static partial void FillMapJoinPresence(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinNpc(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held);
-	static partial void FillMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join, ref bool held);
+	// A map join sent (not held back): a job follows it with what goes after it.
+	static partial void SentMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join);
 	static partial void LeaveSocial(Session session);
 	static partial void LeavePartner(Session session);
 	static partial void LeaveWorld(Session session);
@@ -323,7 +324,7 @@ public static partial class GameSocketService
 	/// <summary>
 	/// Sends a map join, filled by the jobs that keep what the map holds; a job may hold it back (and
 	/// send it later, e.g. after a check). It goes as INFOR_ROOM unless another message is given (the
-	/// revival's PLAYER_GO_HOME).
+	/// revival's PLAYER_GO_HOME); once sent, a job may follow it (SentMapJoin*).
 	/// </summary>
 	private static void SendMapJoin(Session session, InfoMapToPlayerJoinPB join, int type = CMDClient.INFOR_ROOM, string name = "INFOR_ROOM")
 	{
@@ -336,10 +337,10 @@ public static partial class GameSocketService
 		FillMapJoinTitle(session, join, ref held);
 		FillMapJoinCombat(session, join, ref held);
 		FillMapJoinNpc(session, join, ref held);
-		FillMapJoinDungeon(session, join, ref held);
 		if (!held)
 		{
 			Send(session.stream, session.user, type, name + " map " + join.mapId, join);
+			SentMapJoinDungeon(session, join);
 		}
 	}
 
