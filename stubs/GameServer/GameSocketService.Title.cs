@@ -36,9 +36,14 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The players of the map the character joins see its title; it sees theirs (the join's otherPlayers).
+	/// A held join (a captcha first) shows nothing until it goes, as for Presence.
 	/// </summary>
 	static partial void FillMapJoinTitle(Session session, InfoMapToPlayerJoinPB join, ref bool held)
 	{
+		if (held)
+		{
+			return;
+		}
 		foreach (Session other in InMap(session))
 		{
 			OtherCharacterPB pb = join.otherPlayers.Find(p => p.Id == other.character.id);
