@@ -8,6 +8,9 @@
 //   "numberOfCellsPerRow": 1             a number, text or enum field: its value
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
+//   "btnTab/2": { "onClick": "ShowTab", "arg": 2 }   a button's persistent call: clicking the button (a field or a child
+//                                        path, made a button if it is none) calls the method on this component, with
+//                                        the argument if one is given (int, float, string or bool, as the editor's)
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -15,9 +18,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using Newtonsoft.Json.Linq;
+using UnityEngine.EventSystems;
 
 namespace UnityEngine
 {
@@ -50,8 +55,14 @@ namespace UnityEngine
 				JObject data = Of(t);
 				if (data == null)
 					continue;
+				var calls = new List<JProperty>();
 				foreach (JProperty p in data.Properties())
 				{
+					if (p.Value.Type == JTokenType.Object)
+					{
+						calls.Add(p);
+						continue;
+					}
 					// A derived class's data may name a field of its base (applied first, it wins).
 					FieldInfo f = null;
 					for (Type d = t; f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
@@ -65,6 +76,64 @@ namespace UnityEngine
 							f.SetValue(target, v);
 					}
 				}
+				// After the fields, so that the items of a list the data names exist.
+				foreach (JProperty p in calls)
+					Listen(target, owner, p.Name, (JObject)p.Value);
+			}
+		}
+
+		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
+		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
+		static void Listen(Object target, GameObject owner, string key, JObject spec)
+		{
+			FieldInfo f = null;
+			for (Type d = target.GetType(); f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
+				f = d.GetField(key, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			GameObject button;
+			if (f != null && typeof(Object).IsAssignableFrom(f.FieldType))
+			{
+				object v = f.GetValue(target);
+				if (IsEmpty(v, f.FieldType))
+					f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
+				button = v as GameObject ?? (v as Component)?.gameObject;
+			}
+			else
+				button = Child(owner.transform, key, "").gameObject;
+			if (button == null)
+				return;
+			if (button.GetComponent<UI.Selectable>() == null)
+				Engine.AddComponent(button, typeof(UI.Button));
+			var call = (PersistentCall)Engine.AddComponent(button, typeof(PersistentCall));
+			call.target = (Component)target;
+			call.methodName = (string)spec["onClick"];
+			call.argument = spec["arg"] == null ? null : Convert.ToString(((JValue)spec["arg"]).Value, CultureInfo.InvariantCulture);
+		}
+
+		// The listener on a button's object; Instantiate copies it with its target in the copy.
+		internal sealed class PersistentCall : MonoBehaviour, IPointerClickHandler
+		{
+			[SerializeField] internal Component target;
+			[SerializeField] internal string methodName;
+			[SerializeField] internal string argument;
+
+			public void OnPointerClick(PointerEventData eventData)
+			{
+				var button = GetComponent<UI.Selectable>();
+				if ((eventData != null && eventData.button != PointerEventData.InputButton.Left) || (button != null && !(button.IsActive() && button.interactable)) || !target)
+					return;
+				MethodInfo m = Engine.FindMethod(target.GetType(), methodName, argument == null ? 0 : 1);
+				if (m == null)
+				{
+					Debug.LogError("View data: no method " + target.GetType().Name + "." + methodName);
+					return;
+				}
+				object[] args = null;
+				if (argument != null)
+				{
+					Type pt = m.GetParameters()[0].ParameterType;
+					args = new[] { pt.IsEnum ? Enum.Parse(pt, argument) : Convert.ChangeType(argument, pt, CultureInfo.InvariantCulture) };
+				}
+				Engine.Call(target, m, args);
 			}
 		}
 
