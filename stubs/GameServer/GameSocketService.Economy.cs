@@ -340,25 +340,13 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// A ranking (RABK_INFO): the server keeps no measure but the level, so every ranking lists its
-	/// characters by level, highest first (ties by who came first).
+	/// A ranking (RABK_INFO): its rows by the board (Ranks, GameSocketService.Ranking.cs).
 	/// </summary>
 	private static void SendRank(Session session, int state)
 	{
 		Console.WriteLine("[game] " + session.user + " -> GET_RANK " + (RankingState)state);
 		LeaderBoardPB pb = new LeaderBoardPB { typeRank = state, timeCalRank = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
-		{
-			List<Character> ranked;
-			lock (characters)
-			{
-				ranked = new List<Character>(characters.Values);
-			}
-			ranked.Sort((a, b) => a.main.Level != b.main.Level ? b.main.Level.CompareTo(a.main.Level) : a.id.CompareTo(b.id));
-			foreach (Character character in ranked)
-			{
-				pb.listRanks.Add(new RankPB { Rank = pb.listRanks.Count + 1, playerId = character.id, Name = character.name, Value = character.main.Level, subValue = character.main.Level });
-			}
-		}
+		pb.listRanks.AddRange(Ranks((RankingState)state));
 		Send(session.stream, session.user, CMDClient.RABK_INFO, "RABK_INFO " + (RankingState)state + ": " + string.Join(", ", pb.listRanks.ConvertAll(r => r.Rank + ". " + r.Name + " " + r.Value)), pb);
 	}
 
