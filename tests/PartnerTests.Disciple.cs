@@ -55,9 +55,9 @@ public partial class NetworkTests
 
 		tab.listBtnHeader[1].onClick.Invoke();
 		Assert.False(tab.ueThoThongTin.gameObject.activeSelf);
-		System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatUI> rows = Field<System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatUI>>(tab.ueThoNhanThuat, "itemIconBIThuatUis");
+		System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatDeTuUI> rows = Field<System.Collections.Generic.List<Il2Cpp.ItemIconNhanThuatDeTuUI>>(tab.ueThoNhanThuat, "itemIconNhanThuatUis");
 		Assert.True(rows[0].gameObject.activeInHierarchy);
 		Assert.Equal("Đánh thường", Field<TMPro.TextMeshProUGUI>(rows[0], "nameSkill").text);
-		Assert.False(rows[1].gameObject.activeSelf);
+		Assert.Single(rows);
 	}
 }

@@ -119,37 +119,24 @@ public class PopupBST : PopupBase
             SetAvtiveBtnSw(listBtnHeader[2]);
             ShowTabKhamNgoc();
         });
-        // Each header click highlights its button first and then refills the slots. Bag data is
-        // the last bag update UiManager handed on (AddHandleUpdateBagInfo).
+        // Each header button shows its page.
         _.BindClick(btnSuPhu, delegate {
-            SetAvtiveBtnHead(btnSuPhu);
-            // Only the mentor and costume headers reset the preview character, both with skin id
-            // -1. The disciple, mount, pet and title headers keep whatever preview was last set.
-            ChangeType(GameManager.Instance.GetMyCharacter(), -1);
-            SetUpBagSuPhu(bagData);
+            ShowPage(TypeBST.BST_SUPHU);
         });
         _.BindClick(btnDeTu, delegate {
-            SetAvtiveBtnHead(btnDeTu);
-            SetUpBagDeTu(bagData);
+            ShowPage(TypeBST.BST_DETU);
         });
         _.BindClick(btnThuCuoi, delegate {
-            SetAvtiveBtnHead(btnThuCuoi);
-            // Mounts, pets and titles share one filler and differ only in the ItemType passed.
-            // Mounts use ItemType.E_THU_CUOI.
-            SetUpBagSuuTapByType(bagData, ItemType.E_THU_CUOI);
+            ShowPage(TypeBST.BST_THUCUOI);
         });
         _.BindClick(btnCaiTrang, delegate {
-            SetAvtiveBtnHead(btnCaiTrang);
-            ChangeType(GameManager.Instance.GetMyCharacter(), -1);
-            SetUpBagCaiTrang(bagData);
+            ShowPage(TypeBST.BST_CAITRANG);
         });
         _.BindClick(btnPet, delegate {
-            SetAvtiveBtnHead(btnPet);
-            SetUpBagSuuTapByType(bagData, ItemType.E_PET);
+            ShowPage(TypeBST.BST_PET);
         });
         _.BindClick(btnDanhHieu, delegate {
-            SetAvtiveBtnHead(btnDanhHieu);
-            SetUpBagSuuTapByType(bagData, ItemType.E_DANH_HIEU);
+            ShowPage(TypeBST.BST_DANH_HIEU);
         });
     }
     /// <summary>
@@ -328,12 +315,58 @@ public class PopupBST : PopupBase
     {
         
     }
+    /// <summary>
+    /// The page after the one shown (TypeBST's order; after the last, the first).
+    /// </summary>
     public void NextPage()
     {
+        ShowPage((TypeBST)((int)stateBST % (int)TypeBST.BST_DANH_HIEU + 1));
     }
+    /// <summary>
+    /// The page before the one shown (before the first, the last).
+    /// </summary>
     public void PrepPage()
     {
-
+        ShowPage((TypeBST)(((int)stateBST + (int)TypeBST.BST_DANH_HIEU - 2) % (int)TypeBST.BST_DANH_HIEU + 1));
+    }
+    /// <summary>
+    /// Shows a page of the book, its header button off: each header highlights its button first and then
+    /// refills the slots from the last bag update UiManager handed on (AddHandleUpdateBagInfo).
+    /// </summary>
+    void ShowPage(TypeBST page)
+    {
+        switch (page)
+        {
+            case TypeBST.BST_SUPHU:
+                SetAvtiveBtnHead(btnSuPhu);
+                // Only the mentor and costume pages reset the preview character, both with skin id
+                // -1. The disciple, mount, pet and title pages keep whatever preview was last set.
+                ChangeType(GameManager.Instance.GetMyCharacter(), -1);
+                SetUpBagSuPhu(bagData);
+                break;
+            case TypeBST.BST_DETU:
+                SetAvtiveBtnHead(btnDeTu);
+                SetUpBagDeTu(bagData);
+                break;
+            case TypeBST.BST_THUCUOI:
+                SetAvtiveBtnHead(btnThuCuoi);
+                // Mounts, pets and titles share one filler and differ only in the ItemType passed.
+                SetUpBagSuuTapByType(bagData, ItemType.E_THU_CUOI);
+                break;
+            case TypeBST.BST_CAITRANG:
+                SetAvtiveBtnHead(btnCaiTrang);
+                ChangeType(GameManager.Instance.GetMyCharacter(), -1);
+                SetUpBagCaiTrang(bagData);
+                break;
+            case TypeBST.BST_PET:
+                SetAvtiveBtnHead(btnPet);
+                SetUpBagSuuTapByType(bagData, ItemType.E_PET);
+                break;
+            case TypeBST.BST_DANH_HIEU:
+                SetAvtiveBtnHead(btnDanhHieu);
+                SetUpBagSuuTapByType(bagData, ItemType.E_DANH_HIEU);
+                break;
+        }
     }
     /// <summary>
     /// The chosen tab button is off, the one chosen before on again.

@@ -59,6 +59,7 @@ public class PopupUpgradeSkill : PopupBase
     public override void Close()
     {
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
         base.Close();
     }
 
@@ -70,8 +71,8 @@ public class PopupUpgradeSkill : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
-        btnUpgrade.onClick.AddListener(OnClick_UpgradeSkill);
         btnGan.onClick.AddListener(Onclick_GanSkill);
+        btnUpgradeNhanh.onClick.AddListener(OnClick_UpgradeSkillFast);
         btnClose.onClick.AddListener(Close);
     }
 
@@ -82,17 +83,36 @@ public class PopupUpgradeSkill : PopupBase
     {
         index = _index;
         // The name and level follow the tree while the popup is open (an upgrade's answer).
+        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         uiManager.AddHandleLoadItemSkill(SetupSkill);
         SetupSkill(GameManager.Instance.GetCurrentMyTreeSkillData(), null);
+        SetupButtons(true, OnClick_UpgradeSkill);
         Show();
     }
 
     private void SetupSkill(TreeSkilData tree, SkillProperties _)
     {
-        curkillProperties = tree.skillProperties[index];
+        ShowSkill(tree.skillProperties[index]);
+    }
+
+    private void ShowSkill(SkillProperties skillProperties)
+    {
+        curkillProperties = skillProperties;
         txtSkillName.text = curkillProperties.NameSkill;
         txtLevel.text = curkillProperties.LevelSkill.ToString();
+    }
+
+    /// <summary>
+    /// The player's skill has the slot and quick-upgrade buttons, a disciple's only the upgrade; the
+    /// upgrade button sends the request of the skill shown.
+    /// </summary>
+    private void SetupButtons(bool player, UnityEngine.Events.UnityAction upgrade)
+    {
+        btnGan.gameObject.SetActive(player);
+        btnUpgradeNhanh.gameObject.SetActive(player);
+        btnUpgrade.onClick.RemoveAllListeners();
+        btnUpgrade.onClick.AddListener(upgrade);
     }
 
     public override void Show()
@@ -234,10 +254,16 @@ public class PopupUpgradeSkill : PopupBase
 
     public void OnClick_UpgradeSkillFast()
     {
+        UpgradeSkillFast();
     }
 
+    /// <summary>
+    /// Raises the shown skill as many levels as the skill points allow (the server refuses it without a
+    /// point or at the last level).
+    /// </summary>
     public void UpgradeSkillFast()
     {
+        Network.SendMsgUtils.UpgradeSkillFast(curkillProperties.IdSkill);
     }
 
     /// <summary>
@@ -308,8 +334,37 @@ public class PopupUpgradeSkill : PopupBase
     {
     }
 
+    /// <summary>
+    /// A disciple's skill (its id, a row of the skill table; the disciple's skills tab): its name and
+    /// level, which follow the disciple's record while the popup is open.
+    /// </summary>
     public void ShowNhanThuatDeTu(int id)
     {
+        currentIdSKill = id;
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
+        uiManager.AddSubUeThoDetuActionS(SetupSkillDeTu);
+        DataResponsePB.SkillInfoPB info = UtilityCode.GetListDataJson<DataResponsePB.SkillInfoPB>("SkillInfo.json")?.Find(row => row.idSkill == id);
+        ShowSkill(info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = id });
+        SetupButtons(false, OnClick_UpgradeSkillDeTu);
+        Show();
+    }
+
+    /// <summary>
+    /// A disciple's record changed: the shown skill's kind (IndexSkill) at the level a disciple now has.
+    /// </summary>
+    private void SetupSkillDeTu(List<DeTuData> deTus, long _)
+    {
+        foreach (DeTuData deTu in deTus)
+        {
+            SkillProperties skill = GameManager.Instance.GetTreeSkillDeTu(deTu).skillProperties.Find(s => s.IndexSkill == curkillProperties.IndexSkill);
+            if (skill != null)
+            {
+                currentIdSKill = skill.IdSkill;
+                ShowSkill(skill);
+                return;
+            }
+        }
     }
 
     public void ShowObraNexWatchOnly(SkillProperties skillProperties)
@@ -318,6 +373,7 @@ public class PopupUpgradeSkill : PopupBase
 
     public void OnClick_UpgradeSkillDeTu()
     {
+        Network.SendMsgUtils.UpgradeSkillDeTu(currentIdSKill);
     }
 
     private string FormatSkillDescription(string description, SkillProperties skillProperties,

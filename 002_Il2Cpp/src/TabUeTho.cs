@@ -144,6 +144,10 @@ public class TabUeTho : PopupBase
 		bool isOut = lastUsed == deTuPB.id;
 		btnTrieuHoi.gameObject.SetActive(!isOut);
 		btnThuHoi.gameObject.SetActive(isOut);
+		if (ueThoNhanThuat.gameObject.activeSelf)
+		{
+			ueThoNhanThuat.UpdateData(deTuPB);
+		}
 	}
 
 	/// <summary>

@@ -197,14 +197,16 @@ public class UeThoNhanThuat : PopupBase
         if (currentDeTuData == null || treeSkilData == null)
             return;
 
-        // One row per skill of the disciple, in order; rows beyond them hide.
-        for (int i = 0; i < itemIconBIThuatUis.Count; i++)
+        // One row per skill of the disciple, in order (made from the row prefab as needed); rows beyond
+        // them hide.
+        EnsureNhanThuatSlotCount(treeSkilData.skillProperties.Count);
+        for (int i = 0; i < itemIconNhanThuatUis.Count; i++)
         {
             bool shown = i < treeSkilData.skillProperties.Count;
-            itemIconBIThuatUis[i].gameObject.SetActive(shown);
+            itemIconNhanThuatUis[i].gameObject.SetActive(shown);
             if (shown)
             {
-                itemIconBIThuatUis[i].Setup(currentDeTuData.classId, i, treeSkilData.skillProperties[i]);
+                itemIconNhanThuatUis[i].Setup(UiManager.Instance, treeSkilData.skillProperties[i]);
             }
         }
     }

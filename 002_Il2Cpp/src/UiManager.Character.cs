@@ -25,6 +25,15 @@ public partial class UiManager
     }
 
     /// <summary>
+    /// A disciple's skill (its id; a row of the disciple's skills tab) in the same popup, with its upgrade.
+    /// </summary>
+    public void ShowPopupNhanThuatDeTu(int id)
+    {
+        ShowPopup(ref popupUpgradeSkill, "Popup/PopupUpgradeSkill");
+        popupUpgradeSkill.ShowNhanThuatDeTu(id);
+    }
+
+    /// <summary>
     /// The potential points popup (UiTiemNang's stat buttons), made from its prefab and readied the
     /// first time; hidden until shown.
     /// </summary>

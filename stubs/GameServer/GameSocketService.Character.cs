@@ -89,6 +89,14 @@ public static partial class GameSocketService
 			served = true;
 			UpgradeSkill(session, Read<PBInt>(body).Value);
 			return;
+		case Network.SendMsgUtils.UPGRADE_SKILL_FAST:
+			served = true;
+			UpgradeSkillFast(session, Read<PBInt>(body).Value);
+			return;
+		case Network.SendMsgUtils.UPGRADE_SKILL_DE_TU:
+			served = true;
+			UpgradeSkillDeTu(session, Read<PBInt>(body).Value);
+			return;
 		}
 	}
 
@@ -124,37 +132,107 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// Raises an unlocked skill one level for one skill point: the next row of the table takes its place
-	/// in the unlocked list and in its slot; answers UPDATE_SKILL and UPDATE_POINT_SKILL. No point, a skill
-	/// not unlocked or at its last level gets a notice.
+	/// in the unlocked list and in its slot (ReplaceSkill). No point, a skill not unlocked or at its last
+	/// level gets a notice (CanUpgradeSkill).
 	/// </summary>
 	private static void UpgradeSkill(Session session, int idSkill)
 	{
 		Console.WriteLine("[game] " + session.user + " -> UPGRADE_SKILL " + idSkill);
 		SkillDataPB skills = session.character.skills;
-		SkillInfoPB skill = skillTable.Find(row => row.idSkill == idSkill);
-		SkillInfoPB next = skill == null ? null : skillTable.Find(row => row.Id == skill.Id && row.Level == skill.Level + 1);
-		int index = Array.IndexOf(skills.listSkillUnlocks, idSkill);
-		if (index < 0 || next == null)
+		if (CanUpgradeSkill(session, skills.listSkillUnlocks, idSkill))
 		{
-			Notice(session, "Kỹ năng đã đạt cấp tối đa");
+			skills.pointUpSkill--;
+			ReplaceSkill(session, idSkill, NextSkillLevel(idSkill).idSkill);
+		}
+	}
+
+	/// <summary>
+	/// The quick upgrade: raises an unlocked skill as many levels as the skill points allow (one point a
+	/// level), up to its last level, at once; refused as UpgradeSkill.
+	/// </summary>
+	private static void UpgradeSkillFast(Session session, int idSkill)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_SKILL_FAST " + idSkill);
+		SkillDataPB skills = session.character.skills;
+		if (!CanUpgradeSkill(session, skills.listSkillUnlocks, idSkill))
+		{
 			return;
 		}
-		if (skills.pointUpSkill <= 0)
+		int idNew = idSkill;
+		for (SkillInfoPB next = NextSkillLevel(idNew); next != null && skills.pointUpSkill > 0; next = NextSkillLevel(idNew))
 		{
-			Notice(session, "Không đủ điểm kỹ năng");
+			skills.pointUpSkill--;
+			idNew = next.idSkill;
+		}
+		ReplaceSkill(session, idSkill, idNew);
+	}
+
+	/// <summary>
+	/// Raises a skill of the character's disciple that has it one level for one of the character's skill
+	/// points; answers with the disciple's record (DE_TU_DATA) and the points left (UPDATE_POINT_SKILL).
+	/// Refused as UpgradeSkill.
+	/// </summary>
+	private static void UpgradeSkillDeTu(Session session, int idSkill)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_SKILL_DE_TU " + idSkill);
+		SkillDataPB skills = session.character.skills;
+		DeTuPB deTu = session.character.disciples.Find(d => Array.IndexOf(d.listSkillActives, idSkill) >= 0);
+		if (!CanUpgradeSkill(session, deTu?.listSkillActives, idSkill))
+		{
 			return;
 		}
 		skills.pointUpSkill--;
-		skills.listSkillUnlocks[index] = next.idSkill;
+		int idNew = NextSkillLevel(idSkill).idSkill;
+		deTu.listSkillActives[Array.IndexOf(deTu.listSkillActives, idSkill)] = idNew;
+		Send(session.stream, session.user, CMDClient.DE_TU_DATA, "DE_TU_DATA " + deTu.Id + " skills " + string.Join(",", deTu.listSkillActives), deTu);
+		Send(session.stream, session.user, CMDClient.UPDATE_POINT_SKILL, "UPDATE_POINT_SKILL " + skills.pointUpSkill, new PBInt { Value = skills.pointUpSkill });
+	}
+
+	/// <summary>
+	/// The skill table's row of the level after this skill's (its idSkill), or null at its last level.
+	/// </summary>
+	private static SkillInfoPB NextSkillLevel(int idSkill)
+	{
+		SkillInfoPB skill = skillTable.Find(row => row.idSkill == idSkill);
+		return skill == null ? null : skillTable.Find(row => row.Id == skill.Id && row.Level == skill.Level + 1);
+	}
+
+	/// <summary>
+	/// Whether a skill of these (the unlocked skills, a disciple's) can be raised a level: a skill not
+	/// among them or at its last level, or no skill point, gets a notice.
+	/// </summary>
+	private static bool CanUpgradeSkill(Session session, int[] owned, int idSkill)
+	{
+		if (owned == null || Array.IndexOf(owned, idSkill) < 0 || NextSkillLevel(idSkill) == null)
+		{
+			Notice(session, "Kỹ năng đã đạt cấp tối đa");
+			return false;
+		}
+		if (session.character.skills.pointUpSkill <= 0)
+		{
+			Notice(session, "Không đủ điểm kỹ năng");
+			return false;
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// An unlocked skill's new level (idNew) takes its place in the unlocked list and in its slot; answers
+	/// UPDATE_SKILL and UPDATE_POINT_SKILL.
+	/// </summary>
+	private static void ReplaceSkill(Session session, int idSkill, int idNew)
+	{
+		SkillDataPB skills = session.character.skills;
+		skills.listSkillUnlocks[Array.IndexOf(skills.listSkillUnlocks, idSkill)] = idNew;
 		foreach (KeyValuePair<int, int> slot in new List<KeyValuePair<int, int>>(skills.mapSkillSlots))
 		{
 			if (slot.Value == idSkill)
 			{
-				skills.mapSkillSlots[slot.Key] = next.idSkill;
+				skills.mapSkillSlots[slot.Key] = idNew;
 			}
 		}
-		Send(session.stream, session.user, CMDClient.UPDATE_SKILL, "UPDATE_SKILL " + idSkill + " -> " + next.idSkill,
-			new UpgradeSkillSuccessPB { idSkillOld = idSkill, idSkillNew = next.idSkill, pointSkill = skills.pointUpSkill });
+		Send(session.stream, session.user, CMDClient.UPDATE_SKILL, "UPDATE_SKILL " + idSkill + " -> " + idNew,
+			new UpgradeSkillSuccessPB { idSkillOld = idSkill, idSkillNew = idNew, pointSkill = skills.pointUpSkill });
 		Send(session.stream, session.user, CMDClient.UPDATE_POINT_SKILL, "UPDATE_POINT_SKILL " + skills.pointUpSkill, new PBInt { Value = skills.pointUpSkill });
 	}
 

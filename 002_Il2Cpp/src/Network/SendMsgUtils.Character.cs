@@ -18,6 +18,10 @@ namespace Network
 
 		public const int UPGRADE_SKILL = 64;
 
+		public const int UPGRADE_SKILL_FAST = 65;
+
+		public const int UPGRADE_SKILL_DE_TU = 66;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
@@ -59,6 +63,24 @@ namespace Network
 		public static void UpgradeSkill(int idSkill)
 		{
 			SendMessage(new PBInt { Value = idSkill }, 0, UPGRADE_SKILL);
+		}
+
+		/// <summary>
+		/// The quick upgrade: raises a skill (its id) as many levels as the skill points allow; the server
+		/// answers with UPDATE_SKILL and UPDATE_POINT_SKILL.
+		/// </summary>
+		public static void UpgradeSkillFast(int idSkill)
+		{
+			SendMessage(new PBInt { Value = idSkill }, 0, UPGRADE_SKILL_FAST);
+		}
+
+		/// <summary>
+		/// Raises a skill (its id) of the disciple that has it one level for a skill point; the server
+		/// answers with the disciple's record (DE_TU_DATA) and UPDATE_POINT_SKILL.
+		/// </summary>
+		public static void UpgradeSkillDeTu(int idSkill)
+		{
+			SendMessage(new PBInt { Value = idSkill }, 0, UPGRADE_SKILL_DE_TU);
 		}
 	}
 }
