@@ -45,6 +45,15 @@ public partial class GameSocketHandler
 	}
 
 	/// <summary>
+	/// A gem upgrade's or merge's result (key: the tab's TypeCuongHoa, value: the new gem, 0 when it
+	/// failed; the bag's own messages carry the change): the tab shown hears it.
+	/// </summary>
+	public void OtherUpgrade(object data)
+	{
+		GameManager.Instance.uiManager.CallUpdataUpgradeResporn(((PBIntLong)data).Value != 0);
+	}
+
+	/// <summary>
 	/// A collection book as it now is: the disciple's (BST_DETU) or the master's, whose listeners (the
 	/// book's tabs) hear it.
 	/// </summary>

@@ -15,6 +15,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.TAI_CHE_SUCCESS, handler.TaiCheSucces);
 		AddHandler(CMDClient.COLLECTION_BOOK, handler.UpdateBST);
 		AddHandler(CMDClient.CHUYEN_HOA_DATA, handler.ChuyenHoaSucces);
+		AddHandler(CMDClient.OTHER_UPGRADE, handler.OtherUpgrade);
 	}
 
 	static partial void ParseUpgrade(int id, ref Type type)
@@ -29,6 +30,7 @@ public partial class MessageCenter
 			type = typeof(KhamDaQuyToEquipResponsePB);
 			break;
 		case CMDClient.TAI_CHE_SUCCESS:
+		case CMDClient.OTHER_UPGRADE:
 			type = typeof(PBIntLong);
 			break;
 		case CMDClient.COLLECTION_BOOK:

@@ -35,6 +35,10 @@ public class PopupCuongHoa : PopupBase
 
 	private Il2Cpp.TabChuyenHoa tabChuyenHoa;
 
+	private Il2Cpp.TabNangCapNgocKham tabNangCapNgocKham;
+
+	private Il2Cpp.TabGhepNgoc tabGhepNgoc;
+
 	private TypeCuongHoa typeCuongHoa;
 
 	public override void Init(UiManager _uiManager)
@@ -51,6 +55,10 @@ public class PopupCuongHoa : PopupBase
 		tabTaiChe.Init(_uiManager);
 		tabChuyenHoa = contenTab.Find("TabChuyenHoa").GetComponent<Il2Cpp.TabChuyenHoa>();
 		tabChuyenHoa.Init(_uiManager);
+		tabNangCapNgocKham = contenTab.Find("TabNangCapNgocKham").GetComponent<Il2Cpp.TabNangCapNgocKham>();
+		tabNangCapNgocKham.Init(_uiManager);
+		tabGhepNgoc = contenTab.Find("TabGhepNgoc").GetComponent<Il2Cpp.TabGhepNgoc>();
+		tabGhepNgoc.Init(_uiManager);
 		for (int i = 0; i < btnTab.Count; i++)
 		{
 			TypeCuongHoa type = (TypeCuongHoa)(i + 1);
@@ -69,6 +77,8 @@ public class PopupCuongHoa : PopupBase
 		tabKhamNgoc.Dispose();
 		tabTaiChe.Dispose();
 		tabChuyenHoa.Dispose();
+		tabNangCapNgocKham.Dispose();
+		tabGhepNgoc.Dispose();
 	}
 
 	/// <summary>
@@ -93,6 +103,8 @@ public class PopupCuongHoa : PopupBase
 		tabKhamNgoc.Close();
 		tabTaiChe.Close();
 		tabChuyenHoa.Close();
+		tabNangCapNgocKham.Close();
+		tabGhepNgoc.Close();
 		switch (type)
 		{
 			case TypeCuongHoa.CUONG_HOA:
@@ -109,6 +121,12 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.CHUYEN_HOA:
 				tabChuyenHoa.Show(this, myBag);
+				break;
+			case TypeCuongHoa.NANG_CAP_NGOC_KHAM:
+				tabNangCapNgocKham.Show(this, myBag);
+				break;
+			case TypeCuongHoa.GHEP_NGOC:
+				tabGhepNgoc.Show(this, myBag);
 				break;
 		}
 	}
@@ -135,6 +153,12 @@ public class PopupCuongHoa : PopupBase
 			case TypeCuongHoa.CHUYEN_HOA:
 				tabChuyenHoa.UpgradeResporn(success ? tabChuyenHoa.GetEquipSlotId() : 0);
 				break;
+			case TypeCuongHoa.NANG_CAP_NGOC_KHAM:
+				tabNangCapNgocKham.UpgradeResporn(success ? tabNangCapNgocKham.GetEquipSlotId() : 0);
+				break;
+			case TypeCuongHoa.GHEP_NGOC:
+				tabGhepNgoc.UpgradeResporn(success ? tabGhepNgoc.GetEquipSlotId() : 0);
+				break;
 		}
 	}
 
@@ -159,6 +183,12 @@ public class PopupCuongHoa : PopupBase
 				break;
 			case TypeCuongHoa.CHUYEN_HOA:
 				tabChuyenHoa.InputEquip(slot);
+				break;
+			case TypeCuongHoa.NANG_CAP_NGOC_KHAM:
+				tabNangCapNgocKham.DuaItemVaoNangCap(slot.IdItem, slot);
+				break;
+			case TypeCuongHoa.GHEP_NGOC:
+				tabGhepNgoc.InputEquip(slot);
 				break;
 		}
 	}
@@ -188,8 +218,8 @@ public class PopupCuongHoa : PopupBase
 	}
 
 	/// <summary>
-	/// The player's equipment, worn and in the bag, and the bag's gems as slots; a click puts one into
-	/// the tab shown.
+	/// The player's equipment, worn and in the bag, and the bag's gems and gem bags as slots; a click puts
+	/// one into the tab shown.
 	/// </summary>
 	public void UpdateListInBag(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> data)
 	{
@@ -202,7 +232,7 @@ public class PopupCuongHoa : PopupBase
 				continue;
 			foreach (Struct_InfoItemSlot item in items.Values)
 			{
-				if (item.EquipData == null && item.Type != ItemType.DA_QUY)
+				if (item.EquipData == null && item.Type != ItemType.DA_QUY && Il2Cpp.TabGhepNgoc.LevelTuiNgoc(item.Type) < 0)
 					continue;
 				ItemSlotUI slot = Instantiate(Resources.Load<ItemSlotUI>("Prefabs/ItemSlotUI"), contentBag);
 				slot.Init(item, state);

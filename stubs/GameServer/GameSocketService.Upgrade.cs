@@ -6,14 +6,15 @@ using DataResponsePB;
 public static partial class GameSocketService
 {
 	/// <summary>
-	/// A new character's crystals (for stars), gems (for sockets), a transfer ticket, and the master's collection book
-	/// at level 0 (in the bag, so the login carries it).
+	/// A new character's crystals (for stars), gems (for sockets), a transfer ticket, gem bags (for the gem merge),
+	/// and the master's collection book at level 0 (in the bag, so the login carries it).
 	/// </summary>
 	static partial void CreateCharacterUpgrade(Character character)
 	{
 		character.bag.Resources[(int)ItemType.PHA_LE] = 30;
 		character.bag.Resources[(int)ItemType.DA_QUY] = 3;
 		character.bag.Resources[(int)ItemType.VE_CHUYEN_HOA_SO_CAP] = 1;
+		character.bag.Resources[(int)ItemType.TUI_NGOC_LV0] = 24;
 		character.bag.galleryInfoes.Add(new GalleryPB { typeGallery = (int)TypeBST.BST_SUPHU });
 	}
 
@@ -55,6 +56,14 @@ public static partial class GameSocketService
 		case Network.SendMsgUtils.THAO_NGOC_BST:
 			served = true;
 			ThaoNgocBST(session, Read<PBInt>(body).Value);
+			return;
+		case Network.SendMsgUtils.NANG_CAP_NGOC_KHAM:
+			served = true;
+			NangCapNgocKham(session, Read<InfoNangNgocKhamPB>(body));
+			return;
+		case Network.SendMsgUtils.GHEP_NGOC:
+			served = true;
+			GhepNgoc(session, Read<PBInt>(body).Value);
 			return;
 		}
 	}
@@ -330,5 +339,90 @@ public static partial class GameSocketService
 		from.Level = 0;
 		SendEquips(session, from, to);
 		Send(session.stream, session.user, CMDClient.CHUYEN_HOA_DATA, "CHUYEN_HOA_DATA " + from.Id + " -> " + to.Id + " level " + to.Level, new PBLongLong { Key = from.Id, Value = to.Id });
+	}
+
+	/// <summary>
+	/// The gem bags one merge takes (TabGhepNgoc.SoNgocCan in its GHEP_NGOC mode).
+	/// </summary>
+	private const int SoNgocGhep = 7;
+
+	/// <summary>
+	/// Merges gem bags of a level (TUI_NGOC_LV0 .. TUI_NGOC_LV7) into a gem (TypeEquip.NGOC_KHAM + the level
+	/// + 1): it takes SoNgocGhep of them (UPDATE_RESOURCE), gives the gem (UPDATE_BAG) and answers
+	/// OTHER_UPGRADE 309 (PBIntLong: GHEP_NGOC, the gem). Another item or too few bags gets a notice.
+	/// </summary>
+	private static void GhepNgoc(Session session, int type)
+	{
+		Console.WriteLine("[game] " + session.user + " -> GHEP_NGOC " + (ItemType)type);
+		int level = Il2Cpp.TabGhepNgoc.LevelTuiNgoc((ItemType)type);
+		if (level < 0 || !AddResource(session, type, -SoNgocGhep))
+		{
+			Notice(session, "Không đủ ngọc");
+			return;
+		}
+		EquipPB gem = NewEquip(session.character, (int)TypeEquip.NGOC_KHAM + level + 1, TypeEquip.NGOC_KHAM, ItemState.TUI_DO);
+		GiveItems(session, new List<EquipPB> { gem }, null);
+		Send(session.stream, session.user, CMDClient.OTHER_UPGRADE, "OTHER_UPGRADE GHEP_NGOC " + gem.Id + " " + gem.infoId,
+			new PBIntLong { Key = (int)TypeCuongHoa.GHEP_NGOC, Value = gem.Id });
+	}
+
+	/// <summary>
+	/// The gem upgrade table (DataConfig/Json/NangCapNgocKhamInfo.json, as TabNangCapNgocKham reads it): per
+	/// gem level reached, its silver or gold, the gems it takes and its rate.
+	/// </summary>
+	private static readonly List<NangCapNgocKhamUiDataJson> nangCapNgocKhamTable = UtilityCode.GetListDataJson<NangCapNgocKhamUiDataJson>("NangCapNgocKhamInfo.json");
+
+	/// <summary>
+	/// Upgrades gems of one level (the character's, TypeEquip.NGOC_KHAM) into one of the next: it costs the
+	/// next level's money of typeMoney (silver or gold) and succeeds at its rate, when the gems it takes go
+	/// (REMOVE_EQUIP) and the new one comes (UPDATE_BAG); a failure keeps them. Answers OTHER_UPGRADE
+	/// (PBIntLong: NANG_CAP_NGOC_KHAM, the new gem or 0). Gems not the character's or of several levels, the
+	/// last level, too few gems or too little money get a notice.
+	/// </summary>
+	private static void NangCapNgocKham(Session session, InfoNangNgocKhamPB pb)
+	{
+		long[] ids = pb.listNgocKhams ?? new long[0];
+		Console.WriteLine("[game] " + session.user + " -> NANG_CAP_NGOC_KHAM [" + string.Join(",", ids) + "] " + (ItemType)pb.typeMoney);
+		List<EquipPB> gems = new List<EquipPB>();
+		foreach (long id in ids)
+		{
+			EquipPB gem = FindEquip(session.character, id);
+			if (gem == null || gem.Type != (int)TypeEquip.NGOC_KHAM || gem.infoId != FindEquip(session.character, ids[0]).infoId || gems.Contains(gem))
+			{
+				Notice(session, "Không thể thêm ngọc khảm vào");
+				return;
+			}
+			gems.Add(gem);
+		}
+		NangCapNgocKhamUiDataJson next = gems.Count == 0 ? null : nangCapNgocKhamTable.Find(row => row.level == gems[0].infoId - (int)TypeEquip.NGOC_KHAM + 1);
+		if (next == null)
+		{
+			Notice(session, "Ngọc khảm đã đạt cấp tối đa");
+			return;
+		}
+		if (gems.Count < next.nguyenlieu)
+		{
+			Notice(session, "Không đủ ngọc khảm");
+			return;
+		}
+		bool gold = pb.typeMoney == (int)ItemType.VANG;
+		if (!AddResource(session, gold ? (int)ItemType.VANG : (int)ItemType.BAC, -next.numberMoney))
+		{
+			Notice(session, "Không đủ " + (gold ? "vàng" : "bạc"));
+			return;
+		}
+		long made = 0;
+		if (Roll((long)next.rate))
+		{
+			foreach (EquipPB gem in gems.GetRange(0, next.nguyenlieu))
+			{
+				TakeEquip(session, gem.Id);
+			}
+			EquipPB upgraded = NewEquip(session.character, (int)TypeEquip.NGOC_KHAM + next.level, TypeEquip.NGOC_KHAM, ItemState.TUI_DO);
+			GiveItems(session, new List<EquipPB> { upgraded }, null);
+			made = upgraded.Id;
+		}
+		Send(session.stream, session.user, CMDClient.OTHER_UPGRADE, "OTHER_UPGRADE NANG_CAP_NGOC_KHAM " + (made != 0 ? "success " + made : "failed"),
+			new PBIntLong { Key = (int)TypeCuongHoa.NANG_CAP_NGOC_KHAM, Value = made });
 	}
 }

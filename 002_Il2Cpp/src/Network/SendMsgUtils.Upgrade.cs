@@ -24,6 +24,10 @@ namespace Network
 
 		public const int CHUYEN_HOA = 387;
 
+		public const int NANG_CAP_NGOC_KHAM = 388;
+
+		public const int GHEP_NGOC = 389;
+
 		/// <summary>
 		/// Raises a piece of equipment (equipId) one star (TabDucLo), paid in the money of Type
 		/// (ItemType BAC or VANG); the server answers with EQUIP_UPSTAR and the resources it took.
@@ -95,6 +99,25 @@ namespace Network
 		public static void ChuyenHoaEquip(long fromId, long toId)
 		{
 			SendMessage(new PBLongLong { Key = fromId, Value = toId }, 0, CHUYEN_HOA);
+		}
+
+		/// <summary>
+		/// Upgrades gems (listNgocKhams, pieces of TypeEquip.NGOC_KHAM of one level) into one gem of the next
+		/// level, paid in the money of typeMoney (ItemType BAC or VANG) (TabNangCapNgocKham); the server
+		/// answers with REMOVE_EQUIP, UPDATE_BAG and OTHER_UPGRADE.
+		/// </summary>
+		public static void NangCapNgocKham(InfoNangNgocKhamPB pb)
+		{
+			SendMessage(pb, 0, NANG_CAP_NGOC_KHAM);
+		}
+
+		/// <summary>
+		/// Merges gem bags (their item type, TUI_NGOC_LV0 .. TUI_NGOC_LV7) into a gem (TabGhepNgoc); the
+		/// server answers with UPDATE_RESOURCE, UPDATE_BAG and OTHER_UPGRADE.
+		/// </summary>
+		public static void GhepNgoc(int itemType)
+		{
+			SendMessage(new PBInt { Value = itemType }, 0, GHEP_NGOC);
 		}
 	}
 }
