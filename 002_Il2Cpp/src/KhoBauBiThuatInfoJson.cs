@@ -17,8 +17,8 @@ using Spine.Unity;
 using UnityEngine.Rendering.Universal;
 using Cysharp.Threading.Tasks;
 /// <summary>
-/// Event config entry for one draw tab. itemId[0] is the single-draw ticket and itemId[1] the
-/// tenfold ticket. typeVeQuay is copied into the popup's draw state.
+/// Event config entry for one draw tab (KhoBauBiThuatInfo.json): typeVeQuay is the ticket (an
+/// ItemType), 1 a draw; itemId[i] x itemValue[i] are the prizes the draw picks among.
 /// </summary>
 public class KhoBauBiThuatInfoJson
 {
