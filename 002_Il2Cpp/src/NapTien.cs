@@ -20,9 +20,17 @@ public class NapTien : PopupBase
     {
     }
 
+    /// <summary>
+    /// Tab i of btnTab shows tab i.
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        for (int i = 0; i < btnTab.Count; i++)
+        {
+            int index = i;
+            btnTab[i].onClick.AddListener(() => Onclick_ShowTab(index));
+        }
     }
 
     public void UnActiveAllTab()

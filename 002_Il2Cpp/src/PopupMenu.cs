@@ -123,10 +123,37 @@ public class GoiNapTetItem : EnhancedScrollerCellView
 	/// </summary>
 	public void LoadData(giftJson free, giftJson[] premium, int _day, bool _isColected, int _dayCollect, bool unlockPremium)
 	{
+		day = _day;
+		isColected = _isColected;
+		dayCollect = _dayCollect;
+		txtNgay.text = "Ngày " + day;
+		InitGif(free, premium);
+		// The days taken so far, and today's once taken; the premium gifts stay locked until the
+		// pack is bought.
+		collected.SetActive(day < dayCollect || (day == dayCollect && isColected));
+		lockObj.SetActive(!unlockPremium);
+		btnCollect.interactable = unlockPremium && day == dayCollect + 1 && !isColected;
 	}
 
+	/// <summary>
+	/// The day's free gift in gifFree, its premium gifts one slot each under contentListGifPremium
+	/// (slots made from itemSlotUIPrefabs as needed; those beyond the gifts hidden).
+	/// </summary>
 	public void InitGif(giftJson free, giftJson[] premium)
 	{
+		gifFree.Setup(free);
+		for (int i = gifPremiums.Count; i < premium.Length; i++)
+		{
+			gifPremiums.Add(Instantiate(itemSlotUIPrefabs, contentListGifPremium).GetComponent<ItemSlotUI>());
+		}
+		for (int i = 0; i < gifPremiums.Count; i++)
+		{
+			gifPremiums[i].gameObject.SetActive(i < premium.Length);
+			if (i < premium.Length)
+			{
+				gifPremiums[i].Setup(premium[i]);
+			}
+		}
 	}
 
 	private void Onclick_Collect()
@@ -259,38 +286,83 @@ public class PopupMoney : PopupBase
 	private TabNapThe tabNapThe;
 }
 
+/// <summary>
+/// The New Year pack (NapTien's tab 1): one row per day of its table (GoiNapTet.json), the day's free
+/// gift and premium gifts; the pack is bought with real money, in diamonds (BtnBuyGem) or money
+/// (BtnBuyMOney), through the payment popup (GOI_NAP_QUA_TET). Its state (the days taken, bought or
+/// not) comes as INFO_NAP_QUA_TET. NapTien only turns the tab on, so it readies itself when it starts.
+/// </summary>
 public class TabGoiNapTet : PopupBase, IEnhancedScrollerDelegate
 {
 	private void Start()
 	{
+		BtnBuyGem.onClick.AddListener(() => OnclickNap(0, goiNapTetJson.gem, PAY_MENT_TYPE.GOI_NAP_QUA_TET, goiNapTetJson.id));
+		BtnBuyMOney.onClick.AddListener(() => OnclickNap(goiNapTetJson.money, 0, PAY_MENT_TYPE.GOI_NAP_QUA_TET, goiNapTetJson.id));
+		Init(UiManager.Instance);
+		Show();
 	}
 
+	/// <summary>
+	/// The payment popup at the pack's price: the billing service answers unpaid.
+	/// </summary>
 	public void OnclickNap(long valueMoney, long valueNgoc, PAY_MENT_TYPE _pAY_MENT_TYPE, int _id)
 	{
+		uiManager.ShowPopupChangeAtm(valueMoney, valueNgoc, _pAY_MENT_TYPE, _id);
 	}
 
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		_scroller.Delegate = this;
+		uiManager.AddHandleUpdateGoiGoiNapTet(SetupData);
 	}
 
+	/// <summary>
+	/// Lists the pack's days and asks the server for its state.
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		LoadDataScroll(UtilityCode.GetListDataJson<GoiNapTetJson>("GoiNapTet")[0]);
+		Network.SendMsgUtils.GetInfoGoiNapTet();
 	}
 
 	public override void Close()
 	{
+		uiManager.RemoveHandleUpdateGoiGoiNapTet(SetupData);
+		base.Close();
 	}
 
 	public override void Dispose()
 	{
 	}
 
+	/// <summary>
+	/// The pack's state: the days taken (dayReceived), today's taken, bought (unlockVip).
+	/// </summary>
 	public void SetupData(DataResponsePB.BattlePassPB battlePassPB)
 	{
+		dayCollect = battlePassPB.dayReceived;
+		isColected = battlePassPB.Received;
+		unlockPremium = battlePassPB.unlockVip;
+		txtSoNgayDaNhan.text = dayCollect.ToString();
+		LoadDataScroll(goiNapTetJson);
 	}
 
+	/// <summary>
+	/// The pack's prices and one row per day of its premium gifts.
+	/// </summary>
 	public void LoadDataScroll(GoiNapTetJson goiNapTetJson)
 	{
+		this.goiNapTetJson = goiNapTetJson;
+		txtGiaNgoc.text = goiNapTetJson.gem.ToString();
+		txtGiaVND.text = goiNapTetJson.money.ToString();
+		_dataPlayer = new SmallList<int>();
+		for (int i = 0; i < goiNapTetJson.listGiftByDay.Length; i++)
+		{
+			_dataPlayer.Add(i);
+		}
+		_scroller.ReloadData();
 	}
 
 	/// <summary>
@@ -299,7 +371,11 @@ public class TabGoiNapTet : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
 	{
-		return null;
+		GoiNapTetItem cellView = scroller.GetCellView(cellViewPrefab) as GoiNapTetItem;
+		int index = _dataPlayer[dataIndex];
+		listGiftByDay premium = goiNapTetJson.listGiftByDay[index];
+		cellView.LoadData(goiNapTetJson.listGiftByDayFree[index].gifts[0], premium.gifts, premium.day, isColected, dayCollect, unlockPremium);
+		return cellView;
 	}
 
 	/// <summary>
@@ -307,7 +383,7 @@ public class TabGoiNapTet : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
 	{
-		return 0f;
+		return 100f;
 	}
 
 	/// <summary>
@@ -316,7 +392,7 @@ public class TabGoiNapTet : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public int GetNumberOfCells(EnhancedScroller scroller)
 	{
-		return 0;
+		return _dataPlayer != null ? _dataPlayer.Count : 0;
 	}
 
 	public TabGoiNapTet()
