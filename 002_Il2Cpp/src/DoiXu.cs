@@ -18,9 +18,14 @@ public class DoiXu : PopupBase
     {
     }
 
+    /// <summary>
+    /// buttonDoiThoiVang opens the exchange of gold for gold bars (PopupDoiVp, the rows that take
+    /// VANG).
+    /// </summary>
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        buttonDoiThoiVang.onClick.AddListener(() => UiManager.Instance.ShowPopupDoiVp((int)ItemType.VANG));
     }
 
     public override void Show()

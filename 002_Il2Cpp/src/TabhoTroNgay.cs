@@ -90,10 +90,13 @@ public class TabhoTroNgay : PopupBase
     }
 
     /// <summary>
-    /// Rows are only ever marked as bought here, never unmarked.
+    /// Rows are only ever marked as bought here, never unmarked. The countdown runs to the packs'
+    /// renewal, the next midnight (UTC) of the server's time (timeOnline, in ms).
     /// </summary>
     public void UpdateGoiHoTro(DataResponsePB.PhucLoiDataPB phucLoiDataPB)
     {
+        DateTime now = DateTimeOffset.FromUnixTimeMilliseconds(phucLoiDataPB.timeOnline).UtcDateTime;
+        time = (float)(now.Date.AddDays(1) - now).TotalSeconds;
         foreach (var item in this.packBuyItems)
         {
             if (phucLoiDataPB.listGiftReceiveds.Any(x => x == item.id))

@@ -165,7 +165,8 @@ public static partial class GameSocketService
 			served = true;
 			Console.WriteLine("[game] " + session.user + " -> GET_INFO_GOI_HO_TRO");
 			// Support packs are paid with real money, which the billing stand-in never takes: none is bought.
-			Send(session.stream, session.user, CMDClient.INFO_HO_TRO, "INFO_HO_TRO bought none", new PhucLoiDataPB { listGiftReceiveds = new int[0] });
+			// timeOnline: the server's time (ms), which the tab counts down from to the packs' renewal.
+			Send(session.stream, session.user, CMDClient.INFO_HO_TRO, "INFO_HO_TRO bought none", new PhucLoiDataPB { listGiftReceiveds = new int[0], timeOnline = NowMs });
 			break;
 		case SendMsgUtils.GET_RANK:
 			served = true;

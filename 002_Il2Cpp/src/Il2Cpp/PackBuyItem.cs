@@ -72,7 +72,7 @@ namespace Il2Cpp
 
         /// <summary>
         /// A daily support pack (TabhoTroNgay): its price in money, and in diamonds or else gems,
-        /// and its gifts. Bought with real money: the buy button opens the payment popup
+        /// and its gifts. Bought with real money: either buy button opens the payment popup
         /// (popupChangeAtm, GOI_HO_TRO_NGAY). The background sprite (goiKmTuanBG[index]) is art.
         /// </summary>
         public void SetupHoTroNgay(int index, global::GoiSieuKmJson goiHoTroNgayJson)
@@ -90,7 +90,10 @@ namespace Il2Cpp
             SetSlotGif(goiHoTroNgayJson.listGift);
             btnBuy.onClick.RemoveAllListeners();
             btnBuy2.onClick.RemoveAllListeners();
-            btnBuy.onClick.AddListener(() => global::UiManager.Instance.ShowPopupChangeAtm(goiHoTroNgayJson.money, ngoc, EvtaNia.Includes.PAY_MENT_TYPE.GOI_HO_TRO_NGAY, goiHoTroNgayJson.id));
+            // Both buy buttons (the money price's and the diamonds') open the one payment popup.
+            UnityAction buy = () => global::UiManager.Instance.ShowPopupChangeAtm(goiHoTroNgayJson.money, ngoc, EvtaNia.Includes.PAY_MENT_TYPE.GOI_HO_TRO_NGAY, goiHoTroNgayJson.id);
+            btnBuy.onClick.AddListener(buy);
+            btnBuy2.onClick.AddListener(buy);
         }
 
         private void SetSlotGif(global::giftJson[] giftJsons)
