@@ -488,7 +488,10 @@ namespace UnityEngine
 				if (typeof(Transform).IsAssignableFrom(ft))
 					return ChildFor(owner, fieldName);
 				Type concrete = s_Concrete.TryGetValue(ft, out Type ct) ? ct : ft;
-				if (concrete.IsAbstract || concrete.IsInterface || concrete.ContainsGenericParameters || s_PlaceholderStack.Contains(concrete))
+				// A field naming a component the object sits in (a panel's popup) gets that one, as the prefab wires it.
+				if (s_PlaceholderStack.Contains(concrete))
+					return owner.GetComponentInParent(concrete, true);
+				if (concrete.IsAbstract || concrete.IsInterface || concrete.ContainsGenericParameters)
 					return null;
 				GameObject child = ChildFor(owner, fieldName).m_GameObject;
 				Component made = GetComponent(child, concrete) ?? AddComponent(child, concrete);
