@@ -61,12 +61,13 @@ public class KyGuiTabBuy : PopupBase
     }
 
     /// <summary>
-    /// One row per consignment of the page; pageNumber is the count of pages.
+    /// One row per consignment of the page that the popup's filter lets through, in its price
+    /// order; pageNumber is the count of pages.
     /// </summary>
     public void UpdateData(InfoShopKiGuiPB infoShopKiGuiPB)
     {
         ClearTab();
-        foreach (ItemKiGuiPB item in infoShopKiGuiPB.itemKiGues)
+        foreach (ItemKiGuiPB item in popupKyGui.Filter(infoShopKiGuiPB.itemKiGues))
         {
             ItemKyGuiBuy row = Instantiate(itemKyGuiBuyPrefabs, itemKyGuiTrans);
             row.gameObject.SetActive(true);

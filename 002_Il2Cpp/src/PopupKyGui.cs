@@ -9,7 +9,8 @@ using UnityEngine.UI;
 /// reference to it and UiManager.ShowPopupKyGui opens it; the class was shipped neither as source
 /// nor as proxy, so it has only what those callers use: the two tabs, and the sale form that
 /// UiManager's KyGuiItemSetup / KyGuiEquipSetup (a slot of the sell tab's bag) open with the
-/// chosen entry's id, count and name.
+/// chosen entry's id, count and name; and the filter panel (btnBoLoc) that narrows and orders the buy
+/// tab's list.
 /// </summary>
 public class PopupKyGui : PopupBase
 {
@@ -35,6 +36,16 @@ public class PopupKyGui : PopupBase
 
 	private KyGuiShopPB kyGuiShopPB;
 
+	[SerializeField] private Button btnBoLoc;
+
+	[SerializeField] private KyGuiBoLoc kyGuiBoLoc;
+
+	/// <summary>
+	/// The buy tab's filter (KyGuiBoLoc): the least upgrade level, the quality (0 any), the kind (0
+	/// all, 1 equipment, 2 items); the price order (1 low to high, -1 high to low, 0 as listed).
+	/// </summary>
+	private int levelSort, qualitySort, typeSort, priceSort;
+
 	/// <summary>
 	/// Tab 0 of btnTab opens the buy tab, tab 1 the sell tab.
 	/// </summary>
@@ -49,6 +60,8 @@ public class PopupKyGui : PopupBase
 		}
 		btnSaleAccept.onClick.AddListener(Onclick_Sale);
 		btnSaleDeny.onClick.AddListener(() => panelSale.SetActive(false));
+		btnBoLoc.onClick.AddListener(() => kyGuiBoLoc.Show(levelSort, qualitySort, typeSort, kyGuiTabBuy.typeShow));
+		kyGuiBoLoc.Close();
 		kyGuiTabBuy.Init(uiManager);
 		kyGuiTabSell.Init(uiManager);
 		uiManager.AddHandle_KyGuiItemSetup(SetupSaleItem);
@@ -90,6 +103,37 @@ public class PopupKyGui : PopupBase
 			kyGuiTabBuy.Show();
 		else
 			kyGuiTabSell.Show();
+	}
+
+	/// <summary>
+	/// The filter chosen in the filter panel: the buy tab asks for its first page again.
+	/// </summary>
+	public void SetSort(int _levelSort, int _qualitySort, int _typeSort, int _typeShow)
+	{
+		levelSort = _levelSort;
+		qualitySort = _qualitySort;
+		typeSort = _typeSort;
+		kyGuiTabBuy.typeShow = _typeShow;
+		ShowTab(0);
+	}
+
+	public void SortPrice(int order)
+	{
+		priceSort = order;
+		ShowTab(0);
+	}
+
+	/// <summary>
+	/// The consignments of a page that match the filter, in the price order chosen. An item's
+	/// quality is its table's; it has no level.
+	/// </summary>
+	public IEnumerable<ItemKiGuiPB> Filter(List<ItemKiGuiPB> items)
+	{
+		IEnumerable<ItemKiGuiPB> shown = items.FindAll(item =>
+			(typeSort == 0 || (typeSort == 1) == (item.Equip != null))
+			&& (item.Equip != null ? item.Equip.Level : 0) >= levelSort
+			&& (qualitySort == 0 || qualitySort == (item.Equip != null ? item.Equip.Quality : UtilityCode.GetItemInfoJson(item.itemType)?.quality ?? 0)));
+		return priceSort == 0 ? shown : System.Linq.Enumerable.OrderBy(shown, item => item.Price * priceSort);
 	}
 
 	/// <summary>
