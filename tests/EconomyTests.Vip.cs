@@ -26,7 +26,8 @@ public partial class NetworkTests
 	}
 
 	// The events popup's super-sale tab lists the daily support packs of their table with their
-	// prices; a pack's buy opens the payment popup at its price, and nothing is bought.
+	// prices and counts down to the next midnight of the server's time; a pack's buy (either of its
+	// buttons) opens the payment popup at its price, and nothing is bought.
 	[Fact]
 	public void SupportPacksListTheirTableAndStayUnbought()
 	{
@@ -42,6 +43,12 @@ public partial class NetworkTests
 		List<Il2Cpp.PackBuyItem> packs = Field<List<Il2Cpp.PackBuyItem>>(tab, "packBuyItems");
 		Assert.Equal(table.Count, packs.Count);
 		Assert.Equal(table[1].money.ToString(), packs[1].txtPrice.text);
+		System.DateTime now = System.DateTime.UtcNow;
+		double left = (now.Date.AddDays(1) - now).TotalSeconds;
+		StepUntil(() => tab.time > 0);
+		Assert.InRange(tab.time, left - 5, left + 1);
+		packs[1].btnBuy2.onClick.Invoke();
+		Assert.NotNull(game.uiManager.GetComponentInChildren<popupChangeAtm>());
 		packs[0].btnBuy.onClick.Invoke();
 		popupChangeAtm atm = game.uiManager.GetComponentInChildren<popupChangeAtm>();
 		Assert.Equal(table[0].money.ToString("N0"), Field<TMPro.TextMeshProUGUI>(atm, "txtMoney").text);
