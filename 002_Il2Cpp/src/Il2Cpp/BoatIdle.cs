@@ -11,6 +11,13 @@ namespace Il2Cpp;
 
 public partial class BoatIdle : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__boats;
+	private static readonly IntPtr NativeFieldInfoPtr__ratioMin;
+	private static readonly IntPtr NativeFieldInfoPtr__ratioMax;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBoat_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27599, XrefRangeEnd = 27602, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()

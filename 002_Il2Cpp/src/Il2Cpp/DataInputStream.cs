@@ -8,6 +8,25 @@ namespace Il2Cpp;
 
 public partial class DataInputStream : global::Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ReadBuffer;
+    private static readonly IntPtr NativeFieldInfoPtr_ClientInput;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BinaryReaderEx_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Read_Public_Int32_Il2CppStructArray_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_read_Public_Void_Il2CppStructArray_1_SByte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_read_Public_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readFully_Public_Void_Il2CppStructArray_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readFully_Public_Void_Il2CppStructArray_1_Byte_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readByte_Public_SByte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readBoolean_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readUTF_Public_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readDouble_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readFloat_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readInt_Public_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readLong_Public_Int64_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readShort_Public_Int16_0;
+    private static readonly IntPtr NativeMethodInfoPtr_readUnsignedShort_Public_UInt16_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Close_Public_Void_0;
+
     public unsafe Il2CppStructArray<byte> ReadBuffer
     {
         get

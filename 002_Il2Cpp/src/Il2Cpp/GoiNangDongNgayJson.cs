@@ -65,7 +65,7 @@ namespace Il2Cpp
 			}
 		}
 		
-		public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cpp.giftJson> listGift
+		public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::giftJson> listGift
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace Il2Cpp
 				var ___1_target = *(global::System.IntPtr*) ___1_ptr;
 				// A zero native pointer maps to null; otherwise the object pool returns a managed
 				// wrapper for the existing native array.
-				return ___1_target == global::System.IntPtr.Zero ? default : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cpp.giftJson>>(___1_target);
+				return ___1_target == global::System.IntPtr.Zero ? default : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::giftJson>>(___1_target);
 			}
 			set
 			{

@@ -4,6 +4,10 @@ namespace Il2Cpp;
 
 public partial class MapPortal : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr__posTele;
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static MapPortal()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.MapPortal>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapPortal");

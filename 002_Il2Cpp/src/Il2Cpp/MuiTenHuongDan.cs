@@ -4,6 +4,11 @@ namespace Il2Cpp;
 
 public partial class MuiTenHuongDan : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_missionId;
+    private static readonly IntPtr NativeFieldInfoPtr_missionChildId;
+    private static readonly IntPtr NativeMethodInfoPtr_CheckShow_Public_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static MuiTenHuongDan()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.MuiTenHuongDan>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MuiTenHuongDan");
