@@ -6,6 +6,18 @@ namespace Il2Cpp;
 
 public unsafe partial class InfoMapData : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_id;
+	private static readonly IntPtr NativeFieldInfoPtr_mapId;
+	private static readonly IntPtr NativeFieldInfoPtr_idArea;
+	private static readonly IntPtr NativeFieldInfoPtr_typeMap;
+	private static readonly IntPtr NativeFieldInfoPtr_state;
+	private static readonly IntPtr NativeFieldInfoPtr_timeRemain;
+	private static readonly IntPtr NativeFieldInfoPtr_listEnemyData;
+	private static readonly IntPtr NativeFieldInfoPtr_listPlayerInMap;
+	private static readonly IntPtr NativeFieldInfoPtr_listNpc;
+	private static readonly IntPtr NativeFieldInfoPtr_mapSkillCooldown;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_InfoMapToPlayerJoinPB_0;
+
 	/// <summary>
 	/// Wraps an existing native object at the given address; nothing is allocated or initialised
 	/// here, so the pointer must refer to a live native InfoMapData.
@@ -229,7 +241,7 @@ public unsafe partial class InfoMapData : Il2CppSystem.Object
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 64404, XrefRangeEnd = 64511, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe InfoMapData(Il2CppDataResponsePB.InfoMapToPlayerJoinPB pb) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InfoMapData>.NativeClassPtr))
+	public unsafe InfoMapData(DataResponsePB.InfoMapToPlayerJoinPB pb) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InfoMapData>.NativeClassPtr))
 	{
 		// The single argument slot holds the native pointer of the message; a null message is
 		// passed on as a zero pointer.

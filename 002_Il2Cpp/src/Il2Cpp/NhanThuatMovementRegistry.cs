@@ -12,6 +12,13 @@ namespace Il2Cpp
 {
     public abstract partial class NhanThuatMovementRegistry : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_DatabasePath;
+        private static readonly IntPtr NativeFieldInfoPtr__entries;
+        private static readonly IntPtr NativeFieldInfoPtr__database;
+        private static readonly IntPtr NativeMethodInfoPtr_EnsureLoaded_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyHardcodedFallback_Private_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetForHeType_Public_Static_NhanThuatMovementEntry_Int32_0;
+
         /// <summary>
         /// Wraps an existing native object pointer; no native constructor runs through this
         /// overload.
@@ -56,14 +63,14 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe static global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.NhanThuatMovementEntry> _entries
+        public unsafe static global::Il2CppSystem.Collections.Generic.Dictionary<int, global::NhanThuatMovementEntry> _entries
         {
             get
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__entries, (void*)(&value));
                 IntPtr value2 = value;
-                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.NhanThuatMovementEntry> result;
+                global::Il2CppSystem.Collections.Generic.Dictionary<int, global::NhanThuatMovementEntry> result;
                 // A zero pointer means the field holds no dictionary yet, so null is returned
                 // instead of wrapping an empty address.
                 if (value2 == IntPtr.Zero)
@@ -74,7 +81,7 @@ namespace Il2Cpp
                 {
                     // The pool returns a managed wrapper over the same native dictionary, so edits
                     // made through it change the shared table.
-                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Il2Cpp.NhanThuatMovementEntry>>(value2);
+                    result = Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::NhanThuatMovementEntry>>(value2);
                 }
                 return result;
             }
@@ -85,21 +92,21 @@ namespace Il2Cpp
             }
         }
 
-        public unsafe static global::Il2Cpp.NhanThuatMovementConfig _database
+        public unsafe static global::NhanThuatMovementConfig _database
         {
             get
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__database, (void*)(&value));
                 IntPtr value2 = value;
-                global::Il2Cpp.NhanThuatMovementConfig result;
+                global::NhanThuatMovementConfig result;
                 if (value2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::Il2Cpp.NhanThuatMovementConfig>(value2);
+                    result = Il2CppObjectPool.Get<global::NhanThuatMovementConfig>(value2);
                 }
                 return result;
             }
