@@ -215,42 +215,36 @@ public partial class GameManager : Singleton<GameManager>
     public long GetMaxSlotsBox() { return _myInventory.ItemSlotMaxBox; }
     #endregion
 
-    private UnityEvent<HoaHongDataPB> _updateDataHoaHong;
+    // The referral data and the current commission go to their listeners through the events the class
+    // declares for them (_hoaHongData, _valueCurHoaHong).
     public void AddSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
     {
-        if (_updateDataHoaHong == null) _updateDataHoaHong = new UnityEvent<HoaHongDataPB>();
-        _updateDataHoaHong.AddListener(unityAction);
+        _hoaHongData += unityAction;
     }
 
     public void RemoveSub_UpdateDataHoaHong(UnityAction<HoaHongDataPB> unityAction)
     {
-        if (_updateDataHoaHong == null) return;
-        _updateDataHoaHong.RemoveListener(unityAction);
+        _hoaHongData -= unityAction;
     }
 
     public void Call_UpdateHoaHongData(HoaHongDataPB pb)
     {
-        if (_updateDataHoaHong == null) return;
-        _updateDataHoaHong.Invoke(pb);
+        _hoaHongData?.Invoke(pb);
     }
 
-    private UnityEvent<long> _updateCurDataHoaHong;
     public void AddSub_UpdateCurHoaHong(UnityAction<long> unityAction)
     {
-        if (_updateCurDataHoaHong == null) this._updateCurDataHoaHong = new UnityEvent<long>();
-        _updateCurDataHoaHong.AddListener(unityAction);
+        _valueCurHoaHong += unityAction;
     }
 
     public void RemoveSub_UpdateCurHoaHong(UnityAction<long> unityAction)
     {
-        if (_updateCurDataHoaHong == null) return;
-        _updateCurDataHoaHong.RemoveListener(unityAction);
+        _valueCurHoaHong -= unityAction;
     }
 
     public void Call_UpdateCurHoaHong(PBLong pb)
     {
-        if (_updateCurDataHoaHong == null) return;
-        _updateCurDataHoaHong.Invoke(pb.Value);
+        _valueCurHoaHong?.Invoke(pb.Value);
     }
 
     /// <summary>

@@ -53,6 +53,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterTitle(handler);
 		RegisterUpgrade(handler);
 		RegisterDungeon(handler);
+		RegisterReferral(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -70,6 +71,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterTitle(GameSocketHandler handler);
 	partial void RegisterUpgrade(GameSocketHandler handler);
 	partial void RegisterDungeon(GameSocketHandler handler);
+	partial void RegisterReferral(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -84,6 +86,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseTitle(int id, ref Type type);
 	static partial void ParseUpgrade(int id, ref Type type);
 	static partial void ParseDungeon(int id, ref Type type);
+	static partial void ParseReferral(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -147,6 +150,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseTitle(id, ref type);
 		ParseUpgrade(id, ref type);
 		ParseDungeon(id, ref type);
+		ParseReferral(id, ref type);
 		if (type == null)
 		{
 			return data;

@@ -52,6 +52,7 @@ namespace Il2Cpp
 			thanhTuu.Dispose();
 			diemDanh.Dispose();
 			gifcode.Dispose();
+			tabGioiThieu.Dispose();
 		}
 
 		public void UnActiveAllTab()

@@ -207,6 +207,7 @@ public static partial class GameSocketService
 			HandleTitle(session, type, body, ref served);
 			HandleUpgrade(session, type, body, ref served);
 			HandleDungeon(session, type, body, ref served);
+			HandleReferral(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -229,6 +230,7 @@ public static partial class GameSocketService
 	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleReferral(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
