@@ -54,6 +54,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterUpgrade(handler);
 		RegisterDungeon(handler);
 		RegisterEvents(handler);
+		RegisterReferral(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -72,6 +73,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterUpgrade(GameSocketHandler handler);
 	partial void RegisterDungeon(GameSocketHandler handler);
 	partial void RegisterEvents(GameSocketHandler handler);
+	partial void RegisterReferral(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -87,6 +89,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseUpgrade(int id, ref Type type);
 	static partial void ParseDungeon(int id, ref Type type);
 	static partial void ParseEvents(int id, ref Type type);
+	static partial void ParseReferral(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -151,6 +154,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseUpgrade(id, ref type);
 		ParseDungeon(id, ref type);
 		ParseEvents(id, ref type);
+		ParseReferral(id, ref type);
 		if (type == null)
 		{
 			return data;

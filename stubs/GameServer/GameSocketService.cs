@@ -208,6 +208,7 @@ public static partial class GameSocketService
 			HandleUpgrade(session, type, body, ref served);
 			HandleDungeon(session, type, body, ref served);
 			HandleEvents(session, type, body, ref served);
+			HandleReferral(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -231,6 +232,7 @@ public static partial class GameSocketService
 	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleEvents(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleReferral(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
