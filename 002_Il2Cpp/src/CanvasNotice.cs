@@ -197,6 +197,43 @@ public class CanvasNotice : Singleton<CanvasNotice>
 		yesNoObj.SetActive(true);
 	}
 
+	/// <summary>
+	/// A question with a typed number: yes hands the text to its action, either button hides it.
+	/// </summary>
+	public void ShowNoticeInputFieldYesNo(Struct_ShowNoticeInputFieldYesNo data)
+	{
+		ShowInputField(yesNoInputFieldObj, inputFieldYesNo, titleInputFieldYesNo, InputFieldyesBtn, InputFieldnoBtn, data);
+	}
+
+	/// <summary>
+	/// A question with a typed text: yes hands the text to its action, either button hides it.
+	/// </summary>
+	public void ShowNoticeInputFieldStringYesNo(Struct_ShowNoticeInputFieldYesNo data)
+	{
+		ShowInputField(yesNoInputFieldObjString, inputFieldYesNoString, titleInputFieldYesNoString, InputFieldyesBtnString, InputFieldnoBtnString, data);
+	}
+
+	private void ShowInputField(GameObject obj, TMP_InputField input, TextMeshProUGUI title, Button yes, Button no, Struct_ShowNoticeInputFieldYesNo data)
+	{
+		title.text = data.Tile;
+		input.text = "";
+		input.contentType = data.TypeInput;
+		input.characterLimit = data.CharacterLimit;
+		yes.onClick.RemoveAllListeners();
+		no.onClick.RemoveAllListeners();
+		yes.onClick.AddListener(() =>
+		{
+			obj.SetActive(false);
+			data.YesAction?.Invoke(input.text);
+		});
+		no.onClick.AddListener(() =>
+		{
+			obj.SetActive(false);
+			data.NoAction?.Invoke(input.text);
+		});
+		obj.SetActive(true);
+	}
+
 	private IEnumerator Iem_ShowTextNotice(string msg)
 	{
 		textNoticeTxt.text = msg;

@@ -35,10 +35,15 @@ public class ChuaCoGiaToc : PopupBase, IEnhancedScrollerDelegate
         base.Init(_uiManager);
         _scroller.Delegate = this;
         btnTao.onClick.AddListener(OpenPopupTaoGiaToc);
+        btnTimKiem.onClick.AddListener(OpenPopupTimKiem);
     }
 
+    /// <summary>
+    /// The name to look for, typed in the notice canvas, narrows the list.
+    /// </summary>
     public void OpenPopupTimKiem()
     {
+        CanvasNotice.Instance.ShowNoticeInputFieldStringYesNo(new Struct_ShowNoticeInputFieldYesNo("Tìm gia tộc", SearchName));
     }
 
     public void OpenPopupTaoGiaToc()

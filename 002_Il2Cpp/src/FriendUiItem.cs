@@ -63,6 +63,9 @@ public class FriendUiItem : EnhancedScrollerCellView
             txtGiaToc[i].text = pb.guildName;
             txtLevel[i].text = pb.Level.ToString();
             onlineStatus[i].SetActive(pb.Online);
+            // The row opens the friend's card.
+            btnClick[i].onClick.RemoveAllListeners();
+            btnClick[i].onClick.AddListener(() => uiManager.ShowPopupCommunicateFriend(pb));
         }
     }
 

@@ -21,6 +21,14 @@ public partial class GameSocketHandler
 		GameManager.Instance.CallSub_RemoveFriend(((PBLong)data).Value);
 	}
 
+	/// <summary>
+	/// The players who killed this one in PK.
+	/// </summary>
+	public void ListKeThu(object data)
+	{
+		UiManager.Instance.CallUpdateListKethu((ListCharacterPB)data);
+	}
+
 	public void ListInviteFriend(object data)
 	{
 		GameManager.Instance.CallSub_UpdateListFriendsRequest((ListCharacterPB)data);

@@ -56,6 +56,9 @@ public class GiaTocThongTin : PopupBase
         btnThoat.onClick.AddListener(OnclickRoiBang);
         btnGiaiTan.onClick.AddListener(Onclick_GiaiTan);
         btnReqJoinAmount.onClick.AddListener(_uiManager.ShowUiGiaTocReq);
+        btnThongBao.onClick.AddListener(Onclick_ThongBao);
+        btnDongGop.onClick.AddListener(Onclick_DongGop);
+        btnNangCap.onClick.AddListener(Onclick_NangCap);
     }
 
     public override void Show()
@@ -81,6 +84,8 @@ public class GiaTocThongTin : PopupBase
         txtLevel.text = info.Level.ToString();
         txtLevel1.text = info.Level.ToString();
         txtExp.text = info.Exp.ToString();
+        txtBankCount.text = info.guildGold.ToString();
+        txtTitle.text = info.Slogan;
         txtDayCreate.text = info.timeCreate;
         txtRank.text = info.Rank.ToString();
         reqJoinAmount.text = info.numberWaitJoin.ToString();
@@ -99,16 +104,29 @@ public class GiaTocThongTin : PopupBase
         reqJoindObj.SetActive(master);
     }
 
+    /// <summary>
+    /// The guild's notice, typed in the notice canvas.
+    /// </summary>
     public void Onclick_ThongBao()
     {
+        CanvasNotice.Instance.ShowNoticeInputFieldStringYesNo(new Struct_ShowNoticeInputFieldYesNo("Thông báo gia tộc", SendThongBao));
     }
 
     public void SendThongBao(string txt)
     {
+        Network.SendMsgUtils.PlayerEditSlogan(txt);
     }
 
+    /// <summary>
+    /// The typed amount of silver, once confirmed, goes to the guild's funds; no number: nothing.
+    /// </summary>
     public void InputDongGop(string txt)
     {
+        if (!long.TryParse(txt, out long value))
+        {
+            return;
+        }
+        CanvasNotice.Instance.ShowNoticeYesNo("Đóng góp " + value + " bạc cho gia tộc?", () => SendDongGop(value), null);
     }
 
     /// <summary>
@@ -116,14 +134,17 @@ public class GiaTocThongTin : PopupBase
     /// </summary>
     public void SendDongGop(long value)
     {
+        Network.SendMsgUtils.DongGopGuild(value);
     }
 
     public void Onclick_DongGop()
     {
+        CanvasNotice.Instance.ShowNoticeInputFieldYesNo(new Struct_ShowNoticeInputFieldYesNo("Số bạc đóng góp", InputDongGop, typeInput: TMPro.TMP_InputField.ContentType.IntegerNumber));
     }
 
     public void Onclick_NangCap()
     {
+        CanvasNotice.Instance.ShowNoticeYesNo("Nâng cấp gia tộc?", Network.SendMsgUtils.GuildUpLevel, null);
     }
 
     public void Onclick_GiaiTan()

@@ -12,6 +12,7 @@ public partial class MessageCenter
 		AddHandler(CMDClient.ADD_FRIEND, handler.AddFriend);
 		AddHandler(CMDClient.REMOVE_FRIEND, handler.RemoveFriend);
 		AddHandler(CMDClient.LIST_INVITE_FRIEND, handler.ListInviteFriend);
+		AddHandler(CMDClient.LIST_KE_THU, handler.ListKeThu);
 		AddHandler(CMDClient.NOT_FIND_PLAYER, handler.NotFindPlayer);
 		AddHandler(CMDClient.SEARCH_GUILD, handler.ListGuildSearch);
 		AddHandler(CMDClient.GUILD_INFO, handler.GuildInfo);
@@ -49,6 +50,7 @@ public partial class MessageCenter
 			type = typeof(PBLong);
 			break;
 		case CMDClient.LIST_INVITE_FRIEND:
+		case CMDClient.LIST_KE_THU:
 		case CMDClient.GUILD_MEMBER_WAIT:
 		case CMDClient.GUILD_MEMBER:
 		case CMDClient.PLAYER_GET_DON_XIN_TO_DOI:

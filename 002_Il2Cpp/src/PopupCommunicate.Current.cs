@@ -11,9 +11,10 @@ using UnityEngine.UI;
 public class PopupCommunicate : PopupBase
 {
 	/// <summary>
-	/// Indexes of listActionBtn: add friend, invite to the party, private message, trade, duel.
+	/// Indexes of listActionBtn: add friend, invite to the party, private message, trade, duel,
+	/// remove the friend, and the party master's kick and hand-over of the party.
 	/// </summary>
-	public const int KET_BAN = 0, MOI_NHOM = 1, NHAN_TIN = 2, GIAO_DICH = 3, THACH_DAU = 4;
+	public const int KET_BAN = 0, MOI_NHOM = 1, NHAN_TIN = 2, GIAO_DICH = 3, THACH_DAU = 4, XOA_BAN = 5, TRUC_XUAT = 6, BO_NHIEM = 7;
 
 	public Button btnClose;
 
@@ -69,10 +70,82 @@ public class PopupCommunicate : PopupBase
 			SendMsgUtils.AskPk(id, 0);
 			Close();
 		});
+		listActionBtn[XOA_BAN].onClick.AddListener(() =>
+		{
+			SendMsgUtils.RemoveFriend(id);
+			Close();
+		});
+		listActionBtn[TRUC_XUAT].onClick.AddListener(() =>
+		{
+			SendMsgUtils.KickToDoi(id);
+			Close();
+		});
+		listActionBtn[BO_NHIEM].onClick.AddListener(() =>
+		{
+			SendMsgUtils.ChangeMasterToDoi(id);
+			Close();
+		});
 	}
 
 	/// <summary>
-	/// The writer of a chat line (the messages tab's name button): every action shows.
+	/// A friend (the friends list's row): a message, a party invitation, or the end of the friendship.
+	/// </summary>
+	public void ShowInFriend(InfoCharacterPB playerProperties)
+	{
+		LoadData(playerProperties);
+		SetActiveBtn(new[] { MOI_NHOM, NHAN_TIN, XOA_BAN });
+		Show();
+	}
+
+	/// <summary>
+	/// Another member of the player's party: a friend request or a message.
+	/// </summary>
+	public void ShowInPartyMember(PartyInfoCharacter playerProperties)
+	{
+		LoadData(playerProperties);
+		SetActiveBtn(new[] { KET_BAN, NHAN_TIN });
+		Show();
+	}
+
+	/// <summary>
+	/// A member of the party the player leads: also the kick and the hand-over of the party.
+	/// </summary>
+	public void ShowPartyMember_Master(PartyInfoCharacter playerProperties)
+	{
+		LoadData(playerProperties);
+		SetActiveBtn(new[] { KET_BAN, NHAN_TIN, TRUC_XUAT, BO_NHIEM });
+		Show();
+	}
+
+	public void LoadData(InfoCharacterPB playerProperties)
+	{
+		id = playerProperties.playerId;
+		txtName.text = playerProperties.Name;
+		txtLevel.text = "Cấp " + playerProperties.Level;
+		txtGiaToc.text = playerProperties.guildName;
+	}
+
+	public void LoadData(PartyInfoCharacter playerProperties)
+	{
+		id = playerProperties.PlayerId;
+		txtName.text = playerProperties.PlayerName;
+		txtLevel.text = "Cấp " + playerProperties.PlayerLevel;
+		txtGiaToc.text = playerProperties.GuildName;
+	}
+
+	/// <summary>
+	/// Only the actions listed show.
+	/// </summary>
+	public void SetActiveBtn(int[] listBtnAction)
+	{
+		for (int i = 0; i < listActionBtn.Length; i++)
+		{
+			listActionBtn[i].gameObject.SetActive(System.Array.IndexOf(listBtnAction, i) >= 0);
+		}
+	}
+
+	/// <summary>
+	/// The writer of a chat line (the messages tab's name button): the actions on any player show.
 	/// </summary>
 	public void ShowFromChat(ChatPB pb)
 	{
@@ -80,15 +153,12 @@ public class PopupCommunicate : PopupBase
 		txtName.text = pb.nameChat;
 		txtLevel.text = "";
 		txtGiaToc.text = "";
-		foreach (Button btn in listActionBtn)
-		{
-			btn.gameObject.SetActive(true);
-		}
+		SetActiveBtn(new[] { KET_BAN, MOI_NHOM, NHAN_TIN, GIAO_DICH, THACH_DAU });
 		Show();
 	}
 
 	/// <summary>
-	/// A player of the map: every action shows.
+	/// A player of the map: the actions on any player show.
 	/// </summary>
 	public void LoadData(PlayerProperties playerProperties)
 	{
@@ -97,10 +167,7 @@ public class PopupCommunicate : PopupBase
 		txtName.text = playerProperties.PlayerName;
 		txtLevel.text = "Cấp " + playerProperties.PlayerLevel;
 		txtGiaToc.text = playerProperties.GuildName;
-		foreach (Button btn in listActionBtn)
-		{
-			btn.gameObject.SetActive(true);
-		}
+		SetActiveBtn(new[] { KET_BAN, MOI_NHOM, NHAN_TIN, GIAO_DICH, THACH_DAU });
 	}
 
 	/// <summary>

@@ -82,7 +82,7 @@ public class TabTinhNang : PopupBase
                 ShowUIBanBe();
 
                 break;
-            // This header opens the friends panel, the same as BtnBanBe.
+            // The enemies: the friends panel with the players who killed this one.
             case "BtnLuyenCoQuan":
 
                 ShowUIKeThu();
@@ -167,7 +167,7 @@ public class TabTinhNang : PopupBase
 
     public void CloseUiBanBe() => uiBanBe.Close();
 
-    public void ShowUIKeThu() => uiBanBe.Show();
+    public void ShowUIKeThu() => uiBanBe.ShowKeThu();
     public void CloseUiKeThu() => uiBanBe.Close();
 
 

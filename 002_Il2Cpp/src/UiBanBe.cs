@@ -51,6 +51,7 @@ public class UiBanBe : PopupBase, IEnhancedScrollerDelegate
 		GameManager.Instance.RemoveSub_UpdateListFriends(LoadDataFriend);
 		GameManager.Instance.RemoveSub_AddFriend(AddPlayer);
 		GameManager.Instance.RemoveSub_RemoveFriend(RemovePlayer);
+		uiManager.RemoveHandleUpdateListKethu(LoadDataKeThu);
 	}
 
 	/// <summary>
@@ -65,10 +66,17 @@ public class UiBanBe : PopupBase, IEnhancedScrollerDelegate
 		GameManager.Instance.AddSub_AddFriend(AddPlayer);
 		GameManager.Instance.AddSub_RemoveFriend(RemovePlayer);
 		GameManager.Instance.AddSub_UpdateListFriendsRequest(pb => txtFriendReq.text = pb.Friends.Count.ToString());
+		uiManager.AddHandleUpdateListKethu(LoadDataKeThu);
 	}
 
+	/// <summary>
+	/// Shows the panel and asks for the players who killed this one in PK.
+	/// </summary>
 	public void ShowKeThu()
 	{
+		base.Show();
+		IsFriend = false;
+		Network.SendMsgUtils.GetListKeThu();
 	}
 
 	/// <summary>

@@ -81,6 +81,27 @@ public partial class UiManager
 		return tabTinNhan;
 	}
 
+	private UnityEngine.Events.UnityAction<DataResponsePB.ListCharacterPB> UpdateListKethu;
+
+	/// <summary>
+	/// The enemies list (LIST_KE_THU) to the friends panel.
+	/// </summary>
+	public void AddHandleUpdateListKethu(UnityEngine.Events.UnityAction<DataResponsePB.ListCharacterPB> action)
+	{
+		UpdateListKethu -= action;
+		UpdateListKethu += action;
+	}
+
+	public void RemoveHandleUpdateListKethu(UnityEngine.Events.UnityAction<DataResponsePB.ListCharacterPB> action)
+	{
+		UpdateListKethu -= action;
+	}
+
+	public void CallUpdateListKethu(DataResponsePB.ListCharacterPB pb)
+	{
+		UpdateListKethu?.Invoke(pb);
+	}
+
 	/// <summary>
 	/// The contact card of a chat line's writer.
 	/// </summary>
@@ -88,5 +109,32 @@ public partial class UiManager
 	{
 		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
 		popupCommunicate.ShowFromChat(pb);
+	}
+
+	/// <summary>
+	/// The contact card of a friend (the friends list's row).
+	/// </summary>
+	public void ShowPopupCommunicateFriend(DataResponsePB.InfoCharacterPB playerProperties)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.ShowInFriend(playerProperties);
+	}
+
+	/// <summary>
+	/// The contact card of a party member (the party popup's member row).
+	/// </summary>
+	public void ShowPopupCommunicateParty(PartyInfoCharacter playerProperties)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.ShowInPartyMember(playerProperties);
+	}
+
+	/// <summary>
+	/// The contact card of a member of the party the player leads.
+	/// </summary>
+	public void ShowPopupCommunicateParty_Master(PartyInfoCharacter playerProperties)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.ShowPartyMember_Master(playerProperties);
 	}
 }

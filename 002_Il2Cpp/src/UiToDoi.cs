@@ -200,7 +200,9 @@ public class UiToDoi : PopupBase
             if (data != null && i < data.Count)
             {
                 itemUIInfoSmalls[i].gameObject.SetActive(true);
-                itemUIInfoSmalls[i].Setup(null, data[i]);
+                // The member's row opens its card; the master's card holds the kick and the hand-over.
+                PartyInfoCharacter pb = data[i];
+                itemUIInfoSmalls[i].Setup(isMaster ? () => uiManager.ShowPopupCommunicateParty_Master(pb) : () => uiManager.ShowPopupCommunicateParty(pb), pb);
             }
             else
             {

@@ -518,6 +518,7 @@ public static partial class GameSocketService
 			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
 		if (hp == 0)
 		{
+			AddEnemy(target.character, character);
 			EndDuel(session, target, false);
 		}
 	}

@@ -40,6 +40,10 @@ public static partial class GameSocketService
 		public string timeCreate;
 		public readonly List<long> members = new List<long>();
 		public readonly List<long> wait = new List<long>();
+		public string slogan = "";
+		public long gold;
+		public int level = 1;
+		public int exp;
 	}
 
 	private class Party
@@ -299,11 +303,13 @@ public static partial class GameSocketService
 				if (guild.members.Count == 0)
 				{
 					guilds.Remove(guild.id);
+					break;
 				}
-				else if (guild.masterId == me.id)
+				if (guild.masterId == me.id)
 				{
 					guild.masterId = guild.members[0];
 				}
+				SendGuildToMembers(guild);
 			}
 			break;
 		}
@@ -502,6 +508,52 @@ public static partial class GameSocketService
 			}
 			break;
 		}
+		case SendMsgUtils.KICK_TO_DOI:
+		case SendMsgUtils.CHANGE_MASTER_TO_DOI:
+		{
+			long id = Read<PBLong>(body).Value;
+			Console.WriteLine("[game] " + user + " -> " + (type == SendMsgUtils.KICK_TO_DOI ? "KICK_TO_DOI " : "CHANGE_MASTER_TO_DOI ") + id);
+			lock (social)
+			{
+				MasterActs(session, id, type == SendMsgUtils.KICK_TO_DOI);
+			}
+			break;
+		}
+		case SendMsgUtils.EDIT_GUILD_SLOGAN:
+		{
+			string slogan = Read<PBString>(body).Value ?? "";
+			Console.WriteLine("[game] " + user + " -> EDIT_GUILD_SLOGAN \"" + slogan + "\"");
+			lock (social)
+			{
+				EditSlogan(session, slogan);
+			}
+			break;
+		}
+		case SendMsgUtils.DONG_GOP_GUILD:
+		{
+			long value = Read<PBLong>(body).Value;
+			Console.WriteLine("[game] " + user + " -> DONG_GOP_GUILD " + value);
+			lock (social)
+			{
+				DongGop(session, value);
+			}
+			break;
+		}
+		case SendMsgUtils.GUILD_UP_LEVEL:
+			Console.WriteLine("[game] " + user + " -> GUILD_UP_LEVEL");
+			lock (social)
+			{
+				GuildUpLevel(session);
+			}
+			break;
+		case SendMsgUtils.GET_LIST_KE_THU:
+			Console.WriteLine("[game] " + user + " -> GET_LIST_KE_THU");
+			lock (social)
+			{
+				ListCharacterPB enemies = List(me.enemies);
+				Send(session.stream, user, CMDClient.LIST_KE_THU, "LIST_KE_THU " + enemies.Friends.Count, enemies);
+			}
+			break;
 		case SendMsgUtils.READ_ALL_CHAT_HE_THONG:
 			Console.WriteLine("[game] " + user + " -> READ_ALL_CHAT_HE_THONG");
 			lock (social)
@@ -671,8 +723,10 @@ public static partial class GameSocketService
 			Name = guild.name,
 			masterId = guild.masterId,
 			masterName = CharacterById(guild.masterId).name,
-			Slogan = "",
-			Level = 1,
+			Slogan = guild.slogan,
+			Level = guild.level,
+			Exp = guild.exp,
+			guildGold = guild.gold,
 			timeCreate = guild.timeCreate,
 			currentMember = guild.members.Count,
 			maxMember = GUILD_SIZE,

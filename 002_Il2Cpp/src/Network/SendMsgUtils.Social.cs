@@ -3,7 +3,7 @@ using DataResponsePB;
 namespace Network
 {
 	/// <summary>
-	/// Friends, the guild, the party, chat and the system lines (ids 140-179; GET_MY_GUILD is 3).
+	/// Friends, the guild, the party, chat and the system lines (ids 140-179 and 400-419; GET_MY_GUILD is 3).
 	/// </summary>
 	public partial class SendMsgUtils
 	{
@@ -66,6 +66,18 @@ namespace Network
 		public const int CHAT = 168;
 
 		public const int READ_ALL_CHAT_HE_THONG = 169;
+
+		public const int KICK_TO_DOI = 170;
+
+		public const int CHANGE_MASTER_TO_DOI = 171;
+
+		public const int EDIT_GUILD_SLOGAN = 172;
+
+		public const int DONG_GOP_GUILD = 173;
+
+		public const int GUILD_UP_LEVEL = 174;
+
+		public const int GET_LIST_KE_THU = 400;
 
 		/// <summary>
 		/// Asks for the friend list (FRIEND_LIST).
@@ -268,6 +280,54 @@ namespace Network
 		public static void AcceptInviteToDoi(long masterId)
 		{
 			SendMessage(new PBLong { Value = masterId }, 0, ACCEPT_INVITE_TO_DOI);
+		}
+
+		/// <summary>
+		/// The master puts a member out of the party.
+		/// </summary>
+		public static void KickToDoi(long playerId)
+		{
+			SendMessage(new PBLong { Value = playerId }, 0, KICK_TO_DOI);
+		}
+
+		/// <summary>
+		/// The master hands the party to a member.
+		/// </summary>
+		public static void ChangeMasterToDoi(long playerId)
+		{
+			SendMessage(new PBLong { Value = playerId }, 0, CHANGE_MASTER_TO_DOI);
+		}
+
+		/// <summary>
+		/// The master's notice to the guild.
+		/// </summary>
+		public static void PlayerEditSlogan(string slogan)
+		{
+			SendMessage(new PBString { Value = slogan }, 0, EDIT_GUILD_SLOGAN);
+		}
+
+		/// <summary>
+		/// Gives silver to the guild's funds.
+		/// </summary>
+		public static void DongGopGuild(long value)
+		{
+			SendMessage(new PBLong { Value = value }, 0, DONG_GOP_GUILD);
+		}
+
+		/// <summary>
+		/// The master raises the guild's level with its funds.
+		/// </summary>
+		public static void GuildUpLevel()
+		{
+			NetworkManager.Instance.SendOut(0, GUILD_UP_LEVEL);
+		}
+
+		/// <summary>
+		/// Asks for the players who killed this one in PK (LIST_KE_THU).
+		/// </summary>
+		public static void GetListKeThu()
+		{
+			NetworkManager.Instance.SendOut(0, GET_LIST_KE_THU);
 		}
 
 		/// <summary>
