@@ -14,6 +14,7 @@ public partial class NetworkTests
 		EnterWorld("soc_rm_a", "RemoveA");
 		using WirePlayer b = new WirePlayer("soc_rm_b", "RemoveB");
 		b.Send(SendMsgUtils.ADD_FRIEND, new PBLong { Value = GameManager.Instance.GetMyId() });
+		b.Expect<PBString>(CMDClient.SERVER_NOTICE);
 		SendMsgUtils.AcceptFriend(b.Id);
 		b.Expect<AddFriendPB>(CMDClient.ADD_FRIEND);
 		ClickMenu(menu => menu.btnBanBe);
@@ -42,6 +43,7 @@ public partial class NetworkTests
 		UiToDoi ui = Shown<UiToDoi>();
 		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "1/5");
 		b.Send(SendMsgUtils.PLAYER_GET_INFO_TARGET_TO_DOI, new PBString { Value = "KickA" });
+		b.Expect<PBString>(CMDClient.SERVER_NOTICE);
 		SendMsgUtils.AcceptDonXin(b.Id);
 		b.Expect<ToDoiInfoPB>(CMDClient.INFO_TO_DOI);
 		StepUntil(() => Field<TMPro.TextMeshProUGUI>(ui, "txtToDoiCount").text == "2/5");

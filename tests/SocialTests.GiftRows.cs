@@ -12,8 +12,8 @@ public partial class NetworkTests
 	{
 		EnterWorld("soc_gift_a", "GiftRowA");
 		ClickMenu(menu => menu.btnGiftcode);
-		StepUntil(() => Object.FindObjectOfType<ItemGiftCode>() != null && Field<TMPro.TMP_Text>(Object.FindObjectOfType<ItemGiftCode>(), "code").text.Length == 6);
-		string code = Field<TMPro.TMP_Text>(Object.FindObjectOfType<ItemGiftCode>(), "code").text;
+		StepUntil(() => Shown<ItemGiftCode>() != null && Field<TMPro.TMP_Text>(Shown<ItemGiftCode>(), "code").text.Length == 6);
+		string code = Field<TMPro.TMP_Text>(Shown<ItemGiftCode>(), "code").text;
 		Assert.Contains(code, ServerCharacter<System.Collections.IEnumerable>("soc_gift_a", "giftCodes").Cast<object>().Select(x => x.ToString()));
 
 		UiManager.Instance.ShowPhucLoi();

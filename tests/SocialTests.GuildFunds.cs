@@ -64,5 +64,9 @@ public partial class NetworkTests
 		}
 		while (after.currentMember != 1);
 		Assert.Equal(2, after.Level);
+		b.Send(SendMsgUtils.DISBAND_GUILD, null);
+		b.Expect<object>(CMDClient.EXIT_GUILD);
+		c.Send(SendMsgUtils.DISBAND_GUILD, null);
+		c.Expect<object>(CMDClient.EXIT_GUILD);
 	}
 }
