@@ -16,6 +16,8 @@ public partial class NetworkTests
 		string code = Field<TMPro.TMP_Text>(Shown<ItemGiftCode>(), "code").text;
 		Assert.Contains(code, ServerCharacter<System.Collections.IEnumerable>("soc_gift_a", "giftCodes").Cast<object>().Select(x => x.ToString()));
 
+		// Only this test's listeners: the welfare tabs of an earlier test's scene are gone.
+		UiDefaultLoad._UpdateInfodiemdanh = null;
 		UiManager.Instance.ShowPhucLoi();
 		Transform popup = UiManager.Instance.transform.Find("PopupPhucLoi(Clone)");
 		HostInput.Click(popup.Find("btnTab/3").gameObject);
