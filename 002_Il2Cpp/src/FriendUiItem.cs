@@ -75,5 +75,10 @@ public class FriendUiItem : EnhancedScrollerCellView
     public void LoadDataGiaToc(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager, ChucVuGiaToc my)
     {
         LoadData(ref _data, startingIndex, _uiManager);
+        // A guild member's row opens no friend's card.
+        foreach (Button btn in btnClick)
+        {
+            btn.onClick.RemoveAllListeners();
+        }
     }
 }
