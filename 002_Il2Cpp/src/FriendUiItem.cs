@@ -63,6 +63,9 @@ public class FriendUiItem : EnhancedScrollerCellView
             txtGiaToc[i].text = pb.guildName;
             txtLevel[i].text = pb.Level.ToString();
             onlineStatus[i].SetActive(pb.Online);
+            // The row opens the friend's card.
+            btnClick[i].onClick.RemoveAllListeners();
+            btnClick[i].onClick.AddListener(() => uiManager.ShowPopupCommunicateFriend(pb));
         }
     }
 
@@ -72,5 +75,10 @@ public class FriendUiItem : EnhancedScrollerCellView
     public void LoadDataGiaToc(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager, ChucVuGiaToc my)
     {
         LoadData(ref _data, startingIndex, _uiManager);
+        // A guild member's row opens no friend's card.
+        foreach (Button btn in btnClick)
+        {
+            btn.onClick.RemoveAllListeners();
+        }
     }
 }
