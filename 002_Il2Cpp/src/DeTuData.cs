@@ -37,6 +37,8 @@ public class DeTuData
 		timeCooldownDanhThuong = pb.timeCooldownDanhThuong;
 		levelThucTinh = pb.levelThucTinh;
 		listChiSo = new Dictionary<int, long>(pb.listChiSoes);
+		currentHp = GetChiSo(PlayerStats.CURRENT_HP);
+		currentMana = GetChiSo(PlayerStats.CURRENT_MANA);
 		ListEffect = new Dictionary<int, int>(pb.listHieuUngs);
 		listBuffLevel50 = new Dictionary<int, int>(pb.listBuffLevel50s);
 		listChiSoThucTinh = new Dictionary<int, int>(pb.listThucTinhs);

@@ -727,9 +727,9 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         _subPlayerLockItemTrade -= callback;
     }
     /// <summary>
-    /// Both offers as they stand (player 1 or 2 may be this player): each side's slots, gold 0
-    /// (LockTradeDataPB carries none) and lock, this player's first; both locked starts the wait
-    /// before confirming (HandleActionTrade(0)).
+    /// Both offers as they stand (player 1 or 2 may be this player): each side's slots, gold (its
+    /// items' ItemType.VANG) and lock, this player's first; both locked starts the wait before
+    /// confirming (HandleActionTrade(0)).
     /// </summary>
     public void PlayerLockItemTrade(DataResponsePB.TradeDataPB pb)
     {
@@ -737,7 +737,10 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         var me = TradeSlots(first ? pb.listEquip1s : pb.listEquip2s, first ? pb.mapVatPham1s : pb.mapVatPham2s);
         var target = TradeSlots(first ? pb.listEquip2s : pb.listEquip1s, first ? pb.mapVatPham2s : pb.mapVatPham1s);
         bool[] locks = first ? new[] { pb.player1Lock, pb.player2Lock } : new[] { pb.player2Lock, pb.player1Lock };
-        _subPlayerLockItemTrade?.Invoke(me, target, new long[2], locks);
+        long[] gold = new long[2];
+        (first ? pb.mapVatPham1s : pb.mapVatPham2s).TryGetValue((int)ItemType.VANG, out gold[0]);
+        (first ? pb.mapVatPham2s : pb.mapVatPham1s).TryGetValue((int)ItemType.VANG, out gold[1]);
+        _subPlayerLockItemTrade?.Invoke(me, target, gold, locks);
         if (locks[0] && locks[1]) uiManager.HandleActionTrade(0);
     }
 
@@ -745,7 +748,7 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     {
         var slots = new List<Struct_InfoItemSlot>();
         foreach (var equip in equips) slots.Add(new Struct_InfoItemSlot { EquipData = new EquipData(equip), itemState = ItemState.TUI_DO });
-        foreach (var item in items) slots.Add(new Struct_InfoItemSlot { ItemInfo = UtilityCode.GetItemInfoJson(item.Key), itemState = ItemState.TUI_DO, Value = item.Value });
+        foreach (var item in items) if (item.Key != (int)ItemType.VANG) slots.Add(new Struct_InfoItemSlot { ItemInfo = UtilityCode.GetItemInfoJson(item.Key), itemState = ItemState.TUI_DO, Value = item.Value });
         return slots;
     }
 

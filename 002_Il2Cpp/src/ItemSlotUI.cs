@@ -57,11 +57,15 @@ public class ItemSlotUI : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Opens the slot's info: the equipment's (PopupShowInfoEquip) or the item's (PopupShowInfoItem).
+	/// In a trade, moves the slot's entry with its count: from the bag into the offer (TRADE_BAG) or
+	/// back (TRADE_SLOT). Elsewhere opens the slot's info: the equipment's (PopupShowInfoEquip) or the
+	/// item's (PopupShowInfoItem).
 	/// </summary>
 	public void onBtnClick()
 	{
-		if (IsEquip)
+		if (itemState == ItemState.TRADE_BAG || itemState == ItemState.TRADE_SLOT)
+			UiManager.Instance.CallHandleActionItemInTrade(itemState == ItemState.TRADE_SLOT, IdItem, valueCount);
+		else if (IsEquip)
 			UiManager.Instance.ShowPopupShowInfoEquip(_struct_InfoItemSlot.EquipData);
 		else
 			UiManager.Instance.ShowPopupShowInfoItem(_struct_InfoItemSlot);

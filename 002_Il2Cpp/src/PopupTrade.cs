@@ -21,6 +21,12 @@ public class PopupTrade : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        tradeTime = timeTradevalue;
+        // Each slot of the offers and of the bag acts by its state (ItemSlotUI.onBtnClick).
+        foreach (ItemSlotUI slot in GetComponentsInChildren<ItemSlotUI>(true))
+        {
+            slot.thisBtn.onClick.AddListener(slot.onBtnClick);
+        }
         btnClose.onClick.AddListener(HuyTrade);
         btnLockTrade.onClick.AddListener(OnClick_LockTrade);
         btnAccecpTrade.onClick.AddListener(OnClick_AcceptTrade);
@@ -81,15 +87,26 @@ public class PopupTrade : PopupBase
         timeTrade.gameObject.SetActive(false);
         TabTrade.gameObject.SetActive(true);
         TabHanhTrang.gameObject.SetActive(false);
-        // Equip slots in this player's offer take clicks when the popup opens.
-        foreach (ItemSlotUI eachSlot in myInv)
+        // Each trade opens as the first: empty offers, no gold, nothing locked, the full time, the
+        // close button, and the whole bag, whose slots and this player's offer take clicks.
+        foreach (ItemSlotUI eachSlot in myInv.Concat(targetInv))
         {
-            if (eachSlot.IsEquip)
-            {
-                eachSlot.thisBtn.interactable = true;
-            }
+            eachSlot.Dispose();
+        }
+        VangsValue = 0;
+        inputVang.text = null;
+        lockIcons[1].SetActive(false);
+        btnAccecpTrade.gameObject.SetActive(false);
+        canAcceptTrade = false;
+        btnClose.gameObject.SetActive(true);
+        contentBag.parent.parent.gameObject.SetActive(true);
+        GameManager.Instance.CallSub_MyInv();
+        foreach (ItemSlotUI eachSlot in myInv.Concat(myBag))
+        {
+            eachSlot.thisBtn.interactable = true;
         }
 
+        timeTradevalue = tradeTime;
         duration = true;
         timeTrade.gameObject.SetActive(true);
     }
@@ -115,6 +132,7 @@ public class PopupTrade : PopupBase
 
     [SerializeField] private long VangsValue = 0;
     public float timeTradevalue = 30.0f;
+    private float tradeTime;
 
     private long myId = 0, targetId = 0;
     private Coroutine waitAcceptCoroutine;
@@ -124,8 +142,8 @@ public class PopupTrade : PopupBase
     #region FixProblem
     /// <summary>
     /// Trade countdown. It runs only while the timer text is active and the trade is open, and it
-    /// closes the popup once the time reaches zero. The display truncates, so 29.98 seconds left
-    /// shows as "29".
+    /// cancels the trade (as the close button does) once the time reaches zero. The display
+    /// truncates, so 29.98 seconds left shows as "29".
     /// </summary>
     private void FixedUpdate()
     {
@@ -133,7 +151,7 @@ public class PopupTrade : PopupBase
         if (!duration) return;
         if (timeTradevalue <= 0.0f)
         {
-            Close();
+            HuyTrade();
             return;
         }
         timeTradevalue -= Time.fixedDeltaTime;
@@ -319,7 +337,10 @@ public class PopupTrade : PopupBase
         }
         // The bag's scroll view (content, viewport, scroll view).
         contentBag.parent.parent.gameObject.SetActive(false);
-        Network.SendMsgUtils.LockListItemTrade(ListEquipTradeId(), ListItemTradeId());
+        // The gold offer goes with the items, as gold (ItemType.VANG) is counted in the bag.
+        Dictionary<int, long> items = ListItemTradeId();
+        if (VangsValue > 0) items[(int)ItemType.VANG] = VangsValue;
+        Network.SendMsgUtils.LockListItemTrade(ListEquipTradeId(), items);
     }
     public void Onclick_Trade()
     {
@@ -344,7 +365,8 @@ public class PopupTrade : PopupBase
     }
 
     /// <summary>
-    /// Index 0 of Vang and Pllock is this player and index 1 is the target. Accepting is offered
+    /// Index 0 of Vang and Pllock is this player and index 1 is the target; this player's offered
+    /// slots are refreshed where their IdItem matches. Accepting is offered
     /// only when both sides are locked, and while both are locked the close button is hidden.
     /// </summary>
     public void UpdateList(List<Struct_InfoItemSlot> me, List<Struct_InfoItemSlot> target, long[] Vang, bool[] Pllock)
@@ -380,29 +402,11 @@ public class PopupTrade : PopupBase
             }
         }
 
-        eqlist = targetInv.Where(t => t.IsEquip).ToList();
-
-        stacklist = targetInv.Where(t => !t.IsEquip).ToList();
-
-        for (i = 0; i < target.Count; i++)
+        // The other side's offer as it now stands, one entry a slot.
+        for (i = 0; i < targetInv.Count; i++)
         {
-            if (target[i].EquipData != null)
-            {
-                foreach (ItemSlotUI eq in eqlist)
-                {
-                    if (eq.IdItem == target[i].Id) eq.Init(target[i], target[i].itemState);
-                }
-            }
-            else
-            {
-                foreach (ItemSlotUI stack in stacklist)
-                {
-                    if (stack.IdItem == target[i].Id)
-                    {
-                        stack.Init(target[i], target[i].itemState);
-                    }
-                }
-            }
+            if (i < target.Count) targetInv[i].Init(target[i], target[i].itemState);
+            else targetInv[i].Dispose();
         }
 
         Vangs[0].text = Vang[0].ToString();
@@ -410,47 +414,27 @@ public class PopupTrade : PopupBase
     }
 
     /// <summary>
-    /// With data, each entry goes into the first empty slot in the bag; entries beyond the
-    /// empty slots are not shown. With empty data, every bag slot is reset.
+    /// The bag (ItemState.TUI_DO) less what is in this player's offer, each entry in the next slot
+    /// of contentBag (hidden or not); entries beyond the slots are not shown. Its slots put their
+    /// entry into the offer when clicked (ItemState.TRADE_BAG).
     /// </summary>
     public void UpdateListInBag(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
         // The bag slot list is rebuilt from contentBag's children on every call, so slots added
         // since the last call are included.
-        myBag = contentBag.GetComponentsInChildren<ItemSlotUI>().ToList();
-        int i;
-        try
+        myBag = contentBag.GetComponentsInChildren<ItemSlotUI>(true).ToList();
+        foreach (ItemSlotUI bag in myBag)
         {
-            if (Data.Count != 0)
-            {
-
-                foreach (Dictionary<long, Struct_InfoItemSlot> item in Data.Values)
-                {
-                    foreach (Struct_InfoItemSlot info in item.Values)
-                    {
-                        foreach (ItemSlotUI bag in myBag)
-                        {
-                            if (bag.IdItem == 0)
-                            {
-                                bag.Init(info, info.itemState);
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
-            else
-            {
-                for (i = 0; i < myBag.Count; i++)
-                {
-                    myBag[i].Dispose();
-                }
-            }
-        } catch
-        {
-
+            bag.Dispose();
         }
-        
+        if (!Data.TryGetValue(ItemState.TUI_DO, out Dictionary<long, Struct_InfoItemSlot> items)) return;
+        foreach (Struct_InfoItemSlot info in items.Values)
+        {
+            if (myInv != null && myInv.Exists(t => t.IdItem == info.Id)) continue;
+            ItemSlotUI bag = myBag.Find(t => t.IdItem == 0);
+            if (bag == null) return;
+            bag.Init(info, ItemState.TRADE_BAG);
+        }
     }
 
     public void ActionItemInTrade(bool toBag, long id,long value)
@@ -460,19 +444,17 @@ public class PopupTrade : PopupBase
     }
 
     /// <summary>
-    /// Moves a bag equip item into the first empty slot of this player's offer. When no offer
+    /// Moves a bag entry (equipment, or a stack with its count) into the first empty slot of this
+    /// player's offer (ItemState.TRADE_SLOT: a click takes it back). When no offer
     /// slot is free, the popup closes and nothing moves. The offer goes to the server when it is
     /// locked.
     /// </summary>
     public void PutInBagToTrade(long id,long value)
     {
-        List<ItemSlotUI> eqslistbag = myBag.Where(t => t.IsEquip).ToList();
-
-
         ItemSlotUI tradeslot = null;
         bool ok = true;
 
-        List<ItemSlotUI> remyid = eqslistbag.Where(x => x.IdItem == id).ToList();
+        List<ItemSlotUI> remyid = myBag.Where(x => x.IdItem == id).ToList();
 
         ItemSlotUI remyidlist = remyid[0];
 
@@ -496,13 +478,13 @@ public class PopupTrade : PopupBase
         }
 
         if (remyidlist.IdItem == 0) return;
-        tradeslot.Init(remyidlist._struct_InfoItemSlot, remyidlist.GetState());
+        tradeslot.Init(remyidlist._struct_InfoItemSlot, ItemState.TRADE_SLOT);
         remyidlist.Dispose();
         return;
     }
 
     /// <summary>
-    /// Moves an offered equip item back to the bag. This needs at least one empty bag slot;
+    /// Moves an offered entry back to the bag (ItemState.TRADE_BAG). This needs at least one empty bag slot;
     /// otherwise the popup closes and nothing moves.
     /// </summary>
     public void PutInTradeToBag(long id,long value)
@@ -515,13 +497,13 @@ public class PopupTrade : PopupBase
         }
 
 
-        List<ItemSlotUI> remyid = myInv.Where(t => t.IsEquip).Where(x => x.IdItem == id).ToList();
+        List<ItemSlotUI> remyid = myInv.Where(x => x.IdItem == id).ToList();
 
         ItemSlotUI remyidlist = remyid[0];
        
 
         if (remyidlist.IdItem == 0) return;
-        eqempty.Init(remyidlist._struct_InfoItemSlot, remyidlist.GetState());
+        eqempty.Init(remyidlist._struct_InfoItemSlot, ItemState.TRADE_BAG);
         remyidlist.Dispose();
         return;
 

@@ -85,6 +85,8 @@ public static partial class GameSocketService
 		deTu.listChiSoes[(int)PlayerStats.MAX_MANA] = 50;
 		deTu.listChiSoes[(int)PlayerStats.CURRENT_DAMAGE] = 8;
 		deTu.listChiSoes[(int)PlayerStats.DEFEND] = 2;
+		deTu.listChiSoes[(int)PlayerStats.CURRENT_HP] = deTu.listChiSoes[(int)PlayerStats.MAX_HP];
+		deTu.listChiSoes[(int)PlayerStats.CURRENT_MANA] = deTu.listChiSoes[(int)PlayerStats.MAX_MANA];
 		character.disciples.Add(deTu);
 	}
 
@@ -204,6 +206,10 @@ public static partial class GameSocketService
 			classId = deTu.classId,
 			characterId = deTu.characterId,
 			State = pb.Key,
+			currentHp = deTu.listChiSoes[(int)PlayerStats.CURRENT_HP],
+			maxHp = deTu.listChiSoes[(int)PlayerStats.MAX_HP],
+			currentMp = deTu.listChiSoes[(int)PlayerStats.CURRENT_MANA],
+			maxMp = deTu.listChiSoes[(int)PlayerStats.MAX_MANA],
 			Cx = 1,
 			Cy = 0
 		};
@@ -298,8 +304,8 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Locks a side's offer, which must be in its bag (equipment in the bag, not worn; items it holds
-	/// enough of); both sides then see both offers (TRADE_DATA).
+	/// Locks a side's offer, which must be in its bag (Holds); gold (ItemType.VANG) beyond what the
+	/// side holds is cut to that. Both sides then see both offers (TRADE_DATA).
 	/// </summary>
 	private static void LockTrade(Session session, LockTradeDataPB offer)
 	{
@@ -309,22 +315,19 @@ public static partial class GameSocketService
 		{
 			return;
 		}
-		foreach (long equipId in offer.listEquips ?? new long[0])
+		long gold = ResourceOf(session.character, (int)ItemType.VANG);
+		if (offer.mapVatPhams.TryGetValue((int)ItemType.VANG, out long offered) && offered > gold)
 		{
-			EquipPB equip = FindEquip(session.character, equipId);
-			if (equip == null || equip.State != (int)ItemState.TUI_DO)
+			offer.mapVatPhams.Remove((int)ItemType.VANG);
+			if (gold > 0)
 			{
-				Notice(session, "Vật phẩm không thể giao dịch");
-				return;
+				offer.mapVatPhams[(int)ItemType.VANG] = gold;
 			}
 		}
-		foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+		if (!Holds(session.character, offer))
 		{
-			if (item.Value <= 0 || ResourceOf(session.character, item.Key) < item.Value)
-			{
-				Notice(session, "Vật phẩm không thể giao dịch");
-				return;
-			}
+			Notice(session, "Vật phẩm không thể giao dịch");
+			return;
 		}
 		trade.offers[trade.Side(session)] = offer;
 		TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
@@ -334,6 +337,30 @@ public static partial class GameSocketService
 		{
 			SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
 		}
+	}
+
+	/// <summary>
+	/// Whether the character's bag holds the offer: its equipment in the bag (not worn), and enough of
+	/// each item.
+	/// </summary>
+	private static bool Holds(Character character, LockTradeDataPB offer)
+	{
+		foreach (long equipId in offer.listEquips ?? new long[0])
+		{
+			EquipPB equip = FindEquip(character, equipId);
+			if (equip == null || equip.State != (int)ItemState.TUI_DO)
+			{
+				return false;
+			}
+		}
+		foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+		{
+			if (item.Value <= 0 || ResourceOf(character, item.Key) < item.Value)
+			{
+				return false;
+			}
+		}
+		return true;
 	}
 
 	/// <summary>
@@ -358,7 +385,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A side confirms (both offers locked) or withdraws its confirmation; when both have confirmed,
-	/// the locked offers change bags and each side gets TRADE_SUCCESS.
+	/// the locked offers change bags and each side gets TRADE_SUCCESS (and its bag's updates). An
+	/// offer its bag no longer holds ends the trade, as a cancel does.
 	/// </summary>
 	private static void ConfirmTrade(Session session, bool confirm)
 	{
@@ -371,6 +399,12 @@ public static partial class GameSocketService
 		trade.confirms[trade.Side(session)] = confirm;
 		if (!trade.confirms[0] || !trade.confirms[1])
 		{
+			return;
+		}
+		if (!Holds(trade.players[0].character, trade.offers[0]) || !Holds(trade.players[1].character, trade.offers[1]))
+		{
+			Notice(session, "Vật phẩm không thể giao dịch");
+			EndTrade(trade);
 			return;
 		}
 		TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
