@@ -59,7 +59,7 @@ public partial class NetworkTests
 		other.Send(Network.SendMsgUtils.LOCK_LIST_ITEM_TRADE, offer);
 		Field<Button>(popup, "btnLockTrade").onClick.Invoke();
 		TradeDataPB seen;
-		do seen = (TradeDataPB)other.Receive(CMDClient.TRADE_DATA); while (!seen.player2Lock);
+		do seen = (TradeDataPB)other.Receive(CMDClient.TRADE_DATA); while (!seen.player1Lock || !seen.player2Lock);
 		Assert.Equal(new Dictionary<int, long> { [(int)ItemType.BINH_HOI_PHUC_NHO] = count, [(int)ItemType.VANG] = 400 }, seen.mapVatPham2s);
 		Assert.Equal(otherGold, seen.mapVatPham1s[(int)ItemType.VANG]);
 		Button accept = Field<Button>(popup, "btnAccecpTrade");

@@ -329,13 +329,17 @@ public static partial class GameSocketService
 			Notice(session, "Vật phẩm không thể giao dịch");
 			return;
 		}
-		trade.offers[trade.Side(session)] = offer;
-		TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
-		Offer(trade, 0, data.listEquip1s, data.mapVatPham1s);
-		Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
-		foreach (Session player in trade.players)
+		// One side's lock at a time, so the last TRADE_DATA each hears is the one with both offers.
+		lock (trade)
 		{
-			SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
+			trade.offers[trade.Side(session)] = offer;
+			TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
+			Offer(trade, 0, data.listEquip1s, data.mapVatPham1s);
+			Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
+			foreach (Session player in trade.players)
+			{
+				SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
+			}
 		}
 	}
 
@@ -396,51 +400,56 @@ public static partial class GameSocketService
 		{
 			return;
 		}
-		trade.confirms[trade.Side(session)] = confirm;
-		if (!trade.confirms[0] || !trade.confirms[1])
+		// One side's confirm at a time, so the offers move once.
+		lock (trade)
 		{
-			return;
-		}
-		if (!Holds(trade.players[0].character, trade.offers[0]) || !Holds(trade.players[1].character, trade.offers[1]))
-		{
-			Notice(session, "Vật phẩm không thể giao dịch");
-			EndTrade(trade);
-			return;
-		}
-		TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
-		for (int side = 0; side < 2; side++)
-		{
-			Session from = trade.players[side];
-			Session to = trade.players[1 - side];
-			LockTradeDataPB offer = trade.offers[side];
-			List<EquipPB> equips = new List<EquipPB>();
-			foreach (long equipId in offer.listEquips ?? new long[0])
+			trade.confirms[trade.Side(session)] = confirm;
+			if (session.character.trade != trade || !trade.confirms[0] || !trade.confirms[1])
 			{
-				equips.Add(TakeEquip(from, equipId));
+				return;
 			}
-			Dictionary<int, long> taken = new Dictionary<int, long>();
-			foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+			if (!Holds(trade.players[0].character, trade.offers[0]) || !Holds(trade.players[1].character, trade.offers[1]))
 			{
-				taken[item.Key] = -item.Value;
+				Notice(session, "Vật phẩm không thể giao dịch");
+				EndTrade(trade);
+				return;
 			}
-			AddResources(from, taken);
-			GiveItems(to, equips, offer.mapVatPhams);
-			done[side].listEquipRemoves = offer.listEquips ?? new long[0];
-			done[1 - side].listEquipAdds.AddRange(equips);
-		}
-		for (int side = 0; side < 2; side++)
-		{
-			Session player = trade.players[side];
-			foreach (int type in trade.offers[0].mapVatPhams.Keys)
+			TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
+			for (int side = 0; side < 2; side++)
 			{
-				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				Session from = trade.players[side];
+				Session to = trade.players[1 - side];
+				LockTradeDataPB offer = trade.offers[side];
+				List<EquipPB> equips = new List<EquipPB>();
+				foreach (long equipId in offer.listEquips ?? new long[0])
+				{
+					equips.Add(TakeEquip(from, equipId));
+				}
+				Dictionary<int, long> taken = new Dictionary<int, long>();
+				foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+				{
+					taken[item.Key] = -item.Value;
+				}
+				AddResources(from, taken);
+				GiveItems(to, equips, offer.mapVatPhams);
+				done[side].listEquipRemoves = offer.listEquips ?? new long[0];
+				done[1 - side].listEquipAdds.AddRange(equips);
 			}
-			foreach (int type in trade.offers[1].mapVatPhams.Keys)
+			trade.players[0].character.trade = null;
+			trade.players[1].character.trade = null;
+			for (int side = 0; side < 2; side++)
 			{
-				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				Session player = trade.players[side];
+				foreach (int type in trade.offers[0].mapVatPhams.Keys)
+				{
+					done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				}
+				foreach (int type in trade.offers[1].mapVatPhams.Keys)
+				{
+					done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				}
+				SendOther(player, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
 			}
-			player.character.trade = null;
-			SendOther(player, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
 		}
 	}
 
@@ -454,9 +463,13 @@ public static partial class GameSocketService
 		{
 			return;
 		}
+		// Both are out of it before either hears, so a new trade asked on hearing finds them free.
 		foreach (Session player in trade.players)
 		{
 			player.character.trade = null;
+		}
+		foreach (Session player in trade.players)
+		{
 			if (player != gone)
 			{
 				SendOther(player, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
