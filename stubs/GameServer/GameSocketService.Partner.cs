@@ -85,6 +85,8 @@ public static partial class GameSocketService
 		deTu.listChiSoes[(int)PlayerStats.MAX_MANA] = 50;
 		deTu.listChiSoes[(int)PlayerStats.CURRENT_DAMAGE] = 8;
 		deTu.listChiSoes[(int)PlayerStats.DEFEND] = 2;
+		deTu.listChiSoes[(int)PlayerStats.CURRENT_HP] = deTu.listChiSoes[(int)PlayerStats.MAX_HP];
+		deTu.listChiSoes[(int)PlayerStats.CURRENT_MANA] = deTu.listChiSoes[(int)PlayerStats.MAX_MANA];
 		character.disciples.Add(deTu);
 	}
 
@@ -204,6 +206,10 @@ public static partial class GameSocketService
 			classId = deTu.classId,
 			characterId = deTu.characterId,
 			State = pb.Key,
+			currentHp = deTu.listChiSoes[(int)PlayerStats.CURRENT_HP],
+			maxHp = deTu.listChiSoes[(int)PlayerStats.MAX_HP],
+			currentMp = deTu.listChiSoes[(int)PlayerStats.CURRENT_MANA],
+			maxMp = deTu.listChiSoes[(int)PlayerStats.MAX_MANA],
 			Cx = 1,
 			Cy = 0
 		};
@@ -298,8 +304,8 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// Locks a side's offer, which must be in its bag (equipment in the bag, not worn; items it holds
-	/// enough of); both sides then see both offers (TRADE_DATA).
+	/// Locks a side's offer, which must be in its bag (Holds); gold (ItemType.VANG) beyond what the
+	/// side holds is cut to that. Both sides then see both offers (TRADE_DATA).
 	/// </summary>
 	private static void LockTrade(Session session, LockTradeDataPB offer)
 	{
@@ -309,31 +315,56 @@ public static partial class GameSocketService
 		{
 			return;
 		}
+		long gold = ResourceOf(session.character, (int)ItemType.VANG);
+		if (offer.mapVatPhams.TryGetValue((int)ItemType.VANG, out long offered) && offered > gold)
+		{
+			offer.mapVatPhams.Remove((int)ItemType.VANG);
+			if (gold > 0)
+			{
+				offer.mapVatPhams[(int)ItemType.VANG] = gold;
+			}
+		}
+		if (!Holds(session.character, offer))
+		{
+			Notice(session, "Vật phẩm không thể giao dịch");
+			return;
+		}
+		// One side's lock at a time, so the last TRADE_DATA each hears is the one with both offers.
+		lock (trade)
+		{
+			trade.offers[trade.Side(session)] = offer;
+			TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
+			Offer(trade, 0, data.listEquip1s, data.mapVatPham1s);
+			Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
+			foreach (Session player in trade.players)
+			{
+				SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Whether the character's bag holds the offer: its equipment in the bag (not worn), and enough of
+	/// each item.
+	/// </summary>
+	private static bool Holds(Character character, LockTradeDataPB offer)
+	{
 		foreach (long equipId in offer.listEquips ?? new long[0])
 		{
-			EquipPB equip = FindEquip(session.character, equipId);
+			EquipPB equip = FindEquip(character, equipId);
 			if (equip == null || equip.State != (int)ItemState.TUI_DO)
 			{
-				Notice(session, "Vật phẩm không thể giao dịch");
-				return;
+				return false;
 			}
 		}
 		foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
 		{
-			if (item.Value <= 0 || ResourceOf(session.character, item.Key) < item.Value)
+			if (item.Value <= 0 || ResourceOf(character, item.Key) < item.Value)
 			{
-				Notice(session, "Vật phẩm không thể giao dịch");
-				return;
+				return false;
 			}
 		}
-		trade.offers[trade.Side(session)] = offer;
-		TradeDataPB data = new TradeDataPB { Player1 = trade.players[0].character.id, Player2 = trade.players[1].character.id, player1Lock = trade.offers[0] != null, player2Lock = trade.offers[1] != null };
-		Offer(trade, 0, data.listEquip1s, data.mapVatPham1s);
-		Offer(trade, 1, data.listEquip2s, data.mapVatPham2s);
-		foreach (Session player in trade.players)
-		{
-			SendOther(player, CMDClient.TRADE_DATA, "TRADE_DATA locks " + data.player1Lock + " " + data.player2Lock, data);
-		}
+		return true;
 	}
 
 	/// <summary>
@@ -358,7 +389,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A side confirms (both offers locked) or withdraws its confirmation; when both have confirmed,
-	/// the locked offers change bags and each side gets TRADE_SUCCESS.
+	/// the locked offers change bags and each side gets TRADE_SUCCESS (and its bag's updates). An
+	/// offer its bag no longer holds ends the trade, as a cancel does.
 	/// </summary>
 	private static void ConfirmTrade(Session session, bool confirm)
 	{
@@ -368,45 +400,56 @@ public static partial class GameSocketService
 		{
 			return;
 		}
-		trade.confirms[trade.Side(session)] = confirm;
-		if (!trade.confirms[0] || !trade.confirms[1])
+		// One side's confirm at a time, so the offers move once.
+		lock (trade)
 		{
-			return;
-		}
-		TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
-		for (int side = 0; side < 2; side++)
-		{
-			Session from = trade.players[side];
-			Session to = trade.players[1 - side];
-			LockTradeDataPB offer = trade.offers[side];
-			List<EquipPB> equips = new List<EquipPB>();
-			foreach (long equipId in offer.listEquips ?? new long[0])
+			trade.confirms[trade.Side(session)] = confirm;
+			if (session.character.trade != trade || !trade.confirms[0] || !trade.confirms[1])
 			{
-				equips.Add(TakeEquip(from, equipId));
+				return;
 			}
-			Dictionary<int, long> taken = new Dictionary<int, long>();
-			foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+			if (!Holds(trade.players[0].character, trade.offers[0]) || !Holds(trade.players[1].character, trade.offers[1]))
 			{
-				taken[item.Key] = -item.Value;
+				Notice(session, "Vật phẩm không thể giao dịch");
+				EndTrade(trade);
+				return;
 			}
-			AddResources(from, taken);
-			GiveItems(to, equips, offer.mapVatPhams);
-			done[side].listEquipRemoves = offer.listEquips ?? new long[0];
-			done[1 - side].listEquipAdds.AddRange(equips);
-		}
-		for (int side = 0; side < 2; side++)
-		{
-			Session player = trade.players[side];
-			foreach (int type in trade.offers[0].mapVatPhams.Keys)
+			TradeDataCompletedPB[] done = { new TradeDataCompletedPB(), new TradeDataCompletedPB() };
+			for (int side = 0; side < 2; side++)
 			{
-				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				Session from = trade.players[side];
+				Session to = trade.players[1 - side];
+				LockTradeDataPB offer = trade.offers[side];
+				List<EquipPB> equips = new List<EquipPB>();
+				foreach (long equipId in offer.listEquips ?? new long[0])
+				{
+					equips.Add(TakeEquip(from, equipId));
+				}
+				Dictionary<int, long> taken = new Dictionary<int, long>();
+				foreach (KeyValuePair<int, long> item in offer.mapVatPhams)
+				{
+					taken[item.Key] = -item.Value;
+				}
+				AddResources(from, taken);
+				GiveItems(to, equips, offer.mapVatPhams);
+				done[side].listEquipRemoves = offer.listEquips ?? new long[0];
+				done[1 - side].listEquipAdds.AddRange(equips);
 			}
-			foreach (int type in trade.offers[1].mapVatPhams.Keys)
+			trade.players[0].character.trade = null;
+			trade.players[1].character.trade = null;
+			for (int side = 0; side < 2; side++)
 			{
-				done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				Session player = trade.players[side];
+				foreach (int type in trade.offers[0].mapVatPhams.Keys)
+				{
+					done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				}
+				foreach (int type in trade.offers[1].mapVatPhams.Keys)
+				{
+					done[side].mapVatPhamUpdates[type] = ResourceOf(player.character, type);
+				}
+				SendOther(player, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
 			}
-			player.character.trade = null;
-			SendOther(player, CMDClient.TRADE_SUCCESS, "TRADE_SUCCESS " + done[side].listEquipAdds.Count + " equipment in, " + done[side].listEquipRemoves.Length + " out", done[side]);
 		}
 	}
 
@@ -420,9 +463,13 @@ public static partial class GameSocketService
 		{
 			return;
 		}
+		// Both are out of it before either hears, so a new trade asked on hearing finds them free.
 		foreach (Session player in trade.players)
 		{
 			player.character.trade = null;
+		}
+		foreach (Session player in trade.players)
+		{
 			if (player != gone)
 			{
 				SendOther(player, CMDClient.CANCEL_TRADE, "CANCEL_TRADE", null);
