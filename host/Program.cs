@@ -4,7 +4,8 @@
 //                         handles a click (an enemy, a drop, an NPC, another player), e.g. Canvas/panelLogin/btnLogin
 //   type <path> <text>    fill an input field
 //   key <KeyCode> <s>     hold a key (D, LeftArrow, Space ...) for s seconds; "down" holds it until "up"
-//   axis <name> <v> <s>   move the joystick: Input.GetAxis("Horizontal" or "Vertical") reads v (-1 .. 1) for s seconds
+//   drag <path> <x> <y> <s>  put a finger on the object, move it by x, y from there and hold it for s seconds (the
+//                         joystick: GameManager/uiManager/panelCanvasInfoFreze/PanelJoystick 50 0 1 walks right)
 //   screen                print the active objects with their texts (buttons, toggles, texts, inputs)
 //   wait <seconds>        run frames before the next line (for piped input)
 //   quit                  (also at the end of the input)
@@ -102,11 +103,14 @@ static partial class Program
                     return;
                 }
                 break;
-            case "axis":
+            case "drag":
                 string[] move = parts.Length > 2 ? parts[2].Split(' ', StringSplitOptions.RemoveEmptyEntries) : new string[0];
-                if (move.Length == 2)
+                if (move.Length == 3)
                 {
-                    HostInput.MoveAxis(parts[1], Number(move[0]), Number(move[1]));
+                    if (!HostInput.Drag(target, new Vector2(Number(move[0]), Number(move[1])), Number(move[2])))
+                    {
+                        Console.WriteLine("nothing to drag at " + parts[1]);
+                    }
                     return;
                 }
                 break;
@@ -128,7 +132,7 @@ static partial class Program
                 }
                 return;
         }
-        Console.WriteLine("commands: click <path> | type <path> <text> | key <KeyCode> <seconds>|down|up | axis <Horizontal|Vertical> <value> <seconds> | screen | wait <seconds> | quit");
+        Console.WriteLine("commands: click <path> | type <path> <text> | key <KeyCode> <seconds>|down|up | drag <path> <x> <y> <seconds> | screen | wait <seconds> | quit");
     }
 
     static float Number(string text) => float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);

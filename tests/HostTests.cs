@@ -62,9 +62,9 @@ public class HostTests
 	}
 
 	// A key the host holds reads down from the next frame for its seconds (pressed on the first, let go once after),
-	// and moves the "Horizontal" axis as the default input manager's keys do; the joystick's axis, while moved, wins.
+	// and moves the "Horizontal" axis as the default input manager's keys do.
 	[Fact]
-	public void HeldKeyAndJoystickReadForTheirSeconds()
+	public void HeldKeyReadsForItsSeconds()
 	{
 		HostInput.HoldKey(KeyCode.D, 0.1f);
 		Assert.False(Input.GetKey(KeyCode.D));
@@ -74,8 +74,6 @@ public class HostTests
 		PlayerLoopRunner.Step(0.04f);
 		Assert.True(Input.GetKey(KeyCode.D));
 		Assert.False(Input.GetKeyDown(KeyCode.D));
-		HostInput.MoveAxis("Horizontal", -0.5f, 0.05f);
-		Assert.Equal(-0.5f, Input.GetAxis("Horizontal"));
 		PlayerLoopRunner.Step(0.05f);
 		Assert.False(Input.GetKey(KeyCode.D));
 		Assert.True(Input.GetKeyUp(KeyCode.D));

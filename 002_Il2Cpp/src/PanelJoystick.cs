@@ -4,8 +4,9 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
-/// Touch area that raycasts 2D colliders under the finger and raises OnHitCollider. Pointer up,
-/// pointer exit and end of drag reset the direction.
+/// The on-screen joystick: a drag gives the direction from the background's centre to the finger,
+/// which moves the player (GameManager.GetInputJoystick) as the keys do. Pointer up, pointer exit and
+/// end of drag reset the direction.
 /// </summary>
 public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, IPointerDownHandler, IEndDragHandler, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler, IBeginDragHandler, IPointerUpHandler
 {
@@ -25,7 +26,7 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 
 	private void Awake()
 	{
-		GameObject gameObject = ResourceManager.Instance.Load("Prefabs/UI/Common/Input4Direction");
+		GameObject gameObject = Resources.Load<GameObject>("Prefabs/UI/Common/Input4Direction");
 		if (!(gameObject == null))
 		{
 			// Created without a parent, so it is not destroyed with this object; OnDestroy removes
@@ -37,6 +38,7 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 
 	private void Start()
 	{
+#if OTHER_VERSION // InfoPlayer exists nowhere
 		UpdateAnalogVisibility(InfoPlayer.isAnalogMode);
 		if (InfoPlayer.isAnalogMode)
 		{
@@ -51,6 +53,7 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 				rectTransform.sizeDelta = new Vector2(301f, 303f);
 			}
 		}
+#endif
 	}
 
 	public void OnBeginDrag(PointerEventData eventData)
@@ -64,22 +67,21 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 
 	public void OnDrag(PointerEventData eventData)
 	{
-		// A drag picks targets only in analog mode.
-		if (InfoPlayer.isAnalogMode)
-		{
-			HandleDrag(eventData);
-		}
+		HandleDrag(eventData);
 	}
 
 	public void OnPointerClick(PointerEventData eventData)
 	{
+#if OTHER_VERSION // PlayerDataManager, DanhHieuManager, CharacterPlayerSender, CoreGameManager exist nowhere
 		PlayerDataManager.Instance.lever = DanhHieuManager.Instance.GetThreShoulderLightAppear;
 		CharacterPlayerSender.MixUpdatePosition(CoreGameManager.Instance.heroes.LocalPlayer.dataCharacter.currentPosition);
 		Debug.Log("Hello Hello");
+#endif
 	}
 
 	private bool CheckHitTarget(PointerEventData eventData)
 	{
+#if OTHER_VERSION // CoreGameManager, Vector, EventManager exist nowhere
 		CoreGameManager.Instance.main.mainCameraTf.GetComponent<Camera>();
 		if (joystickBackground == null)
 		{
@@ -131,6 +133,9 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 		};
 		EventManager.OnHitCollider(targetUIInfo);
 		return true;
+#else
+		return false;
+#endif
 	}
 
 	public void OnPointerDown(PointerEventData eventData)
@@ -147,12 +152,22 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 		Dispose();
 	}
 
+	/// <summary>
+	/// The finger's point in the background, as a part of its size from the centre: twice that, at most
+	/// 1 long, is the direction; the handle follows it and the player moves along it.
+	/// </summary>
 	private void HandleDrag(PointerEventData ped)
 	{
 		Vector2 pos;
 		RectTransformUtility.ScreenPointToLocalPointInRectangle(joystickBackground, ped.position, Camera.main, out pos);
 		pos.x = pos.x / joystickBackground.sizeDelta.x;
 		pos.y = pos.y / joystickBackground.sizeDelta.y;
+		inputVector = new Vector2(pos.x * 2f, pos.y * 2f);
+		inputVector = (inputVector.magnitude > 1f) ? inputVector.normalized : inputVector;
+		handle.anchoredPosition = new Vector2(inputVector.x * (joystickBackground.sizeDelta.x / 2f), inputVector.y * (joystickBackground.sizeDelta.y / 2f));
+		JoyStickDirectorInt = new Vector3Int(Mathf.RoundToInt(inputVector.x), Mathf.RoundToInt(inputVector.y), 0);
+		GameManager.Instance.GetInputJoystick(inputVector);
+#if OTHER_VERSION // the colliders under the finger: CoreGameManager, Vector, EventManager exist nowhere
 		CoreGameManager.Instance.main.mainCameraTf.GetComponent<Camera>();
 		if (joystickBackground == null)
 		{
@@ -185,15 +200,19 @@ public class PanelJoystick : MonoBehaviour, IDragHandler, IEventSystemHandler, I
 				EventManager.OnHitCollider(targetUIInfo);
 			}
 		}
+#endif
 	}
 
 	/// <summary>
-	/// Clearing the direction lets CheckHitTarget pick targets again.
+	/// Clearing the direction stops the player (the keys steer again) and lets CheckHitTarget pick
+	/// targets again.
 	/// </summary>
 	public void Dispose()
 	{
 		inputVector = Vector2.zero;
 		JoyStickDirectorInt = Vector3Int.zero;
+		handle.anchoredPosition = Vector2.zero;
+		GameManager.Instance.GetInputJoystick(Vector2.zero);
 	}
 
 	public void OnPointerUp(PointerEventData eventData)

@@ -1,6 +1,6 @@
-// Stand-in for UnityEngine.Input with no device: the host holds keys and moves the joystick's axes for a while
-// (HostInput.HoldKey, HostInput.MoveAxis), and delivers pointer clicks to the object the user points at
-// (HostInput.Click: the event system's click on UI and on world objects, OnMouse* where a 2D collider is).
+// Stand-in for UnityEngine.Input with no device: the host holds keys for a while (HostInput.HoldKey), and delivers
+// pointer clicks and drags to the object the user points at (HostInput.Click: the event system's click on UI and on
+// world objects, OnMouse* where a 2D collider is; HostInput.Drag: a finger held and moved there, as on a joystick).
 using System;
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
@@ -12,8 +12,8 @@ namespace UnityEngine
 		// key -> (first frame down, game time it is let go); keys let go this frame.
 		internal static readonly Dictionary<KeyCode, (int down, float until)> s_Held = new Dictionary<KeyCode, (int, float)>();
 		internal static readonly Dictionary<KeyCode, int> s_Released = new Dictionary<KeyCode, int>();
-		// axis name -> (value, game time it goes back to 0)
-		internal static readonly Dictionary<string, (float value, float until)> s_Axes = new Dictionary<string, (float, float)>();
+		// the drag under way: its object, its pointer and the game time the finger is lifted
+		internal static (GameObject target, PointerEventData data, float until)? s_Drag;
 
 		public static bool GetKey(KeyCode key) => s_Held.TryGetValue(key, out var k) && k.down <= Time.frameCount;
 		public static bool GetKey(string name) => TryKey(name, out KeyCode key) && GetKey(key);
@@ -23,13 +23,11 @@ namespace UnityEngine
 		public static bool GetKeyUp(string name) => TryKey(name, out KeyCode key) && GetKeyUp(key);
 		public static bool anyKey => s_Held.Count > 0;
 
-		// The joystick's axis while the host moves it, else the keys of Unity's default input manager
-		// ("Horizontal": a/d and the arrows, "Vertical": s/w and the arrows). No smoothing.
+		// The keys of Unity's default input manager ("Horizontal": a/d and the arrows, "Vertical": s/w and the
+		// arrows). No smoothing.
 		public static float GetAxis(string axisName) => GetAxisRaw(axisName);
 		public static float GetAxisRaw(string axisName)
 		{
-			if (s_Axes.TryGetValue(axisName, out var a))
-				return a.value;
 			switch (axisName)
 			{
 				case "Horizontal":
@@ -56,7 +54,7 @@ namespace UnityEngine
 			return Enum.TryParse(name, true, out key);
 		}
 
-		// Each frame, after time moves: keys and axes whose time is up are let go.
+		// Each frame, after time moves: keys whose time is up are let go, and a drag whose time is up ends.
 		internal static void NextFrame()
 		{
 			foreach (var pair in new List<KeyValuePair<KeyCode, (int down, float until)>>(s_Held))
@@ -65,9 +63,14 @@ namespace UnityEngine
 					s_Held.Remove(pair.Key);
 					s_Released[pair.Key] = Time.frameCount;
 				}
-			foreach (var pair in new List<KeyValuePair<string, (float value, float until)>>(s_Axes))
-				if (Time.time >= pair.Value.until)
-					s_Axes.Remove(pair.Key);
+			if (s_Drag is var (target, data, until) && Time.time >= until)
+			{
+				s_Drag = null;
+				if (target == null)
+					return;
+				HostInput.Execute<IEndDragHandler>(target, h => h.OnEndDrag(data));
+				HostInput.Execute<IPointerUpHandler>(target, h => h.OnPointerUp(data));
+			}
 		}
 	}
 
@@ -93,11 +96,21 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// Moves the joystick: the axis ("Horizontal", "Vertical") reads the value for the given seconds.
+		/// A finger put on the object, moved by the offset from its position and held there for the given seconds of
+		/// game time, as the event system gives it: pointer down, begin drag and drag now, end drag and pointer up once
+		/// the time is up, each to the nearest object from it upwards that handles it (IDragHandler: a joystick). False
+		/// when nothing there handles a drag.
 		/// </summary>
-		public static void MoveAxis(string axis, float value, float seconds)
+		public static bool Drag(GameObject target, Vector2 offset, float seconds)
 		{
-			Input.s_Axes[axis] = (value, Time.time + seconds);
+			if (target == null || !target.activeInHierarchy || Handler<IDragHandler>(target) == null)
+				return false;
+			var data = new PointerEventData(null) { position = (Vector2)target.transform.position + offset };
+			Execute<IPointerDownHandler>(target, h => h.OnPointerDown(data));
+			Execute<IBeginDragHandler>(target, h => h.OnBeginDrag(data));
+			Execute<IDragHandler>(target, h => h.OnDrag(data));
+			Input.s_Drag = (target, data, Time.time + seconds);
+			return true;
 		}
 
 		/// <summary>
@@ -146,7 +159,7 @@ namespace UnityEngine
 			return null;
 		}
 
-		static void Execute<T>(GameObject target, Action<T> call)
+		internal static void Execute<T>(GameObject target, Action<T> call)
 		{
 			GameObject handler = Handler<T>(target);
 			if (handler == null)
