@@ -98,10 +98,14 @@ public class PanelNhiemVuVaToDoi : Panelbase
         Network.SendMsgUtils.OutPhoBan();
     }
 
+    /// <summary>
+    /// The dungeon is left: its lines blank, and the next dungeon's state starts a new countdown.
+    /// </summary>
     public void CloseDataPhoBan()
     {
         tweenMoving?.Kill();
         ClearLinePhoBan();
+        _waitingForNewMap = true;
     }
 
     /// <summary>
@@ -159,13 +163,18 @@ public class PanelNhiemVuVaToDoi : Panelbase
             _textLevelPhoBan.text = $"lv.<color=#FFFFFF>{battleStatePB.levelMap}";
 #endif
             // The timer is reset only on the first dungeon update or while _waitingForNewMap is
-            // set, and then only when the map id changed. A repeated update for the same map keeps
-            // the running timer.
+            // set (a dungeon was left): at once when the map id changed, else (the same dungeon
+            // joined again) one frame later. A repeated update for the same map keeps the running timer.
             if (_phoBanTimerStarted == false || _waitingForNewMap == true)
             {
                 if (newMapId)
                 {
                     phoBanTimeCountUI.SetupTime(timePhoBan);
+                    _waitingForNewMap = false;
+                }
+                else if (_waitingForNewMap)
+                {
+                    StartCoroutine(WaitAndResetTimerIfNoNewMap());
                 }
 
                 _phoBanTimerStarted = true;

@@ -89,7 +89,7 @@ public static partial class GameSocketService
 		}
 		BossWordlInfoPB boss = bosses.Value[row.bossId];
 		boss.Active = true;
-		List<Session> players = Others(null).FindAll(player => player.character.combatMapId == mapId);
+		List<Session> players = PlayersInMap(mapId);
 		ListPBLongString board = DamageBoard(mapId, players);
 		foreach (Session player in players)
 		{

@@ -185,6 +185,14 @@ public static partial class GameSocketService
 		return list;
 	}
 
+	/// <summary>
+	/// The players whose map is the map now (a message of the map after a delay goes to them alone).
+	/// </summary>
+	private static List<Session> PlayersInMap(int mapId)
+	{
+		return Others(null).FindAll(player => player.character.combatMapId == mapId);
+	}
+
 	private static void SendMap(Session session, int mapId, int type, string text, object message)
 	{
 		Send(session.stream, session.user, type, text, message);
@@ -314,7 +322,10 @@ public static partial class GameSocketService
 				enemy.hp = enemy.row.hp;
 			}
 			EnemyRenewedBoss(mapId, enemy);
-			SendMap(session, mapId, CMDClient.RENEW_ENEMY, "RENEW_ENEMY " + enemy.idInMap, enemy.ToPB());
+			foreach (Session player in PlayersInMap(mapId))
+			{
+				SendOther(player, CMDClient.RENEW_ENEMY, "RENEW_ENEMY " + enemy.idInMap, enemy.ToPB());
+			}
 		});
 	}
 
