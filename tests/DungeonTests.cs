@@ -21,7 +21,7 @@ public partial class NetworkTests
 		return popup;
 	}
 
-	static string RowText(SanAkara tab) => tab.transform.Find("btnContent").GetChild(0).GetChild(0).GetComponent<TMP_Text>().text;
+	static string RowText(Component tab) => tab.transform.Find("btnContent").GetChild(0).GetChild(0).GetComponent<TMP_Text>().text;
 
 	// Douma: its tab lists its boss, its join takes the player to the boss's map, where the mission
 	// panel shows the dungeon's name and time left, the boss panel its damage board and the notice

@@ -22,6 +22,7 @@ public class BossTg : PopupBase
 
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()

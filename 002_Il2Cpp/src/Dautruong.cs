@@ -14,6 +14,7 @@ public class Dautruong : PopupBase
 	
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	
@@ -24,26 +25,60 @@ public class Dautruong : PopupBase
 	
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		foreach (UnityEngine.UI.Button btn in listBtnHeader)
+		{
+			UnityEngine.UI.Button header = btn;
+			header.onClick.AddListener(() => OnClick_Header_Btn(header));
+		}
+		dauTruongThongTin.Init(uiManager);
 	}
 
 	
+	/// <summary>
+	/// Opens on the first header's tab, the info.
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		OnClick_Header_Btn(listBtnHeader[0]);
 	}
 
 	
+	/// <summary>
+	/// The headers in order open the info, the guide and the ranking.
+	/// </summary>
 	public void OnClick_Header_Btn(UnityEngine.UI.Button btn)
 	{
+		CloseAllTab();
+		lastbtnHeader = btn;
+		int index = listBtnHeader.IndexOf(btn);
+		if (index == 0)
+		{
+			dauTruongThongTin.gameObject.SetActive(true);
+		}
+		else if (index == 1)
+		{
+			dauTruongHuongDan.SetActive(true);
+		}
+		else if (index == 2)
+		{
+			dauTruongBxh.gameObject.SetActive(true);
+		}
 	}
 
 	
 	public void CloseAllTab()
 	{
+		dauTruongThongTin.gameObject.SetActive(false);
+		dauTruongHuongDan.SetActive(false);
+		dauTruongBxh.gameObject.SetActive(false);
 	}
 
 	
 	public void SetupThongTin(params object[] args)
 	{
+		dauTruongThongTin.Setup(args);
 	}
 
 	

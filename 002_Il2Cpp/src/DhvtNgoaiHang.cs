@@ -35,12 +35,16 @@ public class DhvtNgoaiHang : PopupBase
             // button.
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
+        dauTruongThongTin.Init(uiManager);
     }
 
+    /// <summary>
+    /// Opens on the first header's tab, the info.
+    /// </summary>
     public override void Show()
     {
         base.Show();
-       
+        OnClick_Header_Btn(listBtnHeader[0]);
     }
 
 
@@ -81,7 +85,7 @@ public class DhvtNgoaiHang : PopupBase
         }
     }
 
-    public void SetupThongTin(params Il2CppSystem.Object[] args)
+    public void SetupThongTin(params object[] args)
     {
         dauTruongThongTin.Setup(args);
     }

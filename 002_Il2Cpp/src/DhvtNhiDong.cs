@@ -39,12 +39,16 @@ public class DhvtNhiDong : PopupBase
             // button.
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
+        dauTruongThongTin.Init(uiManager);
     }
 
+    /// <summary>
+    /// Opens on the first header's tab, the info.
+    /// </summary>
     public override void Show()
     {
         base.Show();
-       
+        OnClick_Header_Btn(listBtnHeader[0]);
     }
 
 

@@ -182,6 +182,28 @@ public class SanAkara : PopupBase
     {
     }
 
+    /// <summary>
+    /// A boss's row for the message: its map and name, its level; grey while the message's boss is
+    /// down, red with the current mark while it is up (true: the row of the living boss).
+    /// </summary>
+    internal static bool ShowBossRow(BossInfoUi boss, BossWordlInfoPB pb, TextMeshProUGUI name, TextMeshProUGUI level, string current)
+    {
+        name.text = $"[{boss.mapName}] {boss.name}";
+        level.text = $"{boss.level}";
+        if (boss.bossId != pb.bossId)
+        {
+            return false;
+        }
+        if (!pb.Active)
+        {
+            name.color = new Color32(0x9B, 0x9B, 0x9B, 0xFF);
+            return false;
+        }
+        name.color = new Color32(0xFF, 0x2B, 0x2B, 0xFF);
+        name.text += current;
+        return true;
+    }
+
     public void UpdateInfoDataBoss(BossWordlInfoPB pb)
     {
         // The Akara and Douma tabs hear every boss's message: each keeps to the bosses of its list.
@@ -210,19 +232,11 @@ public class SanAkara : PopupBase
             TextMeshProUGUI component = gameObject.transform.GetChild(0).GetComponent<TextMeshProUGUI>();
             TextMeshProUGUI component2 = gameObject.transform.GetChild(1).GetComponent<TextMeshProUGUI>();
             gameObject.SetActive(value: true);
-            component.text = $"[{bossInfoUis[i].mapName}] {bossInfoUis[i].name}";
-            component2.text = $"{bossInfoUis[i].level}";
             // The message's boss turns grey when it is down and gets the current-boss highlight
             // while it is up.
-            if (bossInfoUis[i].bossId == pb.bossId && !pb.Active)
+            if (ShowBossRow(bossInfoUis[i], pb, component, component2, "\n(Boss Hiện Tại)"))
             {
-                component.color = new Color32(0x9B, 0x9B, 0x9B, 0xFF);
-            }
-            else if (bossInfoUis[i].bossId == pb.bossId)
-            {
-                component.color = new Color32(0xFF, 0x2B, 0x2B, 0xFF);
                 num = i;
-                component.text += "\n(Boss Hiện Tại)";
             }
             // The for variable is shared by all iterations. This copy gives each listener its own
             // row.

@@ -85,8 +85,6 @@ public class SanBoss : PopupBase
 
     public override void Close()
     {
-        SoundMn.Ins.PlaySfx(SoundMn.Sfx_close);
-        Singleton<RegionManager>.Ins.ExitBossWordlRegionAsk();
         gameObject.SetActive(value: false);
     }
 
@@ -101,6 +99,8 @@ public class SanBoss : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        uiManager.AddHandleInfoBossData(UpdateInfoDataBoss);
+        btnJoinMapBoss.onClick.AddListener(OnClick_JOinBoss);
         // Since C# 5, each foreach iteration has its own variable, so every listener captures its
         // own header button.
         foreach (Button listBtnHeader in this.listBtnHeader)
@@ -124,24 +124,15 @@ public class SanBoss : PopupBase
             component.onClick.RemoveAllListeners();
             component.onClick.AddListener(delegate
             {
-                BossInfoUi bossInfoUi = bossInfoUis[index - 1];
-                int bossInfoID = (int)bossInfoUi.id;
-                // Same value as MaTang98BossId. That boss opens the DataBossMaTang98 detail type.
-                if (bossInfoUi.id == 414)
-                {
-                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossMaTang98);
-                }
-                else
-                {
-                    _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossWordl, new FriendType(FriendType.friendTypeBoss));
-                }
-                _uiManager.UiSelectCharInGame.ResetWidthBackGround();
-                _uiManager.UiSelectCharInGame.OpenBossWorldTab(CharInGameInfoType.DataBossWordl, __TypeForcus: new FriendType(FriendType.friendTypeBoss), BosInfoID: bossInfoID);
+                curentBossInfoUi = bossInfoUis[index - 1];
             });
             num++;
         }
     }
 
+    /// <summary>
+    /// The join button: asks to enter the boss's map.
+    /// </summary>
     private void OnClick_JOinBoss()
     {
         // Puts the last header tab back in its normal look. Child 0 is the normal state and child
@@ -152,15 +143,13 @@ public class SanBoss : PopupBase
             lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
             lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
         }
-        _uiManager.SetActiveUi(isActive: false);
-        RegionManager.IS_IN_BOSS_WORLD = true;
-        AvatarCamera.Ins.transform.position = GameCFG.KhuVucJoinBossWordl;
-        RegionManager.IsRegionAfk = false;
+        Network.SendMsgUtils.JoinSanBossOmega();
     }
 
     public override void Show()
     {
-        txtName.text = GameManager.PlayerDataCurent.Name ?? "";
+        txtName.text = GameManager.Instance.GetMyName() ?? "";
+#if OTHER_VERSION // AssetManager, GameManager.PlayerDataCurent, Utilities exist nowhere
         spineMainChar.Play_ANIM(AssetManager.AvatarPrefabs.AVATAR_WAITING, loop: true);
         if (GameManager.PlayerDataCurent.Power == null)
         {
@@ -170,8 +159,10 @@ public class SanBoss : PopupBase
         {
             txtTime.text = Utilities.FormatHpMpCharInfo((long)GameManager.PlayerDataCurent.Power) ?? "";
         }
+#endif
         // Hides the row template so only its clones show.
         btnPrefabs.SetActive(value: false);
+#if OTHER_VERSION // GameManager.MyTranning exists nowhere
         if (GameManager.MyTranning.CountKillBossWorld != null)
         {
             txtLastKill.text = string.Concat(GameManager.MyTranning.CountKillBossWorld ?? "", " ", LocalizationManager.GetTranslation("BOSS_WORD"));
@@ -180,7 +171,9 @@ public class SanBoss : PopupBase
         {
             txtMap.text = GameManager.MyTranning.LastMapCurrent ?? "";
         }
+#endif
         gameObject.SetActive(value: true);
+#if OTHER_VERSION // SoundMn, GameManager.IsForceTranning, UiDailyRewardPopup, UiTopUi exist nowhere
         SoundMn.IsInInstanList = false;
         // This only hides the join button. Nothing here shows it again.
         if (GameManager.IsForceTranning)
@@ -189,6 +182,7 @@ public class SanBoss : PopupBase
         }
         Singleton<UiDailyRewardPopup>.Ins.Close();
         _uiManager.UiTopUi.RemoveEffTopui();
+#endif
         curentBossInfoUi = null;
     }
 
@@ -207,11 +201,7 @@ public class SanBoss : PopupBase
         lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: true);
         // A header name is either this marker or a number used as a child index of conteninfo. Any
         // other name throws FormatException.
-        if (btn.name == "BOSSREVIVEICON")
-        {
-            Singleton<UiCallReport>.Ins.Show();
-        }
-        else
+        if (btn.name != "BOSSREVIVEICON")
         {
             conteninfo.GetChild(int.Parse(btn.name)).gameObject.SetActive(value: true);
         }
@@ -223,6 +213,11 @@ public class SanBoss : PopupBase
 
     public void UpdateInfoDataBoss(BossWordlInfoPB pb)
     {
+        // The boss tabs hear every boss's message: each keeps to the bosses of its list.
+        if (!bossInfoUis.Exists(boss => boss.bossId == pb.bossId))
+        {
+            return;
+        }
         // Destroy is deferred to the end of the frame, so walking the children while removing them
         // works. The "blur" child survives.
         foreach (Transform item in btnContent)
@@ -233,32 +228,21 @@ public class SanBoss : PopupBase
             }
         }
         // Restarts the countdown. A server value of 300 or more leaves it idle.
-        timeRenew = pb.renewTime;
+        timeRenew = pb.timeRenew;
         int num = 0;
-        // mapName, bossWorldLastKill and appearBossWorldId must hold at least as many entries as
-        // bossWorldName.
-        for (int i = 0; i < pb.bossWorldName.Count; i++)
+        // One row per boss of bossInfoUis; the message tells which boss it is about (bossId),
+        // whether it is up (Active) and who killed it last (lastKill).
+        for (int i = 0; i < bossInfoUis.Count; i++)
         {
             GameObject gameObject = UnityEngine.Object.Instantiate(btnPrefabs, btnContent);
             TextMeshProUGUI component = gameObject.transform.GetChild(0).GetComponent<TextMeshProUGUI>();
             TextMeshProUGUI component2 = gameObject.transform.GetChild(1).GetComponent<TextMeshProUGUI>();
             gameObject.SetActive(value: true);
-            component.text = $"[{pb.mapName[i]}] {pb.bossWorldName[i]}";
-            // This popup leaves the level column blank.
-            component2.text = $"";
-            // Any last-kill value other than "0" marks the boss as killed. The row turns grey and
-            // never gets the highlight.
-            if (pb.bossWorldLastKill[i] != "0")
+            // The message's boss turns grey when it is down and gets the current-boss highlight
+            // while it is up.
+            if (SanAkara.ShowBossRow(bossInfoUis[i], pb, component, component2, $"\n{LocalizationManager.GetTranslation("BOSS_CURRENT")}"))
             {
-                component.color = Cols.GRAY_9B9B;
-            }
-            else if (pb.forcusBossWorldId == pb.appearBossWorldId[i] && pb.forcusBossWorldId != 0)
-            {
-                // Highlighted only when the focus id matches this row. A focus id of 0 highlights
-                // nothing.
-                component.color = Cols.RED_FF2B2B;
                 num = i;
-                component.text += $"\n{LocalizationManager.GetTranslation("BOSS_CURRENT")}";
             }
             // The for variable is shared across iterations. This copy gives each listener its own
             // row.
@@ -309,6 +293,7 @@ public class SanBoss : PopupBase
 
     public void SetupData(int count)
     {
+#if OTHER_VERSION // Protocol, WebRequest, UiManager.NetworkScreen exist nowhere
         // Requests go out only on the non-WebSocket path and only when count is 0. The loading
         // flag is set before the request.
         if (!Protocol.IsWebSocket)
@@ -320,5 +305,6 @@ public class SanBoss : PopupBase
                 WebRequest.Ins.RequestInfoBossWordl(this);
             }
         }
+#endif
     }
 }

@@ -83,8 +83,6 @@ public class SanBossBroly : PopupBase
 
     public override void Close()
     {
-        SoundMn.Ins.PlaySfx(SoundMn.Sfx_close);
-        Singleton<RegionManager>.Ins.ExitBossWordlRegionAsk();
         gameObject.SetActive(value: false);
     }
 
@@ -99,6 +97,8 @@ public class SanBossBroly : PopupBase
     public override void Init(UiManager _uiManager)
     {
         base.Init(_uiManager);
+        uiManager.AddHandleInfoBossData(UpdateInfoDataBoss);
+        btnJoinMapBoss.onClick.AddListener(OnClick_JOinBoss);
         // Since C# 5, each foreach iteration has its own variable, so every listener captures its
         // own header button.
         foreach (Button listBtnHeader in this.listBtnHeader)
@@ -122,12 +122,7 @@ public class SanBossBroly : PopupBase
             component.onClick.RemoveAllListeners();
             component.onClick.AddListener(delegate
             {
-                BossInfoUi bossInfoUi = bossInfoUis[index - 1];
-                int bossInfoID = (int)bossInfoUi.id;
-                // Every slot opens the Broly detail type, whatever its map.
-                _uiManager.UiSelectCharInGame.OpenBossWorldTabHaveBtn_ChangeType(CharInGameInfoType.DataBossBroly);
-                _uiManager.UiSelectCharInGame.ResetWidthBackGround();
-                _uiManager.UiSelectCharInGame.OpenBossWorldTab(CharInGameInfoType.DataBossBroly, __TypeForcus: new FriendType(FriendType.friendTypeBroly), BosInfoID: bossInfoID);
+                curentBossInfoUi = bossInfoUis[index - 1];
             });
             num++;
         }
@@ -143,15 +138,18 @@ public class SanBossBroly : PopupBase
             lastbtnHeader.transform.GetChild(0).gameObject.SetActive(value: true);
             lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: false);
         }
+#if OTHER_VERSION // RegionManager, AvatarCamera, GameCFG exist nowhere; no request of the code names this boss's join
         _uiManager.SetActiveUi(isActive: false);
         RegionManager.IS_IN_BOSS_WORLD = true;
         AvatarCamera.Ins.transform.position = GameCFG.KhuVucJoinBossWordl;
         RegionManager.IsRegionAfk = false;
+#endif
     }
 
     public override void Show()
     {
-        txtName.text = GameManager.PlayerDataCurent.Name ?? "";
+        txtName.text = GameManager.Instance.GetMyName() ?? "";
+#if OTHER_VERSION // AssetManager, GameManager.PlayerDataCurent, Utilities exist nowhere
         spineMainChar.Play_ANIM(AssetManager.AvatarPrefabs.AVATAR_WAITING, loop: true);
         if (GameManager.PlayerDataCurent.Power == null)
         {
@@ -161,8 +159,10 @@ public class SanBossBroly : PopupBase
         {
             txtTime.text = Utilities.FormatHpMpCharInfo((long)GameManager.PlayerDataCurent.Power) ?? "";
         }
+#endif
         // Hides the row template so only its clones show.
         btnPrefabs.SetActive(value: false);
+#if OTHER_VERSION // GameManager.MyTranning exists nowhere
         if (GameManager.MyTranning.CountKillBossWorld != null)
         {
             txtLastKill.text = string.Concat(GameManager.MyTranning.CountKillBossWorld ?? "", " Boss");
@@ -171,7 +171,9 @@ public class SanBossBroly : PopupBase
         {
             txtMap.text = GameManager.MyTranning.LastMapCurrent ?? "";
         }
+#endif
         gameObject.SetActive(value: true);
+#if OTHER_VERSION // SoundMn, GameManager.IsForceTranning, UiDailyRewardPopup, UiTopUi exist nowhere
         SoundMn.IsInInstanList = false;
         // This only hides the join button. Nothing here shows it again.
         if (GameManager.IsForceTranning)
@@ -180,6 +182,7 @@ public class SanBossBroly : PopupBase
         }
         Singleton<UiDailyRewardPopup>.Ins.Close();
         _uiManager.UiTopUi.RemoveEffTopui();
+#endif
         curentBossInfoUi = null;
     }
 
@@ -198,11 +201,7 @@ public class SanBossBroly : PopupBase
         lastbtnHeader.transform.GetChild(1).gameObject.SetActive(value: true);
         // A header name is either this marker or a number used as a child index of conteninfo. Any
         // other name throws FormatException.
-        if (btn.name == "BOSSREVIVEICON")
-        {
-            Singleton<UiCallReportBroly>.Ins.Show();
-        }
-        else
+        if (btn.name != "BOSSREVIVEICON")
         {
             conteninfo.GetChild(int.Parse(btn.name)).gameObject.SetActive(value: true);
         }
@@ -214,6 +213,11 @@ public class SanBossBroly : PopupBase
 
     public void UpdateInfoDataBoss(BossWordlInfoPB pb)
     {
+        // The boss tabs hear every boss's message: each keeps to the bosses of its list.
+        if (!bossInfoUis.Exists(boss => boss.bossId == pb.bossId))
+        {
+            return;
+        }
         // Destroy is deferred to the end of the frame, so walking the children while removing them
         // works. The "blur" child survives.
         foreach (Transform item in btnContent)
@@ -224,31 +228,21 @@ public class SanBossBroly : PopupBase
             }
         }
         // Restarts the countdown. A server value of 300 or more leaves it idle.
-        timeRenew = pb.renewTime;
+        timeRenew = pb.timeRenew;
         int num = 0;
-        for (int i = 0; i < pb.bossWorldName.Count; i++)
+        // One row per boss of bossInfoUis; the message tells which boss it is about (bossId),
+        // whether it is up (Active) and who killed it last (lastKill).
+        for (int i = 0; i < bossInfoUis.Count; i++)
         {
             GameObject gameObject = UnityEngine.Object.Instantiate(btnPrefabs, btnContent);
             TextMeshProUGUI component = gameObject.transform.GetChild(0).GetComponent<TextMeshProUGUI>();
             TextMeshProUGUI component2 = gameObject.transform.GetChild(1).GetComponent<TextMeshProUGUI>();
             gameObject.SetActive(value: true);
-            // Row names come from bossInfoUis, not from the message, so bossInfoUis needs an entry
-            // for every server row.
-            component.text = $"[{pb.mapName[i]}] {bossInfoUis[i].name}";
-            component2.text = $"{pb.currentLvBoss[i]}";
-            // Any last-kill value other than "0" marks the boss as killed. The row turns grey and
-            // never gets the highlight.
-            if (pb.bossWorldLastKill[i] != "0")
+            // The message's boss turns grey when it is down and gets the current-boss highlight
+            // while it is up.
+            if (SanAkara.ShowBossRow(bossInfoUis[i], pb, component, component2, "\n(Boss Hiện Tại)"))
             {
-                component.color = Cols.GRAY_9B9B;
-            }
-            else if (pb.forcusBossWorldId == pb.appearBossWorldId[i] && pb.forcusBossWorldId != 0)
-            {
-                // Highlighted only when the focus id matches this row. A focus id of 0 highlights
-                // nothing.
-                component.color = Cols.RED_FF2B2B;
                 num = i;
-                component.text += "\n(Boss Hiện Tại)";
             }
             // The for variable is shared across iterations. This copy gives each listener its own
             // row.
@@ -276,7 +270,7 @@ public class SanBossBroly : PopupBase
                         break;
                 }
                 // The argument order must match the casts in SetupThongTin.
-                SetupThongTin(component, pb.bossWorldLastKill[index], pb.bossWorldTimeAppear[index], component2, index, pb);
+                SetupThongTin(component, pb.lastKill ?? "0", bossInfoUis[index].time, component2, index, pb);
             });
         }
     }
@@ -302,32 +296,23 @@ public class SanBossBroly : PopupBase
             txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
             txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + index;
             txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
-            ShowBtnJoinMapBoss(isShow: false);
+            parentbtnJoinMapBoss.SetActive(false);
             return;
         }
         txtLastKill.text = LocalizationManager.GetTranslation("BOSS_WORDL_LAST_KILL") + ": " + text2;
         txtName.text = LocalizationManager.GetTranslation("BOSS_WORDL_NAME_BOSS") + ": " + o.text;
-        // For "00:00:00", the time label shows the expected death time instead.
-        if (text == "00:00:00")
-        {
-            string text3 = (txtTime.text = Utilities.GetTimeStringFormatted(bossWordlInfoPB.bossWorldTimeDieExpected[index]));
-            txtTime.text = text3;
-        }
-        else
-        {
-            txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
-        }
+        txtTime.text = LocalizationManager.GetTranslation("BOSS_WORDL_TIME_CREATE") + ": " + text;
         // bossInfoUis needs an entry at this row index.
         txtMap.text = LocalizationManager.GetTranslation("BOSS_WORDL_MAP") + ": " + bossInfoUis[index].mapName;
         // Join stays available unless the row label contains the translated BOSS_WORDL_DIE_YET
         // text.
         if (!o.text.Contains(LocalizationManager.GetTranslation("BOSS_WORDL_DIE_YET")))
         {
-            ShowBtnJoinMapBoss(isShow: true);
+            parentbtnJoinMapBoss.SetActive(true);
         }
         else
         {
-            ShowBtnJoinMapBoss(isShow: false);
+            parentbtnJoinMapBoss.SetActive(false);
         }
     }
 
@@ -353,6 +338,7 @@ public class SanBossBroly : PopupBase
 
     public void SetupData(int count)
     {
+#if OTHER_VERSION // Protocol, WebRequest, UiManager.NetworkScreen exist nowhere
         // Requests go out only on the non-WebSocket path and only when count is 0. No loading
         // flags are set here.
         if (!Protocol.IsWebSocket)
@@ -363,5 +349,6 @@ public class SanBossBroly : PopupBase
                 WebRequest.Ins.RequestInfoBossWordlBROLy(this);
             }
         }
+#endif
     }
 }

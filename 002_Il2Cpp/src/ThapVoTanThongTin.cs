@@ -63,13 +63,17 @@ public class ThapVoTanThongTin : PopupBase
 	}
 
 	/// <summary>
-	/// The join button: the squad battle's map for TIEU_DOI_CHIEN.
+	/// The join button: the squad battle's map for TIEU_DOI_CHIEN, the event tower's for THAP_SU_KIEN.
 	/// </summary>
 	private void Onclick_JoinThap()
 	{
 		if (this.curentTypeBattle == TypeBattle.TIEU_DOI_CHIEN)
 		{
 			Network.SendMsgUtils.JoinTieuDoiChien();
+		}
+		else if (this.curentTypeBattle == TypeBattle.THAP_SU_KIEN)
+		{
+			Network.SendMsgUtils.JoinMapThapSuKien();
 		}
 	}
 

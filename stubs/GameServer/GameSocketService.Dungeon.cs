@@ -1,4 +1,4 @@
-// Stand-in for the game's socket server: the dungeons (their maps, the world bosses' table, the battle state, the boss warning) and the tournament's sign-ups.
+// Stand-in for the game's socket server: the dungeons (their maps, the world bosses' table, the battle state, the boss warning) and the tournaments' sign-ups.
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
@@ -138,11 +138,23 @@ public static partial class GameSocketService
 			Console.WriteLine("[game] " + session.user + " -> JOIN_TIEU_DOI_CHIEN");
 			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.TIEU_DOI_CHIEN));
 			return;
+		case SendMsgUtils.JOIN_SAN_BOSS_OMEGA:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> JOIN_SAN_BOSS_OMEGA");
+			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.SAN_BOSS_OMEGA));
+			return;
+		case SendMsgUtils.JOIN_MAP_THAP_SU_KIEN:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> JOIN_MAP_THAP_SU_KIEN");
+			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.THAP_SU_KIEN));
+			return;
 		case SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT:
 		case SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG:
+		case SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT_NHI_DONG:
 		{
 			served = true;
-			string name = type == SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT ? "REGISTER_DAI_HOI_VO_THUAT" : "REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG";
+			string name = type == SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT ? "REGISTER_DAI_HOI_VO_THUAT"
+				: type == SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG ? "REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG" : "REGISTER_DAI_HOI_VO_THUAT_NHI_DONG";
 			Console.WriteLine("[game] " + session.user + " -> " + name);
 			int count;
 			lock (signUps)

@@ -1,8 +1,8 @@
 namespace Network
 {
 	/// <summary>
-	/// The dungeons' requests: their state, the boss and squad maps, the tournament sign-up (ids
-	/// 340-359).
+	/// The dungeons' requests: their state, the boss, squad and event tower maps, the tournaments'
+	/// sign-ups (ids 340-359).
 	/// </summary>
 	public partial class SendMsgUtils
 	{
@@ -15,6 +15,12 @@ namespace Network
 		public const int REGISTER_DAI_HOI_VO_THUAT = 343;
 
 		public const int REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG = 344;
+
+		public const int JOIN_SAN_BOSS_OMEGA = 345;
+
+		public const int REGISTER_DAI_HOI_VO_THUAT_NHI_DONG = 346;
+
+		public const int JOIN_MAP_THAP_SU_KIEN = 347;
 
 		/// <summary>
 		/// Asks for the dungeons' state (PopupPhoBan opening): the world bosses answer INFO_WORLDBOSS.
@@ -33,6 +39,14 @@ namespace Network
 		}
 
 		/// <summary>
+		/// Enters the boss arena's map (SanBoss's join button).
+		/// </summary>
+		public static void JoinSanBossOmega()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_SAN_BOSS_OMEGA);
+		}
+
+		/// <summary>
 		/// Enters the squad battle's map (ThapVoTanThongTin's join button).
 		/// </summary>
 		public static void JoinTieuDoiChien()
@@ -46,6 +60,22 @@ namespace Network
 		public static void RegisterDaiHoiVoThuat()
 		{
 			NetworkManager.Instance.SendOut(0, REGISTER_DAI_HOI_VO_THUAT);
+		}
+
+		/// <summary>
+		/// Signs up for the children's tournament (DhvtNhiDongThongTin's register button).
+		/// </summary>
+		public static void RegisterDaiHoiVoThuat_NhiDong()
+		{
+			NetworkManager.Instance.SendOut(0, REGISTER_DAI_HOI_VO_THUAT_NHI_DONG);
+		}
+
+		/// <summary>
+		/// Enters the event tower's map (ThapVoTanThongTin's join button in the ThapSuKien tab).
+		/// </summary>
+		public static void JoinMapThapSuKien()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_MAP_THAP_SU_KIEN);
 		}
 
 		/// <summary>

@@ -67,22 +67,45 @@ public class PopupPhoBan : PopupBase {
 	public override void Dispose() {
 	}
 	/// <summary>
-	/// Finds the tabs under tabholder and readies them; each header button opens the tab it is
-	/// named after.
+	/// Finds the tabs under tabholder by their names and readies them; each header button opens the
+	/// tab it is named after.
 	/// </summary>
 	public override void Init(UiManager _uiManager) {
 		base.Init(_uiManager);
 		btnClose.onClick.AddListener(Close);
-		foreach (SanAkara tab in tabholder.GetComponentsInChildren<SanAkara>(true)) {
-			if (tab is SanDouma douma) sanBossDouma = douma;
-			else sanBossAkara = tab;
+		sanBossAkara = Tab<SanAkara>(nameof(SanAkara));
+		sanBossDouma = Tab<SanDouma>(nameof(SanDouma));
+		sanBoss = Tab<SanBoss>(nameof(SanBoss));
+		sanBossBroly = Tab<SanBossBroly>(nameof(SanBossBroly));
+		sanBossCumber = Tab<SanBossCumber>(nameof(SanBossCumber));
+		thapVoTan = Tab<ThapVoTan>(nameof(ThapVoTan));
+		thapSuKien = Tab<ThapVoTan>("ThapSuKien");
+		tieuDoiChien = Tab<TieuDoiChien>(nameof(TieuDoiChien));
+		dautruong = Tab<Dautruong>(nameof(Dautruong));
+		dhvtNhiDong = Tab<DhvtNhiDong>(nameof(DhvtNhiDong));
+		dhvtNgoaiHang = Tab<DhvtNgoaiHang>(nameof(DhvtNgoaiHang));
+		daiChien = Tab<DaiChien>(nameof(DaiChien));
+		sonThuyPK = Tab<SonThuyPK>(nameof(SonThuyPK));
+		bossTgRong7Sao = Tab<BossTg>("Rong7Sao");
+		foreach (PopupBase tab in Tabs()) {
 			tab.Init(uiManager);
 		}
-		thapVoTan = tabholder.GetComponentInChildren<ThapVoTan>(true);
-		if (thapVoTan != null) thapVoTan.Init(uiManager);
 		foreach (Button header in listBtnHeader) {
 			Button btn = header;
 			btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
+		}
+	}
+	/// <summary>
+	/// The tab of that name under tabholder, or null where the popup has none.
+	/// </summary>
+	private T Tab<T>(string name) where T : PopupBase {
+		Transform tab = tabholder.Find(name);
+		return tab != null ? tab.GetComponent<T>() : null;
+	}
+	private IEnumerable<PopupBase> Tabs() {
+		PopupBase[] tabs = { sanBossAkara, sanBossDouma, sanBoss, sanBossBroly, sanBossCumber, thapVoTan, thapSuKien, tieuDoiChien, dautruong, dhvtNhiDong, dhvtNgoaiHang, daiChien, sonThuyPK, bossTgRong7Sao };
+		foreach (PopupBase tab in tabs) {
+			if (tab != null) yield return tab;
 		}
 	}
 	/// <summary>
@@ -96,14 +119,27 @@ public class PopupPhoBan : PopupBase {
 	public void OnClick_Header_Btn(Button btn) {
 		CloseAllTab();
 		lastbtnHeader = btn;
-		if (btn.name == nameof(SanAkara)) ShowSanBossAkara();
-		else if (btn.name == nameof(SanDouma)) ShowSanBossDouma();
-		else if (btn.name == nameof(ThapVoTan)) ShowThapVoTan();
+		switch (btn.name) {
+			case nameof(SanAkara): ShowSanBossAkara(); break;
+			case nameof(SanDouma): ShowSanBossDouma(); break;
+			case nameof(SanBoss): ShowSanBoss(); break;
+			case nameof(SanBossBroly): ShowSanBossBroly(); break;
+			case nameof(SanBossCumber): ShowSanBossCumber(); break;
+			case nameof(ThapVoTan): ShowThapVoTan(); break;
+			case "ThapSuKien": ShowThapSuKien(); break;
+			case nameof(TieuDoiChien): ShowTieuDoiChien(); break;
+			case nameof(Dautruong): ShowDauTruong(); break;
+			case nameof(DhvtNhiDong): ShowDhvtNhiDong(); break;
+			case nameof(DhvtNgoaiHang): ShowDhvtNgoaiHang(); break;
+			case nameof(DaiChien): ShowDaiChien(); break;
+			case nameof(SonThuyPK): ShowSonThuyPK(); break;
+			case "Rong7Sao": ShowRong7Sao(); break;
+		}
 	}
 	public void CloseAllTab() {
-		if (sanBossAkara != null) sanBossAkara.Close();
-		if (sanBossDouma != null) sanBossDouma.Close();
-		if (thapVoTan != null) thapVoTan.Close();
+		foreach (PopupBase tab in Tabs()) {
+			tab.Close();
+		}
 	}
 	public ChienDich GetChienDich() {
 		return null;
@@ -112,31 +148,31 @@ public class PopupPhoBan : PopupBase {
 		return null;
 	}
 	public DaiChien GetDaiChien() {
-		return null;
+		return daiChien;
 	}
 	public SonThuyPK GetSonThuyPK() {
-		return null;
+		return sonThuyPK;
 	}
 	public GiaTocChien GetGiaTocChien() {
 		return null;
 	}
 	public Dautruong GetDauTruong() {
-		return null;
+		return dautruong;
 	}
 	public DhvtNhiDong GetDhvtNhiDong() {
-		return null;
+		return dhvtNhiDong;
 	}
 	public DhvtNgoaiHang GetDhvtNgoaiHang() {
-		return null;
+		return dhvtNgoaiHang;
 	}
 	public SanBoss GetSanBoss() {
-		return null;
+		return sanBoss;
 	}
 	public SanBossBroly GetSanBossBroly() {
-		return null;
+		return sanBossBroly;
 	}
 	public SanBossCumber GetSanBossCumber() {
-		return null;
+		return sanBossCumber;
 	}
 	public SanAkara GetSanBossAkara() {
 		return sanBossAkara;
@@ -148,10 +184,10 @@ public class PopupPhoBan : PopupBase {
 		return thapVoTan;
 	}
 	public ThapVoTan GetThapSuKien() {
-		return null;
+		return thapSuKien;
 	}
 	public TieuDoiChien GetTieuDoiChien() {
-		return null;
+		return tieuDoiChien;
 	}
 	public BossTg GetBossTg() {
 		return null;
@@ -163,28 +199,42 @@ public class PopupPhoBan : PopupBase {
 		return null;
 	}
 	public BossTg GetBossRong7Sao() {
-		return null;
+		return bossTgRong7Sao;
 	}
 	public void ShowChienDich() {
 	}
 	public void ShowAcMong() {
 	}
+	/// <summary>
+	/// The tournaments' tabs open on their sign-up: no message carries a tournament's config, so their
+	/// info shows the state of a player not signed up (Setup(false, 0): the register button).
+	/// </summary>
 	public void ShowDauTruong() {
+		dautruong.Show();
+		dautruong.SetupThongTin(false, 0);
 	}
 	public void ShowDhvtNhiDong() {
+		dhvtNhiDong.Show();
+		dhvtNhiDong.SetupThongTin(false, 0);
 	}
 	public void ShowDhvtNgoaiHang() {
+		dhvtNgoaiHang.Show();
+		dhvtNgoaiHang.SetupThongTin(false, 0);
 	}
 	public void ShowThapVoTan() {
 		thapVoTan.Show();
 	}
 	public void ShowThapSuKien() {
+		thapSuKien.Show(TypeBattle.THAP_SU_KIEN);
 	}
 	public void ShowSanBoss() {
+		sanBoss.Show();
 	}
 	public void ShowSanBossBroly() {
+		sanBossBroly.Show();
 	}
 	public void ShowSanBossCumber() {
+		sanBossCumber.Show();
 	}
 	public void ShowSanBossAkara() {
 		sanBossAkara.Show();
@@ -193,14 +243,18 @@ public class PopupPhoBan : PopupBase {
 		sanBossDouma.Show();
 	}
 	public void ShowDaiChien() {
+		daiChien.Show();
 	}
 	public void ShowSonThuyPK() {
+		sonThuyPK.Show();
 	}
 	public void ShowGiaTocChien() {
 	}
 	public void ShowTieuDoiChien() {
+		tieuDoiChien.Show();
 	}
 	public void ShowRong7Sao() {
+		bossTgRong7Sao.Show(TypeBattle.SAN_BOSS_RONG_7_SAO);
 	}
 	public void ShowBossTg(TypeBattle _phoBanActionState) {
 	}

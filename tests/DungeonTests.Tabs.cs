@@ -1,0 +1,39 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The dungeon popup's other tabs: the boss arena, the tournaments' sign-ups.
+public partial class NetworkTests
+{
+	// The boss arena's header opens its tab, which lists its boss; its join takes the player to the
+	// boss's map with the damage board.
+	[Fact]
+	public void BossArenaTabListsItsBossAndJoinsItsMap()
+	{
+		GameManager gm = EnterWorld("dg_arena", "Arena1");
+		StepUntil(() => gm.IdMapCurrent == 1);
+		SanBoss arena = OpenPhoBanTab(gm, "SanBoss").GetSanBoss();
+		Assert.True(arena.gameObject.activeSelf);
+		StepUntil(() => arena.transform.Find("btnContent").childCount == 1 && RowText(arena).StartsWith("[Sân Boss Omega] Omega"));
+		Field<Button>(arena, "btnJoinMapBoss").onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == 103 && MiniMapText("txtMapName") == "Sân Boss Omega");
+		StepUntil(() => Field<TextMeshProUGUI[]>(gm.uiManager.panelPbBoss, "names")[0].text == "Arena1");
+	}
+
+	// The children's tournament's header opens its info on the register button, which signs the
+	// player up once; a second time is refused.
+	[Fact]
+	public void TournamentTabRegistersOnce()
+	{
+		GameManager gm = EnterWorld("dg_kids", "Kids1");
+		StepUntil(() => gm.IdMapCurrent == 1);
+		DhvtNhiDong tab = OpenPhoBanTab(gm, "DhvtNhiDong").GetDhvtNhiDong();
+		DhvtNhiDongThongTin info = Field<DhvtNhiDongThongTin>(tab, "dauTruongThongTin");
+		Assert.True(info.gameObject.activeInHierarchy);
+		Field<Button>(info, "btnJoin").onClick.Invoke();
+		StepUntil(() => Field<TextMeshProUGUI>(info, "txtBaoDanh").text == "1");
+		Field<Button>(info, "btnJoin").onClick.Invoke();
+		StepUntil(() => NoticeShows(GameSocketService.ALREADY_SIGNED_UP));
+	}
+}
