@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The dungeon popup's other tabs: the boss arena, the tournaments' sign-ups.
+// The dungeon popup's other tabs: the boss arena, Rồng 7 sao, the tournaments' sign-ups.
 public partial class NetworkTests
 {
 	// The boss arena's header opens its tab, which lists its boss; its join takes the player to the
@@ -19,6 +19,19 @@ public partial class NetworkTests
 		Field<Button>(arena, "btnJoinMapBoss").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == 103 && MiniMapText("txtMapName") == "Sân Boss Omega");
 		StepUntil(() => Field<TextMeshProUGUI[]>(gm.uiManager.panelPbBoss, "names")[0].text == "Arena1");
+	}
+
+	// Rồng 7 sao's header opens its boss tab, whose info header hands the tab's kind to the info,
+	// whose join takes the player to its map.
+	[Fact]
+	public void DragonBallTabJoinsItsMap()
+	{
+		GameManager gm = EnterWorld("dg_dragon", "Dragon1");
+		StepUntil(() => gm.IdMapCurrent == 1);
+		BossTg tab = OpenPhoBanTab(gm, "Rong7Sao").GetBossRong7Sao();
+		Field<System.Collections.Generic.List<Button>>(tab, "listBtnHeader")[0].onClick.Invoke();
+		Field<Button>(Field<BossTgThongTin>(tab, "bossTgThongTin"), "btnJoin").onClick.Invoke();
+		StepUntil(() => gm.IdMapCurrent == 105 && MiniMapText("txtMapName") == "Sân Rồng 7 sao");
 	}
 
 	// The children's tournament's header opens its info on the register button, which signs the

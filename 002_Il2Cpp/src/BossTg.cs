@@ -33,6 +33,7 @@ public class BossTg : PopupBase
 	{
 		uiManager = _uiManager;
 		bossTgThongTin = gameObject.GetComponentInChildren<BossTgThongTin>();
+		bossTgThongTin.Init(uiManager);
 		for (int i = 0; i < listBtnHeader.Count; i++)
 		{
 			// Copying into a local gives each lambda its own button; capturing i would share one
@@ -65,7 +66,7 @@ public class BossTg : PopupBase
 		btn.interactable = false;
 		if (btn == listBtnHeader[0])
 		{
-			bossTgThongTin.gameObject.SetActive(true);
+			bossTgThongTin.Show(curentPbState);
 		}
 		else if (btn == listBtnHeader[1])
 		{

@@ -143,6 +143,11 @@ public static partial class GameSocketService
 			Console.WriteLine("[game] " + session.user + " -> JOIN_SAN_BOSS_OMEGA");
 			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.SAN_BOSS_OMEGA));
 			return;
+		case SendMsgUtils.JOIN_SAN_BOSS_RONG_7_SAO:
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> JOIN_SAN_BOSS_RONG_7_SAO");
+			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.SAN_BOSS_RONG_7_SAO));
+			return;
 		case SendMsgUtils.JOIN_MAP_THAP_SU_KIEN:
 			served = true;
 			Console.WriteLine("[game] " + session.user + " -> JOIN_MAP_THAP_SU_KIEN");

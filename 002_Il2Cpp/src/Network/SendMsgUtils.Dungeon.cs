@@ -22,6 +22,8 @@ namespace Network
 
 		public const int JOIN_MAP_THAP_SU_KIEN = 347;
 
+		public const int JOIN_SAN_BOSS_RONG_7_SAO = 348;
+
 		/// <summary>
 		/// Asks for the dungeons' state (PopupPhoBan opening): the world bosses answer INFO_WORLDBOSS.
 		/// </summary>
@@ -44,6 +46,14 @@ namespace Network
 		public static void JoinSanBossOmega()
 		{
 			NetworkManager.Instance.SendOut(0, JOIN_SAN_BOSS_OMEGA);
+		}
+
+		/// <summary>
+		/// Enters the map of Rồng 7 sao (BossTgThongTin's join button in the Rong7Sao tab).
+		/// </summary>
+		public static void JoinSanBossRong7Sao()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_SAN_BOSS_RONG_7_SAO);
 		}
 
 		/// <summary>
