@@ -6,6 +6,24 @@ using Xunit;
 // The dungeon popup's other tabs: the boss arena, Rồng 7 sao, the tournaments' sign-ups.
 public partial class NetworkTests
 {
+	// Each header opens the tab of its name, the others closed.
+	[Fact]
+	public void EachHeaderOpensItsTab()
+	{
+		GameManager gm = EnterWorld("dg_headers", "Headers1");
+		StepUntil(() => gm.IdMapCurrent == 1);
+		Ui.PopupPhoBan popup = OpenPhoBanTab(gm, "SanAkara");
+		Transform tabs = Field<Transform>(popup, "tabholder");
+		foreach (Button header in Field<System.Collections.Generic.List<Button>>(popup, "listBtnHeader"))
+		{
+			header.onClick.Invoke();
+			foreach (Transform tab in tabs)
+			{
+				Assert.True(tab.gameObject.activeSelf == (tab.name == header.name), header.name + ": " + tab.name);
+			}
+		}
+	}
+
 	// The boss arena's header opens its tab, which lists its boss; its join takes the player to the
 	// boss's map with the damage board.
 	[Fact]

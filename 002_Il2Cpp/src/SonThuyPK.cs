@@ -35,6 +35,7 @@ public class SonThuyPK : PopupBase
                 this.OnClick_Header_Btn(this.listBtnHeader[index]);
             });
         }
+        this.sonthuyThongTin.Init(this.uiManager);
     }
     public override void Show()
     {

@@ -60,6 +60,20 @@ public static partial class GameSocketService
 	/// </summary>
 	public const int DOUMA_BOSS_ID = 2;
 
+	/// <summary>
+	/// The dungeons joined by a request of their own (no body): the request's id, its name, the kind of battle
+	/// (its row in PhoBan.json).
+	/// </summary>
+	private static readonly Dictionary<int, (string name, TypeBattle battle)> phoBanJoins = new Dictionary<int, (string, TypeBattle)>
+	{
+		[SendMsgUtils.JOIN_TIEU_DOI_CHIEN] = ("JOIN_TIEU_DOI_CHIEN", TypeBattle.TIEU_DOI_CHIEN),
+		[SendMsgUtils.JOIN_SAN_BOSS_OMEGA] = ("JOIN_SAN_BOSS_OMEGA", TypeBattle.SAN_BOSS_OMEGA),
+		[SendMsgUtils.JOIN_SAN_BOSS_RONG_7_SAO] = ("JOIN_SAN_BOSS_RONG_7_SAO", TypeBattle.SAN_BOSS_RONG_7_SAO),
+		[SendMsgUtils.JOIN_SON_THUY_PK] = ("JOIN_SON_THUY_PK", TypeBattle.SON_THUY_PK),
+		[SendMsgUtils.JOIN_DT_AC_MONG] = ("JOIN_DT_AC_MONG", TypeBattle.DOANH_TRAI_AC_MONG),
+		[SendMsgUtils.JOIN_MAP_THAP_SU_KIEN] = ("JOIN_MAP_THAP_SU_KIEN", TypeBattle.THAP_SU_KIEN),
+	};
+
 	private static PhoBanRow PhoBanOf(Predicate<PhoBanRow> match) => phoBans.Value.Find(match);
 
 	/// <summary>
@@ -117,6 +131,13 @@ public static partial class GameSocketService
 
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served)
 	{
+		if (phoBanJoins.TryGetValue(type, out (string name, TypeBattle battle) join))
+		{
+			served = true;
+			Console.WriteLine("[game] " + session.user + " -> " + join.name);
+			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)join.battle));
+			return;
+		}
 		switch (type)
 		{
 		case SendMsgUtils.GET_INFO_PHO_BAN:
@@ -132,26 +153,6 @@ public static partial class GameSocketService
 			served = true;
 			Console.WriteLine("[game] " + session.user + " -> PLAYER_JOIN_SPECIAL_BY_ID_BOSS_DOUMA");
 			JoinPhoBan(session, PhoBanOf(r => r.bossId == DOUMA_BOSS_ID));
-			return;
-		case SendMsgUtils.JOIN_TIEU_DOI_CHIEN:
-			served = true;
-			Console.WriteLine("[game] " + session.user + " -> JOIN_TIEU_DOI_CHIEN");
-			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.TIEU_DOI_CHIEN));
-			return;
-		case SendMsgUtils.JOIN_SAN_BOSS_OMEGA:
-			served = true;
-			Console.WriteLine("[game] " + session.user + " -> JOIN_SAN_BOSS_OMEGA");
-			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.SAN_BOSS_OMEGA));
-			return;
-		case SendMsgUtils.JOIN_SAN_BOSS_RONG_7_SAO:
-			served = true;
-			Console.WriteLine("[game] " + session.user + " -> JOIN_SAN_BOSS_RONG_7_SAO");
-			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.SAN_BOSS_RONG_7_SAO));
-			return;
-		case SendMsgUtils.JOIN_MAP_THAP_SU_KIEN:
-			served = true;
-			Console.WriteLine("[game] " + session.user + " -> JOIN_MAP_THAP_SU_KIEN");
-			JoinPhoBan(session, PhoBanOf(r => r.typeMap == (int)TypeBattle.THAP_SU_KIEN));
 			return;
 		case SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT:
 		case SendMsgUtils.REGISTER_DAI_HOI_VO_THUAT_NGOAI_HANG:

@@ -24,6 +24,10 @@ namespace Network
 
 		public const int JOIN_SAN_BOSS_RONG_7_SAO = 348;
 
+		public const int JOIN_SON_THUY_PK = 349;
+
+		public const int JOIN_DT_AC_MONG = 350;
+
 		/// <summary>
 		/// Asks for the dungeons' state (PopupPhoBan opening): the world bosses answer INFO_WORLDBOSS.
 		/// </summary>
@@ -54,6 +58,22 @@ namespace Network
 		public static void JoinSanBossRong7Sao()
 		{
 			NetworkManager.Instance.SendOut(0, JOIN_SAN_BOSS_RONG_7_SAO);
+		}
+
+		/// <summary>
+		/// Enters Sơn Thủy PK's map (SonThuyThongTin's join button).
+		/// </summary>
+		public static void JoinSonThuyPk()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_SON_THUY_PK);
+		}
+
+		/// <summary>
+		/// Enters the nightmare camp's map (DtAcMongInfo's join button).
+		/// </summary>
+		public static void JoinDtacmong()
+		{
+			NetworkManager.Instance.SendOut(0, JOIN_DT_AC_MONG);
 		}
 
 		/// <summary>

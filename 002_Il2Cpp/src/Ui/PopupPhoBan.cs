@@ -86,6 +86,7 @@ public class PopupPhoBan : PopupBase {
 		dhvtNgoaiHang = Tab<DhvtNgoaiHang>(nameof(DhvtNgoaiHang));
 		daiChien = Tab<DaiChien>(nameof(DaiChien));
 		sonThuyPK = Tab<SonThuyPK>(nameof(SonThuyPK));
+		dtAcMong = Tab<DtAcMong>("AcMong");
 		bossTgRong7Sao = Tab<BossTg>("Rong7Sao");
 		foreach (PopupBase tab in Tabs()) {
 			tab.Init(uiManager);
@@ -103,7 +104,7 @@ public class PopupPhoBan : PopupBase {
 		return tab != null ? tab.GetComponent<T>() : null;
 	}
 	private IEnumerable<PopupBase> Tabs() {
-		PopupBase[] tabs = { sanBossAkara, sanBossDouma, sanBoss, sanBossBroly, sanBossCumber, thapVoTan, thapSuKien, tieuDoiChien, dautruong, dhvtNhiDong, dhvtNgoaiHang, daiChien, sonThuyPK, bossTgRong7Sao };
+		PopupBase[] tabs = { sanBossAkara, sanBossDouma, sanBoss, sanBossBroly, sanBossCumber, thapVoTan, thapSuKien, tieuDoiChien, dautruong, dhvtNhiDong, dhvtNgoaiHang, daiChien, sonThuyPK, dtAcMong, bossTgRong7Sao };
 		foreach (PopupBase tab in tabs) {
 			if (tab != null) yield return tab;
 		}
@@ -134,6 +135,7 @@ public class PopupPhoBan : PopupBase {
 			case nameof(DaiChien): ShowDaiChien(); break;
 			case nameof(SonThuyPK): ShowSonThuyPK(); break;
 			case "Rong7Sao": ShowRong7Sao(); break;
+			case "AcMong": ShowAcMong(); break;
 		}
 	}
 	public void CloseAllTab() {
@@ -145,7 +147,7 @@ public class PopupPhoBan : PopupBase {
 		return null;
 	}
 	public DtAcMong Getacmong() {
-		return null;
+		return dtAcMong;
 	}
 	public DaiChien GetDaiChien() {
 		return daiChien;
@@ -204,6 +206,7 @@ public class PopupPhoBan : PopupBase {
 	public void ShowChienDich() {
 	}
 	public void ShowAcMong() {
+		dtAcMong.Show();
 	}
 	/// <summary>
 	/// The tournaments' tabs open on their sign-up: no message carries a tournament's config, so their
