@@ -12,6 +12,7 @@ public class DaiChien : PopupBase
 	
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	
@@ -25,8 +26,13 @@ public class DaiChien : PopupBase
 	}
 
 	
+	/// <summary>
+	/// Opens on its info (DaiChienThongTin: the clan war's data no message of the code carries).
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		daiChienThongTin.gameObject.SetActive(true);
 	}
 
 	

@@ -87,6 +87,8 @@ public class PopupPhoBan : PopupBase {
 		daiChien = Tab<DaiChien>(nameof(DaiChien));
 		sonThuyPK = Tab<SonThuyPK>(nameof(SonThuyPK));
 		dtAcMong = Tab<DtAcMong>("AcMong");
+		chienDich = Tab<ChienDich>(nameof(ChienDich));
+		giaTocChien = Tab<GiaTocChien>(nameof(GiaTocChien));
 		bossTgRong7Sao = Tab<BossTg>("Rong7Sao");
 		foreach (PopupBase tab in Tabs()) {
 			tab.Init(uiManager);
@@ -104,7 +106,7 @@ public class PopupPhoBan : PopupBase {
 		return tab != null ? tab.GetComponent<T>() : null;
 	}
 	private IEnumerable<PopupBase> Tabs() {
-		PopupBase[] tabs = { sanBossAkara, sanBossDouma, sanBoss, sanBossBroly, sanBossCumber, thapVoTan, thapSuKien, tieuDoiChien, dautruong, dhvtNhiDong, dhvtNgoaiHang, daiChien, sonThuyPK, dtAcMong, bossTgRong7Sao };
+		PopupBase[] tabs = { sanBossAkara, sanBossDouma, sanBoss, sanBossBroly, sanBossCumber, thapVoTan, thapSuKien, tieuDoiChien, dautruong, dhvtNhiDong, dhvtNgoaiHang, daiChien, sonThuyPK, dtAcMong, chienDich, giaTocChien, bossTgRong7Sao };
 		foreach (PopupBase tab in tabs) {
 			if (tab != null) yield return tab;
 		}
@@ -136,6 +138,8 @@ public class PopupPhoBan : PopupBase {
 			case nameof(SonThuyPK): ShowSonThuyPK(); break;
 			case "Rong7Sao": ShowRong7Sao(); break;
 			case "AcMong": ShowAcMong(); break;
+			case nameof(ChienDich): ShowChienDich(); break;
+			case nameof(GiaTocChien): ShowGiaTocChien(); break;
 		}
 	}
 	public void CloseAllTab() {
@@ -144,7 +148,7 @@ public class PopupPhoBan : PopupBase {
 		}
 	}
 	public ChienDich GetChienDich() {
-		return null;
+		return chienDich;
 	}
 	public DtAcMong Getacmong() {
 		return dtAcMong;
@@ -156,7 +160,7 @@ public class PopupPhoBan : PopupBase {
 		return sonThuyPK;
 	}
 	public GiaTocChien GetGiaTocChien() {
-		return null;
+		return giaTocChien;
 	}
 	public Dautruong GetDauTruong() {
 		return dautruong;
@@ -204,6 +208,7 @@ public class PopupPhoBan : PopupBase {
 		return bossTgRong7Sao;
 	}
 	public void ShowChienDich() {
+		chienDich.Show();
 	}
 	public void ShowAcMong() {
 		dtAcMong.Show();
@@ -252,6 +257,7 @@ public class PopupPhoBan : PopupBase {
 		sonThuyPK.Show();
 	}
 	public void ShowGiaTocChien() {
+		giaTocChien.Show();
 	}
 	public void ShowTieuDoiChien() {
 		tieuDoiChien.Show();
