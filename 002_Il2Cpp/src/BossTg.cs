@@ -22,6 +22,7 @@ public class BossTg : PopupBase
 
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	public override void Dispose()
@@ -32,6 +33,7 @@ public class BossTg : PopupBase
 	{
 		uiManager = _uiManager;
 		bossTgThongTin = gameObject.GetComponentInChildren<BossTgThongTin>();
+		bossTgThongTin.Init(uiManager);
 		for (int i = 0; i < listBtnHeader.Count; i++)
 		{
 			// Copying into a local gives each lambda its own button; capturing i would share one
@@ -64,7 +66,7 @@ public class BossTg : PopupBase
 		btn.interactable = false;
 		if (btn == listBtnHeader[0])
 		{
-			bossTgThongTin.gameObject.SetActive(true);
+			bossTgThongTin.Show(curentPbState);
 		}
 		else if (btn == listBtnHeader[1])
 		{
