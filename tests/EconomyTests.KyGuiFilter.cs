@@ -11,15 +11,15 @@ using Xunit;
 public partial class NetworkTests
 {
 	// A sword and a stack of potions for sale: the items kind leaves the sword out, the equipment
-	// kind the potions; low to high puts the cheaper first.
+	// kind the potions; low to high puts the cheaper first (the server lists the newest, the sword, first).
 	[Fact]
 	public void ConsignmentFilterNarrowsAndSortsTheList()
 	{
 		(AsyncConnection seller, BagPB sellerBag) = LoggedIn("eco_kgloc_sell", "KgLocSell1");
 		EquipPB sword = sellerBag.Equips.Find(e => e.State == (int)ItemState.TUI_DO);
-		seller.SendMsg(0, Network.SendMsgUtils.SALE_ITEM_KI_GUI, Body(new KyGuiShopPB { kyGuiType = 1, Id = sword.Id, typePrice = (int)ItemType.VANG, Price = 5000 }));
-		Skipping<InfoShopKiGuiPB>(seller, CMDClient.SHOP_KI_GUI_PLAYER);
 		seller.SendMsg(0, Network.SendMsgUtils.SALE_ITEM_KI_GUI, Body(new KyGuiShopPB { kyGuiType = 0, itemType = (int)ItemType.BINH_HOI_PHUC_NHO, typePrice = (int)ItemType.VANG, Price = 300 }));
+		Skipping<InfoShopKiGuiPB>(seller, CMDClient.SHOP_KI_GUI_PLAYER);
+		seller.SendMsg(0, Network.SendMsgUtils.SALE_ITEM_KI_GUI, Body(new KyGuiShopPB { kyGuiType = 1, Id = sword.Id, typePrice = (int)ItemType.VANG, Price = 5000 }));
 		Skipping<InfoShopKiGuiPB>(seller, CMDClient.SHOP_KI_GUI_PLAYER);
 
 		GameManager game = EnterWorld("eco_kgloc", "KgLoc1");
