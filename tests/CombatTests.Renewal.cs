@@ -15,7 +15,7 @@ public partial class NetworkTests
 		object wolf = ((IList)ServerMap(1).GetType().GetField("enemies").GetValue(ServerMap(1)))[0];
 		object row = wolf.GetType().GetField("row").GetValue(wolf);
 		int respawn = (int)row.GetType().GetField("respawn").GetValue(row);
-		row.GetType().GetField("respawn").SetValue(row, 3);
+		row.GetType().GetField("respawn").SetValue(row, 5);
 		try
 		{
 			SetServerEnemyHp(1, 10);
