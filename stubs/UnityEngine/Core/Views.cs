@@ -64,9 +64,7 @@ namespace UnityEngine
 						continue;
 					}
 					// A derived class's data may name a field of its base (applied first, it wins).
-					FieldInfo f = null;
-					for (Type d = t; f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
-						f = d.GetField(p.Name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+					FieldInfo f = FieldOf(t, p.Name);
 					if (f == null)
 						Child(owner.transform, p.Name, (string)p.Value);
 					else if (IsEmpty(f.GetValue(target), f.FieldType))
@@ -82,13 +80,20 @@ namespace UnityEngine
 			}
 		}
 
+		// The field of that name of the class or of a base below MonoBehaviour, or null.
+		static FieldInfo FieldOf(Type type, string name)
+		{
+			FieldInfo f = null;
+			for (Type d = type; f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
+				f = d.GetField(name, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			return f;
+		}
+
 		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
 		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
 		static void Listen(Object target, GameObject owner, string key, JObject spec)
 		{
-			FieldInfo f = null;
-			for (Type d = target.GetType(); f == null && d != typeof(MonoBehaviour) && d != null; d = d.BaseType)
-				f = d.GetField(key, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			FieldInfo f = FieldOf(target.GetType(), key);
 			GameObject button;
 			if (f != null && typeof(Object).IsAssignableFrom(f.FieldType))
 			{
