@@ -35,7 +35,7 @@ public class TabGhepNgoc : PopupBase
 
 	private GhepNgocMode _mode = GhepNgocMode.GHEP_NGOC;
 
-	private const int SO_NGOC_GHEP = 7;
+	public const int SO_NGOC_GHEP = 7;
 
 	private const int SO_NGOC_NANG = 9;
 

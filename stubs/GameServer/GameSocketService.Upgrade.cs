@@ -342,20 +342,15 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The gem bags one merge takes (TabGhepNgoc.SoNgocCan in its GHEP_NGOC mode).
-	/// </summary>
-	private const int SoNgocGhep = 7;
-
-	/// <summary>
 	/// Merges gem bags of a level (TUI_NGOC_LV0 .. TUI_NGOC_LV7) into a gem (TypeEquip.NGOC_KHAM + the level
-	/// + 1): it takes SoNgocGhep of them (UPDATE_RESOURCE), gives the gem (UPDATE_BAG) and answers
-	/// OTHER_UPGRADE 309 (PBIntLong: GHEP_NGOC, the gem). Another item or too few bags gets a notice.
+	/// + 1): it takes TabGhepNgoc.SO_NGOC_GHEP of them (UPDATE_RESOURCE), gives the gem (UPDATE_BAG) and
+	/// answers OTHER_UPGRADE 309 (PBIntLong: GHEP_NGOC, the gem). Another item or too few bags gets a notice.
 	/// </summary>
 	private static void GhepNgoc(Session session, int type)
 	{
 		Console.WriteLine("[game] " + session.user + " -> GHEP_NGOC " + (ItemType)type);
 		int level = Il2Cpp.TabGhepNgoc.LevelTuiNgoc((ItemType)type);
-		if (level < 0 || !AddResource(session, type, -SoNgocGhep))
+		if (level < 0 || !AddResource(session, type, -Il2Cpp.TabGhepNgoc.SO_NGOC_GHEP))
 		{
 			Notice(session, "Không đủ ngọc");
 			return;
