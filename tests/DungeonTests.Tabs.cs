@@ -39,15 +39,14 @@ public partial class NetworkTests
 		StepUntil(() => Field<TextMeshProUGUI[]>(gm.uiManager.panelPbBoss, "names")[0].text == "Arena1");
 	}
 
-	// Rồng 7 sao's header opens its boss tab, whose info header hands the tab's kind to the info,
-	// whose join takes the player to its map.
+	// Rồng 7 sao's header opens its boss tab on its info header, which hands the tab's kind to the
+	// info, whose join takes the player to its map.
 	[Fact]
 	public void DragonBallTabJoinsItsMap()
 	{
 		GameManager gm = EnterWorld("dg_dragon", "Dragon1");
 		StepUntil(() => gm.IdMapCurrent == 1);
 		BossTg tab = OpenPhoBanTab(gm, "Rong7Sao").GetBossRong7Sao();
-		Field<System.Collections.Generic.List<Button>>(tab, "listBtnHeader")[0].onClick.Invoke();
 		Field<Button>(Field<BossTgThongTin>(tab, "bossTgThongTin"), "btnJoin").onClick.Invoke();
 		StepUntil(() => gm.IdMapCurrent == 105 && MiniMapText("txtMapName") == "Sân Rồng 7 sao");
 	}

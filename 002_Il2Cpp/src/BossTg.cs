@@ -55,6 +55,7 @@ public class BossTg : PopupBase
 		// State is stored before the popup becomes visible.
 		curentPbState = phoBanActionState;
 		Show();
+		OnClick_Header_Btn(listBtnHeader[0]);
 	}
 
 	public void OnClick_Header_Btn(Button btn)
