@@ -25,7 +25,10 @@ public partial class NetworkTests
 			StepUntil(() => Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 1);
 			Network.SendMsgUtils.MayDichChuyenThuong("2");
 			StepUntil(() => game.IdMapCurrent == 2 && Enemies(game).GetComponentsInChildren<TMP_Text>().Any(t => t.text == "Gau"));
-			Assert.Equal(1, stay.Expect<EnemyDataPB>(CMDClient.RENEW_ENEMY).idInMap);
+			// Another enemy of the map killed by an earlier test may come back first.
+			while (stay.Expect<EnemyDataPB>(CMDClient.RENEW_ENEMY).idInMap != 1)
+			{
+			}
 			for (int i = 0; i < 20; i++)
 			{
 				PlayerLoopRunner.Step(0.05f);
