@@ -31,9 +31,10 @@ public class HostTests
 		PlayerLoopRunner.Step(0.02f);
 		Assert.True(tabs.Find("3").GetComponent<Button>().interactable);
 		Assert.False(popup.Find("diemDanh").gameObject.activeSelf);
-		Il2Cpp.ItemThanhTuu[] achievements = popup.Find("thanhTuu").GetComponentsInChildren<Il2Cpp.ItemThanhTuu>();
-		Assert.Equal(3, achievements.Length);
-		Assert.Equal("0/10", achievements[1].transform.Find("valueContent").GetComponent<TMP_Text>().text);
+		// The rows' progress comes with the server's answer to the tab.
+		Il2Cpp.ItemThanhTuu[] achievements = null;
+		NetworkTests.StepUntil(() => (achievements = popup.Find("thanhTuu").GetComponentsInChildren<Il2Cpp.ItemThanhTuu>()).Length == 3
+			&& achievements[1].transform.Find("valueContent").GetComponent<TMP_Text>().text == "0/10");
 	}
 
 	// The host's click reaches a world object as the event system's does: the nearest object from the one

@@ -52,7 +52,7 @@ public partial class NetworkTests
 	/// Runs frames until done, with the game's time going at the clock's pace as in the host (a
 	/// connect times out after 5 s of game time).
 	/// </summary>
-	static void StepUntil(Func<bool> done)
+	internal static void StepUntil(Func<bool> done)
 	{
 		System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
 		double last = 0;
