@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Linq;
 using DataResponsePB;
 using TMPro;
@@ -12,33 +11,23 @@ public partial class NetworkTests
 	[Fact]
 	public void KilledEnemyRenewsOnItsOwnMapOnly()
 	{
-		object wolf = ((IList)ServerMap(1).GetType().GetField("enemies").GetValue(ServerMap(1)))[0];
-		object row = wolf.GetType().GetField("row").GetValue(wolf);
-		int respawn = (int)row.GetType().GetField("respawn").GetValue(row);
-		row.GetType().GetField("respawn").SetValue(row, 5);
-		try
+		GameManager game = EnterWorld("cb_renew", "Renew1");
+		using WirePlayer stay = new WirePlayer("cb_renew2", "Renew2");
+		// Both of the map's enemies stand (one killed by an earlier test comes back first).
+		StepUntil(() => Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 2);
+		SetServerEnemyHp(1, 10);
+		Attack(game, 1);
+		StepUntil(() => Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 1);
+		Network.SendMsgUtils.MayDichChuyenThuong("2");
+		StepUntil(() => game.IdMapCurrent == 2 && Enemies(game).GetComponentsInChildren<TMP_Text>().Any(t => t.text == "Gau"));
+		while (stay.Expect<EnemyDataPB>(CMDClient.RENEW_ENEMY).idInMap != 1)
 		{
-			SetServerEnemyHp(1, 10);
-			GameManager game = EnterWorld("cb_renew", "Renew1");
-			using WirePlayer stay = new WirePlayer("cb_renew2", "Renew2");
-			Attack(game, 1);
-			StepUntil(() => Enemies(game).GetComponentsInChildren<EnemyVisual>().Length == 1);
-			Network.SendMsgUtils.MayDichChuyenThuong("2");
-			StepUntil(() => game.IdMapCurrent == 2 && Enemies(game).GetComponentsInChildren<TMP_Text>().Any(t => t.text == "Gau"));
-			// Another enemy of the map killed by an earlier test may come back first.
-			while (stay.Expect<EnemyDataPB>(CMDClient.RENEW_ENEMY).idInMap != 1)
-			{
-			}
-			for (int i = 0; i < 20; i++)
-			{
-				PlayerLoopRunner.Step(0.05f);
-			}
-			Assert.Single(Enemies(game).GetComponentsInChildren<EnemyVisual>());
-			Assert.DoesNotContain("Soi", Enemies(game).GetComponentsInChildren<TMP_Text>().Select(t => t.text));
 		}
-		finally
+		for (int i = 0; i < 20; i++)
 		{
-			row.GetType().GetField("respawn").SetValue(row, respawn);
+			PlayerLoopRunner.Step(0.05f);
 		}
+		Assert.Single(Enemies(game).GetComponentsInChildren<EnemyVisual>());
+		Assert.DoesNotContain("Soi", Enemies(game).GetComponentsInChildren<TMP_Text>().Select(t => t.text));
 	}
 }
