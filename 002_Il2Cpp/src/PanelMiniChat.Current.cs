@@ -31,7 +31,11 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 	[SerializeField] private ScrollRect scollNhiemVu;
 	[SerializeField] private float scollNhiemVuShowY, scollNhiemVuOffY;
 	private TypeChatSend typeChatSend;
+	/// <summary>
+	/// The channel shown: a TypeChatSend, or ALL.
+	/// </summary>
 	private int typechat;
+	private const int ALL = 0;
 	private RectTransform rectTransform;
 	[SerializeField] private RectTransform bgrect;
 	[SerializeField] private float bgrectDistance;
@@ -60,7 +64,7 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 	}
 
 	/// <summary>
-	/// The send button and the world, party and guild channels.
+	/// The send button and the channels: all (sent to the world), party, guild, world and near.
 	/// </summary>
 	public override void Init()
 	{
@@ -70,20 +74,30 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 		btnAll.onClick.AddListener(() =>
 		{
 			OnClick_ChangeTypeChat(TypeChatSend.THE_GIOI);
-			SetAvtiveBtn(btnAll);
+			Onclick_Show(btnAll, ALL);
 		});
 		btnToDoi.onClick.AddListener(() =>
 		{
 			OnClick_ChangeTypeChat(TypeChatSend.TO_DOI);
-			SetAvtiveBtn(btnToDoi);
+			Onclick_Show(btnToDoi, (int)TypeChatSend.TO_DOI);
 		});
 		btnLienMinh.onClick.AddListener(() =>
 		{
 			OnClick_ChangeTypeChat(TypeChatSend.GIA_TOC);
-			SetAvtiveBtn(btnLienMinh);
+			Onclick_Show(btnLienMinh, (int)TypeChatSend.GIA_TOC);
+		});
+		btnTheGioi.onClick.AddListener(() =>
+		{
+			OnClick_ChangeTypeChat(TypeChatSend.THE_GIOI);
+			Onclick_Show(btnTheGioi, (int)TypeChatSend.THE_GIOI);
+		});
+		btpk.onClick.AddListener(() =>
+		{
+			OnClick_ChangeTypeChat(TypeChatSend.CHAT_GAN);
+			Onclick_Show(btpk, (int)TypeChatSend.CHAT_GAN);
 		});
 		typeChatSend = TypeChatSend.THE_GIOI;
-		typechat = (int)typeChatSend;
+		typechat = ALL;
 	}
 
 	/// <summary>
@@ -98,12 +112,11 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 	}
 
 	/// <summary>
-	/// Guild lines show only on the guild channel and party lines only on the party channel; the
-	/// others on every channel.
+	/// A channel shows its own lines only; all shows every line but the guild's and the party's.
 	/// </summary>
 	private List<ChatPB> GetReverseDataForMiniChat(List<ChatPB> source)
 	{
-		return source.FindAll(chat => (chat.Type != (int)TypeChatSend.GIA_TOC && chat.Type != (int)TypeChatSend.TO_DOI) || chat.Type == typechat);
+		return source.FindAll(chat => chat.Type == typechat || (typechat == ALL && chat.Type != (int)TypeChatSend.GIA_TOC && chat.Type != (int)TypeChatSend.TO_DOI));
 	}
 
 	public void ReloadData()
@@ -116,10 +129,21 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 		LastBtn = btn;
 	}
 
+	/// <summary>
+	/// The channel a typed line is sent on.
+	/// </summary>
 	public void OnClick_ChangeTypeChat(TypeChatSend typeChatSend)
 	{
 		this.typeChatSend = typeChatSend;
-		typechat = (int)typeChatSend;
+	}
+
+	/// <summary>
+	/// The channel shown (a TypeChatSend, or ALL), its button the active one.
+	/// </summary>
+	public void Onclick_Show(Button btn, int typechat)
+	{
+		this.typechat = typechat;
+		SetAvtiveBtn(btn);
 		UpdateDataChat(UiManager.Instance.dataAll ?? new List<ChatPB>());
 	}
 

@@ -159,7 +159,8 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     /// <summary>
     /// Each case picks the panel set and RankingState, then re-enables its button group and selects
     /// the group's first button. Every group list therefore needs at least one button, or indexing
-    /// [0] throws. Case 4 shares the clan state with case 0; case 1 ranks by level, case 2 by level
+    /// [0] throws. Case 0 has no group of its own: it turns the main tabs on and leaves them all
+    /// clickable. Case 4 shares the clan state with case 0; case 1 ranks by level, case 2 by level
     /// across the elements.
     /// </summary>
     public void Onclick_ShowTab(int id)
@@ -169,7 +170,6 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
             case 0:
                 rankingState = RankingState.GiaToc;
                 ActiveAllBtnTab();
-                OnClickSelectBtn(btnTab[0]);
                 break;
             case 1:
                 rankingState = RankingState.AllCapDo;

@@ -6,11 +6,12 @@ using Network;
 public partial class UiManager
 {
 	/// <summary>
-	/// The friends tab (the menu's friends button): its friend list first.
+	/// The friends tab (the menu's friends button): its friend list first, the tab left open before closed.
 	/// </summary>
 	public void ShowTabTinhNang()
 	{
 		ShowPopup(ref tabTinhNang, "Popup/TabTinhNang");
+		tabTinhNang.CloseAllTab();
 		tabTinhNang.ShowUIBanBe();
 	}
 

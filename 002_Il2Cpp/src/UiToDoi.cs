@@ -27,6 +27,12 @@ public class UiToDoi : PopupBase
 
     public override void Close()
     {
+        // Inside the friends popup (its party tab) the panel is only hidden; the menu's party popup goes.
+        if (GetComponentInParent<TabTinhNang>(true) != null)
+        {
+            base.Close();
+            return;
+        }
         Dispose();
         UiManager.Instance.popupStack.Pop();
         Destroy(this.gameObject);
@@ -143,6 +149,7 @@ public class UiToDoi : PopupBase
 
     public override void Show()
     {
+        base.Show();
         _timToDoiScoll.gameObject.SetActive(false);
 
         Network.SendMsgUtils.GetInfoToDoi();
