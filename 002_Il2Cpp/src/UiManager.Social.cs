@@ -6,7 +6,7 @@ using Network;
 public partial class UiManager
 {
 	/// <summary>
-	/// The friends tab (the menu's friends button): its friend list first, the tab left open before closed.
+	/// The friends tab (the menu's friends button): its friend list alone, whatever tab was left open before.
 	/// </summary>
 	public void ShowTabTinhNang()
 	{
