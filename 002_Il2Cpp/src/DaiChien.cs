@@ -21,18 +21,23 @@ public class DaiChien : PopupBase
 	}
 
 	
+	/// <summary>
+	/// Readies its info (DaiChienThongTin: the join that lists the great war's areas).
+	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		daiChienThongTin.Init(_uiManager);
 	}
 
 	
 	/// <summary>
-	/// Opens on its info (DaiChienThongTin: the clan war's data no message of the code carries).
+	/// Opens on its info.
 	/// </summary>
 	public override void Show()
 	{
 		base.Show();
-		daiChienThongTin.gameObject.SetActive(true);
+		daiChienThongTin.Show();
 	}
 
 	

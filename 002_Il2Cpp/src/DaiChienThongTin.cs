@@ -26,13 +26,19 @@ public class DaiChienThongTin : PopupBase
 	}
 
 	
+	/// <summary>
+	/// The join button lists the great war's areas (PopupKhuVucDaiChien), one of which joins its map.
+	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		btnJoin.onClick.AddListener(uiManager.ShowPopupKhuVucDaiChien);
 	}
 
 	
 	public override void Show()
 	{
+		base.Show();
 	}
 
 	

@@ -53,6 +53,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterTitle(handler);
 		RegisterUpgrade(handler);
 		RegisterDungeon(handler);
+		RegisterDungeonWars(handler);
 		RegisterEvents(handler);
 		RegisterReferral(handler);
 	}
@@ -72,6 +73,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterTitle(GameSocketHandler handler);
 	partial void RegisterUpgrade(GameSocketHandler handler);
 	partial void RegisterDungeon(GameSocketHandler handler);
+	partial void RegisterDungeonWars(GameSocketHandler handler);
 	partial void RegisterEvents(GameSocketHandler handler);
 	partial void RegisterReferral(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
@@ -88,6 +90,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseTitle(int id, ref Type type);
 	static partial void ParseUpgrade(int id, ref Type type);
 	static partial void ParseDungeon(int id, ref Type type);
+	static partial void ParseDungeonWars(int id, ref Type type);
 	static partial void ParseEvents(int id, ref Type type);
 	static partial void ParseReferral(int id, ref Type type);
 
@@ -153,6 +156,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseTitle(id, ref type);
 		ParseUpgrade(id, ref type);
 		ParseDungeon(id, ref type);
+		ParseDungeonWars(id, ref type);
 		ParseEvents(id, ref type);
 		ParseReferral(id, ref type);
 		if (type == null)

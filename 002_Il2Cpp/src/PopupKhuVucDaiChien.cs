@@ -18,32 +18,56 @@ public class PopupKhuVucDaiChien : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	private void Start()
 	{
+		BtnClose.onClick.AddListener(() => Close());
+		BtnClose2.onClick.AddListener(() => Close());
 	}
 	
 
 	
 	public override void Close()
 	{
+		base.Close();
 	}
 
 	
 	public override void Dispose()
 	{
+		uiManager.RemoveHandleArea(InitData);
 	}
 
 	
+	/// <summary>
+	/// Hears of the area lists (UiManager.CallUpDataArea) and fills the scroller's rows, as PopupKhuVuc does.
+	/// </summary>
 	public override void Init(UiManager _uiManager)
 	{
+		base.Init(_uiManager);
+		uiManager.AddHandleArea(InitData);
+		_scroller.Delegate = this;
+		if (numberOfCellsPerRow <= 0) numberOfCellsPerRow = cellViewPrefab.Btns.Length;
 	}
 
 	
+	/// <summary>
+	/// Opens and asks the server for the great war's areas.
+	/// </summary>
 	public override void Show()
 	{
+		base.Show();
+		Network.SendMsgUtils.GetInfoArenaPhoBanDaiChien();
 	}
 
 	
+	/// <summary>
+	/// The great war's areas: the player's area there, one slot per area.
+	/// </summary>
 	public void InitData(ListAreaInfoPB _listAreaInfoPB)
 	{
+		listAreaInfoPB = _listAreaInfoPB;
+		_dataRoom = new SmallList<AreaInfoPB>();
+		foreach (AreaInfoPB area in listAreaInfoPB.listInfoes) _dataRoom.Add(area);
+		txtRoomIndex.text = listAreaInfoPB.Are.ToString();
+		_scroller.ReloadData();
 	}
 
 	
@@ -53,13 +77,15 @@ public class PopupKhuVucDaiChien : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
 	{
-		return default(EnhancedScrollerCellView);
+		PopupKhuVucItem cellView = (PopupKhuVucItem)scroller.GetCellView(cellViewPrefab);
+		cellView.LoadDataDaiChienGiaToc(ref _dataRoom, dataIndex * numberOfCellsPerRow, listAreaInfoPB.mapId, listAreaInfoPB.typeMap, uiManager);
+		return cellView;
 	}
 
 	
 	public float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
 	{
-		return default(float);
+		return 100f;
 	}
 
 	
@@ -69,7 +95,7 @@ public class PopupKhuVucDaiChien : PopupBase, IEnhancedScrollerDelegate
 	/// </summary>
 	public int GetNumberOfCells(EnhancedScroller scroller)
 	{
-		return default(int);
+		return _dataRoom == null ? 0 : Mathf.CeilToInt(_dataRoom.Count / (float)numberOfCellsPerRow);
 	}
 
 	

@@ -29,18 +29,23 @@ public class PopupKhuVucItem : EnhancedScrollerCellView
 	void Start() { }
 
 	/// <summary>
-	/// Asks the server to move the player to the area, and closes the list.
+	/// Asks the server to move the player to the area (of the great war's map for its rows), and closes
+	/// the list.
 	/// </summary>
 	public void OnclickMove(int id)
 	{
-		Network.SendMsgUtils.ChangeArea(id);
-		GetComponentInParent<PopupKhuVuc>(true)?.Close();
+		if (currentTypeMap == (int)TypeBattle.DAI_CHIEN_NHAN_GIA) Network.SendMsgUtils.JoinDaiChien(id);
+		else Network.SendMsgUtils.ChangeArea(id);
+		GetComponentInParent<PopupBase>(true)?.Close();
 	}
 
 	/// <summary>
 	/// startingIndex is the first entry of _data shown by this row.
 	/// </summary>
-	public void LoadDataDaiChienGiaToc(ref SmallList<AreaInfoPB> _data, int startingIndex, int mapId, int typeMap, UiManager _uiManager) { }
+	public void LoadDataDaiChienGiaToc(ref SmallList<AreaInfoPB> _data, int startingIndex, int mapId, int typeMap, UiManager _uiManager)
+	{
+		LoadData(ref _data, startingIndex, mapId, typeMap, _uiManager);
+	}
 
 	/// <summary>
 	/// Shows this row's areas: each slot its number, players of the maximum and groups; slots past

@@ -1,7 +1,8 @@
 // Stand-in for the game's socket server: the boss fights. The boss that PhoBan.json names stands in its
 // map as an enemy (its row in DataEnemyList.json, placed by EnemyInMap.json); the players' hits on it
-// count in the map's damage board (TOP_DAME_OMEGA), its death marks it dead in the dungeons' boss state
-// (INFO_WORLDBOSS, the join refused) until it renews with the enemy, after its respawn.
+// count in the map's damage board (TOP_DAME_OMEGA; Rồng 7 sao's TOP_DAME_RONG7SAO), its death marks it
+// dead in the dungeons' boss state (INFO_WORLDBOSS, the join refused) until it renews with the enemy,
+// after its respawn.
 using System.Collections.Generic;
 using System.Linq;
 using DataResponsePB;
@@ -62,7 +63,8 @@ public static partial class GameSocketService
 			}
 			total = dealt[name] = dealt.GetValueOrDefault(name) + damage;
 		}
-		SendMap(session, mapId, CMDClient.TOP_DAME_OMEGA, "TOP_DAME_OMEGA " + name + " " + total, DamageBoard(mapId, InMap(session, mapId)));
+		(int id, string name) board = DamageBoardMessage(mapId);
+		SendMap(session, mapId, board.id, board.name + " " + name + " " + total, DamageBoard(mapId, InMap(session, mapId)));
 		if (hp > 0)
 		{
 			return;
@@ -91,10 +93,11 @@ public static partial class GameSocketService
 		boss.Active = true;
 		List<Session> players = PlayersInMap(mapId);
 		ListPBLongString board = DamageBoard(mapId, players);
+		(int id, string name) message = DamageBoardMessage(mapId);
 		foreach (Session player in players)
 		{
 			SendOther(player, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS " + row.name + " alive", boss);
-			SendOther(player, CMDClient.TOP_DAME_OMEGA, "TOP_DAME_OMEGA " + board.Lists.Count + " players", board);
+			SendOther(player, message.id, message.name + " " + board.Lists.Count + " players", board);
 		}
 	}
 }

@@ -315,6 +315,7 @@ public static partial class GameSocketService
 		SendMap(session, mapId, CMDClient.DROP_ITEM, "DROP_ITEM " + drop.Id + " item " + drop.infoId + " x" + drop.Number + " of " + character.name, drops);
 		GainExp(session, enemy.row.exp);
 		EnemyKilledQuest(session, enemy.row.id);
+		EnemyKilledTower(session);
 		System.Threading.Tasks.Task.Delay(enemy.row.respawn * 1000).ContinueWith(_ =>
 		{
 			lock (map)

@@ -77,10 +77,10 @@ public static partial class GameSocketService
 	private static PhoBanRow PhoBanOf(Predicate<PhoBanRow> match) => phoBans.Value.Find(match);
 
 	/// <summary>
-	/// Takes the character into a dungeon's map (the boss's state and the damage ranking with it for a
-	/// boss), or refuses while its boss is dead.
+	/// Takes the character into a dungeon's map, in its first area or the one given (the boss's state and
+	/// the damage ranking with it for a boss), or refuses while its boss is dead.
 	/// </summary>
-	private static void JoinPhoBan(Session session, PhoBanRow row)
+	private static void JoinPhoBan(Session session, PhoBanRow row, int area = 1)
 	{
 		Character character = session.character;
 		if (row.bossId != 0 && !bosses.Value[row.bossId].Active)
@@ -92,7 +92,7 @@ public static partial class GameSocketService
 		{
 			character.mapBeforePhoBan = character.mapId;
 		}
-		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = row.mapId, mapId = row.mapId, idArea = 1, typeMap = row.typeMap });
+		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = row.mapId, mapId = row.mapId, idArea = area, typeMap = row.typeMap });
 		if (row.bossId != 0)
 		{
 			Send(session.stream, session.user, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS " + row.name + " alive", bosses.Value[row.bossId]);

@@ -69,15 +69,29 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The boss map's damage ranking (TOP_DAME_OMEGA): the players in it with the damage they dealt
-	/// to its boss (GameSocketService.Boss.cs).
+	/// The areas of a map with their players and the maximum, the given one the player's.
+	/// </summary>
+	private static ListAreaInfoPB AreasOf(int mapId, int playerArea)
+	{
+		ListAreaInfoPB list = new ListAreaInfoPB { mapId = mapId, Are = playerArea };
+		for (int area = 1; area <= AREA_COUNT; area++)
+		{
+			list.listInfoes.Add(new AreaInfoPB { idArea = area, numberPlayer = PlayersIn(mapId, area), maxPlayer = AREA_MAX });
+		}
+		return list;
+	}
+
+	/// <summary>
+	/// The boss map's damage ranking (TOP_DAME_OMEGA, Rồng 7 sao's TOP_DAME_RONG7SAO): the players in it
+	/// with the damage they dealt to its boss (GameSocketService.Boss.cs).
 	/// </summary>
 	private static void SendDamageRanking(Session session)
 	{
 		List<Session> players = InMap(session);
 		players.Insert(0, session);
 		ListPBLongString ranking = DamageBoard(session.character.combatMapId, players);
-		Send(session.stream, session.user, CMDClient.TOP_DAME_OMEGA, "TOP_DAME_OMEGA " + ranking.Lists.Count + " players", ranking);
+		(int id, string name) board = DamageBoardMessage(session.character.combatMapId);
+		Send(session.stream, session.user, board.id, board.name + " " + ranking.Lists.Count + " players", ranking);
 	}
 
 		static partial void HandleWorld(Session session, int type, byte[] body, ref bool served)
@@ -143,11 +157,7 @@ public static partial class GameSocketService
 			served = true;
 			Console.WriteLine("[game] " + session.user + " -> GET_INFO_AREA");
 			Character character = session.character;
-			ListAreaInfoPB list = new ListAreaInfoPB { mapId = character.mapId, Are = character.idArea };
-			for (int area = 1; area <= AREA_COUNT; area++)
-			{
-				list.listInfoes.Add(new AreaInfoPB { idArea = area, numberPlayer = PlayersIn(character.mapId, area), maxPlayer = AREA_MAX });
-			}
+			ListAreaInfoPB list = AreasOf(character.mapId, character.idArea);
 			Send(session.stream, session.user, CMDClient.PLAYER_GET_INFO_AREA, "PLAYER_GET_INFO_AREA map " + character.mapId + ", " + AREA_COUNT + " areas", list);
 			return;
 		}

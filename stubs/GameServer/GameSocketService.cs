@@ -207,6 +207,7 @@ public static partial class GameSocketService
 			HandleTitle(session, type, body, ref served);
 			HandleUpgrade(session, type, body, ref served);
 			HandleDungeon(session, type, body, ref served);
+			HandleDungeonWars(session, type, body, ref served);
 			HandleEvents(session, type, body, ref served);
 			HandleReferral(session, type, body, ref served);
 		}
@@ -231,6 +232,7 @@ public static partial class GameSocketService
 	static partial void HandleTitle(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleUpgrade(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleDungeonWars(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleEvents(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleReferral(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
@@ -255,6 +257,8 @@ public static partial class GameSocketService
 	static partial void FillLoginQuest(Session session, LoginInfoPB login);
 	// An enemy of the given kind (DataEnemyList id) killed by the session's character: the missions count it.
 	static partial void EnemyKilledQuest(Session session, int enemyId);
+	// An enemy killed by the session's character in its map: a tower's map gives it points.
+	static partial void EnemyKilledTower(Session session);
 	// A hit of the session's character on an enemy of its map (the HP left): a boss's damage board counts it, its death marks it dead.
 	static partial void EnemyHitBoss(Session session, MapEnemy enemy, long damage, long hp);
 	// An enemy of the map back after its respawn: a boss renews.

@@ -256,8 +256,12 @@ public class PopupPhoBan : PopupBase {
 	public void ShowSonThuyPK() {
 		sonThuyPK.Show();
 	}
+	/// <summary>
+	/// The clan war's tab opens on its sign-up, as the tournaments' do.
+	/// </summary>
 	public void ShowGiaTocChien() {
 		giaTocChien.Show();
+		giaTocChien.SetupThongTin(false, 0);
 	}
 	public void ShowTieuDoiChien() {
 		tieuDoiChien.Show();
