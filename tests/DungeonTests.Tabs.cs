@@ -51,8 +51,8 @@ public partial class NetworkTests
 		StepUntil(() => gm.IdMapCurrent == 105 && MiniMapText("txtMapName") == "Sân Rồng 7 sao");
 	}
 
-	// The children's tournament's header opens its info on the register button, which signs the
-	// player up once; a second time is refused.
+	// The children's tournament's header opens its info, which the server's info sets up with the
+	// register button, which signs the player up once; a second time is refused.
 	[Fact]
 	public void TournamentTabRegistersOnce()
 	{
@@ -61,6 +61,7 @@ public partial class NetworkTests
 		DhvtNhiDong tab = OpenPhoBanTab(gm, "DhvtNhiDong").GetDhvtNhiDong();
 		DhvtNhiDongThongTin info = Field<DhvtNhiDongThongTin>(tab, "dauTruongThongTin");
 		Assert.True(info.gameObject.activeInHierarchy);
+		StepUntil(() => Field<TextMeshProUGUI>(info, "txtbtn").text == "Đăng ký");
 		Field<Button>(info, "btnJoin").onClick.Invoke();
 		StepUntil(() => Field<TextMeshProUGUI>(info, "txtBaoDanh").text == "1");
 		Field<Button>(info, "btnJoin").onClick.Invoke();

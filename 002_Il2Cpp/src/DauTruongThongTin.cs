@@ -92,33 +92,30 @@ public class DauTruongThongTin : PopupBase
     public  void Setup(params object[] args)
     {
         
-        // Arguments are matched by exact runtime type, so their order matters only among ints.
-        // First throws if no ConfigServer, bool or int is passed.
-#if OTHER_VERSION // DataStaticPB.ConfigServer exists nowhere
-        DataStaticPB.ConfigServer config =(DataStaticPB.ConfigServer)args.First(x => x.GetType() == typeof(DataStaticPB.ConfigServer));
-#endif
+        // Arguments are matched by exact runtime type (PopupPhoBan.ActionHandle's: the battle's
+        // InfoPhoBanPB, the signed-up state, the minutes left, the moment they count from).
+        // First throws if no InfoPhoBanPB, bool or int is passed.
+        DataResponsePB.InfoPhoBanPB config = (DataResponsePB.InfoPhoBanPB)args.First(x => x.GetType() == typeof(DataResponsePB.InfoPhoBanPB));
         isBaoDanh = (bool)args.First(x => x.GetType() == typeof(bool));
        
-#if OTHER_VERSION
         txtDiem.text =""+ config.Point;
-#endif
         int phut = (int)args.First(x => x.GetType() == typeof(int));
-        // The second int is the base time; if absent it falls back to phut. For example (config,
-        // true, 5) gives phut 5 and time 5, and (config, true, 5, 1000) gives time 1000.
-        int time = (int)args.Where(x => x.GetType() == typeof(int)).Skip(1).DefaultIfEmpty(phut).First();
+        // The base time (ms since 1970, a long); if absent it falls back to phut. For example
+        // (config, true, 5) gives phut 5 and time 5, and (config, true, 5, 1000L) gives time 1000.
+        long time = (long)args.Where(x => x.GetType() == typeof(long)).DefaultIfEmpty((long)phut).First();
         Debug.LogError("~~~~~  "+ time+"  ~~~~~   "+phut );
         if (isBaoDanh)
         {
             SetBaoDanhTime( phut, time);
+            txtbtn.text = "Đã đăng ký";
 
         }
         else
         {
-#if OTHER_VERSION
-            EndTime = Utilities.LongToDate( (long)config.EndTime);
+            // The tournament's start, timeRemain from now.
+            EndTime = DateTime.Now.AddMilliseconds(config.timeRemain);
             txtTime.text = String.Format("<color=#787878>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,
                 EndTime.Hour, EndTime.Minute) + "</color>";
-#endif
             // Clearing first keeps repeated Setup calls from stacking several register requests on
             // one click.
             btnJoin.onClick.RemoveAllListeners();
@@ -157,7 +154,7 @@ public class DauTruongThongTin : PopupBase
 #endif            
     }
 
-    void SetBaoDanhTime(int phut,int time)
+    void SetBaoDanhTime(int phut,long time)
     {
         // The deadline is the converted base time plus phut minutes.
         EndTime = DateTimeOffset.FromUnixTimeMilliseconds(time).LocalDateTime.AddMinutes(phut);

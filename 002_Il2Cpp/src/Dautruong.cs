@@ -32,6 +32,7 @@ public class Dautruong : PopupBase
 			header.onClick.AddListener(() => OnClick_Header_Btn(header));
 		}
 		dauTruongThongTin.Init(uiManager);
+		dauTruongBxh.Init(uiManager);
 	}
 
 	
@@ -46,7 +47,7 @@ public class Dautruong : PopupBase
 
 	
 	/// <summary>
-	/// The headers in order open the info, the guide and the ranking.
+	/// The headers in order open the info, the guide and the ranking (which asks for its board).
 	/// </summary>
 	public void OnClick_Header_Btn(UnityEngine.UI.Button btn)
 	{
@@ -63,7 +64,7 @@ public class Dautruong : PopupBase
 		}
 		else if (index == 2)
 		{
-			dauTruongBxh.gameObject.SetActive(true);
+			dauTruongBxh.Show();
 		}
 	}
 

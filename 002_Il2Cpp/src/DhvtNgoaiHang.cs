@@ -36,6 +36,7 @@ public class DhvtNgoaiHang : PopupBase
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
         dauTruongThongTin.Init(uiManager);
+        dauTruongBxh.Init(uiManager);
     }
 
     /// <summary>
@@ -67,7 +68,11 @@ public class DhvtNgoaiHang : PopupBase
 
                 GameObject tab = btn.transform.GetChild(2).gameObject;
                 tab.SetActive(true);
-               
+                if (tab == dauTruongBxh.gameObject)
+                {
+                    // The ranking asks for its board.
+                    dauTruongBxh.Show();
+                }
             }
            
         }

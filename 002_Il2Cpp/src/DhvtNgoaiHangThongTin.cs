@@ -89,33 +89,30 @@ public class DhvtNgoaiHangThongTin : PopupBase
     public void Setup(params object[] args)
     {
 
-        // Lookup is by exact runtime type, so only the order among int arguments matters. First
-        // throws when a ConfigServer, bool or int is missing.
-#if OTHER_VERSION // DataStaticPB.ConfigServer exists nowhere
-        DataStaticPB.ConfigServer config = (DataStaticPB.ConfigServer)args.First(x => x.GetType() == typeof(DataStaticPB.ConfigServer));
-#endif
+        // Lookup is by exact runtime type (PopupPhoBan.ActionHandle's: the battle's InfoPhoBanPB,
+        // the signed-up state, the minutes left, the moment they count from). First throws when an
+        // InfoPhoBanPB, bool or int is missing.
+        DataResponsePB.InfoPhoBanPB config = (DataResponsePB.InfoPhoBanPB)args.First(x => x.GetType() == typeof(DataResponsePB.InfoPhoBanPB));
         isBaoDanh = (bool)args.First(x => x.GetType() == typeof(bool));
 
-#if OTHER_VERSION
         txtDiem.text = "" + config.Point;
-#endif
         int phut = (int)args.First(x => x.GetType() == typeof(int));
-        // The second int is the base time and falls back to phut when missing. For example
-        // (config, true, 10) gives time 10, and (config, true, 10, 500) gives time 500.
-        int time = (int)args.Where(x => x.GetType() == typeof(int)).Skip(1).DefaultIfEmpty(phut).First();
+        // The base time (ms since 1970, a long) falls back to phut when missing. For example
+        // (config, true, 10) gives time 10, and (config, true, 10, 500L) gives time 500.
+        long time = (long)args.Where(x => x.GetType() == typeof(long)).DefaultIfEmpty((long)phut).First();
         Debug.LogError("~~~~~  " + time + "  ~~~~~   " + phut );
         if (isBaoDanh)
         {
             SetBaoDanhTime(phut, time);
+            txtbtn.text = "Đã đăng ký";
 
         }
         else
         {
-#if OTHER_VERSION
-            EndTime = Utilities.LongToDate((long)config.EndTime);
+            // The tournament's start, timeRemain from now.
+            EndTime = DateTime.Now.AddMilliseconds(config.timeRemain);
             txtTime.text = String.Format("<color=#787878>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,
                 EndTime.Hour, EndTime.Minute) + "</color>";
-#endif
             // Removing listeners first keeps repeated Setup calls from sending several register
             // requests per click.
             btnJoin.onClick.RemoveAllListeners();
@@ -154,7 +151,7 @@ public class DhvtNgoaiHangThongTin : PopupBase
 #endif
     }
 
-    void SetBaoDanhTime(int phut, int time)
+    void SetBaoDanhTime(int phut, long time)
     {
         // The deadline equals the converted base time plus phut minutes.
         EndTime = DateTimeOffset.FromUnixTimeMilliseconds(time).LocalDateTime.AddMinutes(phut);

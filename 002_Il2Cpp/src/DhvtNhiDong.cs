@@ -40,6 +40,7 @@ public class DhvtNhiDong : PopupBase
             btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
         }
         dauTruongThongTin.Init(uiManager);
+        dauTruongBxh.Init(uiManager);
     }
 
     /// <summary>
@@ -71,7 +72,11 @@ public class DhvtNhiDong : PopupBase
 
                 GameObject tab = btn.transform.GetChild(2).gameObject;
                 tab.SetActive(true);
-               
+                if (tab == dauTruongBxh.gameObject)
+                {
+                    // The ranking asks for its board.
+                    dauTruongBxh.Show();
+                }
             }
            
         }

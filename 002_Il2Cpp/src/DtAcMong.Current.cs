@@ -1,6 +1,6 @@
 /// <summary>
 /// The nightmare camp's tab of PopupPhoBan (ShowAcMong), written from its proxy (Il2Cpp/DtAcMong.cs)
-/// with the members its callers use: it opens on its info.
+/// with the members its callers use: it opens on its info, which shows the battle's info.
 /// </summary>
 public class DtAcMong : PopupBase
 {
@@ -17,5 +17,10 @@ public class DtAcMong : PopupBase
 	{
 		base.Show();
 		chienDichInfo.Show();
+	}
+
+	public void SetupThongTin(params object[] args)
+	{
+		chienDichInfo.Setup(args);
 	}
 }

@@ -92,5 +92,6 @@ public class SonThuyPK : PopupBase
     }
     public void SetupThongTin(params object[] args)
     {
+        this.sonthuyThongTin.Setup(args);
     }
 }

@@ -102,7 +102,7 @@ public class ThapVoTan : PopupBase
 				}
 				else if (btn.gameObject.name.Contains("PhanThuongNgay"))
 				{
-					this.thapVoTanPhanThuongNgay.gameObject.SetActive(true);
+					this.thapVoTanPhanThuongNgay.Show(this.curentTypeBattle);
 				}
 			}
 			else
@@ -122,9 +122,13 @@ public class ThapVoTan : PopupBase
         this.thapVoTanPhanThuongNgay.gameObject.SetActive(false);
     }
 
+	/// <summary>
+	/// Shows the tab again, its info with the battle's info (PopupPhoBan.ActionHandle).
+	/// </summary>
 	public void SetupThongTin(params object[] args)
 	{
 		this.Show(this.curentTypeBattle);
+		this.thapVoTanThongTin.Setup(args);
 	}
 
 	public ThapVoTan()

@@ -46,6 +46,8 @@ public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
+		// The boards the server sends (RABK_INFO).
+		this.uiManager.AddHandleUpgradeRanking(this.SetupDataRank);
 	}
 
 	public override void Show()
@@ -53,18 +55,24 @@ public class ThapVoTanPhanThuongNgay : PopupBase, IEnhancedScrollerDelegate
 		this.Show(TypeBattle.TIEU_DOI_CHIEN);
 	}
 
+	/// <summary>
+	/// Asks the server for the day's board of the battle (GET_RANK): the event tower's for
+	/// THAP_SU_KIEN, the squad battle's for any other.
+	/// </summary>
 	public void Show(TypeBattle typeBattle)
 	{
 		// Always resets to the TOP_TIEU_DOI_CHIEN state. SetupDataRank switches the state when
 		// data arrives.
 		this.curentTypeBattle = RankingState.TOP_TIEU_DOI_CHIEN;
+		base.Show();
+		Network.SendMsgUtils.GetRank((int)(typeBattle == TypeBattle.THAP_SU_KIEN ? RankingState.THAP_SU_KIEN : RankingState.TOP_TIEU_DOI_CHIEN));
 	}
 
 	public void SetupDataRank(LeaderBoardPB leaderBoardPB)
 	{
-		// Only the two daily rank types change the state. Any other type logs an error, but its
-		// rows still load under the previous state.
-		if ((RankingState)leaderBoardPB.typeRank == RankingState.TOP_TIEU_DOI_CHIEN || (RankingState)leaderBoardPB.typeRank == RankingState.ThapVoCuc)
+		// Only the daily rank types (the squad battle's, the towers') change the state. Any other
+		// type logs an error, but its rows still load under the previous state.
+		if ((RankingState)leaderBoardPB.typeRank == RankingState.TOP_TIEU_DOI_CHIEN || (RankingState)leaderBoardPB.typeRank == RankingState.ThapVoCuc || (RankingState)leaderBoardPB.typeRank == RankingState.THAP_SU_KIEN)
 		{
 			this.curentTypeBattle = (RankingState)leaderBoardPB.typeRank;
 		}

@@ -50,16 +50,21 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 
 	private void SetupValue(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
-		// The TOP_TIEU_DOI_CHIEN state uses setupRankGiaTocChien and the ThapVoCuc (tower)
-		// state uses SetupRankThapVoTan. Any other state, including the weekly ranking, falls
-		// through, so a recycled cell keeps whatever it last showed.
+		// The TOP_TIEU_DOI_CHIEN state uses setupRankGiaTocChien, the towers' states (ThapVoCuc,
+		// THAP_SU_KIEN) use SetupRankThapVoTan and the tournaments' week boards
+		// setupRankDauTruongNhanGiaWeek. Any other state falls through, so a recycled cell keeps
+		// whatever it last showed.
 		if (this.CurentRankingState == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
 			this.setupRankGiaTocChien(rankPB, listPhoBanGif);
 		}
-		else if (this.CurentRankingState == RankingState.ThapVoCuc)
+		else if (this.CurentRankingState == RankingState.ThapVoCuc || this.CurentRankingState == RankingState.THAP_SU_KIEN)
 		{
 			this.SetupRankThapVoTan(rankPB, listPhoBanGif);
+		}
+		else if (this.CurentRankingState == RankingState.TOP_DAU_TRUONG || this.CurentRankingState == RankingState.TOP_NHI_DONG_WEEK || this.CurentRankingState == RankingState.TOP_NGOAI_HANG_WEEK)
+		{
+			this.setupRankDauTruongNhanGiaWeek(rankPB, listPhoBanGif);
 		}
 	}
 
@@ -103,7 +108,7 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 	}
 
 	/// <summary>
-	/// The second column shows subName too.
+	/// The name comes from Name and the second column from subName.
 	/// </summary>
 	private void setupRankDauTruongNhanGiaWeek(RankPB rankPB, ListPhoBanGif listPhoBanGif)
 	{
@@ -131,7 +136,7 @@ public class ThapVoTanRankingItem : EnhancedScrollerCellView
 				this.txtIconRank.enabled = true;
 				break;
 		}
-		this.txtName.SetTextAndResize(rankPB.subName);
+		this.txtName.SetTextAndResize(rankPB.Name);
 		this.txtName.alignment = TextAlignmentOptions.Center;
 		this.txtIconRank.text = rankPB.Rank.ToString();
 		this.txtGiaToc.SetTextAndResize((rankPB.subName != "") ? rankPB.subName : "NoData");

@@ -88,9 +88,16 @@ public class ThapVoTanThongTin : PopupBase
 		this.SetupGif();
 	}
 
+	/// <summary>
+	/// Shows the battle's info (PopupPhoBan.ActionHandle, through ThapVoTan.SetupThongTin): the times
+	/// played and the time a stay lasts.
+	/// </summary>
 	public void Setup(params object[] args)
 	{
 		this.Show(this.curentTypeBattle);
+		InfoPhoBanPB info = (InfoPhoBanPB)Array.Find(args, arg => arg is InfoPhoBanPB);
+		this.txtSolanThamGia.text = info.numberPlayed.ToString();
+		this.txtTime.text = info.timeRemain / 60000 + " Phút";
 	}
 
 	public ThapVoTanThongTin()

@@ -74,7 +74,7 @@ public class TieuDoiChien : PopupBase
 				}
 				else if (btn.gameObject.name.Contains("BXH"))
 				{
-					this.tieuDoiChienBXH.gameObject.SetActive(true);
+					this.tieuDoiChienBXH.Show();
 				}
 			}
 			else

@@ -17,7 +17,7 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 	[SerializeField]
 	private TextMeshProUGUI TextTitle;
 
-	private List<RankPB> rankPBDay;
+	private List<RankPB> rankPBDay = new List<RankPB>();
 
 	private RankingState currentRankingState;
 
@@ -55,6 +55,8 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 	public override void Init(UiManager _uiManager)
 	{
 		base.Init(_uiManager);
+		// The boards the server sends (RABK_INFO).
+		this.uiManager.AddHandleUpgradeRanking(this.SetupDataRank);
 	}
 
 	public override void Show()
@@ -62,13 +64,18 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 		this.Show(RankingState.TOP_TIEU_DOI_CHIEN);
 	}
 
+	/// <summary>
+	/// Shows the rows kept of the week's board and asks the server for them anew (GET_RANK).
+	/// </summary>
 	public void Show(RankingState rankingState)
 	{
 		this.currentRankingState = rankingState;
+		base.Show();
 		if (this.currentRankingState == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
 			this._dataPlayer = new SmallList<RankPB>(this.rankPBDay);
 			this.LoadScrollView();
+			Network.SendMsgUtils.GetRank((int)this.currentRankingState);
 		}
 		else
 		{
@@ -84,7 +91,8 @@ public class TieuDoiChienBXH : PopupBase, IEnhancedScrollerDelegate
 		if ((RankingState)leaderBoardPB.typeRank == RankingState.TOP_TIEU_DOI_CHIEN)
 		{
 			this.currentRankingState = (RankingState)leaderBoardPB.typeRank;
-			this._dataPlayer = new SmallList<RankPB>(leaderBoardPB.listRanks);
+			this.rankPBDay = leaderBoardPB.listRanks;
+			this._dataPlayer = new SmallList<RankPB>(this.rankPBDay);
 		}
 		this._scroller.ReloadData(0f);
 	}

@@ -506,14 +506,20 @@ public partial class UiManager : MonoBehaviour
 
 	public void AddHandlePhoBan(UnityAction<object[]> unityAction)
 	{
+		unityActionsPhoBan += unityAction;
 	}
 
 	public void RemoveHandlePhoBan(UnityAction<object[]> unityAction)
 	{
+		unityActionsPhoBan -= unityAction;
 	}
 
+	/// <summary>
+	/// A battle's info for the dungeon popup (PopupPhoBan.ActionHandle).
+	/// </summary>
 	public void CallUpDataPhoBan(object[] Sucess)
 	{
+		unityActionsPhoBan?.Invoke(Sucess);
 	}
 
 	public void AddHandleServerNotive(UnityAction<string> unityAction)

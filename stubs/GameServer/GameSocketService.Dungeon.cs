@@ -8,7 +8,7 @@ public static partial class GameSocketService
 {
 	/// <summary>
 	/// A dungeon (DataConfig/Json/PhoBan.json): its kind of battle, its map, its boss (0: none), the
-	/// minutes a stay lasts.
+	/// minutes a stay lasts (a tournament, with no map: the minutes from one start to the next).
 	/// </summary>
 	private class PhoBanRow
 	{
@@ -102,8 +102,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A join into a dungeon's map is followed by the dungeon's state (UPDATE_STATE_BATTLE: its name,
-	/// the seconds left) and, where its boss lives, the boss warning; a join out of one is followed by
-	/// CLOSE_PHO_BAN. A held join (a captcha first) is followed once it goes.
+	/// the seconds left), where its boss lives, the boss warning, and the battle's info (one more play); a
+	/// join out of one is followed by CLOSE_PHO_BAN. A held join (a captcha first) is followed once it goes.
 	/// </summary>
 	static partial void SentMapJoinDungeon(Session session, InfoMapToPlayerJoinPB join)
 	{
@@ -127,6 +127,7 @@ public static partial class GameSocketService
 		{
 			Send(session.stream, session.user, CMDClient.BOSS_WARNING, "BOSS_WARNING " + row.name, new BossWarningPB { typeWarning = 1 });
 		}
+		PlayedPhoBan(session, row);
 	}
 
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served)
@@ -148,6 +149,7 @@ public static partial class GameSocketService
 				BossWordlInfoPB boss = bosses.Value[row.bossId];
 				Send(session.stream, session.user, CMDClient.INFO_WORLDBOSS, "INFO_WORLDBOSS " + row.name + (boss.Active ? " alive" : " dead"), boss);
 			}
+			SendInfoPhoBans(session);
 			return;
 		case SendMsgUtils.PLAYER_JOIN_SPECIAL_BY_ID_BOSS_DOUMA:
 			served = true;
@@ -177,6 +179,7 @@ public static partial class GameSocketService
 				count = players.Count;
 			}
 			Send(session.stream, session.user, CMDClient.NUMBER_DK_VO_DAI, "NUMBER_DK_VO_DAI " + count, new PBInt { Value = count });
+			SignedUpVoDai(session, type);
 			return;
 		}
 		}

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using DG.Tweening;
 using Newtonsoft.Json;
+using DataResponsePB;
 using UnityEngine;
 using UnityEngine.UI;
 namespace Ui {
@@ -53,10 +54,47 @@ public class PopupPhoBan : PopupBase {
 	private SonThuyPK sonThuyPK;
 	private TypeBattle phoBanActionState;
 	/// <summary>
+	/// The battles whose tab has an info panel that a battle's info fills (INFO_PHO_BAN_PLAYER), by the
+	/// tab's header.
+	/// </summary>
+	private static readonly Dictionary<string, TypeBattle> infoBattles = new Dictionary<string, TypeBattle> {
+		[nameof(ThapVoTan)] = TypeBattle.TIEU_DOI_CHIEN,
+		["ThapSuKien"] = TypeBattle.THAP_SU_KIEN,
+		[nameof(Dautruong)] = TypeBattle.DAI_HOI_VO_THUAT,
+		[nameof(DhvtNhiDong)] = TypeBattle.DHVT_NHI_DONG,
+		[nameof(DhvtNgoaiHang)] = TypeBattle.DHVT_NGOAI_HANG,
+		[nameof(SonThuyPK)] = TypeBattle.SON_THUY_PK,
+		["AcMong"] = TypeBattle.DOANH_TRAI_AC_MONG,
+	};
+	/// <summary>
+	/// The last info of each battle (ActionHandle's arguments), for its tab when its header opens it.
+	/// </summary>
+	private readonly Dictionary<TypeBattle, object[]> infoPhoBans = new Dictionary<TypeBattle, object[]>();
+	/// <summary>
 	/// Arguments arrive untyped through params, so their count, order and types form an unchecked
-	/// contract with every caller.
+	/// contract with every caller. A battle's info (UiManager.CallUpDataPhoBan: its InfoPhoBanPB first,
+	/// then what its tab's info reads) is kept by battle, and goes at once to its tab's info when that
+	/// tab is the one shown.
 	/// </summary>
 	public void ActionHandle(params object[] args) {
+		TypeBattle battle = (TypeBattle)((InfoPhoBanPB)args[0]).battleType;
+		infoPhoBans[battle] = args;
+		if (battle == phoBanActionState) SetupThongTin();
+	}
+	/// <summary>
+	/// Hands the kept info of the battle shown (phoBanActionState) to its tab's info.
+	/// </summary>
+	private void SetupThongTin() {
+		if (!infoPhoBans.TryGetValue(phoBanActionState, out object[] args)) return;
+		switch (phoBanActionState) {
+			case TypeBattle.TIEU_DOI_CHIEN: thapVoTan.SetupThongTin(args); break;
+			case TypeBattle.THAP_SU_KIEN: thapSuKien.SetupThongTin(args); break;
+			case TypeBattle.DAI_HOI_VO_THUAT: dautruong.SetupThongTin(args); break;
+			case TypeBattle.DHVT_NHI_DONG: dhvtNhiDong.SetupThongTin(args); break;
+			case TypeBattle.DHVT_NGOAI_HANG: dhvtNgoaiHang.SetupThongTin(args); break;
+			case TypeBattle.SON_THUY_PK: sonThuyPK.SetupThongTin(args); break;
+			case TypeBattle.DOANH_TRAI_AC_MONG: dtAcMong.SetupThongTin(args); break;
+		}
 	}
 	public override void Close() {
 		base.Close();
@@ -93,6 +131,7 @@ public class PopupPhoBan : PopupBase {
 		foreach (PopupBase tab in Tabs()) {
 			tab.Init(uiManager);
 		}
+		uiManager.AddHandlePhoBan(ActionHandle);
 		foreach (Button header in listBtnHeader) {
 			Button btn = header;
 			btn.onClick.AddListener(() => OnClick_Header_Btn(btn));
@@ -112,7 +151,8 @@ public class PopupPhoBan : PopupBase {
 		}
 	}
 	/// <summary>
-	/// Opens on the first header's tab and asks for the dungeons' state (the boss tabs' rows).
+	/// Opens on the first header's tab and asks for the dungeons' state (the boss tabs' rows, the
+	/// battles' info).
 	/// </summary>
 	public override void Show() {
 		base.Show();
@@ -141,6 +181,8 @@ public class PopupPhoBan : PopupBase {
 			case nameof(ChienDich): ShowChienDich(); break;
 			case nameof(GiaTocChien): ShowGiaTocChien(); break;
 		}
+		infoBattles.TryGetValue(btn.name, out phoBanActionState);
+		SetupThongTin();
 	}
 	public void CloseAllTab() {
 		foreach (PopupBase tab in Tabs()) {
@@ -213,21 +255,14 @@ public class PopupPhoBan : PopupBase {
 	public void ShowAcMong() {
 		dtAcMong.Show();
 	}
-	/// <summary>
-	/// The tournaments' tabs open on their sign-up: no message carries a tournament's config, so their
-	/// info shows the state of a player not signed up (Setup(false, 0): the register button).
-	/// </summary>
 	public void ShowDauTruong() {
 		dautruong.Show();
-		dautruong.SetupThongTin(false, 0);
 	}
 	public void ShowDhvtNhiDong() {
 		dhvtNhiDong.Show();
-		dhvtNhiDong.SetupThongTin(false, 0);
 	}
 	public void ShowDhvtNgoaiHang() {
 		dhvtNgoaiHang.Show();
-		dhvtNgoaiHang.SetupThongTin(false, 0);
 	}
 	public void ShowThapVoTan() {
 		thapVoTan.Show();
