@@ -56,6 +56,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterDungeonWars(handler);
 		RegisterEvents(handler);
 		RegisterReferral(handler);
+		RegisterDungeonBoards(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -76,6 +77,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterDungeonWars(GameSocketHandler handler);
 	partial void RegisterEvents(GameSocketHandler handler);
 	partial void RegisterReferral(GameSocketHandler handler);
+	partial void RegisterDungeonBoards(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -93,6 +95,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseDungeonWars(int id, ref Type type);
 	static partial void ParseEvents(int id, ref Type type);
 	static partial void ParseReferral(int id, ref Type type);
+	static partial void ParseDungeonBoards(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -159,6 +162,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseDungeonWars(id, ref type);
 		ParseEvents(id, ref type);
 		ParseReferral(id, ref type);
+		ParseDungeonBoards(id, ref type);
 		if (type == null)
 		{
 			return data;
