@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using DG.Tweening;
 using Newtonsoft.Json;
 using TMPro;
@@ -255,7 +256,43 @@ public class PopupShowInfoEquip : PopupBase
 		foreach (InfoBuff buff in info?.ListBuff ?? new List<InfoBuff>())
 			lines.Add((ItemTypeBuff)buff.typeBuff + " +" + (buff.valueBuff + buff.valueBuff * equipData1.level / 10));
 		txtCoBan.text = string.Join("\n", lines);
+		currentEnhanceLevel = equipData1.level;
+		BuildMilestoneGroups();
 		SetupBtn(equipData1.state);
+	}
+
+	/// <summary>
+	/// The enhancement milestones of the piece (EquipInfo.mapBuffByLevel, parsed from the table's
+	/// buffLevel), by level: one row each under cuongHoaContainer, the buffs of a level the piece has
+	/// reached received; the row of _expandedCuongHoaLevel shows its buffs.
+	/// </summary>
+	private void BuildMilestoneGroups()
+	{
+		for (int i = 0; i < cuongHoaContainer.childCount; i++)
+			Destroy(cuongHoaContainer.GetChild(i).gameObject);
+		Dictionary<int, List<InfoBuff>> milestones = equipData1.EquipInfo?.mapBuffByLevel ?? new Dictionary<int, List<InfoBuff>>();
+		foreach (KeyValuePair<int, List<InfoBuff>> milestone in milestones.OrderBy(x => x.Key))
+		{
+			List<string> buffTexts = milestone.Value.Select(buff => (ItemTypeBuff)buff.typeBuff + " +" + buff.valueBuff).ToList();
+			CuongHoaGroupData group = new CuongHoaGroupData
+			{
+				Level = milestone.Key,
+				PreviewText = string.Join(", ", buffTexts),
+				AllBuffTexts = buffTexts,
+				IsBuffReceived = buffTexts.Select(_ => currentEnhanceLevel >= milestone.Key).ToList()
+			};
+			Instantiate(cuongHoaItemPrefab, cuongHoaContainer).Bind(group.Level, group.PreviewText, group.AllBuffTexts, group.IsBuffReceived,
+				group.Level == _expandedCuongHoaLevel, OnToggleMilestone, currentEnhanceLevel);
+		}
+	}
+
+	/// <summary>
+	/// A milestone's row expands (another expanded one folds), or folds when it was expanded.
+	/// </summary>
+	private void OnToggleMilestone(int level)
+	{
+		_expandedCuongHoaLevel = _expandedCuongHoaLevel == level ? 0 : level;
+		BuildMilestoneGroups();
 	}
 
 	/// <summary>

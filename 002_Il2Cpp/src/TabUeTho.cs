@@ -62,6 +62,7 @@ public class TabUeTho : PopupBase
 			btn.onClick.AddListener(() => OnClick_Header_Btn(btn, index));
 		}
 		ueThoThongTin.Init(_uiManager);
+		uiHanhTrang.Init(_uiManager);
 		btnTrieuHoi.onClick.AddListener(OnclickTrieuHoi);
 		btnThuHoi.onClick.AddListener(OnclickThuHoi);
 		uiManager.AddSubUeThoDetuActionS(SetupDataDeTuPb);
@@ -70,6 +71,7 @@ public class TabUeTho : PopupBase
 	public override void Dispose()
 	{
 		uiManager.RemoveSubUeThoDetuActionS(SetupDataDeTuPb);
+		uiHanhTrang.Dispose();
 	}
 
 	public override void Show()
@@ -174,9 +176,13 @@ public class TabUeTho : PopupBase
 		SendMsgUtils.PlayerActiveDetu(currentDetuData.id, (int)Enum_StateDeTu.VE_NHA);
 	}
 
+	/// <summary>
+	/// The bag in the disciple's views (its sort buttons keep to them).
+	/// </summary>
 	public void ShowUiHanhTrang()
 	{
 		uiHanhTrang.gameObject.SetActive(true);
+		uiHanhTrang.ShowHanhTrang(Enum_TypeShowHanhTrang.TuiDoDeTu_SortAll);
 	}
 
 	public void CloseUiHanhTrang()

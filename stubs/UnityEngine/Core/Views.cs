@@ -11,6 +11,8 @@
 //   "btnTab/2": { "onClick": "ShowTab", "arg": 2 }   a button's persistent call: clicking the button (a field or a child
 //                                        path, made a button if it is none) calls the method on this component, with
 //                                        the argument if one is given (int, float, string or bool, as the editor's)
+//   "uiTiemNang": { "active": false }    the object (a field, its placeholder made, or a child path) as the prefab saved
+//                                        it inactive: it stays off until code shows it
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -76,7 +78,12 @@ namespace UnityEngine
 				}
 				// After the fields, so that the items of a list the data names exist.
 				foreach (JProperty p in calls)
-					Listen(target, owner, p.Name, (JObject)p.Value);
+				{
+					if (p.Value["active"] != null)
+						ObjectAt(target, owner, p.Name)?.SetActive((bool)p.Value["active"]);
+					else
+						Listen(target, owner, p.Name, (JObject)p.Value);
+				}
 			}
 		}
 
@@ -93,17 +100,7 @@ namespace UnityEngine
 		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
 		static void Listen(Object target, GameObject owner, string key, JObject spec)
 		{
-			FieldInfo f = FieldOf(target.GetType(), key);
-			GameObject button;
-			if (f != null && typeof(Object).IsAssignableFrom(f.FieldType))
-			{
-				object v = f.GetValue(target);
-				if (IsEmpty(v, f.FieldType))
-					f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
-				button = v as GameObject ?? (v as Component)?.gameObject;
-			}
-			else
-				button = Child(owner.transform, key, "").gameObject;
+			GameObject button = ObjectAt(target, owner, key);
 			if (button == null)
 				return;
 			if (button.GetComponent<UI.Selectable>() == null)
@@ -112,6 +109,18 @@ namespace UnityEngine
 			call.target = (Component)target;
 			call.methodName = (string)spec["onClick"];
 			call.argument = spec["arg"] == null ? null : Convert.ToString(((JValue)spec["arg"]).Value, CultureInfo.InvariantCulture);
+		}
+
+		// The object of a field (its placeholder made where empty) or of the child at the path.
+		static GameObject ObjectAt(Object target, GameObject owner, string key)
+		{
+			FieldInfo f = FieldOf(target.GetType(), key);
+			if (f == null || !typeof(Object).IsAssignableFrom(f.FieldType))
+				return Child(owner.transform, key, "").gameObject;
+			object v = f.GetValue(target);
+			if (IsEmpty(v, f.FieldType))
+				f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
+			return v as GameObject ?? (v as Component)?.gameObject;
 		}
 
 		// The listener on a button's object; Instantiate copies it with its target in the copy.
