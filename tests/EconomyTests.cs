@@ -51,6 +51,7 @@ public partial class NetworkTests
 		Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, NextResponse(connection).id);
 		connection.SendMsg(0, Network.SendMsgUtils.CREATE_CHARACTER, Body(new PBIntString { Key = 1, Value = name }));
 		Assert.Equal(CMDClient.DATA_SKILL_INFO, NextResponse(connection).id);
+		Assert.Equal(CMDClient.DATA_BI_THUAT_INFO, NextResponse(connection).id);
 		NetResponse login = NextResponse(connection);
 		// The first map join after a login waits for the captcha's code.
 		NetResponse captcha = NextResponse(connection);

@@ -144,11 +144,13 @@ public partial class NetworkTests
 		Assert.Equal(CMDClient.NEED_CREATE_CHARACTER, NextResponse(first).id);
 		first.SendMsg(0, Network.SendMsgUtils.CREATE_CHARACTER, Body(new PBIntString { Key = 2, Value = "Again1" }));
 		Assert.Equal(CMDClient.DATA_SKILL_INFO, NextResponse(first).id);
+		Assert.Equal(CMDClient.DATA_BI_THUAT_INFO, NextResponse(first).id);
 		Assert.Equal(CMDClient.LOGIN_SUCCESS, NextResponse(first).id);
 		first.CloseConnect();
 		AsyncConnection second = ConnectTo(new IPEndPoint(IPAddress.Loopback, GamePort));
 		second.SendMsg(0, Network.SendMsgUtils.LOGIN, Body(new PBString { Value = token }));
 		Assert.Equal(CMDClient.DATA_SKILL_INFO, NextResponse(second).id);
+		Assert.Equal(CMDClient.DATA_BI_THUAT_INFO, NextResponse(second).id);
 		NetResponse login = NextResponse(second);
 		Assert.Equal(CMDClient.LOGIN_SUCCESS, login.id);
 		Assert.Equal("Again1", ((LoginInfoPB)login.response).dataMain.Name);

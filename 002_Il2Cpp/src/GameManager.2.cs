@@ -371,9 +371,20 @@ public void CallChangeEquipBiThuat(Dictionary<int, int> newMap) { }
 /// </summary>
 public void CallChangeEquipBiThuat() { }
 
-public HashSet<int> GetListBiThuatDaUnlock() { return default; }
+/// <summary>
+/// The unlocked secret arts: their levels' ids (the login's skillData.listBiThuatUnlocks).
+/// </summary>
+public HashSet<int> GetListBiThuatDaUnlock() { return new HashSet<int>(_dataLoginTemp?.skillData?.listBiThuatUnlocks ?? new int[0]); }
 
-public SkillProperties GetBiThuatByIndex(int indexSkill) { return default; }
+/// <summary>
+/// The secret art indexSkill at the level unlocked (its row of DATA_BI_THUAT_INFO), or null while it is locked.
+/// </summary>
+public SkillProperties GetBiThuatByIndex(int indexSkill)
+{
+    HashSet<int> unlocked = GetListBiThuatDaUnlock();
+    DataResponsePB.SkillInfoPB row = _playerManager?.ListBiThuat?.listSkills.Find(x => x.Id == indexSkill && unlocked.Contains(x.idSkill));
+    return row == null ? null : new SkillProperties(row);
+}
 
 /// <summary>
 /// This is private, unlike GetAllEquipSkill, so outside code reaches equipped BiThuat only one at a
@@ -395,7 +406,14 @@ public void RemoveSubUpdateMyBiThuat(UnityEngine.Events.UnityAction<SkillPropert
 public void AddSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { _subNewBiThuatUnlocked += callback; }
 public void RemoveSubNewBiThuatUnlocked(UnityEngine.Events.UnityAction callback) { _subNewBiThuatUnlocked -= callback; }
 
-public void CallUpdateMyBiThuat(int indexSkill, TypeCharacter typeCharacter) { }
+/// <summary>
+/// The listeners hear of the secret art indexSkill: its unlocked level (null while locked), the next and the last.
+/// </summary>
+public void CallUpdateMyBiThuat(int indexSkill, TypeCharacter typeCharacter)
+{
+    SkillProperties current = GetBiThuatByIndex(indexSkill);
+    _subUpdateMyBiThuat?.Invoke(current, GetBiThuatLevel(indexSkill, (current?.LevelSkill ?? 0) + 1), GetBiThuatLevel(indexSkill, 0), typeCharacter);
+}
 #endregion
 
 #region UPDATE UE THO

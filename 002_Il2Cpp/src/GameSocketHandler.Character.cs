@@ -120,4 +120,27 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance.UpdateSkillPoint((PBInt)data);
 	}
+
+	/// <summary>
+	/// The secret arts' levels (DATA_BI_THUAT_INFO, the skill table's rows of the arts); it comes at the
+	/// login, before "Gameplay" has loaded, and then waits in SceneLoader.
+	/// </summary>
+	public void ListDataBiThuatInfo(object data)
+	{
+		ListSkillDataPB pb = (ListSkillDataPB)data;
+		if (GameManager.Instance == null)
+		{
+			SceneLoader.Instance.SetDataBiThuatTemp(pb);
+			return;
+		}
+		SceneLoader.Instance.LoadBiThuatProperties(pb);
+	}
+
+	/// <summary>
+	/// A secret art unlocked or gone up a level: its old level's id (0 when new) and its new one's.
+	/// </summary>
+	public void UnlockOrUpgradeSuccessBiThuat(object data)
+	{
+		GameManager.Instance.UnlockOrUpgradeBiThuat((UpgradeSkillSuccessPB)data);
+	}
 }

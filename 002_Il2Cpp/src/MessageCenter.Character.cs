@@ -3,7 +3,7 @@ using DataResponsePB;
 
 /// <summary>
 /// The server's messages of the character: the bag, the equipment, the resources, the stats and the
-/// potential points, the skills.
+/// potential points, the skills and the secret arts.
 /// </summary>
 public partial class MessageCenter
 {
@@ -23,6 +23,8 @@ public partial class MessageCenter
 		AddHandler(CMDClient.SKILL_DATA, handler.SkillDataPlayer);
 		AddHandler(CMDClient.UPDATE_SKILL, handler.UpgradeSkillSuccess);
 		AddHandler(CMDClient.UPDATE_POINT_SKILL, handler.UpdatePointUpSkill);
+		AddHandler(CMDClient.DATA_BI_THUAT_INFO, handler.ListDataBiThuatInfo);
+		AddHandler(CMDClient.NEW_BI_THUAT, handler.UnlockOrUpgradeSuccessBiThuat);
 	}
 
 	static partial void ParseCharacter(int id, ref Type type)
@@ -64,10 +66,14 @@ public partial class MessageCenter
 			type = typeof(SkillDataPB);
 			break;
 		case CMDClient.UPDATE_SKILL:
+		case CMDClient.NEW_BI_THUAT:
 			type = typeof(UpgradeSkillSuccessPB);
 			break;
 		case CMDClient.UPDATE_POINT_SKILL:
 			type = typeof(PBInt);
+			break;
+		case CMDClient.DATA_BI_THUAT_INFO:
+			type = typeof(ListSkillDataPB);
 			break;
 		}
 	}

@@ -60,6 +60,7 @@ public class PopupUpgradeSkill : PopupBase
     {
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
         base.Close();
     }
 
@@ -84,6 +85,7 @@ public class PopupUpgradeSkill : PopupBase
         index = _index;
         // The name and level follow the tree while the popup is open (an upgrade's answer).
         uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         uiManager.AddHandleLoadItemSkill(SetupSkill);
         SetupSkill(GameManager.Instance.GetCurrentMyTreeSkillData(), null);
@@ -131,6 +133,12 @@ public class PopupUpgradeSkill : PopupBase
         SkillProperties skill = GameManager.Instance.GetBiThuatByIndex(id);
         curUpgradeCostText = BuildBiThuatUpgradeCostText(skill,
             uiManager.unlockBiThuatJson.Find(x => x.biThuatId == id), biThuatInfoJson);
+        // The level and the cost follow the art while the popup is open (an upgrade's answer).
+        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
+        GameManager.Instance.AddSubUpdateMyBiThuat(SetupObraNexBiThuat);
+        SetupButtons(false, OnClick_UpgradBiThuat);
         // GameManager hands the current, next and maximum rows of the technique to its
         // subscribers (SetupObraNexBiThuat).
         GameManager.Instance.CallUpdateMyBiThuat(id, typeCharacter);
@@ -213,17 +221,25 @@ public class PopupUpgradeSkill : PopupBase
         return false;
     }
 
+    /// <summary>
+    /// The name of the book that raises the art (its idSachNangCap, a row of the item table).
+    /// </summary>
     private string ResolveBiThuatUpgradeBookName(UnlockBiThuatJson unlockBiThuatJson,
         BiThuatInfoJson biThuatInfoJson)
     {
-        return null;
+        return UtilityCode.GetItemInfoJson(unlockBiThuatJson.idSachNangCap)?.name;
     }
 
 
+    /// <summary>
+    /// The books the next level takes ("name xN"); empty for an art not unlocked or at its last level.
+    /// </summary>
     private string BuildBiThuatUpgradeCostText(SkillProperties skill, UnlockBiThuatJson unlockBiThuatJson,
         BiThuatInfoJson biThuatInfoJson)
     {
-        return null;
+        SkillProperties next = skill == null ? null : GameManager.Instance.GetBiThuatLevel(biThuatInfoJson.id, skill.LevelSkill + 1);
+        if (next == null || unlockBiThuatJson == null) return "";
+        return ResolveBiThuatUpgradeBookName(unlockBiThuatJson, biThuatInfoJson) + " x" + next.numberItemUpgrade;
     }
 
     private long GetPassivePercentValue(SkillProperties skill)
@@ -239,6 +255,11 @@ public class PopupUpgradeSkill : PopupBase
     public void SetupObraNexBiThuat(SkillProperties skillProperties, SkillProperties skillPropertiesNext,
         SkillProperties skillPropertiesMax, TypeCharacter typeCharacter = TypeCharacter.UNKNOW)
     {
+        curUpgradeCostText = BuildBiThuatUpgradeCostText(skillProperties,
+            uiManager.unlockBiThuatJson.Find(x => x.biThuatId == curentBiThuatId), uiManager.biThuatInfoJson.Find(x => x.id == curentBiThuatId));
+        txtSkillName.text = curBiThuatName;
+        txtLevel.text = (skillProperties?.LevelSkill ?? 0).ToString();
+        txtTieuHao.text = curUpgradeCostText;
     }
 
     public void ConvertObranex(BiThuatInfoJson obraNex, SkillProperties skillProperties,
@@ -274,8 +295,12 @@ public class PopupUpgradeSkill : PopupBase
         GameManager.Instance.CallEquipSkill(curkillProperties.IdSkill);
     }
 
+    /// <summary>
+    /// Raises the art shown a level; the server takes its books or refuses with a notice.
+    /// </summary>
     public void OnClick_UpgradBiThuat()
     {
+        Network.SendMsgUtils.UpgradeBiThuat(curentBiThuatId);
     }
 
     public void Onclick_GanBiThuat()
@@ -343,6 +368,7 @@ public class PopupUpgradeSkill : PopupBase
         currentIdSKill = id;
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
         uiManager.AddSubUeThoDetuActionS(SetupSkillDeTu);
         DataResponsePB.SkillInfoPB info = UtilityCode.GetListDataJson<DataResponsePB.SkillInfoPB>("SkillInfo.json")?.Find(row => row.idSkill == id);
         ShowSkill(info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = id });

@@ -84,6 +84,14 @@ public class SceneLoader : JalnoVia.DesignPattern.Singleton<SceneLoader>
         _dataSkillTemp = pb;
     }
 
+    /// <summary>
+    /// Keeps the secret arts' data (DATA_BI_THUAT_INFO) that comes before "Gameplay" has loaded.
+    /// </summary>
+    public void SetDataBiThuatTemp(DataResponsePB.ListSkillDataPB pb)
+    {
+        _dataBiThuatTemp = pb;
+    }
+
     public void LoadSkillProperties(DataResponsePB.ListSkillDataPB pb)
     {
         GameManager.Instance.PlayerManager.LoadSkill(pb);

@@ -176,8 +176,8 @@ public class UeThoNhanThuat : PopupBase
         ReleaseAll(contentBiDong);
         itemChuDongs = new List<ItemIconBiThuatDeTuUI>();
         itemBiDongs = new Dictionary<int, ItemIconBiThuatDeTuUI>();
-        // The disciple's secret arts (listBiThuatActive) have no table in this version: both lists
-        // stay empty.
+        // The disciple's secret arts (listBiThuatActive) have no row class (ItemIconBiThuatDeTuUI is a
+        // plain wrapper): both lists stay empty.
     }
 
     public void reloadDataBiThuat(List<SkillProperties> listdata)

@@ -25,14 +25,15 @@ public class UiBiThuat : PopupBase
 
     public override void Close()
     {
+        base.Close();
     }
 
     public override void Dispose()
     {
         // Also done in OnDestroy. Removing a handler that is not subscribed does nothing in C#, so
         // running both is harmless.
-        PlayerManager.OnBiThuatUpdated -= OnBiThuatUpdated;
-        PlayerManager.OnNewBiThuat -= OnNewBiThuatUnlocked;
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(OnBiThuatUpdated);
+        GameManager.Instance.RemoveSubNewBiThuatUnlocked(OnNewBiThuatUnlocked);
 
         // Destroy takes effect at the end of the frame, so childCount and GetChild(i) stay stable
         // during this loop.
@@ -52,8 +53,8 @@ public class UiBiThuat : PopupBase
 
     private void OnDestroy()
     {
-        PlayerManager.OnBiThuatUpdated -= OnBiThuatUpdated;
-        PlayerManager.OnNewBiThuat -= OnNewBiThuatUnlocked;
+        GameManager.Instance.RemoveSubUpdateMyBiThuat(OnBiThuatUpdated);
+        GameManager.Instance.RemoveSubNewBiThuatUnlocked(OnNewBiThuatUnlocked);
     }
 
     public override void Init(UiManager _uiManager)
@@ -61,15 +62,15 @@ public class UiBiThuat : PopupBase
         // LoadData instantiates from this prefab, so Init must run before the first LoadData.
         itemIconBiThuatUiPrefabs = Resources.Load("PopUpPrefabs/biThuatItem") as GameObject;
         this.uiManager = _uiManager;
-        this.UI = this.uiManager.parentObject.GetComponent<UI>();
         // Both events rebuild every icon through LoadData, whatever the arguments.
-        PlayerManager.OnBiThuatUpdated += OnBiThuatUpdated;
-        PlayerManager.OnNewBiThuat += OnNewBiThuatUnlocked;
+        GameManager.Instance.AddSubUpdateMyBiThuat(OnBiThuatUpdated);
+        GameManager.Instance.AddSubNewBiThuatUnlocked(OnNewBiThuatUnlocked);
     }
 
     public override void Show()
     {
         base.Show();
+        LoadData();
     }
 
     public void LoadData()
@@ -77,7 +78,6 @@ public class UiBiThuat : PopupBase
         for (int i = 0; i < contentChuDong.childCount; i++)
         {
             var item = this.contentChuDong.GetChild(i);
-            item.GetComponentInChildren<ItemIconBiThuatUi>().OnDispose();
             Destroy(item.gameObject);
         }
 
@@ -89,17 +89,12 @@ public class UiBiThuat : PopupBase
         var playerManager = PlayerManager.Instance;
         if (playerManager != null)
         {
-            var jsonList = playerManager.ListBiThuatIcon;
+            var jsonList = uiManager.biThuatInfoJson;
+            TypeCharacter typeCharacter = playerManager.GetMyPlayer().Properties.TypeCharacter;
             if (jsonList != null)
             {
                 // --- CHỦ ĐỘNG ---
-                var chuDongs = jsonList.Where(p =>
-                {
-                    // GetBiThuatInfo runs again for each entry in the second pass. An entry with
-                    // null info is left out of both lists.
-                    var s = UserDataPersister.GetBiThuatInfo(p.BiThuatId);
-                    return s != null && (s.skillType == 0 || s.skillType == 2);
-                }).ToArray();
+                var chuDongs = jsonList.Where(p => p.type == 0 || p.type == 2).ToArray();
 
                 for (int i = 0; i < chuDongs.Length; i++)
                 {
@@ -107,18 +102,14 @@ public class UiBiThuat : PopupBase
                     if (item == null) continue;
                     GameObject go = Instantiate(itemIconBiThuatUiPrefabs, contentChuDong);
                     var ui = go.GetComponentInChildren<ItemIconBiThuatUi>();
-                    ui.SetData(item.BiThuatId);
+                    SetupItem(ui, item, i, typeCharacter);
                     // Keyed by position in chuDongs, not by BiThuatId. An entry written by an
                     // earlier LoadData at the same position is replaced.
                     itemChuDongs[i] = ui;
                 }
 
                 // --- BỊ ĐỘNG ---
-                var biDongs = jsonList.Where(p =>
-                {
-                    var s = UserDataPersister.GetBiThuatInfo(p.BiThuatId);
-                    return s != null && s.skillType == 1;
-                }).ToArray();
+                var biDongs = jsonList.Where(p => p.type == 1).ToArray();
 
                 for (int i = 0; i < biDongs.Length; i++)
                 {
@@ -126,12 +117,23 @@ public class UiBiThuat : PopupBase
                     if (item == null) continue;
                     GameObject go = Instantiate(itemIconBiThuatUiPrefabs, contentBiDong);
                     var ui = go.GetComponentInChildren<ItemIconBiThuatUi>();
-                    ui.SetData(item.BiThuatId);
+                    SetupItem(ui, item, i, typeCharacter);
                     // Keyed by position in biDongs, the same way as itemChuDongs.
                     itemBiDongs[i] = ui;
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// An unlocked art shows its level, a locked one shows as locked.
+    /// </summary>
+    private void SetupItem(ItemIconBiThuatUi ui, BiThuatInfoJson item, int index, TypeCharacter typeCharacter)
+    {
+        if (GameManager.Instance.GetBiThuatByIndex(item.id) != null)
+            ui.Setup(uiManager, item.id, index, item, typeCharacter);
+        else
+            ui.SetupUnActive(uiManager, item.id, index, item, typeCharacter);
     }
 
     private void OnBiThuatUpdated(SkillProperties current, SkillProperties next, SkillProperties max, TypeCharacter typeCharacter)
@@ -147,7 +149,6 @@ public class UiBiThuat : PopupBase
     void RefreshAllStatus()
     {
         if (PlayerManager.Instance == null) return;
-        Dictionary<int, SkillProperties> st = PlayerManager.Instance.CalculateTotalStats();
 
         if (itemChuDongs != null)
         {

@@ -36,6 +36,8 @@ public partial class UiManager : MonoBehaviour
         AddHandleDie(ShowPopupDie);
         AddHandleShowNpcChat(ShowNpcChat1);
         AddHandleGanSkill(ShowPopupGanSkill);
+        biThuatInfoJson = UtilityCode.GetListDataJson<BiThuatInfoJson>("BiThuatInfo");
+        unlockBiThuatJson = UtilityCode.GetListDataJson<UnlockBiThuatJson>("UnlockBiThuat");
     }
 
     public PopupCharacter GetPopUpCharacter() { return popupCharacter; }

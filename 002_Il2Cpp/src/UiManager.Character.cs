@@ -34,6 +34,15 @@ public partial class UiManager
     }
 
     /// <summary>
+    /// A secret art (its id; a row of the secret arts' tab, UiBiThuat) in the same popup, with its level
+    /// and upgrade.
+    /// </summary>
+    public void ShowPopupUpgradeBiThuat(int id, TypeCharacter typeCharacter)
+    {
+        MakePopup(ref popupUpgradeSkill, "Popup/PopupUpgradeSkill").ShowBiThuat(id, typeCharacter);
+    }
+
+    /// <summary>
     /// The potential points popup (UiTiemNang's stat buttons), made from its prefab and readied the
     /// first time; hidden until shown.
     /// </summary>

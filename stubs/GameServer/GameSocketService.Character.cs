@@ -34,6 +34,7 @@ public static partial class GameSocketService
 		bag.Resources[(int)ItemType.VANG] = 1000;
 		bag.Resources[(int)ItemType.KIM_CUONG] = 100;
 		bag.Resources[(int)ItemType.BINH_HOI_PHUC_NHO] = 100;
+		bag.Resources[(int)ItemType.SACH_NANG_TUYET_KI_BAC_C] = 1;
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.VU_KHI + 1, TypeEquip.VU_KHI, ItemState.TUI_DO));
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.AO + 1, TypeEquip.AO, ItemState.TRANG_BI));
 		bag.Equips.Add(NewEquip(character, (int)TypeEquip.GIAY + 1, TypeEquip.GIAY, ItemState.TUI_DO));
@@ -45,6 +46,7 @@ public static partial class GameSocketService
 		character.points.pointGiap = 1;
 		character.skills.listSkillUnlocks = new[] { 1, 3 };
 		character.skills.pointUpSkill = 1;
+		character.skills.listBiThuatUnlocks = new[] { 1011, 1021 };
 		Stats(character);
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = character.props.Props[(int)PlayerStats.MAX_HP];
 		character.props.Props[(int)PlayerStats.CURRENT_MANA] = character.props.Props[(int)PlayerStats.MAX_MANA];
@@ -52,14 +54,18 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// The login carries the bag, the stats (LoginInfoPB.Bag, propInfo, set by the shared part) and the
-	/// potential points; the skills' data (the skill table) goes just before it.
+	/// potential points; the skills' data and the secret arts' (the skill table's rows of each) go just
+	/// before it.
 	/// </summary>
 	static partial void FillLoginCharacter(Session session, LoginInfoPB login)
 	{
 		login.diemTiemNang = session.character.points;
 		ListSkillDataPB skillInfo = new ListSkillDataPB();
-		skillInfo.listSkills.AddRange(skillTable);
-		Send(session.stream, session.user, CMDClient.DATA_SKILL_INFO, "DATA_SKILL_INFO " + skillTable.Count + " skills", skillInfo);
+		skillInfo.listSkills.AddRange(skillTable.FindAll(row => !IsBiThuat(row.Id)));
+		Send(session.stream, session.user, CMDClient.DATA_SKILL_INFO, "DATA_SKILL_INFO " + skillInfo.listSkills.Count + " skills", skillInfo);
+		ListSkillDataPB biThuatInfo = new ListSkillDataPB();
+		biThuatInfo.listSkills.AddRange(skillTable.FindAll(row => IsBiThuat(row.Id)));
+		Send(session.stream, session.user, CMDClient.DATA_BI_THUAT_INFO, "DATA_BI_THUAT_INFO " + biThuatInfo.listSkills.Count + " levels", biThuatInfo);
 	}
 
 	/// <summary>
@@ -96,6 +102,10 @@ public static partial class GameSocketService
 		case Network.SendMsgUtils.UPGRADE_SKILL_DE_TU:
 			served = true;
 			UpgradeSkillDeTu(session, Read<PBInt>(body).Value);
+			return;
+		case Network.SendMsgUtils.UPGRADE_BI_THUAT:
+			served = true;
+			UpgradeBiThuat(session, Read<PBInt>(body).Value);
 			return;
 		}
 	}
@@ -234,6 +244,52 @@ public static partial class GameSocketService
 		Send(session.stream, session.user, CMDClient.UPDATE_SKILL, "UPDATE_SKILL " + idSkill + " -> " + idNew,
 			new UpgradeSkillSuccessPB { idSkillOld = idSkill, idSkillNew = idNew, pointSkill = skills.pointUpSkill });
 		Send(session.stream, session.user, CMDClient.UPDATE_POINT_SKILL, "UPDATE_POINT_SKILL " + skills.pointUpSkill, new PBInt { Value = skills.pointUpSkill });
+	}
+
+	/// <summary>
+	/// The secret arts (DataConfig/Json/BiThuatInfo.json: id, type, name); their levels are rows of the
+	/// skill table (Id the art), the book that raises each one in UnlockBiThuat.json (idSachNangCap).
+	/// </summary>
+	private static readonly List<BiThuatInfoJson> biThuatTable = UtilityCode.GetListDataJson<BiThuatInfoJson>("BiThuatInfo");
+
+	private static readonly List<UnlockBiThuatJson> unlockBiThuatTable = UtilityCode.GetListDataJson<UnlockBiThuatJson>("UnlockBiThuat");
+
+	private static bool IsBiThuat(int id)
+	{
+		return biThuatTable.Exists(art => art.id == id);
+	}
+
+	/// <summary>
+	/// Raises an unlocked secret art (its id) one level for the next level's books (its row's
+	/// itemUpgrade of the art's idSachNangCap): the new level's id takes the old one's place among the
+	/// unlocked (NEW_BI_THUAT, UpgradeSkillSuccessPB). An art not unlocked gets a notice, as one at its
+	/// last level and too few books do.
+	/// </summary>
+	private static void UpgradeBiThuat(Session session, int idBiThuat)
+	{
+		Console.WriteLine("[game] " + session.user + " -> UPGRADE_BI_THUAT " + idBiThuat);
+		SkillDataPB skills = session.character.skills;
+		SkillInfoPB current = skillTable.Find(row => row.Id == idBiThuat && Array.IndexOf(skills.listBiThuatUnlocks, row.idSkill) >= 0);
+		if (current == null)
+		{
+			Notice(session, "Chưa học kỹ năng này");
+			return;
+		}
+		SkillInfoPB next = NextSkillLevel(current.idSkill);
+		if (next == null)
+		{
+			Notice(session, "Kỹ năng đã đạt cấp tối đa");
+			return;
+		}
+		int book = unlockBiThuatTable.Find(row => row.biThuatId == idBiThuat).idSachNangCap;
+		if (!AddResource(session, book, -next.itemUpgrade))
+		{
+			Notice(session, "Không đủ " + UtilityCode.GetItemInfoJson(book).name);
+			return;
+		}
+		skills.listBiThuatUnlocks[Array.IndexOf(skills.listBiThuatUnlocks, current.idSkill)] = next.idSkill;
+		Send(session.stream, session.user, CMDClient.NEW_BI_THUAT, "NEW_BI_THUAT " + current.idSkill + " -> " + next.idSkill,
+			new UpgradeSkillSuccessPB { idSkillOld = current.idSkill, idSkillNew = next.idSkill, pointSkill = skills.pointUpSkill });
 	}
 
 	/// <summary>

@@ -22,6 +22,8 @@ namespace Network
 
 		public const int UPGRADE_SKILL_DE_TU = 66;
 
+		public const int UPGRADE_BI_THUAT = 67;
+
 		/// <summary>
 		/// Wears a title (its id; 0 takes it off).
 		/// </summary>
@@ -81,6 +83,15 @@ namespace Network
 		public static void UpgradeSkillDeTu(int idSkill)
 		{
 			SendMessage(new PBInt { Value = idSkill }, 0, UPGRADE_SKILL_DE_TU);
+		}
+
+		/// <summary>
+		/// Raises an unlocked secret art (its id) one level for its books; the server answers with
+		/// NEW_BI_THUAT and the books it took.
+		/// </summary>
+		public static void UpgradeBiThuat(int idBiThuat)
+		{
+			SendMessage(new PBInt { Value = idBiThuat }, 0, UPGRADE_BI_THUAT);
 		}
 	}
 }
