@@ -103,6 +103,8 @@ public class PopupUpgradeSkill : PopupBase
         curkillProperties = skillProperties;
         txtSkillName.text = curkillProperties.NameSkill;
         txtLevel.text = curkillProperties.LevelSkill.ToString();
+        // A skill's upgrade takes a skill point, no books (a secret art's shows them).
+        txtTieuHao.text = "";
     }
 
     /// <summary>

@@ -6,8 +6,8 @@ using TMPro;
 using Unity.Mathematics;
 
 /// <summary>
-/// Two icon lists. skillType 0 or 2 goes under contentChuDong and 1 under contentBiDong. Ids with
-/// no info or any other skillType are not shown.
+/// Two icon lists of the secret arts' table (UiManager.biThuatInfoJson). type 0 or 2 goes under
+/// contentChuDong and 1 under contentBiDong. Any other type is not shown.
 /// </summary>
 public class UiBiThuat : PopupBase
 {
