@@ -43,6 +43,12 @@ public class BtnAttackSkill : MonoBehaviour
 			image.sprite = iconSkill;
 		}
 		this.txtCooldown.text = "";
+		// With no countdown the button is usable: one turned off by a refused attack comes back.
+		Button btnActive = this.BtnActive;
+		if (btnActive != null)
+		{
+			btnActive.OnDisable(false);
+		}
 		Adaprter.Battle.EnabledSkillBtn(id, false);
 	}
 

@@ -247,6 +247,7 @@ public void SetUpdateMyProperties(PropsInfoPB pb)
     foreach (KeyValuePair<int, long> prop in pb.Props) myPlayer.PropertiesMore.InitMyStats((EvtaNia.Includes.PlayerStats)prop.Key, prop.Value);
     CallUpdateMyProperties();
     CallSubUpdateMyHp(myPlayer.Properties.HeathPointCur, myPlayer.Properties.HeathPointMax);
+    CallSubUpdateMyMana(myPlayer.PropertiesMore.ManaPointCur, myPlayer.PropertiesMore.ManaPointMax);
 }
 public void AddSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties += callback; }
 public void RemoveSubUpdateMyProperties(UnityEngine.Events.UnityAction<MyPlayerProperties> callback) { _subUpdateMyProperties -= callback; }
@@ -267,7 +268,7 @@ public void RemoveSubUpdateMyHp(UnityEngine.Events.UnityAction<long, long> callb
 /// This is private, so only this class can raise HP changes. Subscribers cannot fire the event
 /// themselves. The mana raiser below follows the same rule.
 /// </summary>
-private void CallSubUpdateMyHp(long curHp, long maxHp) { _subUpdateMyHp?.Invoke(curHp, maxHp); }
+private void CallSubUpdateMyHp(long curHp, long maxHp) { _subUpdateMyHp?.Invoke(curHp, maxHp); Call_UpdateMyHpPlayerParty(curHp, maxHp); }
 
 public void AddSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyMana += callback; }
 public void RemoveSubUpdateMyMana(UnityEngine.Events.UnityAction<long, long> callback) { _subUpdateMyMana -= callback; }
@@ -534,6 +535,7 @@ public void HandleUpdateCooldownSkill(DataResponsePB.PBIntIntLong pb)
     {
         if (slot.Value.IdSkill == pb.Value1) SetCooldownSkillWithId(slot.Key, pb.Value1, pb.Value2);
     }
+    UpdateMana(new DataResponsePB.UpdateValuePB { currentValue = pb.Value3 });
 }
 
 private bool IsNhanThuatBasicForMyCharacter(SkillProperties nhanThuat) { return default; }

@@ -379,13 +379,21 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     }
 
     /// <summary>
-    /// The party as the server sends it; the local player leads it when the master id is its own.
+    /// The party as the server sends it; the local player leads it when the master id is its own. Its
+    /// row has the player's HP; the others' come with their properties (UPDATE_OTHER_CHAR).
     /// </summary>
     public void CallSub_InfoParty(DataResponsePB.ToDoiInfoPB pb)
     {
         long myId = GetMyId();
         bool isTruong = myId == pb.masterId;
         _partyInfo = new PartyInfo(pb, myId);
+        PartyInfoCharacter me = _partyInfo.Friends.Find(f => f.IsLocalPlayer);
+        MyPlayer myPlayer = _playerManager.GetMyPlayer();
+        if (me != null && myPlayer != null)
+        {
+            me.CurrentHp = myPlayer.Properties.HeathPointCur;
+            me.MaxHp = myPlayer.Properties.HeathPointMax;
+        }
         _subInfoParty?.Invoke(_partyInfo, isTruong);
     }
     /// <summary>
@@ -399,6 +407,9 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         }
     }
 
+    /// <summary>
+    /// The local player's HP on its row of the party.
+    /// </summary>
     private void Call_UpdateMyHpPlayerParty(long currentHp, long maxHp)
     {
         if (_partyInfo != null)
@@ -406,15 +417,25 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
             long pbLng1 = GetMyId();
             if (_partyInfo.Friends.Exists(f => f.IsLocalPlayer && f.PlayerId == pbLng1))
             {
-                return;
+                Call_UpdateHpPlayerParty(pbLng1, currentHp, maxHp);
             }
         }
     }
+    /// <summary>
+    /// A member's HP (a max of 0 keeps the one known) on its row; the party's listeners hear it. A
+    /// player not in this one's party changes nothing.
+    /// </summary>
     private void Call_UpdateHpPlayerParty(long playerId, long currentHp, long maxHp = 0)
     {
+        PartyInfoCharacter member = _partyInfo?.Friends.Find(f => f.PlayerId == playerId);
+        if (member != null)
         {
+            member.CurrentHp = currentHp;
+            if (maxHp > 0)
             {
+                member.MaxHp = maxHp;
             }
+            this.CallSub_InfoParty();
         }
     }
     /// <summary>

@@ -12,6 +12,22 @@ public partial class GameManager
 	}
 
 	/// <summary>
+	/// Another player's properties (UPDATE_OTHER_CHAR) go to its player in the map, which the target panel
+	/// and its card read (a target's HP shows at once), and its HP to its row of the party.
+	/// </summary>
+	public void UpdateDataOtherCharacter(OtherCharacterPB pb)
+	{
+		Player player = _playerManager.GetPlayerById(pb.Id);
+		if (player != null && !(player is MyPlayer))
+		{
+			player.GetProperties().SetProperties(pb);
+			_onClickManager.WhenChangeHpMaxOnePlayer(pb.Id, pb.maxHp);
+			_onClickManager.WhenChangeHpCurOnePlayer(pb.Id, pb.currentHp);
+		}
+		Call_UpdateHpPlayerParty(pb.Id, pb.currentHp, pb.maxHp);
+	}
+
+	/// <summary>
 	/// Another player has left the map: it goes from the players' list and the scene.
 	/// </summary>
 	public void RemovePlayerInMap(long playerId)

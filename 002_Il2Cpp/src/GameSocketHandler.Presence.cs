@@ -18,4 +18,12 @@ public partial class GameSocketHandler
 	{
 		GameManager.Instance?.RemovePlayerInMap(((PBLong)data).Value);
 	}
+
+	/// <summary>
+	/// Another player's properties now (its HP, level, guild ...), for the map's player and the party.
+	/// </summary>
+	public void UpdateDataOtherCharacter(object data)
+	{
+		GameManager.Instance?.UpdateDataOtherCharacter((OtherCharacterPB)data);
+	}
 }

@@ -369,10 +369,20 @@ public partial class OnClickManager
 
     public void WhenChangeHpCurOnePlayer(long idPlayer, long newValue)
     {
+        if (TargetIsPlayer() && _onClickCurrent.TargetId == idPlayer)
+        {
+            _infoTargetCurrent.CurrentHp = newValue;
+            _actionTargetSelect?.Invoke(_infoTargetCurrent);
+        }
     }
 
     public void WhenChangeHpMaxOnePlayer(long idPlayer, long newValue)
     {
+        if (TargetIsPlayer() && _onClickCurrent.TargetId == idPlayer)
+        {
+            _infoTargetCurrent.MaxHp = newValue;
+            _actionTargetSelect?.Invoke(_infoTargetCurrent);
+        }
     }
 
 

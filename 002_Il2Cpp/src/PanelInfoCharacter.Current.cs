@@ -2,10 +2,11 @@ using TMPro;
 using UnityEngine;
 
 /// <summary>
-/// The player's HUD panel (UiManager.panelInfoCharacter): shows the level and HP of the local
+/// The player's HUD panel (UiManager.panelInfoCharacter): shows the level, HP and mana of the local
 /// player and the target's name and HP. Written from its proxy (Il2Cpp/PanelInfoCharacter.cs: Init,
-/// Dispose, updateExpUi, UpdateHpUI, ShowInforTarget, UpdateInfoTarget, CloseInforTarget and their
-/// fields) with the members the jobs use; the source copy PanelInfoCharacter.cs is another version.
+/// Dispose, updateExpUi, UpdateHpUI, UpdateMpUI, ShowInforTarget, UpdateInfoTarget, CloseInforTarget
+/// and their fields) with the members the jobs use; the source copy PanelInfoCharacter.cs is another
+/// version.
 /// </summary>
 public class PanelInfoCharacter : Panelbase
 {
@@ -13,6 +14,12 @@ public class PanelInfoCharacter : Panelbase
 
 	[SerializeField]
 	private TextMeshProUGUI textHp;
+
+	[SerializeField]
+	private UnityEngine.UI.Image mpImage;
+
+	[SerializeField]
+	private TextMeshProUGUI textMp;
 
 	[SerializeField]
 	private GameObject targetUiObj;
@@ -44,6 +51,7 @@ public class PanelInfoCharacter : Panelbase
 	{
 		GameManager.Instance.AddSubUpdateMyExp(updateExpUi);
 		UiManager.Instance.AddHandleUpdateHpUI(UpdateHpUI);
+		UiManager.Instance.AddHandleUpdateMpUI(UpdateMpUI);
 		UiManager.Instance.AddSubSelectTarget(ShowInforTarget);
 		UiManager.Instance.AddSubOffTarget(CloseInforTarget);
 		CloseInforTarget();
@@ -79,6 +87,7 @@ public class PanelInfoCharacter : Panelbase
 	{
 		GameManager.Instance.RemoveSubUpdateMyExp(updateExpUi);
 		UiManager.Instance.RemoveHandleUpdateHpUI(UpdateHpUI);
+		UiManager.Instance.RemoveHandleUpdateMpUI(UpdateMpUI);
 		UiManager.Instance.RemoveSubSelectTarget(ShowInforTarget);
 		UiManager.Instance.RemoveSubOffTarget(CloseInforTarget);
 	}
@@ -86,6 +95,13 @@ public class PanelInfoCharacter : Panelbase
 	public void UpdateHpUI(long Current, long Max)
 	{
 		textHp.text = Current + "/" + Max;
+	}
+
+	public void UpdateMpUI(long Current, long Max)
+	{
+		float fillAmount = (float)Current / (float)Max;
+		mpImage.fillAmount = fillAmount;
+		textMp.text = Current + "/" + Max;
 	}
 
 	/// <summary>

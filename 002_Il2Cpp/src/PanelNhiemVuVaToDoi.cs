@@ -8,7 +8,8 @@ using Ui;
 
 /// <summary>
 /// The HUD panel of missions, party and dungeon: in a dungeon it shows the map's name and the time
-/// left (UPDATE_STATE_BATTLE), and its exit button leaves the dungeon.
+/// left (UPDATE_STATE_BATTLE), and its exit button leaves the dungeon; in a party its rows (ToDoiObj)
+/// show the members.
 /// </summary>
 public class PanelNhiemVuVaToDoi : Panelbase
 {
@@ -68,23 +69,26 @@ public class PanelNhiemVuVaToDoi : Panelbase
     {
         GameManager.Instance.uiManager.RemoveHandlePhoBanPanel(SetDataPhoBan);
         GameManager.Instance.uiManager.RemoveHandleDataThapPanel(SetDataPhoBanThap);
+        GameManager.Instance.uiManager.RemoveHandleUpdateToDoi(UpdateInfoToDOi);
     }
     void OnDisable()
     {
 
     }
     /// <summary>
-    /// Wires the size, exit and tab buttons and hears the dungeon's state and tower points.
+    /// Wires the size, exit and tab buttons and hears the dungeon's state, tower points and party.
     /// </summary>
     public override void Init()
     {
         btnSize.onClick.AddListener(Onclick_BtnSize);
         btnThoatPhoBan.onClick.AddListener(() => { ThoatPhoBan(); });
         btnNhiemvu.onClick.AddListener(Onclick_ShowNhiemVu);
+        btnNhiemvu1.onClick.AddListener(Onclick_ShowNhiemVu);
         btnTodoi.onClick.AddListener(Onclick_ShowToDoi);
         btnPhoBan.onClick.AddListener(Onclick_ShowPhoBan);
         GameManager.Instance.uiManager.AddHandlePhoBanPanel(SetDataPhoBan);
         GameManager.Instance.uiManager.AddHandleDataThapPanel(SetDataPhoBanThap);
+        GameManager.Instance.uiManager.AddHandleUpdateToDoi(UpdateInfoToDOi);
     }
     void FixedUpdate()
     {
@@ -326,28 +330,34 @@ public class PanelNhiemVuVaToDoi : Panelbase
 #endif
     }
 
+    /// <summary>
+    /// The party's members on the rows in its order, each with its name, level, HP and the master's
+    /// flag (UiManager.AddHandleUpdateToDoi); a null PartyInfo is no party: every row hidden.
+    /// </summary>
     public void UpdateInfoToDOi(PartyInfo partyInfo, bool isMaster)
     {
-#if OTHER_VERSION // ConfigManager, DataManager, PlayerInfoRes, PartyInfo.playerInfos and the slot's imgIcon, textInfo, youbtn, kickbtn, index exist nowhere
-        // Hides every slot first, so slots past the party array length stay hidden.
+        // Hides every slot first, so slots past the party's members stay hidden.
         foreach (var item in ToDoiObj)
         {
             item.gameObject.SetActive(false);
         }
         partycount = 0;
+#if OTHER_VERSION // ConfigManager exists nowhere
         // GetInt returns 0 when the key is missing, so index 0 of the server list must exist.
         string currentChoseInServer = ConfigManager.ListSingleWorkInServer[PlayerPrefs.GetInt(ConfigManager.INDEX_CHOSEN_SERVER_CACHE)];
-        for (int i = 0; i < partyInfo.playerInfos.Length; i++)
+#endif
+        for (int i = 0; i < ToDoiObj.Count; i++)
         {
-            if (partyInfo.playerInfos[i] != null)
+            if (partyInfo != null && i < partyInfo.Friends.Count)
             {
                 rectTransforms[i].localScale = Vector3.one;
 
                 ToDoiObj[i].gameObject.SetActive(true);
-                PlayerInfoRes playerInfo = partyInfo.playerInfos[i];
+                PartyInfoCharacter playerInfo = partyInfo.Friends[i];
                 partycount++;
+                ToDoiObj[i].UpdateInfoToDOi(playerInfo, i);
+#if OTHER_VERSION // DataManager, PlayerInfoRes's element, server and plateFormID, and the slot's imgIcon, youbtn, kickbtn, index exist nowhere
                 ToDoiObj[i].imgIcon.sprite = spriteElementIcon[playerInfo.element];
-                ToDoiObj[i].textInfo.text = $"{playerInfo.username} ({playerInfo.server})";
                 // A member on this player's platform id or on the chosen server is shown as "you"
                 // with no kick button. Everyone else gets a kick button only when isMaster is
                 // true.
@@ -363,6 +373,7 @@ public class PanelNhiemVuVaToDoi : Panelbase
                     ToDoiObj[i].kickbtn.SetActive(isMaster);
                 }
                 ToDoiObj[i].index = i;
+#endif
             }
             else
             {
@@ -378,7 +389,6 @@ public class PanelNhiemVuVaToDoi : Panelbase
         {
             item.SetLayoutVertical();
         }
-#endif
     }
 
     void Add_LogNhiemVu(string log, int idMap)

@@ -8,6 +8,7 @@ public partial class UiManager
 {
 	/// <summary>
 	/// The reward popup with the items the server has given; a set that comes while one opens waits.
+	/// A closed popup opens first: its showing runs as a coroutine, which an inactive object can't start.
 	/// </summary>
 	public void ShowPopupReward(ListGiftItemPB listGiftItemPB)
 	{
@@ -16,6 +17,7 @@ public partial class UiManager
 			popupReward = Instantiate(Resources.Load<PopupReward>("Popup/PopupReward"), transform);
 			popupReward.Init(this);
 		}
+		popupReward.gameObject.SetActive(true);
 		popupReward.Show(listGiftItemPB);
 	}
 

@@ -551,12 +551,13 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// Works the stats out again (Stats) and sends them (UPDATE_PROPS, PropsInfoPB), after a change to
-	/// the points, the worn equipment or its level.
+	/// the points, the worn equipment or its level; those who see the character get its HP.
 	/// </summary>
 	private static void SendStats(Session session)
 	{
 		PropsInfoPB props = Stats(session.character);
 		Send(session.stream, session.user, CMDClient.UPDATE_PROPS, "UPDATE_PROPS damage " + props.Props[(int)PlayerStats.CURRENT_DAMAGE] + " hp " + props.Props[(int)PlayerStats.MAX_HP] + " power " + props.Props[(int)PlayerStats.POWER], props);
+		BroadcastProps(session);
 	}
 
 	/// <summary>

@@ -236,7 +236,8 @@ public static partial class GameSocketService
 
 	/// <summary>
 	/// A skill used on an enemy (or on the other player of a duel, DuelHit): ignored while dead or for
-	/// a skill not equipped, refused while it cools down or with no living target; else the enemy loses the skill's damage and the skill cools down. A
+	/// a skill not equipped, refused while it cools down, with no living target or with less mana than
+	/// the skill's; else the mana is spent, the enemy loses the skill's damage and the skill cools down. A
 	/// kill drops the enemy's item for the killer and gives experience; an enemy that lives hits
 	/// back.
 	/// </summary>
@@ -265,12 +266,17 @@ public static partial class GameSocketService
 		{
 			refusal = StringConfig.NoTarget;
 		}
+		else if (GetProp(character, PlayerStats.CURRENT_MANA) < skill.Mana)
+		{
+			refusal = StringConfig.NotEnoughtMana;
+		}
 		if (refusal != null)
 		{
 			Send(session.stream, session.user, CMDClient.INVALID_ATTACK, "INVALID_ATTACK " + refusal, new PBString { Value = refusal });
 			return;
 		}
 		character.skillReadyAt[skill.idSkill] = DateTime.UtcNow.AddMilliseconds(skill.Cooldown);
+		character.props.Props[(int)PlayerStats.CURRENT_MANA] = GetProp(character, PlayerStats.CURRENT_MANA) - skill.Mana;
 		if (enemy == null)
 		{
 			DuelHit(session, DuelTarget(session, pb.listCharacters), skill);
@@ -288,7 +294,7 @@ public static partial class GameSocketService
 		SendMap(session, character.combatMapId, CMDClient.UPDATE_HP_ENEMY, "UPDATE_HP_ENEMY " + enemy.idInMap + " " + hp + "/" + enemy.row.hp,
 			new UpdateValuePB { Id = enemy.idInMap, currentValue = hp, addValue = -skill.Damage });
 		EnemyHitBoss(session, enemy, skill.Damage, hp);
-		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms",
+		Send(session.stream, session.user, CMDClient.COOL_DOWN_SKILL, "COOL_DOWN_SKILL " + skill.idSkill + " " + skill.Cooldown + " ms, mana " + GetProp(character, PlayerStats.CURRENT_MANA),
 			new PBIntIntLong { Value1 = skill.idSkill, Value2 = skill.Cooldown, Value3 = GetProp(character, PlayerStats.CURRENT_MANA) });
 		if (hp <= 0)
 		{
@@ -348,6 +354,7 @@ public static partial class GameSocketService
 		{
 			Send(session.stream, session.user, CMDClient.LEVEL_UP, "LEVEL_UP " + character.main.Level,
 				new LevelUpPB { currentLevel = character.main.Level, currentExp = character.main.Exp });
+			BroadcastProps(session);
 			return;
 		}
 		Send(session.stream, session.user, CMDClient.UPDATE_EXP, "UPDATE_EXP " + character.main.Exp,
@@ -382,6 +389,7 @@ public static partial class GameSocketService
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = hp;
 		Send(session.stream, session.user, CMDClient.UPDATE_HP, "UPDATE_HP " + hp + "/" + GetProp(character, PlayerStats.MAX_HP),
 			new UpdateValuePB { Id = character.id, currentValue = hp, addValue = change });
+		BroadcastProps(session);
 	}
 
 	/// <summary>
@@ -405,6 +413,7 @@ public static partial class GameSocketService
 		long max = GetProp(character, PlayerStats.MAX_HP);
 		character.props.Props[(int)PlayerStats.CURRENT_HP] = max;
 		Send(session.stream, session.user, CMDClient.REVIVAL, "REVIVAL " + max + "/" + max, new PBLong { Value = max });
+		BroadcastProps(session);
 		if (!inPlace)
 		{
 			int home = maps.Values.First(map => map.IsCity).IdMap;

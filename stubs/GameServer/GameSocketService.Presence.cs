@@ -1,7 +1,9 @@
-// The game server stand-in's presence: who is in which map and area, told to the others of the map.
+// The game server stand-in's presence: who is in which map and area, told to the others of the map, and
+// what they see of each (its properties: HP, level), told to them and to its party when it changes.
 using System;
 using System.Collections.Generic;
 using DataResponsePB;
+using EvtaNia.Includes;
 
 public static partial class GameSocketService
 {
@@ -99,7 +101,7 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// A character as the others of its map see it.
+	/// A character as the others of its map see it: its look, level, HP, guild, title and duel state.
 	/// </summary>
 	private static OtherCharacterPB OtherOf(Character character)
 	{
@@ -109,9 +111,51 @@ public static partial class GameSocketService
 			Name = character.name,
 			Type = character.type,
 			idSkin = character.main.idSkin,
+			idCaiTrang = character.main.idSkin,
 			Level = character.main.Level,
 			Cx = character.x,
-			Cy = character.y
+			Cy = character.y,
+			currentHp = GetProp(character, PlayerStats.CURRENT_HP),
+			maxHp = GetProp(character, PlayerStats.MAX_HP),
+			guildName = Info(character).guildName,
+			currentDanhHieuId = character.danhHieu,
+			State = character.pkWith != null ? GameManager.STATE_THACH_DAU : 0
 		};
+	}
+
+	/// <summary>
+	/// UPDATE_OTHER_CHAR: the character's properties now (OtherOf) to one who sees it.
+	/// </summary>
+	private static void SendProps(Session to, Character character)
+	{
+		OtherCharacterPB pb = OtherOf(character);
+		SendOther(to, CMDClient.UPDATE_OTHER_CHAR, "UPDATE_OTHER_CHAR " + pb.Name + " hp " + pb.currentHp + "/" + pb.maxHp + " level " + pb.Level, pb);
+	}
+
+	/// <summary>
+	/// The character's properties have changed (HP, level): the others of its map and the other members
+	/// of its party, wherever they are, are told.
+	/// </summary>
+	private static void BroadcastProps(Session session)
+	{
+		Character character = session.character;
+		List<Session> seers = character.inMap ? InMap(session) : new List<Session>();
+		lock (social)
+		{
+			Party party = PartyOf(character.id);
+			foreach (long id in party?.members ?? new List<long>())
+			{
+				Character member = CharacterById(id);
+				Session seer = member == null || member == character ? null : SessionOf(member);
+				if (seer != null && !seers.Contains(seer))
+				{
+					seers.Add(seer);
+				}
+			}
+		}
+		foreach (Session other in seers)
+		{
+			SendProps(other, character);
+		}
 	}
 }

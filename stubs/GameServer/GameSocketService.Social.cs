@@ -781,11 +781,22 @@ public static partial class GameSocketService
 		return parties.Find(p => p.members.Contains(id));
 	}
 
+	/// <summary>
+	/// The party (INFO_TO_DOI), then each other member's properties (its HP: UPDATE_OTHER_CHAR).
+	/// </summary>
 	private static void SendParty(Session session, Party party)
 	{
 		ToDoiInfoPB pb = new ToDoiInfoPB { masterId = party.masterId, Lock = party.locked };
 		pb.Friends.AddRange(List(party.members).Friends);
 		Send(session.stream, session.user, CMDClient.INFO_TO_DOI, "INFO_TO_DOI " + pb.Friends.Count + "/" + PARTY_SIZE, pb);
+		foreach (long id in party.members)
+		{
+			Character member = CharacterById(id);
+			if (member != null && member != session.character)
+			{
+				SendProps(session, member);
+			}
+		}
 	}
 
 	private static void SendApplications(Session session, Party party)
@@ -794,7 +805,7 @@ public static partial class GameSocketService
 	}
 
 	/// <summary>
-	/// The newcomer gets the whole party, the members the newcomer.
+	/// The newcomer gets the whole party, the members the newcomer and its properties.
 	/// </summary>
 	private static void JoinParty(Party party, Character joining, Session master)
 	{
@@ -816,7 +827,11 @@ public static partial class GameSocketService
 		InfoCharacterPB info = Info(joining);
 		foreach (long id in before)
 		{
-			SendTo(CharacterById(id), s => Send(s.stream, s.user, CMDClient.PLAYER_JOIN_TO_DOI, "PLAYER_JOIN_TO_DOI " + joining.name, info));
+			SendTo(CharacterById(id), s =>
+			{
+				Send(s.stream, s.user, CMDClient.PLAYER_JOIN_TO_DOI, "PLAYER_JOIN_TO_DOI " + joining.name, info);
+				SendProps(s, joining);
+			});
 		}
 		SystemLine(joining, "Bạn đã vào tổ đội của " + CharacterById(party.masterId).name);
 	}
