@@ -74,9 +74,10 @@ public partial class NetworkTests
 		Assert.Equal(1f, Field<Image>(rows[1], "ToDoiHpBar").fillAmount);
 		Assert.False(rows[2].gameObject.activeSelf);
 
+		long max = ServerCharacter<PropsInfoPB>("hud_party_b", "props").Props[(int)PlayerStats.MAX_HP];
 		SetServerEnemyHp(2, 100);
 		b.Send(SendMsgUtils.PLAYER_ATTACK, new ClienSendAttackPB { idSkill = b.login.skillData.mapSkillSlots[0], listEnemies = new[] { 2 } });
-		StepUntil(() => Field<Image>(rows[0], "ToDoiHpBar").fillAmount == 170f / 180f);
+		StepUntil(() => Field<Image>(rows[0], "ToDoiHpBar").fillAmount == (float)(max - 10) / max);
 
 		Field<Button>(panel, "btnTodoi").onClick.Invoke();
 		Field<Button>(panel, "btnPhoBan").onClick.Invoke();
@@ -96,12 +97,13 @@ public partial class NetworkTests
 		PanelInfoCharacter info = UiManager.Instance.panelInfoCharacter;
 		StepUntil(() => GameManager.Instance.PlayerManager.GetPlayerById(b.Id) != null);
 		ActionButtons().BtnTargetPlayer.onClick.Invoke();
+		long max = ServerCharacter<PropsInfoPB>("hud_other_b", "props").Props[(int)PlayerStats.MAX_HP];
 		Assert.Equal("HudOtB", Text(info, "targetTxtName"));
-		Assert.Equal("180/180", Text(info, "targetTxtHp"));
+		Assert.Equal(max + "/" + max, Text(info, "targetTxtHp"));
 
 		SetServerEnemyHp(2, 100);
 		b.Send(SendMsgUtils.PLAYER_ATTACK, new ClienSendAttackPB { idSkill = b.login.skillData.mapSkillSlots[0], listEnemies = new[] { 2 } });
-		StepUntil(() => Text(info, "targetTxtHp") == "170/180");
+		StepUntil(() => Text(info, "targetTxtHp") == (max - 10) + "/" + max);
 
 		ServerCharacter<Dictionary<int, System.DateTime>>("hud_other_b", "skillReadyAt").Clear();
 		ServerCharacter<MainCharacterPB>("hud_other_b", "main").Exp = 99;
