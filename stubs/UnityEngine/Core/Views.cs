@@ -11,6 +11,11 @@
 //   "btnTab/2": { "onClick": "ShowTab", "arg": 2 }   a button's persistent call: clicking the button (a field or a child
 //                                        path, made a button if it is none) calls the method on this component, with
 //                                        the argument if one is given (int, float, string or bool, as the editor's)
+//   "uiToDoi": { "active": false }       an object (a field or a child path) the prefab held inactive: a panel the
+//                                        code opens one at a time
+//   "Tab": { "component": "Tab", "active": false }   the same for a child path carrying that component
+//   "items": [{ "index": 1 }, { "index": 2 }]    a list of components: placeholders items/0, items/1 with those field
+//                                        values, as the prefab's items held them
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -60,6 +65,8 @@ namespace UnityEngine
 				{
 					if (p.Value.Type == JTokenType.Object)
 					{
+						if (p.Value["component"] != null)
+							Child(owner.transform, p.Name, (string)p.Value["component"]);
 						calls.Add(p);
 						continue;
 					}
@@ -76,7 +83,12 @@ namespace UnityEngine
 				}
 				// After the fields, so that the items of a list the data names exist.
 				foreach (JProperty p in calls)
-					Listen(target, owner, p.Name, (JObject)p.Value);
+				{
+					if (p.Value["active"] != null)
+						ObjectAt(target, owner, p.Name)?.SetActive((bool)p.Value["active"]);
+					else
+						Listen(target, owner, p.Name, (JObject)p.Value);
+				}
 			}
 		}
 
@@ -93,17 +105,7 @@ namespace UnityEngine
 		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
 		static void Listen(Object target, GameObject owner, string key, JObject spec)
 		{
-			FieldInfo f = FieldOf(target.GetType(), key);
-			GameObject button;
-			if (f != null && typeof(Object).IsAssignableFrom(f.FieldType))
-			{
-				object v = f.GetValue(target);
-				if (IsEmpty(v, f.FieldType))
-					f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
-				button = v as GameObject ?? (v as Component)?.gameObject;
-			}
-			else
-				button = Child(owner.transform, key, "").gameObject;
+			GameObject button = ObjectAt(target, owner, key);
 			if (button == null)
 				return;
 			if (button.GetComponent<UI.Selectable>() == null)
@@ -112,6 +114,18 @@ namespace UnityEngine
 			call.target = (Component)target;
 			call.methodName = (string)spec["onClick"];
 			call.argument = spec["arg"] == null ? null : Convert.ToString(((JValue)spec["arg"]).Value, CultureInfo.InvariantCulture);
+		}
+
+		// The object of the field of that name (a placeholder where it is empty), or of the child at the path.
+		static GameObject ObjectAt(Object target, GameObject owner, string key)
+		{
+			FieldInfo f = FieldOf(target.GetType(), key);
+			if (f == null || !typeof(Object).IsAssignableFrom(f.FieldType))
+				return Child(owner.transform, key, "").gameObject;
+			object v = f.GetValue(target);
+			if (IsEmpty(v, f.FieldType))
+				f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
+			return v as GameObject ?? (v as Component)?.gameObject;
 		}
 
 		// The listener on a button's object; Instantiate copies it with its target in the copy.
@@ -153,7 +167,8 @@ namespace UnityEngine
 			{
 				Type element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
 				// Items of a plain serializable class written out whole, as the prefab held them.
-				if (spec.Type == JTokenType.Array && spec.First?.Type == JTokenType.Object)
+				bool placeholders = typeof(Object).IsAssignableFrom(element);
+				if (spec.Type == JTokenType.Array && spec.First?.Type == JTokenType.Object && !placeholders)
 					return spec.ToObject(ft);
 				var names = new List<string>();
 				if (spec.Type == JTokenType.Integer)
@@ -161,14 +176,20 @@ namespace UnityEngine
 						names.Add(i.ToString());
 				else
 					foreach (JToken n in spec)
-						names.Add((string)n);
+						names.Add(n.Type == JTokenType.Object ? names.Count.ToString() : (string)n);
 				IList items = ft.IsArray ? Array.CreateInstance(element, names.Count) : (IList)Activator.CreateInstance(ft);
 				Transform holder = Child(owner.transform, f.Name, "");
 				for (int i = 0; i < names.Count; i++)
 				{
-					object item = typeof(Object).IsAssignableFrom(element)
+					object item = placeholders
 						? Engine.MakePlaceholder(holder.gameObject, names[i], element)
 						: Activator.CreateInstance(element);
+					if (spec is JArray array && array[i] is JObject fields)
+						foreach (JProperty p in fields.Properties())
+						{
+							FieldInfo itemField = FieldOf(element, p.Name);
+							itemField.SetValue(item, p.Value.ToObject(itemField.FieldType));
+						}
 					if (ft.IsArray)
 						items[i] = item;
 					else
