@@ -70,15 +70,18 @@ public class FriendUiItem : EnhancedScrollerCellView
     }
 
     /// <summary>
-    /// Same inputs as LoadData, plus the viewer's own guild rank.
+    /// Same inputs as LoadData, plus the viewer's own guild rank: a member's row shows the member's rank
+    /// (InfoCharacterPB.Value1) and opens the member's card with the actions the viewer's rank allows.
     /// </summary>
     public void LoadDataGiaToc(ref SmallList<DataResponsePB.InfoCharacterPB> _data, int startingIndex, UiManager _uiManager, ChucVuGiaToc my)
     {
         LoadData(ref _data, startingIndex, _uiManager);
-        // A guild member's row opens no friend's card.
-        foreach (Button btn in btnClick)
+        for (int i = 0; i < friendObj.Length && startingIndex + i < data.Count; i++)
         {
-            btn.onClick.RemoveAllListeners();
+            DataResponsePB.InfoCharacterPB infoData = data[startingIndex + i];
+            txtGiaToc[i].text = UtilityCode.GetTxtChucVuGiaToc((ChucVuGiaToc)infoData.Value1);
+            btnClick[i].onClick.RemoveAllListeners();
+            btnClick[i].onClick.AddListener(() => uiManager.ShowPopupCommunicateGiaToc(infoData, my));
         }
     }
 }

@@ -522,11 +522,19 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
     /// </summary>
     public void updateNumberWait(int a)
     {
+        ChangeGuild(guild => guild.numberWaitJoin = a);
+    }
+    /// <summary>
+    /// A change of the player's guild, kept in its properties and shown to the listeners; a player whose
+    /// guild has not come yet (GUILD_INFO) keeps none.
+    /// </summary>
+    private void ChangeGuild(UnityAction<GuildProperties> change)
+    {
         if (this._guildProperties == null)
         {
             return;
         }
-        this._guildProperties.numberWaitJoin = a;
+        change(this._guildProperties);
         _subShowGuildInfo?.Invoke(this._guildProperties);
     }
     /// <summary>
@@ -553,24 +561,42 @@ public partial class GameManager : JalnoVia.DesignPattern.Singleton<GameManager>
         this._guildProperties = null;
         _subShowGuildInfo?.Invoke(null);
     }
+    /// <summary>
+    /// A player's guild name (UPDATE_GUILD_ID: on a founding, a join, a leave), the player's own or
+    /// another's of the map: the sheet, the book and the card read it.
+    /// </summary>
+    public void UpdateGuildId(DataResponsePB.UpdateGuildIdPB pb)
+    {
+        Player player = _playerManager.GetPlayerById(pb.playerId);
+        if (player == null)
+        {
+            return;
+        }
+        player.Properties.GuildName = pb.nameGuild;
+        if (pb.playerId == GetMyId())
+        {
+            CallUpdateMyProperties();
+        }
+    }
     public void Checkkk(string nameDisband)
     {
     }
     /// <summary>
-    /// Like the other guild updates below, this requires infoGuild to be set. A newly opened tech
-    /// starts at level 1.
+    /// A newly opened tech starts at level 1. The tech and funds changes are shown to the listeners
+    /// (none before the guild's info has come); the exp, name and notice updates below require infoGuild
+    /// to be set.
     /// </summary>
     public void CallSub_OpenNewTechGuild(DataResponsePB.PBIntInt pb)
     {
-        this._guildProperties.OpenNewTechGuild(pb.Key, 1);
+        ChangeGuild(guild => guild.OpenNewTechGuild(pb.Key, 1));
     }
     public void CallSub_UpgradeTech(DataResponsePB.PBIntInt pb)
     {
-        this._guildProperties.UpgradeTech(pb.Key, pb.Value);
+        ChangeGuild(guild => guild.UpgradeTech(pb.Key, pb.Value));
     }
     public void CallSub_UpdateGuildGold(long value)
     {
-        this._guildProperties.UpdateGuildGold(value);
+        ChangeGuild(guild => guild.UpdateGuildGold(value));
     }
     public void CallSub_UpdateGuildExp(int value)
     {

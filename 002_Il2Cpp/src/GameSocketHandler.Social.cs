@@ -72,6 +72,54 @@ public partial class GameSocketHandler
 		GameManager.Instance.updateNumberWait(((PBInt)data).Value);
 	}
 
+	/// <summary>
+	/// A player's guild (its id and name; none: 0 and empty), the player's own or another's of the map.
+	/// </summary>
+	public void UpdateGuildId(object data)
+	{
+		GameManager.Instance.UpdateGuildId((UpdateGuildIdPB)data);
+	}
+
+	/// <summary>
+	/// A tech the guild has opened: its id, at level 1.
+	/// </summary>
+	public void OpenNewTechGuild(object data)
+	{
+		GameManager.Instance.CallSub_OpenNewTechGuild((PBIntInt)data);
+	}
+
+	/// <summary>
+	/// A tech's new level: its id and level.
+	/// </summary>
+	public void UpgradeTech(object data)
+	{
+		GameManager.Instance.CallSub_UpgradeTech((PBIntInt)data);
+	}
+
+	/// <summary>
+	/// The guild's funds after a spending.
+	/// </summary>
+	public void UpdateGuildGold(object data)
+	{
+		GameManager.Instance.CallSub_UpdateGuildGold(((PBLong)data).Value);
+	}
+
+	/// <summary>
+	/// The guild's history, newest first.
+	/// </summary>
+	public void ListGuildLogInfo(object data)
+	{
+		GameManager.Instance.CallSub_ShowLogGuild((ListGuildLogInfoPB)data);
+	}
+
+	/// <summary>
+	/// A member's new rank: Key the rank (ChucVuGiaToc), Value the member.
+	/// </summary>
+	public void ChangePermissionGuild(object data)
+	{
+		UiManager.Instance.CallUpdateChucvugiatoc((PBIntLong)data);
+	}
+
 	public void InfoParty(object data)
 	{
 		GameManager.Instance.CallSub_InfoParty((ToDoiInfoPB)data);

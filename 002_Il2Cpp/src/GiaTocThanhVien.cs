@@ -28,6 +28,7 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
     public override void Dispose()
     {
         UiManager.Instance.RemoveHanleUpdateListThanhVienGiaToc(ReloadDataMember);
+        UiManager.Instance.RemoveHandleUpdateChucvugiatoc(ChangeChucVu);
     }
 
     public override void Init(UiManager _uiManager)
@@ -35,6 +36,7 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
         base.Init(_uiManager);
         _scroller.Delegate = this;
         _uiManager.AddHanleUpdateListThanhVienGiaToc(ReloadDataMember);
+        _uiManager.AddHandleUpdateChucvugiatoc(ChangeChucVu);
         btnReqJoinAmount.onClick.AddListener(_uiManager.ShowUiGiaTocReq);
     }
 
@@ -69,8 +71,18 @@ public class GiaTocThanhVien : PopupBase, IEnhancedScrollerDelegate
         _scroller.ReloadData();
     }
 
+    /// <summary>
+    /// A member's new rank (Key the rank, Value the member), which its row shows (the members' ranks
+    /// travel in InfoCharacterPB.Value1).
+    /// </summary>
     public void ChangeChucVu(PBIntLong pB)
     {
+        InfoCharacterPB member = _ListDataPlayer?.Find(info => info.playerId == pB.Value);
+        if (member != null)
+        {
+            member.Value1 = pB.Key;
+            _scroller.ReloadData();
+        }
     }
 
     public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)

@@ -20,6 +20,12 @@ public partial class MessageCenter
 		AddHandler(CMDClient.GUILD_MEMBER_WAIT, handler.ListGuildMemberWait);
 		AddHandler(CMDClient.GUILD_MEMBER, handler.ListGuildMember);
 		AddHandler(CMDClient.UPDATE_NUMBER_WAIT, handler.UpdateMemberWaitCount);
+		AddHandler(CMDClient.UPDATE_GUILD_ID, handler.UpdateGuildId);
+		AddHandler(CMDClient.OPEN_NEW_TECH, handler.OpenNewTechGuild);
+		AddHandler(CMDClient.GUILD_TECH_UP_LEVEL, handler.UpgradeTech);
+		AddHandler(CMDClient.UPGRADE_GUILD_GOLD, handler.UpdateGuildGold);
+		AddHandler(CMDClient.GUILD_LOG_INFO, handler.ListGuildLogInfo);
+		AddHandler(CMDClient.CHANGE_PERMISSION_GUILD, handler.ChangePermissionGuild);
 		AddHandler(CMDClient.INFO_TO_DOI, handler.InfoParty);
 		AddHandler(CMDClient.INVITE_TO_DOI, handler.InviteJoinParty);
 		AddHandler(CMDClient.PLAYER_JOIN_TO_DOI, handler.AddPlayerParty);
@@ -68,6 +74,22 @@ public partial class MessageCenter
 			break;
 		case CMDClient.UPDATE_NUMBER_WAIT:
 			type = typeof(PBInt);
+			break;
+		case CMDClient.UPDATE_GUILD_ID:
+			type = typeof(UpdateGuildIdPB);
+			break;
+		case CMDClient.OPEN_NEW_TECH:
+		case CMDClient.GUILD_TECH_UP_LEVEL:
+			type = typeof(PBIntInt);
+			break;
+		case CMDClient.UPGRADE_GUILD_GOLD:
+			type = typeof(PBLong);
+			break;
+		case CMDClient.GUILD_LOG_INFO:
+			type = typeof(ListGuildLogInfoPB);
+			break;
+		case CMDClient.CHANGE_PERMISSION_GUILD:
+			type = typeof(PBIntLong);
 			break;
 		case CMDClient.INFO_TO_DOI:
 			type = typeof(ToDoiInfoPB);

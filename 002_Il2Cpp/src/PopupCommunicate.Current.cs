@@ -12,7 +12,8 @@ public class PopupCommunicate : PopupBase
 {
 	/// <summary>
 	/// Indexes of listActionBtn: add friend, invite to the party, private message, trade, duel,
-	/// remove the friend, and the party master's kick and hand-over of the party.
+	/// remove the friend, and the party master's kick and hand-over of the party (on a guild member's
+	/// card: a leader's expulsion and appoint).
 	/// </summary>
 	public const int KET_BAN = 0, MOI_NHOM = 1, NHAN_TIN = 2, GIAO_DICH = 3, THACH_DAU = 4, XOA_BAN = 5, TRUC_XUAT = 6, BO_NHIEM = 7;
 
@@ -38,6 +39,11 @@ public class PopupCommunicate : PopupBase
 	public PlayerProperties currentPlayerProperties;
 
 	public RankPB _rankPB;
+
+	/// <summary>
+	/// The card is a guild member's: the kick and the appoint act in the guild, not the party.
+	/// </summary>
+	private bool guildMember;
 
 	public override void Init(UiManager _uiManager)
 	{
@@ -77,12 +83,26 @@ public class PopupCommunicate : PopupBase
 		});
 		listActionBtn[TRUC_XUAT].onClick.AddListener(() =>
 		{
-			SendMsgUtils.KickToDoi(id);
+			if (guildMember)
+			{
+				SendMsgUtils.KickGuildMember(id);
+			}
+			else
+			{
+				SendMsgUtils.KickToDoi(id);
+			}
 			Close();
 		});
 		listActionBtn[BO_NHIEM].onClick.AddListener(() =>
 		{
-			SendMsgUtils.ChangeMasterToDoi(id);
+			if (guildMember)
+			{
+				uiManager.ShowDoiChucVuGiaToc(id);
+			}
+			else
+			{
+				SendMsgUtils.ChangeMasterToDoi(id);
+			}
 			Close();
 		});
 	}
@@ -113,7 +133,20 @@ public class PopupCommunicate : PopupBase
 	public void ShowPartyMember_Master(PartyInfoCharacter playerProperties)
 	{
 		LoadData(playerProperties);
+		guildMember = false;
 		SetActiveBtn(new[] { KET_BAN, NHAN_TIN, TRUC_XUAT, BO_NHIEM });
+		Show();
+	}
+
+	/// <summary>
+	/// A member of the player's guild (its rank in Value1): the friend, party and message buttons, and
+	/// for a leader over a rank below its own the appoint and the expulsion.
+	/// </summary>
+	public void ShowInGuildMember(InfoCharacterPB playerProperties, ChucVuGiaToc my)
+	{
+		LoadData(playerProperties);
+		guildMember = true;
+		SetActiveBtn(UtilityCode.OutranksInGuild(my, (ChucVuGiaToc)playerProperties.Value1) ? new[] { KET_BAN, MOI_NHOM, NHAN_TIN, TRUC_XUAT, BO_NHIEM } : new[] { KET_BAN, MOI_NHOM, NHAN_TIN });
 		Show();
 	}
 

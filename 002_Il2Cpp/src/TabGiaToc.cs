@@ -3,6 +3,7 @@ using TMPro;
 
 using UnityEngine.UI;
 using System.Collections.Generic;
+using UnityEngine.Events;
 /// <summary>
 /// Clan popup. Each tab is looked up by child name on every call rather than held in a serialized
 /// field.
@@ -28,6 +29,7 @@ public class TabGiaToc : PopupBase
         UiManager.Instance.RemoveHanleGetListGiaToc(GetListGiaToc);
         UiManager.Instance.RemoveHanleGetInfoGiaToc(GetGiaTocInfo);
         GetGiaTocThanhVien()?.Dispose();
+        GetGiaTocLichSu()?.Dispose();
         UiManager.Instance.popupStack.Pop();
         Destroy(gameObject);
     }
@@ -42,7 +44,8 @@ public class TabGiaToc : PopupBase
     }
 
     /// <summary>
-    /// The tabs follow the server's answers: the guilds to join, or the player's guild.
+    /// The tabs follow the server's answers: the guilds to join, or the player's guild, whose tabs the
+    /// headers then show one at a time (with no guild they do nothing).
     /// </summary>
     public override void Init(UiManager _uiManager)
     {
@@ -52,6 +55,22 @@ public class TabGiaToc : PopupBase
         GetChuaCoGiaTocTab()?.Init(_uiManager);
         GetGiaTocThongTin()?.Init(_uiManager);
         GetGiaTocThanhVien()?.Init(_uiManager);
+        GetGiaTocNhanThuat()?.Init(_uiManager);
+        GetGiaTocLichSu()?.Init(_uiManager);
+        UnityAction[] showTabs = { () => ShowTabGiaTocThongTin(_guildInfoPBResponse), () => ShowTabGiaTocThanhVien(_guildInfoPBResponse), () => ShowTabGiaTocNhanThuat(_guildInfoPBResponse), ShowTabGiaTocLichSu };
+        for (int i = 0; i < listBtnHeader.Count; i++)
+        {
+            Button btn = listBtnHeader[i];
+            UnityAction showTab = showTabs[i];
+            btn.onClick.AddListener(() =>
+            {
+                if (_guildInfoPBResponse != null)
+                {
+                    OnClick_Header_Btn(btn);
+                    showTab();
+                }
+            });
+        }
     }
 
     public override void Show()
@@ -97,16 +116,16 @@ public class TabGiaToc : PopupBase
     }
 
     /// <summary>
-    /// Passing true makes every header non-interactable, and false makes every header interactable.
+    /// Passing true makes every header interactable, and false makes every header non-interactable.
     /// A header already in that state is left as is.
     /// </summary>
     public void AciveHeaderBtn(bool Active)
     {
 		for (int i = 0; i < listBtnHeader.Count; i++)
 		{
-			if (listBtnHeader[i].GetComponent<Button>().interactable == Active)
+			if (listBtnHeader[i].GetComponent<Button>().interactable != Active)
 			{
-				listBtnHeader[i].GetComponent<Button>().interactable = !Active;
+				listBtnHeader[i].GetComponent<Button>().interactable = Active;
 			}
 
 		}

@@ -130,6 +130,25 @@ public partial class UiManager
 	}
 
 	/// <summary>
+	/// The contact card of a member of the player's guild (the guild's member row), with the actions the
+	/// player's rank allows.
+	/// </summary>
+	public void ShowPopupCommunicateGiaToc(DataResponsePB.InfoCharacterPB playerProperties, ChucVuGiaToc my)
+	{
+		ShowPopup(ref popupCommunicate, "Popup/PopupCommunicate");
+		popupCommunicate.ShowInGuildMember(playerProperties, my);
+	}
+
+	/// <summary>
+	/// The rank change of a guild member (its card's appoint).
+	/// </summary>
+	public void ShowDoiChucVuGiaToc(long id)
+	{
+		ShowPopup(ref doiChucVuGiaToc, "GiaToc/DoiChucVuGiaToc");
+		doiChucVuGiaToc.Show(id);
+	}
+
+	/// <summary>
 	/// The contact card of a member of the party the player leads.
 	/// </summary>
 	public void ShowPopupCommunicateParty_Master(PartyInfoCharacter playerProperties)

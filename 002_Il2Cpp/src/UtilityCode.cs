@@ -385,7 +385,7 @@ public static class UtilityCode
 
     public static string GetStringItemBuff(ItemTypeBuff itemTypeBuff, long value)
     {
-        return null;
+        return itemTypeBuff + " +" + value;
     }
 
     public static string GetStringItemBuff(ItemTypeBuff itemTypeBuff)
@@ -529,7 +529,31 @@ public static class UtilityCode
     /// </summary>
     public static string GetTxtChucVuGiaToc(ChucVuGiaToc chucVuGiaToc)
     {
-        return null;
+        switch (chucVuGiaToc)
+        {
+            case ChucVuGiaToc.BANG_CHU:
+                return "Tộc trưởng";
+            case ChucVuGiaToc.PHO_BANG:
+                return "Tộc phó";
+            case ChucVuGiaToc.TRUONG_LAO:
+                return "Trưởng lão";
+            default:
+                return "Thành viên";
+        }
+    }
+
+    /// <summary>
+    /// The guild's ranks from the highest: the master, the vice-master, the elder, the member.
+    /// </summary>
+    private static readonly ChucVuGiaToc[] thuTuChucVuGiaToc = { ChucVuGiaToc.BANG_CHU, ChucVuGiaToc.PHO_BANG, ChucVuGiaToc.TRUONG_LAO, ChucVuGiaToc.MEMBER };
+
+    /// <summary>
+    /// Whether a rank stands above another: a leader appoints and expels the ranks below its own.
+    /// </summary>
+    public static bool OutranksInGuild(ChucVuGiaToc my, ChucVuGiaToc target)
+    {
+        int mine = System.Array.IndexOf(thuTuChucVuGiaToc, my);
+        return mine >= 0 && mine < System.Array.IndexOf(thuTuChucVuGiaToc, target);
     }
 
     #region Convert

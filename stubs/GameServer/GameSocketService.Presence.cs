@@ -110,6 +110,7 @@ public static partial class GameSocketService
 			Type = character.type,
 			idSkin = character.main.idSkin,
 			Level = character.main.Level,
+			guildName = character.main.guildName,
 			Cx = character.x,
 			Cy = character.y
 		};

@@ -31,7 +31,7 @@ public static partial class GameSocketService
 		public bool systemUnread;
 	}
 
-	private class Guild
+	private partial class Guild
 	{
 		public int id;
 		public string name;
@@ -55,6 +55,11 @@ public static partial class GameSocketService
 	}
 
 	private static readonly Dictionary<int, Guild> guilds = new Dictionary<int, Guild>();
+
+	/// <summary>
+	/// The number of the last guild founded: a new one takes the next, which no guild holds.
+	/// </summary>
+	private static int lastGuildId;
 
 	private static readonly List<Party> parties = new List<Party>();
 
@@ -197,12 +202,13 @@ public static partial class GameSocketService
 					Notice(session, error);
 					break;
 				}
-				Guild guild = new Guild { id = guilds.Count + 1, name = name, flagId = pb.flagId, masterId = me.id, timeCreate = DateTime.Now.ToString("dd/MM/yyyy") };
+				Guild guild = new Guild { id = ++lastGuildId, name = name, flagId = pb.flagId, masterId = me.id, timeCreate = DateTime.Now.ToString("dd/MM/yyyy") };
 				guilds[guild.id] = guild;
 				guild.members.Add(me.id);
 				SetGuild(me, guild);
 				SendMyGuild(session, "");
 				RunText(me.name + " đã lập gia tộc " + guild.name);
+				GuildLog(guild, GuildLogType.CREATE_GUILD, me, guild.name);
 			}
 			break;
 		}
@@ -235,7 +241,7 @@ public static partial class GameSocketService
 			{
 				if (guilds.TryGetValue(me.guildId, out Guild guild))
 				{
-					Send(session.stream, user, CMDClient.GUILD_MEMBER, "GUILD_MEMBER " + guild.members.Count, List(guild.members));
+					Send(session.stream, user, CMDClient.GUILD_MEMBER, "GUILD_MEMBER " + guild.members.Count, GuildMembers(guild));
 				}
 			}
 			break;
@@ -269,6 +275,7 @@ public static partial class GameSocketService
 					SetGuild(other, guild);
 					SystemLine(other, "Bạn đã vào gia tộc " + guild.name);
 					SendTo(other, s => SendMyGuild(s, ""));
+					GuildLog(guild, GuildLogType.JOIN_GUILD, other);
 				}
 				else if (accept)
 				{
@@ -296,6 +303,7 @@ public static partial class GameSocketService
 				foreach (long id in leaving)
 				{
 					guild.members.Remove(id);
+					guild.ranks.Remove(id);
 					Character member = CharacterById(id);
 					SetGuild(member, null);
 					SendTo(member, s => Send(s.stream, s.user, CMDClient.EXIT_GUILD, "EXIT_GUILD", null));
@@ -310,6 +318,7 @@ public static partial class GameSocketService
 					guild.masterId = guild.members[0];
 				}
 				SendGuildToMembers(guild);
+				GuildLog(guild, GuildLogType.EXIT_GUILD, me);
 			}
 			break;
 		}
@@ -546,6 +555,51 @@ public static partial class GameSocketService
 				GuildUpLevel(session);
 			}
 			break;
+		case SendMsgUtils.OPEN_NEW_TECH:
+		case SendMsgUtils.GUILD_TECH_UP_LEVEL:
+		{
+			int techId = Read<PBInt>(body).Value;
+			Console.WriteLine("[game] " + user + " -> " + (type == SendMsgUtils.OPEN_NEW_TECH ? "OPEN_NEW_TECH " : "GUILD_TECH_UP_LEVEL ") + techId);
+			lock (social)
+			{
+				if (type == SendMsgUtils.OPEN_NEW_TECH)
+				{
+					OpenNewTech(session, techId);
+				}
+				else
+				{
+					GuildTechUpLevel(session, techId);
+				}
+			}
+			break;
+		}
+		case SendMsgUtils.GUILD_LOG_INFO:
+			Console.WriteLine("[game] " + user + " -> GUILD_LOG_INFO");
+			lock (social)
+			{
+				SendGuildLog(session);
+			}
+			break;
+		case SendMsgUtils.CHANGE_PERMISSION_GUILD:
+		{
+			PBIntLong pb = Read<PBIntLong>(body);
+			Console.WriteLine("[game] " + user + " -> CHANGE_PERMISSION_GUILD " + pb.Value + " " + (Il2Cpp.ChucVuGiaToc)pb.Key);
+			lock (social)
+			{
+				ChangePermission(session, pb.Value, (Il2Cpp.ChucVuGiaToc)pb.Key);
+			}
+			break;
+		}
+		case SendMsgUtils.KICK_GUILD_MEMBER:
+		{
+			long id = Read<PBLong>(body).Value;
+			Console.WriteLine("[game] " + user + " -> KICK_GUILD_MEMBER " + id);
+			lock (social)
+			{
+				KickGuildMember(session, id);
+			}
+			break;
+		}
 		case SendMsgUtils.GET_LIST_KE_THU:
 			Console.WriteLine("[game] " + user + " -> GET_LIST_KE_THU");
 			lock (social)
@@ -716,7 +770,7 @@ public static partial class GameSocketService
 
 	private static GuildInfoPBResponse GuildInfo(Guild guild, Character me)
 	{
-		return new GuildInfoPBResponse
+		GuildInfoPBResponse pb = new GuildInfoPBResponse
 		{
 			Id = guild.id,
 			flagId = guild.flagId,
@@ -731,8 +785,13 @@ public static partial class GameSocketService
 			currentMember = guild.members.Count,
 			maxMember = GUILD_SIZE,
 			numberWaitJoin = guild.wait.Count,
-			typeMember = guild.masterId == me.id ? (int)Il2Cpp.ChucVuGiaToc.BANG_CHU : (int)Il2Cpp.ChucVuGiaToc.MEMBER
+			typeMember = (int)RankOf(guild, me.id)
 		};
+		foreach (KeyValuePair<int, int> tech in guild.techs)
+		{
+			pb.guildTechMaps.Add(tech.Key, tech.Value);
+		}
+		return pb;
 	}
 
 	/// <summary>
@@ -774,6 +833,7 @@ public static partial class GameSocketService
 	private static void SetGuild(Character character, Guild guild)
 	{
 		character.guildId = guild?.id ?? 0;
+		TellGuild(character, guild);
 	}
 
 	private static Party PartyOf(long id)

@@ -82,6 +82,7 @@ public static partial class GameSocketService
 		}
 		guild.slogan = slogan;
 		SendGuildToMembers(guild);
+		GuildLog(guild, GuildLogType.EDIT_GUILD, session.character);
 	}
 
 	/// <summary>
@@ -104,6 +105,7 @@ public static partial class GameSocketService
 		guild.exp += (int)(value / 100);
 		Console.WriteLine("[game] guild " + guild.name + " funds " + guild.gold + ", exp " + guild.exp);
 		SendGuildToMembers(guild);
+		GuildLog(guild, GuildLogType.DONG_GOP, session.character, value);
 	}
 
 	/// <summary>
@@ -127,6 +129,7 @@ public static partial class GameSocketService
 		guild.level++;
 		Console.WriteLine("[game] guild " + guild.name + " level " + guild.level + ", funds " + guild.gold);
 		SendGuildToMembers(guild);
+		GuildLog(guild, GuildLogType.GUILD_UP_LEVEL, session.character, guild.level);
 	}
 
 	/// <summary>
