@@ -113,6 +113,7 @@ public static partial class GameSocketService
 			idSkin = character.main.idSkin,
 			idCaiTrang = character.main.idSkin,
 			Level = character.main.Level,
+			guildName = character.main.guildName,
 			Cx = character.x,
 			Cy = character.y,
 			currentHp = GetProp(character, PlayerStats.CURRENT_HP),

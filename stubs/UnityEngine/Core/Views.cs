@@ -13,6 +13,9 @@
 //                                        the argument if one is given (int, float, string or bool, as the editor's)
 //   "uiToDoi": { "active": false }       an object (a field or a child path) the prefab held inactive: a panel the
 //                                        code opens one at a time
+//   "Tab": { "component": "Tab", "active": false }   the same for a child path carrying that component
+//   "items": [{ "index": 1 }, { "index": 2 }]    a list of components: placeholders items/0, items/1 with those field
+//                                        values, as the prefab's items held them
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -62,6 +65,8 @@ namespace UnityEngine
 				{
 					if (p.Value.Type == JTokenType.Object)
 					{
+						if (p.Value["component"] != null)
+							Child(owner.transform, p.Name, (string)p.Value["component"]);
 						calls.Add(p);
 						continue;
 					}
@@ -162,7 +167,8 @@ namespace UnityEngine
 			{
 				Type element = ft.IsArray ? ft.GetElementType() : ft.GetGenericArguments()[0];
 				// Items of a plain serializable class written out whole, as the prefab held them.
-				if (spec.Type == JTokenType.Array && spec.First?.Type == JTokenType.Object)
+				bool placeholders = typeof(Object).IsAssignableFrom(element);
+				if (spec.Type == JTokenType.Array && spec.First?.Type == JTokenType.Object && !placeholders)
 					return spec.ToObject(ft);
 				var names = new List<string>();
 				if (spec.Type == JTokenType.Integer)
@@ -170,14 +176,20 @@ namespace UnityEngine
 						names.Add(i.ToString());
 				else
 					foreach (JToken n in spec)
-						names.Add((string)n);
+						names.Add(n.Type == JTokenType.Object ? names.Count.ToString() : (string)n);
 				IList items = ft.IsArray ? Array.CreateInstance(element, names.Count) : (IList)Activator.CreateInstance(ft);
 				Transform holder = Child(owner.transform, f.Name, "");
 				for (int i = 0; i < names.Count; i++)
 				{
-					object item = typeof(Object).IsAssignableFrom(element)
+					object item = placeholders
 						? Engine.MakePlaceholder(holder.gameObject, names[i], element)
 						: Activator.CreateInstance(element);
+					if (spec is JArray array && array[i] is JObject fields)
+						foreach (JProperty p in fields.Properties())
+						{
+							FieldInfo itemField = FieldOf(element, p.Name);
+							itemField.SetValue(item, p.Value.ToObject(itemField.FieldType));
+						}
 					if (ft.IsArray)
 						items[i] = item;
 					else
