@@ -415,7 +415,7 @@ namespace UnityEngine
 				Views.Apply(target, owner);
 				foreach (FieldInfo f in SerializedFields(type, true))
 				{
-					if (f.GetValue(target) != null || f.FieldType.IsValueType)
+					if (f.GetValue(target) != null || f.FieldType.IsValueType || Views.LeftEmpty(type, f.Name))
 						continue;
 					// An auto-property's backing field "<Name>k__BackingField" is shown under the property's name.
 					string name = f.Name.StartsWith("<") ? f.Name.Substring(1, f.Name.IndexOf('>') - 1) : f.Name;

@@ -5,12 +5,15 @@
 //   "listActionBtn": ["ketBan", "pk"]    the same with item names: listActionBtn/ketBan, listActionBtn/pk
 //   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
 //   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
+//   "phucLoi": null                      a field the prefab left empty: no placeholder (code that loads it when null does)
 //   "numberOfCellsPerRow": 1             a number, text or enum field: its value
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 //   "btnTab/2": { "onClick": "ShowTab", "arg": 2 }   a button's persistent call: clicking the button (a field or a child
 //                                        path, made a button if it is none) calls the method on this component, with
 //                                        the argument if one is given (int, float, string or bool, as the editor's)
+//   "tabNapThe": { "active": false }     the object's first state (a field or a child path): a panel the prefab held
+//                                        inactive until the code shows it
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -45,6 +48,15 @@ namespace UnityEngine
 
 		internal static bool Names(Type declaring, string field) => Of(declaring)?.ContainsKey(field) == true;
 
+		// A field the view data of the class or of a base leaves empty (null): it gets no placeholder.
+		internal static bool LeftEmpty(Type type, string field)
+		{
+			for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Object); t = t.BaseType)
+				if (Of(t)?[field]?.Type == JTokenType.Null)
+					return true;
+			return false;
+		}
+
 		// Fills the fields and children that the view data of the component's class and its bases names.
 		internal static void Apply(Object target, GameObject owner)
 		{
@@ -58,6 +70,8 @@ namespace UnityEngine
 				var calls = new List<JProperty>();
 				foreach (JProperty p in data.Properties())
 				{
+					if (p.Value.Type == JTokenType.Null)
+						continue;
 					if (p.Value.Type == JTokenType.Object)
 					{
 						calls.Add(p);
@@ -76,7 +90,14 @@ namespace UnityEngine
 				}
 				// After the fields, so that the items of a list the data names exist.
 				foreach (JProperty p in calls)
-					Listen(target, owner, p.Name, (JObject)p.Value);
+				{
+					GameObject at = ObjectAt(target, owner, p.Name);
+					var spec = (JObject)p.Value;
+					if (at != null && spec["onClick"] != null)
+						Listen(target, at, spec);
+					if (at != null && spec["active"] != null)
+						at.SetActive((bool)spec["active"]);
+				}
 			}
 		}
 
@@ -89,23 +110,23 @@ namespace UnityEngine
 			return f;
 		}
 
-		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
-		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
-		static void Listen(Object target, GameObject owner, string key, JObject spec)
+		// The object a key of an object value names: the field's (its placeholder made where empty), or the child
+		// at the path.
+		static GameObject ObjectAt(Object target, GameObject owner, string key)
 		{
 			FieldInfo f = FieldOf(target.GetType(), key);
-			GameObject button;
-			if (f != null && typeof(Object).IsAssignableFrom(f.FieldType))
-			{
-				object v = f.GetValue(target);
-				if (IsEmpty(v, f.FieldType))
-					f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
-				button = v as GameObject ?? (v as Component)?.gameObject;
-			}
-			else
-				button = Child(owner.transform, key, "").gameObject;
-			if (button == null)
-				return;
+			if (f == null || !typeof(Object).IsAssignableFrom(f.FieldType))
+				return Child(owner.transform, key, "").gameObject;
+			object v = f.GetValue(target);
+			if (IsEmpty(v, f.FieldType))
+				f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
+			return v as GameObject ?? (v as Component)?.gameObject;
+		}
+
+		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
+		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
+		static void Listen(Object target, GameObject button, JObject spec)
+		{
 			if (button.GetComponent<UI.Selectable>() == null)
 				Engine.AddComponent(button, typeof(UI.Button));
 			var call = (PersistentCall)Engine.AddComponent(button, typeof(PersistentCall));
