@@ -34,10 +34,24 @@ public class PopupSuKien : PopupBase
 
 	public override void Close()
 	{
+		Dispose();
 		Destroy(gameObject);
 	}
 
-	public override void Dispose() { }
+	/// <summary>
+	/// The loaded tabs that hear the server through UiManager stop hearing it.
+	/// </summary>
+	public override void Dispose()
+	{
+		if (phucLoi != null)
+		{
+			phucLoi.Dispose();
+		}
+		if (napTien != null)
+		{
+			napTien.Dispose();
+		}
+	}
 
 	/// <summary>
 	/// Wires both close buttons and every tab button, then opens the first wheel tab as the default
