@@ -55,6 +55,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterDungeon(handler);
 		RegisterEvents(handler);
 		RegisterReferral(handler);
+		RegisterWelfare(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -74,6 +75,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterDungeon(GameSocketHandler handler);
 	partial void RegisterEvents(GameSocketHandler handler);
 	partial void RegisterReferral(GameSocketHandler handler);
+	partial void RegisterWelfare(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -90,6 +92,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseDungeon(int id, ref Type type);
 	static partial void ParseEvents(int id, ref Type type);
 	static partial void ParseReferral(int id, ref Type type);
+	static partial void ParseWelfare(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -155,6 +158,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseDungeon(id, ref type);
 		ParseEvents(id, ref type);
 		ParseReferral(id, ref type);
+		ParseWelfare(id, ref type);
 		if (type == null)
 		{
 			return data;

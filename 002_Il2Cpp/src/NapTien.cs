@@ -18,6 +18,7 @@ public class NapTien : PopupBase
 
     public override void Dispose()
     {
+        tabNapThe.Dispose();
     }
 
     /// <summary>
@@ -31,6 +32,7 @@ public class NapTien : PopupBase
             int index = i;
             btnTab[i].onClick.AddListener(() => Onclick_ShowTab(index));
         }
+        tabNapThe.Init(_uiManager);
     }
 
     public void UnActiveAllTab()
@@ -56,7 +58,7 @@ public class NapTien : PopupBase
             switch (i)
             {
                 case 0:
-                    tabNapThe.gameObject.SetActive(true);
+                    tabNapThe.Show();
                     OnClickSelectBtn(btnTab[0]);
                     break;
                 case 1:

@@ -49,6 +49,7 @@ namespace Il2Cpp
 
 		public override void Dispose()
 		{
+			phucLoiOnl.Dispose();
 			thanhTuu.Dispose();
 			diemDanh.Dispose();
 			gifcode.Dispose();

@@ -198,14 +198,37 @@ public class GoiNapTetItem : EnhancedScrollerCellView
 	private GameObject lockObj;
 }
 
+/// <summary>
+/// A pack of the card top-up (TabNapThe): its price in money (txtPrice, txtPriceTien) and in red gems
+/// (txtPriceNgocDo), the diamonds it gives (txtValue) and its bonus (saleObj, txtSale). It sells for
+/// real money: each buy button opens the payment popup (GOI_NAP), which the billing service answers
+/// unpaid.
+/// </summary>
 public class PackNapThe : MonoBehaviour
 {
 	public void Setup(PackNapJson packNapJson)
 	{
+		txtPrice.text = packNapJson.money.ToString("N0");
+		txtPriceTien.text = packNapJson.money.ToString("N0");
+		txtPriceNgocDo.text = packNapJson.gem.ToString("N0");
+		txtValue.text = packNapJson.diamond.ToString("N0");
+		saleObj.SetActive(packNapJson.km > 0);
+		txtSale.text = "+" + packNapJson.km + "%";
+		btnBuy.onClick.RemoveAllListeners();
+		btnNgocDo.onClick.RemoveAllListeners();
+		btnTien.onClick.RemoveAllListeners();
+		btnBuy.onClick.AddListener(() => OnClickBuys(packNapJson.id, 0));
+		btnTien.onClick.AddListener(() => OnClickBuys(packNapJson.id, 0));
+		btnNgocDo.onClick.AddListener(() => OnClickBuys(packNapJson.id, 1));
 	}
 
+	/// <summary>
+	/// The payment popup at the pack's price: typeTien 0 in money, 1 in red gems.
+	/// </summary>
 	public void OnClickBuys(int id, int typeTien)
 	{
+		PackNapJson pack = UtilityCode.GetListDataJson<PackNapJson>("PackNap").Find(x => x.id == id);
+		UiManager.Instance.ShowPopupChangeAtm(typeTien == 0 ? pack.money : 0, typeTien == 1 ? pack.gem : 0, PAY_MENT_TYPE.GOI_NAP, id);
 	}
 
 	public PackNapThe()

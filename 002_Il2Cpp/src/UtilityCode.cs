@@ -407,11 +407,11 @@ public static class UtilityCode
         return null;
     }
 	/// <summary>
-	/// Chuyển Time 
+	/// Chuyển Time: a time in seconds as hh:mm:ss (3725 gives 01:02:05).
 	/// </summary>
 	public static string ConvertTime(long time)
     {
-        return null;
+        return $"{time / 3600:00}:{time % 3600 / 60:00}:{time % 60:00}";
     }
 
 

@@ -209,6 +209,7 @@ public static partial class GameSocketService
 			HandleDungeon(session, type, body, ref served);
 			HandleEvents(session, type, body, ref served);
 			HandleReferral(session, type, body, ref served);
+			HandleWelfare(session, type, body, ref served);
 		}
 		if (!served)
 		{
@@ -233,6 +234,7 @@ public static partial class GameSocketService
 	static partial void HandleDungeon(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleEvents(Session session, int type, byte[] body, ref bool served);
 	static partial void HandleReferral(Session session, int type, byte[] body, ref bool served);
+	static partial void HandleWelfare(Session session, int type, byte[] body, ref bool served);
 	static partial void CreateCharacterPlumbing(Character character);
 	static partial void CreateCharacterAccount(Character character);
 	static partial void CreateCharacterCharacter(Character character);
@@ -260,6 +262,7 @@ public static partial class GameSocketService
 	// An enemy of the map back after its respawn: a boss renews.
 	static partial void EnemyRenewedBoss(int mapId, MapEnemy enemy);
 	static partial void FillLoginTitle(Session session, LoginInfoPB login);
+	static partial void FillLoginWelfare(Session session, LoginInfoPB login);
 	static partial void FillMapJoinAccount(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinPartner(Session session, InfoMapToPlayerJoinPB join, ref bool held);
 	static partial void FillMapJoinSocial(Session session, InfoMapToPlayerJoinPB join, ref bool held);
@@ -321,6 +324,7 @@ public static partial class GameSocketService
 		FillLoginCombat(session, login);
 		FillLoginQuest(session, login);
 		FillLoginTitle(session, login);
+		FillLoginWelfare(session, login);
 		Send(session.stream, session.user, CMDClient.LOGIN_SUCCESS, "LOGIN_SUCCESS " + character.name + " level " + character.main.Level, login);
 		SendMapJoin(session, new InfoMapToPlayerJoinPB { Id = 1, mapId = character.mapId, idArea = character.idArea });
 	}

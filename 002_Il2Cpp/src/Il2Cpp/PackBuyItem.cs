@@ -77,6 +77,42 @@ namespace Il2Cpp
         /// </summary>
         public void SetupHoTroNgay(int index, global::GoiSieuKmJson goiHoTroNgayJson)
         {
+            SetupPack(goiHoTroNgayJson, EvtaNia.Includes.PAY_MENT_TYPE.GOI_HO_TRO_NGAY);
+        }
+
+        /// <summary>
+        /// A weekly pack (TabNapTuan), shown as the support pack and paid as the weekly VIP (VIP_TUAN).
+        /// </summary>
+        public void SetupKmTuan(int index, global::GoiSieuKmJson goiHoTroNgayJson)
+        {
+            SetupPack(goiHoTroNgayJson, EvtaNia.Includes.PAY_MENT_TYPE.VIP_TUAN);
+        }
+
+        /// <summary>
+        /// A rookie pack (TabNapTanBinh), shown as the support pack and paid as the rookie top-up
+        /// (NAP_TAN_THU).
+        /// </summary>
+        public void SetupNapTanBinh(int index, global::GoiSieuKmJson goiHoTroNgayJson)
+        {
+            SetupPack(goiHoTroNgayJson, EvtaNia.Includes.PAY_MENT_TYPE.NAP_TAN_THU);
+        }
+
+        /// <summary>
+        /// A pack tab's row i (TabNapTuan, TabNapTanBinh): made from the row prefab under the tab's
+        /// content where the tab has none yet, and shown.
+        /// </summary>
+        public static PackBuyItem RowOf(System.Collections.Generic.List<PackBuyItem> rows, PackBuyItem prefab, Transform content, int i)
+        {
+            if (i >= rows.Count)
+            {
+                rows.Add(Instantiate(prefab, content));
+            }
+            rows[i].gameObject.SetActive(true);
+            return rows[i];
+        }
+
+        private void SetupPack(global::GoiSieuKmJson goiHoTroNgayJson, EvtaNia.Includes.PAY_MENT_TYPE payMentType)
+        {
             id = goiHoTroNgayJson.id;
             if (vndObj)
                 vndObj.SetActive(goiHoTroNgayJson.money != 0);
@@ -91,7 +127,7 @@ namespace Il2Cpp
             btnBuy.onClick.RemoveAllListeners();
             btnBuy2.onClick.RemoveAllListeners();
             // Both buy buttons (the money price's and the diamonds') open the one payment popup.
-            UnityAction buy = () => global::UiManager.Instance.ShowPopupChangeAtm(goiHoTroNgayJson.money, ngoc, EvtaNia.Includes.PAY_MENT_TYPE.GOI_HO_TRO_NGAY, goiHoTroNgayJson.id);
+            UnityAction buy = () => global::UiManager.Instance.ShowPopupChangeAtm(goiHoTroNgayJson.money, ngoc, payMentType, goiHoTroNgayJson.id);
             btnBuy.onClick.AddListener(buy);
             btnBuy2.onClick.AddListener(buy);
         }

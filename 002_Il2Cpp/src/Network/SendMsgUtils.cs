@@ -7,7 +7,7 @@ namespace Network
 	/// server's ids are in CMDClient); a package carries one in its type field. Each job's requests
 	/// stand in a file of their own (SendMsgUtils.<Job>.cs), in the id range it holds: Plumbing 13-39,
 	/// Account 40-59, Character 60-99, Partner 100-139, Social 140-179, Economy 180-219, World 220-259,
-	/// Combat 260-299, NPC 300-319, Quests 320-339, Dungeon 340-359, Title (skill slots, titles, skins) 360-379, Upgrade 380-399, Events 430-449.
+	/// Combat 260-299, NPC 300-319, Quests 320-339, Dungeon 340-359, Title (skill slots, titles, skins) 360-379, Upgrade 380-399, Events 430-449, Welfare packs 510-529.
 	/// </summary>
 	public partial class SendMsgUtils
 	{
