@@ -57,6 +57,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		RegisterEvents(handler);
 		RegisterReferral(handler);
 		RegisterDungeonBoards(handler);
+		RegisterWelfare(handler);
 	}
 
 	// Each job's file (MessageCenter.<Job>.cs) registers its handlers and names the message its ids carry.
@@ -78,6 +79,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	partial void RegisterEvents(GameSocketHandler handler);
 	partial void RegisterReferral(GameSocketHandler handler);
 	partial void RegisterDungeonBoards(GameSocketHandler handler);
+	partial void RegisterWelfare(GameSocketHandler handler);
 	static partial void ParsePlumbing(int id, ref Type type);
 	static partial void ParseAccount(int id, ref Type type);
 	static partial void ParseCharacter(int id, ref Type type);
@@ -96,6 +98,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 	static partial void ParseEvents(int id, ref Type type);
 	static partial void ParseReferral(int id, ref Type type);
 	static partial void ParseDungeonBoards(int id, ref Type type);
+	static partial void ParseWelfare(int id, ref Type type);
 
 	public void AddHandler(int id, Action<object> handler)
 	{
@@ -163,6 +166,7 @@ public partial class MessageCenter : Singleton<MessageCenter>
 		ParseEvents(id, ref type);
 		ParseReferral(id, ref type);
 		ParseDungeonBoards(id, ref type);
+		ParseWelfare(id, ref type);
 		if (type == null)
 		{
 			return data;

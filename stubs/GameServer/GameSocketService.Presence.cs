@@ -118,7 +118,6 @@ public static partial class GameSocketService
 			Cy = character.y,
 			currentHp = GetProp(character, PlayerStats.CURRENT_HP),
 			maxHp = GetProp(character, PlayerStats.MAX_HP),
-			guildName = Info(character).guildName,
 			currentDanhHieuId = character.danhHieu,
 			State = character.pkWith != null ? GameManager.STATE_THACH_DAU : 0
 		};

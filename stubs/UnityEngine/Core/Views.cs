@@ -5,6 +5,7 @@
 //   "listActionBtn": ["ketBan", "pk"]    the same with item names: listActionBtn/ketBan, listActionBtn/pk
 //   "cellViewPrefab": "ItemDiemDanh"     a prefab (outside the scene) carrying that component; the field gets it
 //   "uiBanBe": ""                        a placeholder, as a serialized field gets, for a field no code sets
+//   "phucLoi": null                      a field the prefab left empty: no placeholder (code that loads it when null does)
 //   "numberOfCellsPerRow": 1             a number, text or enum field: its value
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
@@ -50,6 +51,15 @@ namespace UnityEngine
 
 		internal static bool Names(Type declaring, string field) => Of(declaring)?.ContainsKey(field) == true;
 
+		// A field the view data of the class or of a base leaves empty (null): it gets no placeholder.
+		internal static bool LeftEmpty(Type type, string field)
+		{
+			for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Object); t = t.BaseType)
+				if (Of(t)?[field]?.Type == JTokenType.Null)
+					return true;
+			return false;
+		}
+
 		// Fills the fields and children that the view data of the component's class and its bases names.
 		internal static void Apply(Object target, GameObject owner)
 		{
@@ -63,6 +73,8 @@ namespace UnityEngine
 				var calls = new List<JProperty>();
 				foreach (JProperty p in data.Properties())
 				{
+					if (p.Value.Type == JTokenType.Null)
+						continue;
 					if (p.Value.Type == JTokenType.Object)
 					{
 						if (p.Value["component"] != null)
@@ -84,10 +96,12 @@ namespace UnityEngine
 				// After the fields, so that the items of a list the data names exist.
 				foreach (JProperty p in calls)
 				{
-					if (p.Value["active"] != null)
-						ObjectAt(target, owner, p.Name)?.SetActive((bool)p.Value["active"]);
-					else
-						Listen(target, owner, p.Name, (JObject)p.Value);
+					GameObject at = ObjectAt(target, owner, p.Name);
+					var spec = (JObject)p.Value;
+					if (at != null && spec["onClick"] != null)
+						Listen(target, at, spec);
+					if (at != null && spec["active"] != null)
+						at.SetActive((bool)spec["active"]);
 				}
 			}
 		}
@@ -101,22 +115,8 @@ namespace UnityEngine
 			return f;
 		}
 
-		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
-		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
-		static void Listen(Object target, GameObject owner, string key, JObject spec)
-		{
-			GameObject button = ObjectAt(target, owner, key);
-			if (button == null)
-				return;
-			if (button.GetComponent<UI.Selectable>() == null)
-				Engine.AddComponent(button, typeof(UI.Button));
-			var call = (PersistentCall)Engine.AddComponent(button, typeof(PersistentCall));
-			call.target = (Component)target;
-			call.methodName = (string)spec["onClick"];
-			call.argument = spec["arg"] == null ? null : Convert.ToString(((JValue)spec["arg"]).Value, CultureInfo.InvariantCulture);
-		}
-
-		// The object of the field of that name (a placeholder where it is empty), or of the child at the path.
+		// The object a key of an object value names: the field's (its placeholder made where empty), or the child
+		// at the path.
 		static GameObject ObjectAt(Object target, GameObject owner, string key)
 		{
 			FieldInfo f = FieldOf(target.GetType(), key);
@@ -126,6 +126,18 @@ namespace UnityEngine
 			if (IsEmpty(v, f.FieldType))
 				f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
 			return v as GameObject ?? (v as Component)?.gameObject;
+		}
+
+		// A button's persistent call: the button object (the field's, or the child at the path) calls the method on
+		// the component when clicked, as the listener the editor saved in a prefab's Button.onClick does.
+		static void Listen(Object target, GameObject button, JObject spec)
+		{
+			if (button.GetComponent<UI.Selectable>() == null)
+				Engine.AddComponent(button, typeof(UI.Button));
+			var call = (PersistentCall)Engine.AddComponent(button, typeof(PersistentCall));
+			call.target = (Component)target;
+			call.methodName = (string)spec["onClick"];
+			call.argument = spec["arg"] == null ? null : Convert.ToString(((JValue)spec["arg"]).Value, CultureInfo.InvariantCulture);
 		}
 
 		// The listener on a button's object; Instantiate copies it with its target in the copy.
