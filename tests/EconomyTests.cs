@@ -64,11 +64,27 @@ public partial class NetworkTests
 	}
 
 	/// <summary>
-	/// The next answer of an id the client leaves as bytes, read as its message.
+	/// What the server sends every player of a map of the others in it (their comings, moves, looks, fights),
+	/// which may come between a request and its answer.
+	/// </summary>
+	static readonly int[] MapTraffic =
+	{
+		CMDClient.PLAYER_JOIN_ROOM, CMDClient.PLAYER_QUIT_ROOM, CMDClient.DATA_MOVE, CMDClient.UPDATE_OTHER_CHAR,
+		CMDClient.UPDATE_SKIN, CMDClient.USE_DANH_HIEU, CMDClient.UPDATE_GUILD_ID, CMDClient.PLAYER_DIE,
+		CMDClient.RENEW_ENEMY, CMDClient.UPDATE_HP_ENEMY, CMDClient.ENEMY_DIE, CMDClient.ENEMY_CHASE_MOVE,
+		CMDClient.DROP_ITEM, CMDClient.REMOVE_ITEM
+	};
+
+	/// <summary>
+	/// The next answer of an id the client leaves as bytes, read as its message, past the map's traffic.
 	/// </summary>
 	static T Next<T>(AsyncConnection connection, int id)
 	{
 		NetResponse response = NextResponse(connection);
+		while (System.Array.IndexOf(MapTraffic, response.id) >= 0)
+		{
+			response = NextResponse(connection);
+		}
 		Assert.Equal(id, response.id);
 		return response.response is T parsed ? parsed : ProtoBuf.Serializer.Deserialize<T>(new System.IO.MemoryStream((byte[])response.response));
 	}
@@ -86,9 +102,9 @@ public partial class NetworkTests
 		Assert.Equal(diamonds - entry.price, update.Resources[entry.priceType]);
 		Assert.Equal(entry.number, update.Resources[entry.infoId]);
 		connection.SendMsg(0, Network.SendMsgUtils.BUY_ITEM_SHOP, Body(new BuyItemShopRequestPB { Id = entry.id, Number = entry.maxNumber + 1 }));
-		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		Next<PBString>(connection, CMDClient.SERVER_NOTICE);
 		connection.SendMsg(0, Network.SendMsgUtils.BUY_ITEM_SHOP, Body(new BuyItemShopRequestPB { Id = 999, Number = 1 }));
-		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		Next<PBString>(connection, CMDClient.SERVER_NOTICE);
 		connection.CloseConnect();
 	}
 }
@@ -118,7 +134,7 @@ public partial class NetworkTests
 		Assert.Equal(bag.Resources[(int)ItemType.THOI_VANG] - table[0].thoiVang, update.Resources[(int)ItemType.THOI_VANG]);
 		Assert.Equal(bag.Resources[(int)ItemType.KIM_CUONG] + table[0].kimCuong, update.Resources[(int)ItemType.KIM_CUONG]);
 		connection.SendMsg(0, Network.SendMsgUtils.DOI_KIM_CUONG, Body(new PBInt { Value = table[table.Count - 1].id }));
-		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		Next<PBString>(connection, CMDClient.SERVER_NOTICE);
 		connection.CloseConnect();
 	}
 
@@ -183,7 +199,7 @@ public partial class NetworkTests
 		connection.SendMsg(0, Network.SendMsgUtils.BUY_ITEM_SHOP, Body(new BuyItemShopRequestPB { Id = ticket.id, Number = 1 }));
 		Next<UpdateResourcePB>(connection, CMDClient.UPDATE_RESOURCE);
 		connection.SendMsg(0, Network.SendMsgUtils.QUAY_VONG_QUAY, Body(new PBIntInt { Key = wheel.itemType, Value = 10 }));
-		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		Next<PBString>(connection, CMDClient.SERVER_NOTICE);
 		connection.SendMsg(0, Network.SendMsgUtils.QUAY_VONG_QUAY, Body(new PBIntInt { Key = wheel.itemType, Value = 1 }));
 		Assert.Equal(0, Next<UpdateResourcePB>(connection, CMDClient.UPDATE_RESOURCE).Resources[wheel.itemSub]);
 		ResultVongQuayPB result = Next<ResultVongQuayPB>(connection, CMDClient.RESULT_VONG_QUAY);
@@ -191,7 +207,7 @@ public partial class NetworkTests
 		Assert.Contains(wheel.listGiftRandom, g => g.infoId == result.listGifts[0].infoId && g.number == result.listGifts[0].Number);
 		Assert.Equal(wheel.numberAddX1, Next<VongQuayDataPB>(connection, CMDClient.VONG_QUAY_DATA).Number);
 		connection.SendMsg(0, Network.SendMsgUtils.GIFT_VONG_QUAY_BY_NUMBER, Body(new PBIntInt { Key = wheel.itemType, Value = 0 }));
-		Assert.Equal(CMDClient.SERVER_NOTICE, NextResponse(connection).id);
+		Next<PBString>(connection, CMDClient.SERVER_NOTICE);
 		connection.CloseConnect();
 	}
 }

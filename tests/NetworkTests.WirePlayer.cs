@@ -11,7 +11,8 @@ public partial class NetworkTests
 	/// <summary>
 	/// A second player spoken for by the test: a fresh account on its own connection, the wire format
 	/// and the project's message classes (MessageCenter.Parse reads what it receives). It logs in,
-	/// creates its character and types the captcha of its first map join, as a player does.
+	/// creates its character and types the captcha of its first map join, as a player does, and stands in
+	/// the map when it is made.
 	/// </summary>
 	internal sealed class WirePlayer : IDisposable
 	{
@@ -34,6 +35,8 @@ public partial class NetworkTests
 			Id = login.dataMain.Id;
 			Name = name;
 			Send(SendMsgUtils.SEND_CAPTCHA_SUCCESS, new PBString { Value = Expect<PBIntString>(CMDClient.CHECK_CAPTCHA).Value });
+			// In the map once its join has come: what the map sends from then on reaches it.
+			Receive(CMDClient.INFOR_ROOM);
 		}
 
 		public void Send(int type, object message)
