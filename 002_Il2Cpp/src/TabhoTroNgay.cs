@@ -39,7 +39,13 @@ public class TabhoTroNgay : PopupBase
         if (time >= 0)
         {
             time -= Time.fixedDeltaTime;
-            this.txtTime.text = UtilityCode.ConvertTime(Mathf.FloorToInt(time));
+            int totalSeconds = Mathf.FloorToInt(time);
+            int hours = totalSeconds / 3600;
+            int minutes = (totalSeconds % 3600) / 60;
+            int seconds = totalSeconds % 60;
+
+            // Format theo kiểu "hh:mm:ss"
+            this.txtTime.text = $"{hours:00}:{minutes:00}:{seconds:00}";
         }
     }
 
