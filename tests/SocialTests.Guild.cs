@@ -134,6 +134,7 @@ public partial class NetworkTests
 		Field<Button[]>(MemberRow("RankB"), "btnClick")[0].onClick.Invoke();
 		card.listActionBtn[PopupCommunicate.TRUC_XUAT].onClick.Invoke();
 		b.Expect<object>(CMDClient.EXIT_GUILD);
+		ClickHeader("BtnThongTin");
 		StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtMember.text == "1/" + GameSocketService.GUILD_SIZE);
 		// No guild: the guilds to join.
 		b.Send(SendMsgUtils.GET_MY_GUILD, null);

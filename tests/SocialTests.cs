@@ -73,11 +73,13 @@ public partial class NetworkTests
 		Assert.Equal("Rong1", b.Expect<GuildInfoPBResponse>(CMDClient.GUILD_INFO).Name);
 		StepUntil(() => Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
 
-		// Closed and opened again, the tab follows the guild as before.
-		Shown<TabGiaToc>().Close();
+		// Closed by its close button and opened again, the tab follows the guild as before, on its info alone.
+		ClickButton(Shown<TabGiaToc>(), "closeBtn");
 		Step();
+		Assert.Null(Shown<TabGiaToc>());
 		ClickMenu(menu => menu.btnGiaToc);
 		StepUntil(() => Shown<GiaTocThongTin>() != null && Shown<GiaTocThongTin>().txtMember.text == "2/" + GameSocketService.GUILD_SIZE);
+		Assert.Null(Shown<GiaTocThanhVien>());
 		Shown<GiaTocThongTin>().btnThoat.onClick.Invoke();
 		StepUntil(() => Shown<ItemScollTimKiemGiaToc>() != null && Field<TMPro.TextMeshProUGUI>(Shown<ItemScollTimKiemGiaToc>(), "txtGiaTocName").text == "Rong1");
 		Assert.Null(Shown<GiaTocThongTin>());

@@ -24,6 +24,11 @@ public class TabGiaToc : PopupBase
 
     private GuildProperties _guildInfoPBResponse;
 
+    /// <summary>
+    /// Each header's tab shown from the guild's info, in the headers' order.
+    /// </summary>
+    private UnityAction[] showTabs;
+
     public override void Close()
     {
         UiManager.Instance.RemoveHanleGetListGiaToc(GetListGiaToc);
@@ -57,7 +62,7 @@ public class TabGiaToc : PopupBase
         GetGiaTocThanhVien()?.Init(_uiManager);
         GetGiaTocNhanThuat()?.Init(_uiManager);
         GetGiaTocLichSu()?.Init(_uiManager);
-        UnityAction[] showTabs = { () => ShowTabGiaTocThongTin(_guildInfoPBResponse), () => ShowTabGiaTocThanhVien(_guildInfoPBResponse), () => ShowTabGiaTocNhanThuat(_guildInfoPBResponse), ShowTabGiaTocLichSu };
+        showTabs = new UnityAction[] { () => ShowTabGiaTocThongTin(_guildInfoPBResponse), () => ShowTabGiaTocThanhVien(_guildInfoPBResponse), () => ShowTabGiaTocNhanThuat(_guildInfoPBResponse), ShowTabGiaTocLichSu };
         for (int i = 0; i < listBtnHeader.Count; i++)
         {
             Button btn = listBtnHeader[i];
@@ -151,8 +156,8 @@ public class TabGiaToc : PopupBase
     }
 
     /// <summary>
-    /// One guild reply fills the info, member and skill tabs and activates all four data tabs
-    /// together. The history tab takes no data.
+    /// A guild reply shows the selected header's tab alone (the first as the popup opens), filled
+    /// from it; the other tabs fill when their header shows them.
     /// </summary>
     public void GetGiaTocInfo(GuildProperties guildInfoPBResponse)
     {
@@ -164,18 +169,7 @@ public class TabGiaToc : PopupBase
             Network.SendMsgUtils.SearchListGuild();
             return;
         }
-        // Update tab gia tộc thông tin
-        ShowTabGiaTocThongTin(guildInfoPBResponse);
-
-        // Update tab gia tộc thành viên
-        ShowTabGiaTocThanhVien(guildInfoPBResponse);
-
-        // Update tab gia tộc nhẫn thuật
-        ShowTabGiaTocNhanThuat(guildInfoPBResponse);
-
-
-        // Update tab gia tộc lịch sử
-        ShowTabGiaTocLichSu();
+        showTabs[listBtnHeader.IndexOf(lastbtnHeader)]();
     }
 
     #region Get tab
