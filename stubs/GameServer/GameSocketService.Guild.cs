@@ -109,7 +109,7 @@ public static partial class GameSocketService
 		readers.Add(session);
 		foreach (Session reader in readers)
 		{
-			Deliver(reader, s => Send(s.stream, s.user, CMDClient.UPDATE_GUILD_ID, "UPDATE_GUILD_ID " + character.name + " \"" + pb.nameGuild + "\"", pb));
+			SendOther(reader, CMDClient.UPDATE_GUILD_ID, "UPDATE_GUILD_ID " + character.name + " \"" + pb.nameGuild + "\"", pb);
 		}
 	}
 

@@ -59,10 +59,7 @@ public static partial class GameSocketService
 	/// </summary>
 	private static void SendGuildToMembers(Guild guild)
 	{
-		foreach (long id in guild.members)
-		{
-			SendTo(CharacterById(id), s => Send(s.stream, s.user, CMDClient.GUILD_INFO, "GUILD_INFO " + guild.name, GuildInfo(guild, s.character)));
-		}
+		ToMembers(guild, s => Send(s.stream, s.user, CMDClient.GUILD_INFO, "GUILD_INFO " + guild.name, GuildInfo(guild, s.character)));
 	}
 
 	/// <summary>
