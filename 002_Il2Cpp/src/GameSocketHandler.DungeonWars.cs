@@ -3,15 +3,11 @@ using DataResponsePB;
 public partial class GameSocketHandler
 {
 	/// <summary>
-	/// The damage ranking of Rồng 7 sao's map, for the boss panel (as DamageOmega's).
+	/// The damage ranking of Rồng 7 sao's map, for the boss panel as DamageOmega's.
 	/// </summary>
 	public void DamageRong7Sao(object data)
 	{
-		if (GameManager.Instance == null)
-		{
-			return;
-		}
-		GameManager.Instance.uiManager.panelPbBoss.SetupData((ListPBLongString)data);
+		DamageOmega(data);
 	}
 
 	/// <summary>
