@@ -1,6 +1,7 @@
 /// <summary>
 /// The campaign's tab of PopupPhoBan (ShowChienDich), written from its proxy (Il2Cpp/ChienDich.cs) with the
-/// members its callers use: it opens on its info (ChienDichInfo: the level asked, the party's join).
+/// members its callers use: it opens on its info (ChienDichInfo: the level asked, the party's join, the
+/// battle's info).
 /// </summary>
 public class ChienDich : PopupBase
 {
@@ -17,5 +18,10 @@ public class ChienDich : PopupBase
 	{
 		base.Show();
 		chienDichInfo.Show();
+	}
+
+	public void SetupThongTin(params object[] args)
+	{
+		chienDichInfo.Setup(args);
 	}
 }

@@ -5,11 +5,18 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The campaign's info (ChienDich's chienDichInfo), written from its proxy (Il2Cpp/ChienDichInfo.cs) with
-/// the members its job needs: the level the campaign asks of the party's master, and the join, which
-/// takes the party to the campaign's map (the server refuses a player alone or a master below the level).
+/// the members its job needs: the level the campaign asks of the party's master, the join, which
+/// takes the party to the campaign's map (the server refuses a player alone or a master below the level),
+/// and the battle's info (the times played, the time a stay lasts).
 /// </summary>
 public class ChienDichInfo : PopupBase
 {
+	[SerializeField]
+	private TextMeshProUGUI txtSolanThamGia;
+
+	[SerializeField]
+	private TextMeshProUGUI txtTime;
+
 	[SerializeField]
 	private TextMeshProUGUI txtLevelReq;
 
@@ -30,6 +37,16 @@ public class ChienDichInfo : PopupBase
 		base.Show();
 		int levelRequire = GetLevelRequire();
 		txtLevelReq.text = (GetMasterLevel() >= levelRequire ? "<color=#00FF00>" : "<color=#FF0000>") + "Lv." + levelRequire + "</color>";
+	}
+
+	/// <summary>
+	/// The battle's info (PopupPhoBan.ActionHandle, through ChienDich.SetupThongTin).
+	/// </summary>
+	public void Setup(params object[] args)
+	{
+		InfoPhoBanPB info = (InfoPhoBanPB)System.Array.Find(args, arg => arg is InfoPhoBanPB);
+		txtSolanThamGia.text = info.numberPlayed.ToString();
+		txtTime.text = info.timeRemain / 60000 + " Phút";
 	}
 
 	/// <summary>

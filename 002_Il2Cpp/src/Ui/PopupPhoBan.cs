@@ -65,6 +65,7 @@ public class PopupPhoBan : PopupBase {
 		[nameof(DhvtNgoaiHang)] = TypeBattle.DHVT_NGOAI_HANG,
 		[nameof(SonThuyPK)] = TypeBattle.SON_THUY_PK,
 		["AcMong"] = TypeBattle.DOANH_TRAI_AC_MONG,
+		[nameof(ChienDich)] = TypeBattle.PHU_BAN,
 	};
 	/// <summary>
 	/// The last info of each battle (ActionHandle's arguments), for its tab when its header opens it.
@@ -94,6 +95,7 @@ public class PopupPhoBan : PopupBase {
 			case TypeBattle.DHVT_NGOAI_HANG: dhvtNgoaiHang.SetupThongTin(args); break;
 			case TypeBattle.SON_THUY_PK: sonThuyPK.SetupThongTin(args); break;
 			case TypeBattle.DOANH_TRAI_AC_MONG: dtAcMong.SetupThongTin(args); break;
+			case TypeBattle.PHU_BAN: chienDich.SetupThongTin(args); break;
 		}
 	}
 	public override void Close() {
@@ -292,7 +294,8 @@ public class PopupPhoBan : PopupBase {
 		sonThuyPK.Show();
 	}
 	/// <summary>
-	/// The clan war's tab opens on its sign-up, as the tournaments' do.
+	/// The clan war's tab opens on its sign-up: no battle's info comes for it (ActionHandle sets the
+	/// tournaments' up).
 	/// </summary>
 	public void ShowGiaTocChien() {
 		giaTocChien.Show();
