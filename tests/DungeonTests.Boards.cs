@@ -66,7 +66,7 @@ public partial class NetworkTests
 	}
 
 	// The info panels show their battle's info: the squad battle's times played (one more after a
-	// play) and the time a stay lasts, the tournament's points and start, Sơn Thủy's time, the
+	// play) and the time a stay lasts, the tournament's points and start, Sơn Thủy's and the great war's time, the
 	// nightmare camp's times played and level.
 	[Fact]
 	public void InfoPanelsShowTheirBattlesInfo()
@@ -84,6 +84,8 @@ public partial class NetworkTests
 		Assert.StartsWith("<color=#787878>", Text(tournament, "txtTime"));
 		ClickHeader(popup, "SonThuyPK");
 		Assert.Equal("15 Phút", Text(Field<SonThuyThongTin>(popup.GetSonThuyPK(), "sonthuyThongTin"), "txtTime"));
+		ClickHeader(popup, "DaiChien");
+		Assert.Equal("15 Phút", Text(Field<DaiChienThongTin>(popup.GetDaiChien(), "daiChienThongTin"), "txtTime"));
 		ClickHeader(popup, "AcMong");
 		DtAcMongInfo camp = Field<DtAcMongInfo>(popup.Getacmong(), "chienDichInfo");
 		Assert.Equal("0", Text(camp, "txtSolanThamGia"));

@@ -55,8 +55,12 @@ public class DaiChien : PopupBase
 	}
 
 	
+	/// <summary>
+	/// The great war's info (PopupPhoBan.ActionHandle's) to its info panel.
+	/// </summary>
 	public void SetupThongTin(params object[] args)
 	{
+		daiChienThongTin.Setup(args);
 	}
 
 	

@@ -42,8 +42,13 @@ public class DaiChienThongTin : PopupBase
 	}
 
 	
+	/// <summary>
+	/// The battle's info (InfoPhoBanPB): the minutes a stay lasts.
+	/// </summary>
 	public void Setup(params object[] args)
 	{
+		InfoPhoBanPB info = (InfoPhoBanPB)System.Array.Find(args, arg => arg is InfoPhoBanPB);
+		txtTime.text = info.timeRemain / 60000 + " Phút";
 	}
 
 	

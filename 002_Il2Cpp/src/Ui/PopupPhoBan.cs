@@ -66,6 +66,7 @@ public class PopupPhoBan : PopupBase {
 		[nameof(SonThuyPK)] = TypeBattle.SON_THUY_PK,
 		["AcMong"] = TypeBattle.DOANH_TRAI_AC_MONG,
 		[nameof(ChienDich)] = TypeBattle.PHU_BAN,
+		[nameof(DaiChien)] = TypeBattle.DAI_CHIEN_NHAN_GIA,
 	};
 	/// <summary>
 	/// The last info of each battle (ActionHandle's arguments), for its tab when its header opens it.
@@ -96,6 +97,7 @@ public class PopupPhoBan : PopupBase {
 			case TypeBattle.SON_THUY_PK: sonThuyPK.SetupThongTin(args); break;
 			case TypeBattle.DOANH_TRAI_AC_MONG: dtAcMong.SetupThongTin(args); break;
 			case TypeBattle.PHU_BAN: chienDich.SetupThongTin(args); break;
+			case TypeBattle.DAI_CHIEN_NHAN_GIA: daiChien.SetupThongTin(args); break;
 		}
 	}
 	public override void Close() {
