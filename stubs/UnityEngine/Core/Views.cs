@@ -16,7 +16,8 @@
 //                                        code opens one at a time
 //   "Tab": { "component": "Tab", "active": false }   the same for a child path carrying that component
 //   "items": [{ "index": 1 }, { "index": 2 }]    a list of components: placeholders items/0, items/1 with those field
-//                                        values, as the prefab's items held them
+//                                        values, as the prefab's items held them; a list of a plain serializable
+//                                        class gets its items written out whole
 // Fields named there are filled when the component is made and copied by Instantiate, as serialized ones are.
 // A prefab that code loads by its path (Resources.Load<GameObject>("Prefabs/UI/Item_Icon")) has its file at that
 // path (Resources/Views/Prefabs/UI/Item_Icon.json): each key a child path ("" the prefab's own object), each value
@@ -77,8 +78,6 @@ namespace UnityEngine
 						continue;
 					if (p.Value.Type == JTokenType.Object)
 					{
-						if (p.Value["component"] != null)
-							Child(owner.transform, p.Name, (string)p.Value["component"]);
 						calls.Add(p);
 						continue;
 					}
@@ -96,8 +95,8 @@ namespace UnityEngine
 				// After the fields, so that the items of a list the data names exist.
 				foreach (JProperty p in calls)
 				{
-					GameObject at = ObjectAt(target, owner, p.Name);
 					var spec = (JObject)p.Value;
+					GameObject at = ObjectAt(target, owner, p.Name, (string)spec["component"] ?? "");
 					if (at != null && spec["onClick"] != null)
 						Listen(target, at, spec);
 					if (at != null && spec["active"] != null)
@@ -116,12 +115,12 @@ namespace UnityEngine
 		}
 
 		// The object a key of an object value names: the field's (its placeholder made where empty), or the child
-		// at the path.
-		static GameObject ObjectAt(Object target, GameObject owner, string key)
+		// at the path, carrying the component named.
+		static GameObject ObjectAt(Object target, GameObject owner, string key, string component)
 		{
 			FieldInfo f = FieldOf(target.GetType(), key);
 			if (f == null || !typeof(Object).IsAssignableFrom(f.FieldType))
-				return Child(owner.transform, key, "").gameObject;
+				return Child(owner.transform, key, component).gameObject;
 			object v = f.GetValue(target);
 			if (IsEmpty(v, f.FieldType))
 				f.SetValue(target, v = Engine.MakePlaceholder(owner, key, f.FieldType));
