@@ -280,7 +280,8 @@ public partial class GameManager : Singleton<GameManager>
 
 	/// <summary>
 	/// Auto-play's loop: a target when there is none or it died, then the first equipped skill that
-	/// is ready. With no enemy alive nothing is sent.
+	/// is ready and whose mana the player has (the server refuses it without). With no enemy alive
+	/// nothing is sent.
 	/// </summary>
 	private void RunAutoFarm(Struct_CheckAutoFarm check)
 	{
@@ -302,7 +303,7 @@ public partial class GameManager : Singleton<GameManager>
 		}
 		foreach (KeyValuePair<int, SkillProperties> slot in GetAllEquipSkill())
 		{
-			if (!check.IsSkillOnCooldown(slot.Value.IdSkill, false))
+			if (!check.IsSkillOnCooldown(slot.Value.IdSkill, false) && slot.Value.ManaCost <= check.MyPlayer.PropertiesMore.ManaPointCur)
 			{
 				_waitAttackAnswer = check.ClickSkill(slot.Value.IdSkill, false, true);
 				return;
