@@ -309,7 +309,8 @@ public partial class UiHanhTrang : PopupBase
     }
 
     /// <summary>
-    /// The bag holds no books or event items of their own kind: these views stay empty.
+    /// No item kind marks a book or an event item (the secret arts' book lists with the items): these views
+    /// stay empty.
     /// </summary>
     private void TuiDo_SortBook(Dictionary<ItemState, Dictionary<long, Struct_InfoItemSlot>> Data)
     {
