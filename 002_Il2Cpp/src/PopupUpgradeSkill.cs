@@ -58,10 +58,18 @@ public class PopupUpgradeSkill : PopupBase
 
     public override void Close()
     {
+        StopFollowing();
+        base.Close();
+    }
+
+    /// <summary>
+    /// The popup no longer follows the skill, the disciple's skill or the secret art it showed.
+    /// </summary>
+    private void StopFollowing()
+    {
         uiManager.RemoveHandleLoadItemSkill(SetupSkill);
         uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
         GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
-        base.Close();
     }
 
     public override void Dispose()
@@ -84,9 +92,7 @@ public class PopupUpgradeSkill : PopupBase
     {
         index = _index;
         // The name and level follow the tree while the popup is open (an upgrade's answer).
-        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
-        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
-        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
+        StopFollowing();
         uiManager.AddHandleLoadItemSkill(SetupSkill);
         SetupSkill(GameManager.Instance.GetCurrentMyTreeSkillData(), null);
         SetupButtons(true, OnClick_UpgradeSkill);
@@ -132,13 +138,8 @@ public class PopupUpgradeSkill : PopupBase
         // The id must exist in biThuatInfoJson; otherwise Find yields null and reading name throws.
         BiThuatInfoJson biThuatInfoJson = uiManager.biThuatInfoJson.Find(x => x.id == id);
         curBiThuatName = biThuatInfoJson.name;
-        SkillProperties skill = GameManager.Instance.GetBiThuatByIndex(id);
-        curUpgradeCostText = BuildBiThuatUpgradeCostText(skill,
-            uiManager.unlockBiThuatJson.Find(x => x.biThuatId == id), biThuatInfoJson);
         // The level and the cost follow the art while the popup is open (an upgrade's answer).
-        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
-        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
-        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
+        StopFollowing();
         GameManager.Instance.AddSubUpdateMyBiThuat(SetupObraNexBiThuat);
         SetupButtons(false, OnClick_UpgradBiThuat);
         // GameManager hands the current, next and maximum rows of the technique to its
@@ -368,9 +369,7 @@ public class PopupUpgradeSkill : PopupBase
     public void ShowNhanThuatDeTu(int id)
     {
         currentIdSKill = id;
-        uiManager.RemoveHandleLoadItemSkill(SetupSkill);
-        uiManager.RemoveSubUeThoDetuActionS(SetupSkillDeTu);
-        GameManager.Instance.RemoveSubUpdateMyBiThuat(SetupObraNexBiThuat);
+        StopFollowing();
         uiManager.AddSubUeThoDetuActionS(SetupSkillDeTu);
         DataResponsePB.SkillInfoPB info = UtilityCode.GetListDataJson<DataResponsePB.SkillInfoPB>("SkillInfo.json")?.Find(row => row.idSkill == id);
         ShowSkill(info != null ? new SkillProperties(info) : new SkillProperties { IdSkill = id });
