@@ -15,6 +15,8 @@
 //   "uiToDoi": { "active": false }       an object (a field or a child path) the prefab held inactive: a panel the
 //                                        code opens one at a time
 //   "Tab": { "component": "Tab", "active": false }   the same for a child path carrying that component
+//   "btnVuTru": { "name": "1" }         the object's name in the prefab, where code reads it (int.Parse(btn.name));
+//                                        given after the paths under it, which use the field's name
 //   "items": [{ "index": 1 }, { "index": 2 }]    a list of components: placeholders items/0, items/1 with those field
 //                                        values, as the prefab's items held them; a list of a plain serializable
 //                                        class gets its items written out whole
@@ -101,6 +103,8 @@ namespace UnityEngine
 						Listen(target, at, spec);
 					if (at != null && spec["active"] != null)
 						at.SetActive((bool)spec["active"]);
+					if (at != null && spec["name"] != null)
+						at.name = (string)spec["name"];
 				}
 			}
 		}
