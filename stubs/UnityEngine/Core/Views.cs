@@ -8,6 +8,8 @@
 //   "phucLoi": null                      a field the prefab left empty: no placeholder (code that loads it when null does)
 //   "numberOfCellsPerRow": 1             a number, text or enum field: its value
 //   "contentBag": "TabHanhTrang/Scroll/Viewport/Content"   the same at a child path (where code climbs its parents)
+//   "contenGif": "itemSlotUis/"          a path of one name ends with '/' (a bare name is a prefab): here the holder of
+//                                        the list itemSlotUis's items, the row the prefab held them in
 //   "Common/TabContentScroll": ""        a child found by name (path); a class name as value: the component it carries
 //   "btnTab/2": { "onClick": "ShowTab", "arg": 2 }   a button's persistent call: clicking the button (a field or a child
 //                                        path, made a button if it is none) calls the method on this component, with
