@@ -23,8 +23,9 @@ public class HostTests
 		Assert.False(tabs.Find("3").GetComponent<Button>().interactable);
 		Assert.False(HostInput.Click(tabs.Find("3").gameObject));
 		Assert.False(popup.Find("thanhTuu").gameObject.activeSelf);
-		ItemDiemDanh[] days = popup.Find("diemDanh").GetComponentsInChildren<ItemDiemDanh>();
-		Assert.Equal(7, days.Length);
+		// The days come with the server's answer (the tab starts inactive: its Start connects the list after its first Show).
+		ItemDiemDanh[] days = null;
+		NetworkTests.StepUntil(() => (days = popup.Find("diemDanh").GetComponentsInChildren<ItemDiemDanh>()).Length == 7);
 		Assert.Equal("Ngày 2", days[1].transform.Find("title").GetComponent<TMP_Text>().text);
 
 		Assert.True(HostInput.Click(tabs.Find("1").gameObject));

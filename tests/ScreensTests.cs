@@ -280,6 +280,10 @@ public class ScreensTests
 		phucLoi.Onclick_ShowTab(3);
 		Assert.True(diemDanh.gameObject.activeSelf);
 		Assert.False(Field<Il2Cpp.ThanhTuu>(phucLoi, "thanhTuu").gameObject.activeSelf);
+		// The tab starts inactive: its Start connects the list after its first Show, and the days come with the
+		// server's answer.
+		PlayerLoopRunner.Step(0.02f);
+		diemDanh.Setupdate(new DataResponsePB.PBIntBool { Value1 = 1 });
 		Assert.Equal(7, diemDanh.scroller.GetComponentsInChildren<ItemDiemDanh>().Length);
 
 		menu.btnGiftcode.onClick.Invoke();
