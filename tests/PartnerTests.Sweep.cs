@@ -1,0 +1,22 @@
+using Xunit;
+
+// What a click on each button of the character's, the collection's and the disciple's screens found.
+public partial class NetworkTests
+{
+	// The UiManager's own bag (UiManager.uiHanhTrang) stands hidden in the world, so the sheet opens on its
+	// one bag; the collection book's btnHanhtrang shows it.
+	[Fact]
+	public void TheUiManagersBagStartsHiddenAndTheBooksBagButtonShowsIt()
+	{
+		EnterWorld("pt_sweep_bag", "SweepBag1");
+		UiHanhTrang hudBag = UiManager.Instance.uiHanhTrang;
+		Assert.False(hudBag.gameObject.activeSelf);
+
+		ClickMenu(menu => menu.btnNhanVat);
+		Assert.Single(UiManager.Instance.GetComponentsInChildren<UiHanhTrang>());
+
+		ClickMenu(menu => menu.btnBoSuuTap);
+		ClickButton(Shown<PopupBST>(), "btnHanhtrang");
+		Assert.True(hudBag.gameObject.activeSelf);
+	}
+}
