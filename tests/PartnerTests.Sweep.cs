@@ -19,4 +19,20 @@ public partial class NetworkTests
 		ClickButton(Shown<PopupBST>(), "btnHanhtrang");
 		Assert.True(hudBag.gameObject.activeSelf);
 	}
+
+	// A worn piece taken off empties its slot, and a click on the emptied slot opens nothing.
+	[Fact]
+	public void AnEquipSlotEmptiedByTakingOffOpensNothing()
+	{
+		GameManager game = EnterWorld("pt_sweep_off", "SweepOff1");
+		game.uiManager.ShowPopUpCharacter();
+		ItemSlotUI coat = Field<System.Collections.Generic.List<ItemSlotUI>>(game.uiManager.GetPopUpCharacter().GetTabNhanVat(), "ListEquipSlot")[1];
+		coat.thisBtn.onClick.Invoke();
+		PopupShowInfoEquip info = Field<PopupShowInfoEquip>(game.uiManager, "popupShowInfoEquip");
+		Field<UnityEngine.UI.Button>(info, "btnUse").onClick.Invoke();
+		StepUntil(() => coat.idInfoItem == 0);
+
+		coat.thisBtn.onClick.Invoke();
+		Assert.False(Field<PopupShowInfoItem>(game.uiManager, "popupShowInfoItem")?.gameObject.activeSelf == true);
+	}
 }

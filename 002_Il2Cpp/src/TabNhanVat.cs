@@ -216,8 +216,12 @@ public class TabNhanVat : PopupBase
         idCloth = 0;
         _listTrangBi.Clear();
 
+        // An emptied slot opens nothing.
         for (int i = 1; i < ListEquipSlot.Count; i++)
+        {
             ListEquipSlot[i].Dispose();
+            ListEquipSlot[i].thisBtn.onClick.RemoveAllListeners();
+        }
 
         int type = 1;
         if (Data.TryGetValue(ItemState.TRANG_BI, out var worn))
