@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The first state of the account's and the welfare panel's screens, as the prefabs held them.
+// The first state of the account's, the welfare panel's and the messages' screens, as the prefabs held them.
 public partial class NetworkTests
 {
 	// The level-2 password popup opens on its entry alone: its choice (objLuaChon, with btnDongY and
@@ -38,5 +38,20 @@ public partial class NetworkTests
 			.Select(row => Field<int>(row, "id")).ToArray();
 		StepUntil(() => panel.GetComponentsInChildren<ItemDiemDanh>().Length == 7 && Shown().Length > 0);
 		Assert.Equal(new[] { 1 }, Shown());
+	}
+
+	// The messages popup opens without its measuring row (fakeitem, which sizes the lines): a line sent
+	// shows in the list alone.
+	[Fact]
+	public void MessagesOpenWithoutTheirMeasuringRow()
+	{
+		EnterWorld("sw_msg", "SwMsg");
+		ClickMenu(menu => menu.btnTinNhan);
+		TabTinNhan messages = Shown<TabTinNhan>();
+		Assert.False(Field<ItemPopupTinNhan>(messages, "fakeitem").gameObject.activeInHierarchy);
+		Field<TMPro.TMP_InputField>(messages, "inputField").text = "xin chao";
+		ClickButton(messages, "btnSend");
+		StepUntil(() => messages._scroller.GetComponentsInChildren<ItemPopupTinNhan>().Length == 1);
+		Assert.Equal("[Bạn]: xin chao", Field<TMPro.TextMeshProUGUI>(messages._scroller.GetComponentInChildren<ItemPopupTinNhan>(), "txtNote").text);
 	}
 }
