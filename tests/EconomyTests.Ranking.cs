@@ -18,5 +18,10 @@ public partial class NetworkTests
 		Assert.Contains("Ranked1", names);
 		List<long> levels = rows.Select(row => long.Parse(Field<TMPro.TextMeshProUGUI>(row, "txtSucManh").text.Replace(",", "").Replace(".", ""))).ToList();
 		Assert.Equal(levels.OrderByDescending(level => level), levels);
+
+		// A row's btnShow opens that player's card.
+		RankingItem mine = rows.First(row => Field<TMPro.TextMeshProUGUI>(row, "txtName").text == "Ranked1");
+		ClickButton(mine, "btnShow");
+		Assert.Equal("Ranked1", Field<TMPro.TextMeshProUGUI>(Shown<PopupCommunicate>(), "txtName").text);
 	}
 }

@@ -87,7 +87,7 @@ public partial class UiManager : MonoBehaviour
 	/// </summary>
 	public void ShowPopupCommunicateRank(RankPB pb)
 	{
-		popupCommunicate?.ShowInfoRank(pb);
+		MakePopup(ref popupCommunicate, "Popup/PopupCommunicate").ShowInfoRank(pb);
 	}
 
 	/// <summary>
