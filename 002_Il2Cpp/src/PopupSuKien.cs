@@ -131,10 +131,6 @@ public class PopupSuKien : PopupBase
 		{
 			cuaHangKhoBau.Close();
 		}
-		if (sieuKhuyenMai != null)
-		{
-			sieuKhuyenMai.Close();
-		}
 	}
 
 	public void ShowPopupPhucLoi()

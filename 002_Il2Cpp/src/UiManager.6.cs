@@ -33,6 +33,7 @@ public partial class UiManager : MonoBehaviour
         {
             if (panel != null) panel.Init();
         }
+        uiHanhTrang.Init(this);
         AddHandleDie(ShowPopupDie);
         AddHandleShowNpcChat(ShowNpcChat1);
         AddHandleGanSkill(ShowPopupGanSkill);
