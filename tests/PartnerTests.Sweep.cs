@@ -1,23 +1,29 @@
+using System.Linq;
 using Xunit;
 
 // What a click on each button of the character's, the collection's and the disciple's screens found.
 public partial class NetworkTests
 {
-	// The UiManager's own bag (UiManager.uiHanhTrang) stands hidden in the world, so the sheet opens on its
-	// one bag; the collection book's btnHanhtrang shows it.
+	// The UiManager's own bag (UiManager.uiHanhTrang) stands hidden in the world; the collection book's
+	// btnHanhtrang shows it with the sheet's slots (the silver's 10000 among them), and a sort button narrows them.
 	[Fact]
-	public void TheUiManagersBagStartsHiddenAndTheBooksBagButtonShowsIt()
+	public void TheBooksBagButtonShowsTheBagsSlotsAndItsSortsNarrowThem()
 	{
 		EnterWorld("pt_sweep_bag", "SweepBag1");
 		UiHanhTrang hudBag = UiManager.Instance.uiHanhTrang;
 		Assert.False(hudBag.gameObject.activeSelf);
 
 		ClickMenu(menu => menu.btnNhanVat);
-		Assert.Single(UiManager.Instance.GetComponentsInChildren<UiHanhTrang>());
+		UiHanhTrang sheetBag = Assert.Single(UiManager.Instance.GetComponentsInChildren<UiHanhTrang>());
 
 		ClickMenu(menu => menu.btnBoSuuTap);
 		ClickButton(Shown<PopupBST>(), "btnHanhtrang");
-		Assert.True(hudBag.gameObject.activeSelf);
+		Assert.Equal(sheetBag.ListItemSlot.Select(slot => slot.IdItem), hudBag.ListItemSlot.Select(slot => slot.IdItem));
+		Assert.Contains(hudBag.ListItemSlot, slot => slot.Number.text == "10000");
+		Assert.False(hudBag.btnCancelMultiDrop.gameObject.activeSelf);
+		int all = hudBag.ListItemSlot.Count;
+		ClickButton(hudBag, "btnSort/1");
+		Assert.InRange(hudBag.ListItemSlot.Count, 1, all - 1);
 	}
 
 	// A worn piece taken off empties its slot, and a click on the emptied slot opens nothing.
