@@ -124,6 +124,7 @@ public class BossTgAdrThongTin : PopupBase
 		transform.SetAsLastSibling();
 		gameObject.SetActive(true);
 		IsShowing = true;
+		curentPhoBanActionState = phoBanActionState;
 		Setup(phoBanActionState);
 	}
 
