@@ -874,7 +874,8 @@ public class BulletSkill : MonoBehaviour, IObject
 										//uu tien damage cho player hoi
 										if (hitTargetId > 0 && properties.properties.isUeThoTanCong)
 										{
-											CNetworkController.Instance.AttackUeTho(
+											if(shouldSendServerAttack)
+												CNetworkController.Instance.AttackUeTho(
 												SkillDataTarget._dataObjSkill.idSkill, false,
 												hitTargetId);
 										}
