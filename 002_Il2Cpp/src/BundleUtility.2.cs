@@ -51,6 +51,8 @@ public static class BundleUtility
 					isLoad = false;
 					if (actionFail != null)
 					{
+						_listUrl.Clear();
+						_listAction.Clear();
 						actionFail();
 						return;
 					}
