@@ -66,6 +66,11 @@ public abstract partial class BundleUtility
             }, () =>
             {
                 _printLog("FAIL LOAD");
+                if (_listUrl.Count > 0)
+                {
+                    _listUrl.RemoveAt(0);
+                    _listAction.RemoveAt(0);
+                }
                 if (actionFail != null)
                 {
                     actionFail();
