@@ -60,7 +60,7 @@ public class CameraFollow : MonoBehaviour
     private void LateUpdate()
     {
         // The step runs once per physics tick and again once per rendered frame, and each run
-        // advances by Time.fixedDeltaTime.
+        // advances by that call's Time.deltaTime.
         FixedUpdate();
     }
 
@@ -78,30 +78,30 @@ public class CameraFollow : MonoBehaviour
             // in 25 ticks.
             if (_velOffset.x > 0 && _playerController.dirX == Direction.RIGHT)
             {
-                _velOffset.x += _lookAheadSpeed * _playerController.dirX.Convert() * Time.fixedDeltaTime;
+                _velOffset.x += _lookAheadSpeed * _playerController.dirX.Convert() * Time.deltaTime;
                 _velOffset.x = Mathf.Clamp(_velOffset.x, 0, _lookAheadDistance);
             }
             else if (_velOffset.x > 0 && _playerController.dirX == Direction.LEFT)
             {
-                _velOffset.x -= _lookAheadSpeed * Time.fixedDeltaTime;
+                _velOffset.x -= _lookAheadSpeed * Time.deltaTime;
             }
             else if (_velOffset.x == 0 && _playerController.dirX == Direction.RIGHT)
             {
-                _velOffset.x += _lookAheadSpeed * Time.fixedDeltaTime;
+                _velOffset.x += _lookAheadSpeed * Time.deltaTime;
             }
             else if (_velOffset.x < 0 && _playerController.dirX == Direction.RIGHT)
             {
-                _velOffset.x += _lookAheadSpeed * Time.fixedDeltaTime;
+                _velOffset.x += _lookAheadSpeed * Time.deltaTime;
                 _velOffset.x = Mathf.Clamp(_velOffset.x, -_lookAheadDistance, 0);
             }
             else if (_velOffset.x < 0 && _playerController.dirX == Direction.LEFT)
             {
-                _velOffset.x -= _lookAheadSpeed * _playerController.dirX.Convert() * Time.fixedDeltaTime;
+                _velOffset.x -= _lookAheadSpeed * Time.deltaTime;
                 _velOffset.x = Mathf.Clamp(_velOffset.x, -_lookAheadDistance, 0);
             }
             else if (_velOffset.x == 0 && _playerController.dirX == Direction.LEFT)
             {
-                _velOffset.x -= _lookAheadSpeed * Time.fixedDeltaTime;
+                _velOffset.x -= _lookAheadSpeed * Time.deltaTime;
             }
         }
         else
@@ -115,7 +115,7 @@ public class CameraFollow : MonoBehaviour
             _velOffset.y = 0;
 
 
-        Step(Time.fixedDeltaTime);
+        Step(Time.deltaTime);
     }
 
     private void Step(float time)
@@ -279,7 +279,7 @@ public class CameraFollow : MonoBehaviour
             temp += Time.deltaTime;
 
             var dis = Vector3.Distance(worldStartPosition, worldTargetPosition);
-            if (Mathf.Abs(dis) < 0.1f)
+            if (Mathf.Abs(dis) < 0.1f || temp >= duration)
                 break;
             yield return new WaitForEndOfFrame();
         }
