@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using DataResponsePB;
 using UnityEngine;
 using UnityEngine.Events;
@@ -43,13 +44,13 @@ public class ChatSystem
 
         if (_indexCurrentChat > 30)
         {
-            // From the 31st add on, each add drops the key thirty below the counter. For example,
-            // counter 31 drops key 1.
-            _listChat.Remove(_indexCurrentChat - 30);
+            // From the 31st add on, each add drops the key thirty-one below the counter. For example,
+            // counter 31 drops key 0.
+            _listChat.Remove(_indexCurrentChat - 31);
         }
 
         // A new list is built, so listeners cannot change the stored messages.
-        _subShowChat?.Invoke(new List<ChatPB>(_listChat.Values));
+        _subShowChat?.Invoke(_listChat.OrderBy(p => p.Key).Select(p => p.Value).ToList());
     }
 
     /// <summary>
