@@ -29,7 +29,7 @@ public class DataInputStream
     public void read(sbyte[] b)
     {
         byte[] temp = new byte[b.Length];
-        read(temp, 0, temp.Length);
+        readFully(temp, 0, temp.Length);
         Buffer.BlockCopy(temp, 0, b, 0, temp.Length);
     }
 
@@ -57,7 +57,7 @@ public class DataInputStream
         while (n < len)
         {
             int count = ClientInput.Read(b, off + n, len - n);
-            if (count < 0)
+            if (count <= 0)
             {
                 throw new EndOfStreamException();
             }
@@ -84,11 +84,6 @@ public class DataInputStream
     {
         try {
             ushort utflen = readUnsignedShort();
-            // The cap also bounds the buffers allocated from a length taken off the wire.
-            if (utflen > 4096)
-            {
-                throw new Exception("QUA 4096");
-            }
             int c, char2, char3;
             int tempCount = 0;
 
@@ -115,6 +110,11 @@ public class DataInputStream
             else
             {
                 readFully(bytearr, 0, utflen);
+            }
+            // The payload is consumed before the cap is checked so the next read starts in place.
+            if (utflen > 4096)
+            {
+                throw new Exception("QUA 4096");
             }
             int count = utflen;
             if (tempCount > 0)
@@ -224,6 +224,9 @@ public class DataInputStream
                 intgen = a[1];
                 a[1] = a[2];
                 a[2] = intgen;
+                intgen = a[0];
+                a[0] = a[3];
+                a[3] = intgen;
                 return (BitConverter.ToSingle(a, 0));
             }
         }
@@ -263,11 +266,11 @@ public class DataInputStream
             System.Buffer.BlockCopy(a, 0, ReadBuffer, 0, 4);
             byte intgen;
             intgen = ReadBuffer[1];
-            ReadBuffer[1] = ReadBuffer[3];
-            ReadBuffer[3] = intgen;
-            intgen = ReadBuffer[0];
-            ReadBuffer[0] = ReadBuffer[2];
+            ReadBuffer[1] = ReadBuffer[2];
             ReadBuffer[2] = intgen;
+            intgen = ReadBuffer[0];
+            ReadBuffer[0] = ReadBuffer[3];
+            ReadBuffer[3] = intgen;
             return (BitConverter.ToInt32(ReadBuffer, 0));
         }
     }
