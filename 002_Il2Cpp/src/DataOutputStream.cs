@@ -102,10 +102,11 @@ public class DataOutputStream
     public void writeChar(int v)
     {
         byte[] _v = new byte[2];
+        _v[0] = (byte)(v >> 8);
         _v[1] = (byte)v;
         
 
-        write(_v, 0, _v.Length);
+        ClientOutput.Write(_v, 0, _v.Length);
         IncCount(2);
     }
 
@@ -126,11 +127,12 @@ public class DataOutputStream
             byte[] _v = new byte[blen];
             for (int i = 0; i < clen; i++)
             {
+                _v[2 * i] = ((byte)(s[i] >> 8));
                 _v[2 * i + 1] = ((byte)s[i]);
             }
 
-            write(_v, 0, _v.Length);
-            IncCount(2);
+            ClientOutput.Write(_v, 0, _v.Length);
+            IncCount(blen);
         }
     }
 
@@ -155,7 +157,7 @@ public class DataOutputStream
         }
         else
         {
-            writeInt((int)v);
+            writeInt(BitConverter.ToInt32(BitConverter.GetBytes(v), 0));
         }
     }
 
@@ -209,7 +211,7 @@ public class DataOutputStream
                 count += 2;
             }
         }
-        writeShort((short)strlen);
+        writeShort((short)count);
 
         // count equals strlen only when every char took one byte, so the whole string can go out
         // in a single write.
