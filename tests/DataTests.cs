@@ -3,7 +3,7 @@ using DataResponsePB;
 using ProtoBuf;
 using Xunit;
 
-public class DataTests
+public partial class DataTests
 {
 	// The login reply as the network code carries it: a protobuf body (as NetworkManager.SendOut writes
 	// one) read back by MessageCenter.Parse for LOGIN_SUCCESS.

@@ -244,13 +244,13 @@ namespace DataResponsePB
             set => _idBangTen = value;
         }
         /// <summary>
-        /// Returning null gives protobuf-net nowhere to keep fields it does not recognise. Any
-        /// field number not declared in this class is dropped when a message is read and is not
+        /// Fields that protobuf-net does not recognise are kept in __pbn__extensionData. Any
+        /// field number not declared in this class is stored there when a message is read and is
         /// written back out.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 }
