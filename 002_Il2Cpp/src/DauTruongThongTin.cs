@@ -56,7 +56,7 @@ public class DauTruongThongTin : PopupBase
 
             // The flag is cleared before the request so the join-time request fires once per
             // countdown, not every physics step.
-            if (time.Hours <= 0 && time.Minutes <= 0 && time.Seconds <= 0)
+            if (time.TotalSeconds <= 0)
             {
                 isBaoDanh = false;
 #if OTHER_VERSION // Cmd exists nowhere
@@ -163,7 +163,7 @@ public class DauTruongThongTin : PopupBase
         txtTime.text = String.Format("<color=#FF0000>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year,EndTime.Hour,EndTime.Minute) +"</color>";
         // If the deadline has already passed on setup, the countdown is not started and a fresh
         // join time is requested.
-        if ( timesp.Minutes <=0 && timesp.Seconds<=0)
+        if ( timesp.TotalSeconds <= 0)
         {
             isBaoDanh = false;
 #if OTHER_VERSION // Cmd exists nowhere
