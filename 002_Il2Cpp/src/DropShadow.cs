@@ -17,6 +17,7 @@ public class DropShadow : MonoBehaviour
     public LayerMask levelLayermask;
     protected SpriteRenderer m_SpriteRenderer;
     protected Vector3 m_OriginalSize;
+    private Vector3 m_ParticleOriginalScale;
     protected ContactFilter2D m_ContactFilter;
     private float height;
     private float ratio;
@@ -42,6 +43,7 @@ public class DropShadow : MonoBehaviour
 
         // A SpriteRenderer must exist on this object or a child, or this line throws.
         m_OriginalSize = m_SpriteRenderer.size;
+        m_ParticleOriginalScale = partivle.localScale;
         m_ContactCache = new RaycastHit2D[4];
         
         SetActiveObject(false);
@@ -98,7 +100,7 @@ public class DropShadow : MonoBehaviour
                 transform.position = hit.point + new Vector2(0f, height + offset - (originOffset));
                 partivle.transform.position = hit.point + new Vector2(0f, height + offset - (originOffset));
                 m_SpriteRenderer.size = m_OriginalSize * (newValue);
-                partivle.localScale = partivle.localScale * newValue;
+                partivle.localScale = m_ParticleOriginalScale * newValue;
                 m_SpriteRenderer.color = new Color(1f, 1f, 1f, ratio * 0.5f);
             }
             else
