@@ -88,9 +88,8 @@ public class EdgeOutSide : MonoBehaviour
         if (Time.time < _nextAllowedTriggerTime)
             return;
 
-        // Fires only when the player's x and y exactly equal the gate's position.
-        if (BattleMainController.Instance.LocalPlayer.transform.position.x == transform.position.x &&
-            BattleMainController.Instance.LocalPlayer.transform.position.y == transform.position.y)
+        // Fires while the player is inside the gate's trigger.
+        if (_isPlayerInside)
         {
             // Fires once until ResetCalled clears the flag, and the cooldown applies as well.
             if (ach)
