@@ -46,8 +46,10 @@ public class EffectPhanThanChiThuat : EffectAbility
                 );
 
 
-                // When any entry on this state ends, every track is cleared, track 0 included.
-                animationState.End += a => { animationState.ClearTracks(); };
+                // When the next entry on this state ends, every track is cleared once, track 0 included.
+                AnimationState.TrackEntryDelegate onEnd = null;
+                onEnd = a => { animationState.End -= onEnd; animationState.ClearTracks(); };
+                animationState.End += onEnd;
             }
         }
     }
