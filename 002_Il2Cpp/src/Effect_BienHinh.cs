@@ -74,12 +74,12 @@ public class Effect_BienHinh : EffectAbility
             {
                 Destroy(Prefab);
 
-                // The lambdas capture these locals, so from here on the End handler clears track 1
-                // of _visual1's state.
-                anims = _visual1.SkeletonDataAsset.GetSkeletonData(true).Animations;
+                // Separate locals are used here, so the End handler keeps clearing track 1 of the
+                // body's state.
+                var childAnims = _visual1.SkeletonDataAsset.GetSkeletonData(true).Animations;
 
-                animationState = _visual1.AnimationState;
-                animationState.SetAnimation(0, anims.Items[1], false);
+                AnimationState childState = _visual1.AnimationState;
+                childState.SetAnimation(0, childAnims.Items[1], false);
             });
         }
 
