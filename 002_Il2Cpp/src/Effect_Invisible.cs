@@ -108,21 +108,24 @@ public class Effect_Invisible : EffectAbility
     }
 
     /// <summary>
-    /// Each atlas material matching entry i of listMatInvisible is set back to
-    /// _originalMaterial[i], so the two lists are paired by position.
+    /// Each atlas material matching a shader of listMatInvisible is set back, in atlas order,
+    /// to the next entry of _originalMaterial.
     /// </summary>
     public override void Dispose()
     {
         if (!isMe)
         {
-            for (int i = 0; i < GlobalConst.listMatInvisible.Count; i++)
+            int k = 0;
+            for (int j = 0; j < _visual.SkeletonDataAsset.atlasAssets[0].Materials.Count; j++)
             {
-                for (int j = 0; j < _visual.SkeletonDataAsset.atlasAssets[0].Materials.Count; j++)
+                for (int i = 0; i < GlobalConst.listMatInvisible.Count; i++)
                 {
                     if (_visual.SkeletonDataAsset.atlasAssets[0].Materials[j].shader ==
                         GlobalConst.listMatInvisible[i].shader)
                     {
-                        _visual.SkeletonDataAsset.atlasAssets[0].Materials[j] = _originalMaterial[i];
+                        if (k < _originalMaterial.Count)
+                            _visual.SkeletonDataAsset.atlasAssets[0].Materials[j] = _originalMaterial[k++];
+                        break;
                     }
                 }
             }
