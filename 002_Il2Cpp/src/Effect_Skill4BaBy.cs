@@ -24,6 +24,8 @@ public class Effect_Skill4BaBy : MonoBehaviour
 
     void Start()
     {
+        if (_sequenceCoroutine != null)
+            return;
         _shield.gameObject.SetActive(false);
         _bomb.gameObject.SetActive(false);
     }
