@@ -118,7 +118,8 @@ public class Effect_Susanoo : EffectAbility
             }
         }
         
-        _mainTarget = (long)data[4];
+        if (data.Length > 4 && data[4] is long mainTarget)
+            _mainTarget = mainTarget;
 
         // In the "11_6" mode the given target is hit once, immediately on Init.
         if (_efxOfUeTho)
@@ -152,7 +153,7 @@ public class Effect_Susanoo : EffectAbility
                 {
                     // Hits the last queued character, or _target when that character is the
                     // caster. Either way the character leaves the list.
-                    if (_listCharacter.Count > 0)
+                    if (_listCharacter != null && _listCharacter.Count > 0)
                     {
                         var entity = FightEntry.Entity.QueryEntity(_listCharacter[^1], out var isInView);
 
@@ -194,7 +195,7 @@ public class Effect_Susanoo : EffectAbility
     /// </summary>
     void CheckTarget()
     {
-        if (_lastAtkFrame - (int)Time.frameCount <= _frameCooldown )
+        if ((int)Time.frameCount - _lastAtkFrame <= _frameCooldown )
         {
             return;
         }
@@ -345,11 +346,11 @@ public class Effect_Susanoo : EffectAbility
             var dirX = posTarget - _visualMasterTrans.position.x;
             if (dirX < 0)
             {
-                _visualMasterTrans.localScale = ( - _flip) * _scaleLocal;
+                _visualMasterTrans.localScale = _visualMasterTrans.localScale.SetX(-_flip);
             }
             else
             {
-                _visualMasterTrans.localScale = _flip * _scaleLocal;
+                _visualMasterTrans.localScale = _visualMasterTrans.localScale.SetX(_flip);
             }
         }
         else
@@ -358,11 +359,11 @@ public class Effect_Susanoo : EffectAbility
             var dirX = posTarget - _visualMasterTrans.position.x;
             if (dirX < 0)
             {
-                _visualMasterTrans.localScale = _flip * _scaleLocal;
+                _visualMasterTrans.localScale = _visualMasterTrans.localScale.SetX(_flip);
             }
             else
             {
-                _visualMasterTrans.localScale = ( - _flip) * _scaleLocal;
+                _visualMasterTrans.localScale = _visualMasterTrans.localScale.SetX(-_flip);
             }
         }
     }
