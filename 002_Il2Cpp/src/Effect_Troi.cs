@@ -28,8 +28,8 @@ public class Effect_Troi : EffectAbility
     }
 
     /// <summary>
-    /// State 0 plays "start" and stays on it. Any other state waits the length of "end" without
-    /// playing it, then disposes.
+    /// State 0 plays "start" and stays on it. Any other state plays "end", waits its length,
+    /// then disposes.
     /// </summary>
     IEnumerator ChangeAnim(int state)
     {
@@ -41,6 +41,7 @@ public class Effect_Troi : EffectAbility
         }
         else
         {
+            _visual.state.SetAnimation(0, "end", false);
             yield return new WaitForSeconds(_visual.Skeleton.Data.FindAnimation("end").Duration);
             Dispose();
         }
