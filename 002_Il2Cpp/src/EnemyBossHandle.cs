@@ -232,8 +232,8 @@ public class EnemyBossHandle : EnemyHandle
             }
             else if (pb.pos_target.skill_id == -20)
             {
-                transform.localScale = new Vector3(
-                    lastTarget.x > 0 ? 1 : -1,
+                transVisual.localScale = new Vector3(
+                    lastTarget.x > trans.position.x ? -1 : 1,
                     transVisual.localScale.y,
                     transVisual.localScale.z
                 );
