@@ -211,10 +211,15 @@ public class EnemyVisual : UnitRenderer
                 _spine.state.ClearTrack(1);
             }
 
-            // Each play of this enemy type starts its own run: 20 s later the skeleton stops for 5
+            // Each play of this enemy type restarts the run: 20 s later the skeleton stops for 5
             // s, then time scale goes back to 1.
             if (_idType == 0x10F1L)
             {
+                if (ActionFreezeAnim != null)
+                {
+                    StopCoroutine(ActionFreezeAnim);
+                    _spine.timeScale = 1f;
+                }
                 ActionFreezeAnim = StartCoroutine(FreezeAnimation(20f, 5f, 1f));
             }
         }
