@@ -36,10 +36,10 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 28827, RefRangeEnd = 28829, XrefRangeStart = 28827, XrefRangeEnd = 28829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ItemHoaHongGioiThieu() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.ItemHoaHongGioiThieu>.NativeClassPtr))
 		{
-			IntPtr ex;
+			IntPtr ex = IntPtr.Zero;
 			// The managed wrapper is bound to a freshly allocated native object by the chained
 			// constructor; this call then runs the native constructor on it with no arguments.
-			IL2CPP.il2cpp_runtime_invoke(ItemHoaHongGioiThieu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
+			IL2CPP.il2cpp_runtime_invoke(ItemHoaHongGioiThieu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
 			// Turns a native exception reported through ex into a managed throw; without it a
 			// failed constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
