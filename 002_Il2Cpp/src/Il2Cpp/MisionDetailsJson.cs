@@ -83,10 +83,10 @@ public partial class MisionDetailsJson : Il2CppSystem.Object
 	public unsafe MisionDetailsJson()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MisionDetailsJson>.NativeClassPtr))
 	{
-		IntPtr exc;
+		IntPtr exc = default(IntPtr);
 		// The native constructor must run after il2cpp_object_new, since object_new only
 		// allocates; skipping it leaves the native fields at their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// A managed exception thrown by the native constructor comes back through exc and is
 		// rethrown here; without this check it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
