@@ -98,9 +98,8 @@ public partial class PlayerManager : Il2CppSystem.Collections.Generic.List<Playe
             Debug.LogError("loi~ add player, trung ten nhan vat cua ban");
             return false;
         }
-        // This holder object gets the PlayerAttributes below, so for other players the aura
-        // effects attach to this object at the destination position rather than to the pooled
-        // player's own object.
+        // This holder object is placed at the destination position; the aura effects of other
+        // players attach to the pooled player's own object below.
         var gameObj = new GameObject();
         gameObj.transform.SetParent(holder);
         gameObj.transform.position = pp.destPosition;
@@ -128,7 +127,7 @@ public partial class PlayerManager : Il2CppSystem.Collections.Generic.List<Playe
             
             if (go._playerAttributes == null)
             {
-                go._playerAttributes = new PlayerAttributes(_parent, gameObj, PlayerType.VALUE_2);
+                go._playerAttributes = new PlayerAttributes(_parent, go.gameObject, PlayerType.VALUE_2);
             }
             go._playerAttributes.GetAllParticleAndAttachToPlayer();
             go._playerAttributes.DestroyAura();
@@ -170,9 +169,9 @@ public partial class PlayerManager : Il2CppSystem.Collections.Generic.List<Playe
         }
 
         // InitMyAttributes reads _myPlayer, so it has to run after the pool assignment above.
-        InitMyAttributes(pp.diemTiemNang);
         Add(_myPlayer);
         _myPlayer.SetProperties(_parent, pp);
+        InitMyAttributes(pp.diemTiemNang);
         _myPlayer.ShowStatePlayer();
         
         _myPlayer.InitNamePlayer(pp.playerCell == null ? "admin" : $"K{pp.playerCell.KingdomId} - C{pp.playerCell.CellId}",
