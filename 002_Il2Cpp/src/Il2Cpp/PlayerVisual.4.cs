@@ -19,7 +19,7 @@ namespace Il2Cpp
     /// Holds the character's visual parts as public fields; the class declares no methods, so any
     /// use of these references happens outside it.
     /// </summary>
-    public class PlayerVisual : UnitRenderer
+    public partial class PlayerVisual : UnitRenderer
     {
         /// <summary>
         /// One effect per level threshold; the thresholds skip 45, so 50 follows 40 directly.
