@@ -120,6 +120,10 @@ namespace Il2Cpp
 
         private int _expandedCuongHoaLevel = -1;
 
+        private readonly List<Transform> _cuongHoaShifted = new List<Transform>();
+
+        private float _cuongHoaShiftSize;
+
         public string CoverEquipKichHe(EquipKichHe equipKichHe)
         {
             if(equipKichHe == null)
@@ -188,11 +192,9 @@ namespace Il2Cpp
                 // Clamping stops above 100, so num1 runs from -5 up to 95 and is negative for
                 // levels below 5.
                 int num1 = Mathf.Clamp(equipData.level, 0, 100) - 5;
-                // The index adds both (level - 1) * 13 and num1 * 13 to typeStat, so the row
-                // advances 26 per level. Example: level 10, typeStat 2 gives num1 = 5 and index
-                // 117 + 2 + 65 = 184. At level 1 num1 is -4, so the index can go negative unless
-                // typeStat makes up for it.
-                long valueExp = DataManager.Instance.valueUpgradeEquip[((equipData.level - 1) * 13) + equipData.typeStat + num1 * 13];
+                // The index adds (level - 1) * 13 to typeStat, so the row advances 13 per level.
+                // Example: level 10, typeStat 2 gives index 117 + 2 = 119.
+                long valueExp = DataManager.Instance.valueUpgradeEquip[((equipData.level - 1) * 13) + equipData.typeStat];
                 // This is the ceiling of valueExp in units of 2,000,000. Example: 2,500,000 gives
                 // 2, 0 gives 0, and a zero multiplier makes the whole stat zero.
                 int num2 = Mathf.CeilToInt((float)valueExp / 2000000f);
@@ -203,10 +205,9 @@ namespace Il2Cpp
                 float cuongHoaStat = (equipData.type <= 1)
                     ? attStat * 0.25f * num2 * equipData.cuongHoaCount
                     : hpStat * 0.25f * num2 * equipData.cuongHoaCount;
-                // The second multiplication means the shown value grows with the square of
-                // cuongHoaCount. Example: attStat 100, num2 2, count 3 gives 150, and the value
-                // shown is 450.
-                float value = cuongHoaStat * equipData.cuongHoaCount;
+                // The shown value is the stat itself. Example: attStat 100, num2 2, count 3
+                // gives 150.
+                float value = cuongHoaStat;
 
                 if (equipData.type <= 1)
                 {
@@ -274,8 +275,7 @@ namespace Il2Cpp
             RectTransform headerRect = header.GetComponent<RectTransform>();
             RectTransform barRect = pb1.GetComponent<RectTransform>();
             // The header and bar are forced to indices 0 and 1, so group i lands at child index i
-            // + 2. ToggleCuongHoaGroup(i) uses GetChild(i), which is a different child from group
-            // i.
+            // + 2. ToggleCuongHoaGroup(i) looks group i up by its name.
             headerRect.SetSiblingIndex(0);
             barRect.SetSiblingIndex(1);
             // The layout is rebuilt here so the header and bar have their real sizes before the
@@ -310,13 +310,6 @@ namespace Il2Cpp
                 // Below level 100 a group unlocks on level alone. At level 100 or above it also
                 // needs used to reach the group's ItemCount.
                 bool unlocked = equipData.level >= requiredLevel && (used >= m.ItemCount || equipData.level < 100);
-                // Toggling runs on every group for as long as no group is marked expanded. After
-                // the first call sets the field, later iterations skip this branch.
-                if(_expandedCuongHoaLevel == -1)
-                {
-                    ToggleCuongHoaGroup(i);
-                }
-
                 // ---------- STAR (theo StarControl) ----------
                 var iconStarObj = new GameObject($"IconStar_{i}");
                 var starFullRT = iconStarObj.AddComponent<RectTransform>();
@@ -374,6 +367,13 @@ namespace Il2Cpp
                 // The text height follows tinhAnhIcon's current rect, so it depends on the layout
                 // state of that icon at build time.
                 textRect.sizeDelta = new Vector2(textRect.sizeDelta.x, tinhAnhIcon.GetRectTransform().rect.height);
+
+                // Toggling runs on every group for as long as no group is marked expanded. After
+                // the first call sets the field, later iterations skip this branch.
+                if(_expandedCuongHoaLevel == -1)
+                {
+                    ToggleCuongHoaGroup(i);
+                }
             }
         }
 
@@ -394,9 +394,9 @@ namespace Il2Cpp
                     childHolder.gameObject.SetActive(true);
                 }
             }
-            // GetChild throws if index is at or past childCount. Since the header and bar come
-            // first, index is a raw child position here.
-            var obj = cuongHoaContainer.transform.GetChild(index);
+            // The group is looked up by name, since the header and bar come first and index is
+            // not a raw child position.
+            var obj = cuongHoaContainer.transform.Find("MilestoneGroup_" + index);
 
 
             // Tạo highlight
@@ -455,8 +455,19 @@ namespace Il2Cpp
                 // The background height is 88 plus 34 per line. Example: 3 lines gives 190.
                 var scaleArkSizeDeltaY = lineCount * 34;
 
-                // A new background object is added on every toggle and is never removed here.
-                var arkObj = new GameObject("CuongHoaContentBg");
+                // The previous shift of the following siblings is undone before the new one.
+                foreach(var shifted in _cuongHoaShifted)
+                {
+                    if(shifted == null) continue;
+                    var shiftedRT = shifted.GetComponent<RectTransform>();
+                    shiftedRT.anchoredPosition = new Vector2(shiftedRT.anchoredPosition.x, shiftedRT.anchoredPosition.y + _cuongHoaShiftSize);
+                }
+                _cuongHoaShifted.Clear();
+                _cuongHoaShiftSize = moveSize;
+
+                // The background object is added on the first toggle and reused afterwards.
+                var arkTr = cuongHoaContainer.transform.Find("CuongHoaContentBg");
+                var arkObj = arkTr != null ? arkTr.gameObject : new GameObject("CuongHoaContentBg");
                 arkObj.transform.SetParent(cuongHoaContainer.transform);
 
                 arkObj.transform.position = Vector3.zero;
@@ -481,11 +492,12 @@ namespace Il2Cpp
                 rtTr.anchoredPosition = new Vector2(16f, 40f);
                 rtTr.sizeDelta = new Vector2(-5, 0); // trừ phải
                 rtTr.sizeDelta = new Vector2(rtTr.sizeDelta.x, tinhAnhIcon.GetRectTransform().rect.height);
-                // The siblings after the selected one are shifted on top of their current y, so
-                // repeated toggles add up the offsets.
+                // The siblings after the selected one are shifted on top of their current y, once
+                // the previous shift has been undone.
                 for(var i = (index + 1); i < cuongHoaContainer.transform.childCount; i++)
                 {
                     var item = cuongHoaContainer.transform.GetChild(i);
+                    _cuongHoaShifted.Add(item);
                     item.GetComponent<RectTransform>().anchoredPosition = new Vector2(
                         20,
                         item.GetComponent<RectTransform>().anchoredPosition.y - moveSize);
@@ -531,11 +543,12 @@ namespace Il2Cpp
             RectTransform bgTrans = BgContentTrans.GetRectTransform();
 
             Vector2 sizeDelta = bgTrans.sizeDelta;
-            // The height is capped at maxSize.y, and 300 is added to the width with no cap.
+            // The height is capped at maxSize.y, and the width is the minimum content width plus
+            // 300, capped at maxSize.x.
             if(sizeDelta.y > maxSize.y)
                 sizeDelta.y = maxSize.y;
-            // Here the width becomes 300 wider than the current size on each call.
-            bgTrans.sizeDelta = new Vector2(sizeDelta.x + 300, sizeDelta.y);
+            // Here the width is worked out from the content on each call, as in Show.
+            bgTrans.sizeDelta = new Vector2(Mathf.Min(contentSizeFitters[0].minWidth + 300, maxSize.x), sizeDelta.y);
 
             LayoutRebuilder.ForceRebuildLayoutImmediate(scrollViewTrans);
             LayoutRebuilder.ForceRebuildLayoutImmediate(cuongHoaContainer.GetRectTransform());
@@ -660,7 +673,7 @@ namespace Il2Cpp
 
             // Every content size fitter under the scroll content is marked for rebuild, from last
             // to first.
-            for (int I = componentsInChildren.Count - 1; I >= 0; --I)
+            for (int I = componentsInChildren.Length - 1; I >= 0; --I)
             {
                 LayoutRebuilder.MarkLayoutForRebuild(componentsInChildren[I].GetComponent<RectTransform>());
             }
@@ -880,8 +893,8 @@ namespace Il2Cpp
                 // replaces Canvas_1.
                 if (star.gameObject.name == $"Canvas_{ (level - 18) - 1}")
                 {
-                    // DestroyImmediate removes the object right away. The listStar entry still
-                    // points at it afterwards.
+                    // DestroyImmediate removes the object right away. The listStar entry is then
+                    // pointed at the new star.
                     GameObject.DestroyImmediate(star.gameObject);
                     if (level >= 19 && starCount < 3)
                     {
@@ -895,6 +908,7 @@ namespace Il2Cpp
                         rtImage.sizeDelta = new Vector2(26, 26);
                         rtImage.localScale = Vector3.one;
                         starCount += 1;
+                        listStar[i] = starImage;
                     }
                 }
             }
@@ -911,8 +925,14 @@ namespace Il2Cpp
 
             // The equip is stored on DataManager so that other popups can read it.
             DataManager.Instance.equipData1 = equipData;
+            // Gem clones from an earlier Show are removed before new ones are made.
+            foreach (Transform oldGem in NgocKhamEmpty.transform)
+            {
+                if (oldGem.name == "NgocKhamClone") GameObject.Destroy(oldGem.gameObject);
+            }
             for (int index = 0; index < listNgocKham.Count; index++)
             {
+                gem = listNgocKham[index].gameObject;
                 // Slots past inLayId's length, or a null list, count as empty.
                 InfoGem value = (equipData.inLayId != null) && (index < equipData.inLayId.Count) ? equipData.inLayId[index] : null;
 
@@ -1011,6 +1031,7 @@ namespace Il2Cpp
                 {
                     Transform transform2 = GameObject.Instantiate(gem.transform);
                     GameObject gameObject = transform2.gameObject;
+                    gameObject.name = "NgocKhamClone";
                     transform2.SetParent(NgocKhamEmpty.transform);
                     RectTransform component = gameObject.GetComponent<RectTransform>();
                     // At level 0 the slots alternate between 350 and -350 by parity. Otherwise
