@@ -72,9 +72,9 @@ public partial class SocketPackageManager : Il2CppJalnoVia.DesignPattern.Singlet
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_serialStream_Public_Static_T_Stream_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// Value-type results come back as a pointer to the value itself, not a boxed object, so
-		// the pointer is read directly rather than unboxed.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, valueTypeWouldBeBoxed: false, isFieldPointer: true);
+		// Value-type results come back as a boxed object, so the returned object is unboxed
+		// rather than read as a field pointer.
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, valueTypeWouldBeBoxed: true, isFieldPointer: false);
 	}
 
 	[CallerCount(0)]
