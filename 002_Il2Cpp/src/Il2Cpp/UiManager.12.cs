@@ -23,7 +23,7 @@ namespace Il2Cpp;
 /// Every list field here is declared without an initializer, so each stays null until something
 /// assigns it; check for null before reading a count or looping.
 /// </summary>
-public class UiManager : MonoBehaviour
+public partial class UiManager : MonoBehaviour
 {
     /// <summary>
     /// These are Il2CppSystem lists, not System.Collections.Generic lists, so they do not implement
