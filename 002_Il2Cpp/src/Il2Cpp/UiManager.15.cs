@@ -23,7 +23,7 @@ namespace Il2Cpp
     /// Central hub of update callbacks; screens assign or combine handlers on these fields, and a
     /// field with no subscriber stays null, so invokers must null-check before calling.
     /// </summary>
-    public class UiManager : UnityEngine.MonoBehaviour
+    public partial class UiManager : UnityEngine.MonoBehaviour
     {
         public UnityAction<Il2CppDataResponsePB.PhucLoiDataPB> callUpdateGoiHoTro;
 
