@@ -189,9 +189,12 @@ public static partial class UtilityCode
         string res = number;
         if (number.Contains("e+"))
         {
-            // decimal.Parse uses the current culture. Its range limit of about 7.9e28 throws an
-            // exception for larger exponents.
-            return decimal.Parse(number, NumberStyles.Float).ToString();
+            // Parsed with the invariant culture. Values beyond the decimal range of about 7.9e28
+            // are formatted through double without a fractional part.
+            decimal value;
+            if (decimal.TryParse(number, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+                return value.ToString(CultureInfo.InvariantCulture);
+            return double.Parse(number, NumberStyles.Float, CultureInfo.InvariantCulture).ToString("F0", CultureInfo.InvariantCulture);
         }
 
         return res;
@@ -876,7 +879,7 @@ public static partial class UtilityCode
             item = item.Substring(0, item.Length - 4);
 
         if (_imageItem == null)
-            _imageItem = UtilityCode.GetGameObjIn_Bundle("CommonSheetAtlasItem/atlas_commonSheetItem").Cast<UnityEngine.U2D.SpriteAtlas>();
+            _imageItem = ClientLib.assetBundleManager.LoadAsset("CommonSheetAtlasItem/atlas_commonSheetItem").Cast<UnityEngine.U2D.SpriteAtlas>();
 
         // Returns null both for a null name and for a sprite missing from the atlas. Only the
         // null-name case is logged.
@@ -900,7 +903,7 @@ public static partial class UtilityCode
     public static void SetIconItem(Image image, string itemName)
     {
         if (UtilityCode._imageItem == null)
-            UtilityCode._imageItem = UtilityCode.GetGameObjIn_Bundle("CommonSheetAtlasItem/atlas_commonSheetItem").Cast<UnityEngine.U2D.SpriteAtlas>(); ;
+            UtilityCode._imageItem = ClientLib.assetBundleManager.LoadAsset("CommonSheetAtlasItem/atlas_commonSheetItem").Cast<UnityEngine.U2D.SpriteAtlas>(); ;
 
         Sprite sprite = UtilityCode._imageItem?.GetSprite(itemName);
         image.sprite = sprite;
