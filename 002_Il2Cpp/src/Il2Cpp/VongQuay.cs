@@ -137,10 +137,10 @@ namespace Il2Cpp
                     // Update UI dựa vào type
                     string slotName;
                     // Gifts of type 0 fill the gift row and all others fill the regular row, both
-                    // indexed by the gift's position i. When i equals itemSlotsGiff.Count the gift
+                    // indexed by the gift's position i. When i is not below itemSlotsGiff.Count the gift
                     // goes to the regular row instead, so at the fifth of five gift slots (i = 4,
                     // count 4) it lands in itemSlots[4].
-                    if (gift.type == 0 && i != itemSlotsGiff.Count)
+                    if (gift.type == 0 && i < itemSlotsGiff.Count)
                     {
                         // The two-digit, one-based name must match the child names under
                         // spineSelectSlot and the fill bar names; i = 4 gives "SlotRolGiff_05".
