@@ -22,7 +22,7 @@ public partial class EquipUpgradeInfoPacketPB : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* intPtr = (nint*)null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listEquipUpgradeInfos_Public_get_List_1_EquipUpgradeInfoPB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listEquipUpgradeInfos_Public_get_List_1_EquipUpgradeInfoPB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (num2 == 0) ? null : Il2CppObjectPool.Get<List<EquipUpgradeInfoPB>>(num2);
 		}
@@ -36,7 +36,7 @@ public partial class EquipUpgradeInfoPacketPB : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* intPtr = (nint*)null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listEquipUpgradeDaRates_Public_get_List_1_EquipUpgradeDaRatePB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listEquipUpgradeDaRates_Public_get_List_1_EquipUpgradeDaRatePB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (num2 == 0) ? null : Il2CppObjectPool.Get<List<EquipUpgradeDaRatePB>>(num2);
 		}
@@ -49,7 +49,7 @@ public partial class EquipUpgradeInfoPacketPB : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* intPtr = (nint*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
