@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 
 [Collection("Engine")]
-public class ScreensTests
+public partial class ScreensTests
 {
 	// The login-failed and closed-server messages go through CanvasNotice.ShowTextNotice: the text shows at once
 	// and the notice hides itself again after two seconds of game time.

@@ -82,6 +82,7 @@ public class ItemDiemDanh : EnhancedScrollerCellView
         else
         {
             colectedObj.SetActive(false);
+            btnCollect?.gameObject.SetActive(false);
         }
 
         // Past days never show the button, and no row does once today is collected.
