@@ -20,12 +20,15 @@ namespace JalnoVia.DesignPattern
             // already present, so each listener hears a given key once.
             _observers.AddOrUpdate(key, new List<ISubject> { sub }, (existingKey, subs) =>
             {
-                if (subs.Contains(sub))
+                lock (subs)
                 {
+                    if (subs.Contains(sub))
+                    {
+                        return subs;
+                    }
+                    subs.Add(sub);
                     return subs;
                 }
-                subs.Add(sub);
-                return subs;
             });
         }
 
@@ -38,14 +41,17 @@ namespace JalnoVia.DesignPattern
 
             List<ISubject> subs = _observers[key];
 
-            if (subs.Contains(sub) == false)
+            lock (subs)
             {
-                return;
-            }
+                if (subs.Contains(sub) == false)
+                {
+                    return;
+                }
 
-            // The key stays in the map even when its list empties. NotifySub then returns early
-            // for it.
-            subs.Remove(sub);
+                // The key stays in the map even when its list empties. NotifySub then returns early
+                // for it.
+                subs.Remove(sub);
+            }
         }
 
         public void NotifySub(string key)
@@ -56,6 +62,10 @@ namespace JalnoVia.DesignPattern
             }
 
             List<ISubject> subs = _observers[key];
+            lock (subs)
+            {
+                subs = new List<ISubject>(subs);
+            }
 
             if (subs.Count == 0)
             {
