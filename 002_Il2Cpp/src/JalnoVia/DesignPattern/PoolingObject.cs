@@ -8,6 +8,7 @@ namespace JalnoVia.DesignPattern
     {
         private ConcurrentDictionary<string, List<GameObject>> _usedObjects = new ConcurrentDictionary<string, List<GameObject>>();
         private ConcurrentDictionary<string, List<GameObject>> _unusedObjects = new ConcurrentDictionary<string, List<GameObject>>();
+        [SerializeField]
         private GameObject _obj;
 
         public ConcurrentDictionary<string, List<GameObject>> GetAllPooledObjects()
@@ -30,7 +31,7 @@ namespace JalnoVia.DesignPattern
             lock (this)
             {
                 // Lấy mẫu
-                if (string.IsNullOrEmpty(_usedObjects[typeName][0].gameObject.name))
+                if (_usedObjects.ContainsKey(typeName) && _usedObjects[typeName].Count > 0 && string.IsNullOrEmpty(_usedObjects[typeName][0].gameObject.name))
                 {
                     // When the first entry's name is empty, a clone of _obj becomes the new
                     // template. It is taken out of the idle list straight away, so it is held only
@@ -60,9 +61,9 @@ namespace JalnoVia.DesignPattern
                 }
                 else
                 {
-                    // A fresh instance is not recorded in _usedObjects. On return it is destroyed,
-                    // not pooled.
+                    // A fresh instance is recorded in _usedObjects so that it is pooled on return.
                     newObj = Instantiate(_obj, transform.parent);
+                    _usedObjects[typeName].Add(newObj);
                 }
 
                 // ReturnObject finds the lists by name, so renaming a handed-out object breaks its
