@@ -120,16 +120,16 @@ public class KhoBauBiThuat : PopupBase
                 Gm.atlasUI.GetImage(GlobalDefine.GetIconCurrencyKettoanInventory((int)eTypeItem.VeQuayTrangSuc));
             // Tabs 1 and 2 show the owned tickets over the cost. itemId[0] is the single-draw
             // ticket and itemId[1] the tenfold one, so 7 owned shows "7/1" and "7/10".
-            txtValueRoll_1.text = CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
+            txtValueRoll_1.text = (CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
                 x.itemId ==
                 khoBauBiThuatInfoJsons[id].itemId[0])
-                       .itemValue +
+                       ?.itemValue ?? 0) +
                                   "/1";
             IconRoll10.sprite =
                 Gm.atlasUI.GetImage(GlobalDefine.GetIconCurrencyKettoanInventory((int)eTypeItem.VeQuayTrangSuc));
-            txtValueRoll_10.text = CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
+            txtValueRoll_10.text = (CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
                 x.itemId ==
-                khoBauBiThuatInfoJsons[id].itemId[1]).itemValue + "/10";
+                khoBauBiThuatInfoJsons[id].itemId[1])?.itemValue ?? 0) + "/10";
             tabId = 1;
         }
         else if (id == 2)
@@ -137,17 +137,17 @@ public class KhoBauBiThuat : PopupBase
             btnTab[2].transform.GetChild(3).gameObject.SetActive(true);
             IconRoll1.sprite =
                 Gm.atlasUI.GetImage(GlobalDefine.GetIconCurrencyKettoanInventory((int)eTypeItem.VeQuayPhongCach));
-            txtValueRoll_1.text = CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
+            txtValueRoll_1.text = (CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
                 x.itemId ==
                 khoBauBiThuatInfoJsons[id].itemId[0])
-                       .itemValue +
+                       ?.itemValue ?? 0) +
                                   "/1";
             IconRoll10.sprite =
                 Gm.atlasUI.GetImage(GlobalDefine.GetIconCurrencyKettoanInventory((int)eTypeItem.VeQuayPhongCach));
-            txtValueRoll_10.text = CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
+            txtValueRoll_10.text = (CFG.userData.m_data.userPB.inventory.FirstOrDefault(x =>
                 x.itemId ==
                 khoBauBiThuatInfoJsons[id].itemId[1])
-                       .itemValue + "/10";
+                       ?.itemValue ?? 0) + "/10";
             tabId = 2;
         }
     }
@@ -155,6 +155,12 @@ public class KhoBauBiThuat : PopupBase
     {
         // A single draw needs at least 1 of itemId[0], and a tenfold draw needs at least 10 of
         // itemId[1]. Too few tickets opens the shop and returns before any animation plays.
+        if (!CFG.userData.m_data.userPB.inventory.Any(x =>
+                x.itemId == khoBauBiThuatInfoJsons[tabId].itemId[type == 1 ? 0 : 1]))
+        {
+            UiManager.Ins.ShowDialogShop();
+            return;
+        }
         for (int i = 0; i < CFG.userData.m_data.userPB.inventory.Count; i++)
         {
             if (type == 1)
