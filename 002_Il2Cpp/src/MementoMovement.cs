@@ -45,9 +45,8 @@ public class MementoMovement : MonoBehaviour
             _Rigidbody.velocity = state.velocity;
         }
 
-        // Applied after the requested tick, so when both snapshots exist this one is what remains
-        // on the body.
-        if (_Mementoes.TryGetValue(_CurrentTick, out var current))
+        // Applied only when the requested tick has no stored snapshot.
+        else if (_Mementoes.TryGetValue(_CurrentTick, out var current))
         {
             _Rigidbody.position = current.position;
             _Rigidbody.velocity = current.velocity;
