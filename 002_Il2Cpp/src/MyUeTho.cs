@@ -66,6 +66,7 @@ public class MyUeTho : UeTho
     private long ueThoId;
     private int curentSkillEquipId;
     private long cooldownSkillEquipId;
+    private int _checkLogicGen;
 
     private UeTho_Target_Model _infoTargetSave;
     private static long lastCheckSendAttackDeTu;
@@ -336,12 +337,12 @@ public class MyUeTho : UeTho
                 var property = new SkillProperties();
                 if (currenSkill != null)
                 {
-                    property = currenSkill.SkillProps;
+                    property = currenSkill.SkillProps ?? property;
                 }
             
                 if (property.getSkill_Num() == 0)
                 {
-                    property = _CooldownSkills.FirstOrDefault(c => { return c.SkillProps.getSkill_Num() == 0; })
+                    property = _CooldownSkills.FirstOrDefault(c => { return c.SkillProps != null && c.SkillProps.getSkill_Num() == 0; })
                         ?.SkillProps;
                 }
 
@@ -376,7 +377,7 @@ public class MyUeTho : UeTho
                     SendMoveToTarget(targetPos);
                 }
 
-                ScheduleCheckNewLogicAfterCooldown(currentTime);
+                ScheduleCheckNewLogicAfterCooldown(NetWorkService.Instance.SyncServerDateTime.Ticks);
                 return;
             }
         }
@@ -448,8 +449,10 @@ public class MyUeTho : UeTho
     private void ScheduleCheckNewLogicAfterCooldown(long currentTimeTicks)
     {
         long cd = timeNextAtack > currentTimeTicks ? timeNextAtack - currentTimeTicks : 0;
+        int gen = ++_checkLogicGen;
         StartCoroutine(Delay(() =>
         {
+            if (gen != _checkLogicGen) return;
             if (transform != null && gameObject.activeSelf) CheckNewLogic();
         }, TimeSpan.FromMilliseconds(cd)));
     }
@@ -577,7 +580,7 @@ public class MyUeTho : UeTho
         if (skillUeThos.Contains("tieu_su30"))
         {
             var tan_sat_ = LuaManager.Instance.Call("checkHasTanSat30", myPlayer.petTle, ueThoId, skillUeThos);
-            if ((bool)tan_sat_)
+            if (tan_sat_ != null && (bool)tan_sat_)
             {
                 var id = LuaManager.Instance.Call<long>("getIdTittle1", myPlayer)!;
                 GetNetworkService().SendEquipTittle(1, id);
@@ -1090,7 +1093,9 @@ public class MyUeTho : UeTho
                 .ToArray();
 
             var mapSkillKnow = ClientRunning.IMPROVE_SKILL_MAP;
-            var maxSkill = Props[GameConfig.PROP_EXTRA_SLOT_ID];
+            var maxSkill = Props.TryGetValue(GameConfig.PROP_EXTRA_SLOT_ID, out var extraSlots)
+                ? extraSlots
+                : GameConfig.DEFAULT_EXTRA_SKILL_SLOTS;
 
             Dictionary<int, int> slotToSkillId = new();
             int slotIndex = 0;
