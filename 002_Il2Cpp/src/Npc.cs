@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -23,7 +24,7 @@ public class Npc : MonoBehaviour, IObject, IPointerClickHandler
     {
         _parent = (MapManager)data[0];
         _npcID = (long)data[1];
-        SetType(new TypeNpcChat[data.Length - 2], _npcID);
+        SetType(data.Skip(2).Cast<TypeNpcChat>().ToArray(), _npcID);
     }
 
     public void Dispose()
