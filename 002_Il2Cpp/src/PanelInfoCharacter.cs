@@ -301,16 +301,16 @@ public class PanelInfoCharacter : Panelbase
 	}
 
 	/// <summary>
-	/// Walks the keys from highest down and returns the first key not above exp, plus one, clamped
-	/// to 1..MaxLevelPlayer. Keys 0..5 with exp 3 give 4. Returns 0 only when exp is below every
-	/// key.
+	/// Walks the keys from highest down and returns the first key whose totalExp is not above exp,
+	/// plus one, clamped to 1..MaxLevelPlayer. Returns 0 only when exp is below every key's
+	/// totalExp.
 	/// </summary>
 	public static int GetRealLevelFromExp(long exp)
 	{
 		int result = 0;
 		foreach (KeyValuePair<long, PlayerLevelUpInfo> item in GameClient.Instance.ServerSideData.LevelUpBaseTemplateMap.OrderByDescending((KeyValuePair<long, PlayerLevelUpInfo> x) => x.Key))
 		{
-			if (exp >= item.Key)
+			if (exp >= (long)item.Value.totalExp)
 			{
 				return Mathf.Clamp((int)(item.Key + 1), 1, (int)GameClient.Instance.ServerSideData.UserProfile.MaxLevelPlayer);
 			}
@@ -319,7 +319,7 @@ public class PanelInfoCharacter : Panelbase
 	}
 
 	/// <summary>
-	/// One less than GetRealLevelFromExp, so it is -1 when exp is below every key.
+	/// One less than GetRealLevelFromExp, so it is -1 when exp is below every key's totalExp.
 	/// </summary>
 	public static int GetLevelFromExp(long exp)
 	{
@@ -369,8 +369,8 @@ public class PanelInfoCharacter : Panelbase
 	}
 
 	/// <summary>
-	/// Returns a slot icon for buff id, or null when id is 1 or no icon already holds its template.
-	/// The matched icon is hidden and the first icon without a template is reused. A new prefab is
+	/// Returns a slot icon for buff id, or null when id is 1. An icon already holding its template
+	/// is hidden and freed, and the first icon without a template is reused. A new prefab is
 	/// loaded and appended only when no free slot exists.
 	/// </summary>
 	public CharacterBuffIcon CheckBuff(int id)
@@ -380,26 +380,31 @@ public class PanelInfoCharacter : Panelbase
 			if (id != 1 && listBuffIcon.BuffInfoTemplate != null && listBuffIcon.BuffInfoTemplate.Id == id)
 			{
 				listBuffIcon.gameObject.SetActive(value: false);
-				CharacterBuffIcon characterBuffIcon = ListBuffIcon.Find((CharacterBuffIcon e) => id == 1 || e.BuffInfoTemplate == null);
-				if (characterBuffIcon != null)
-				{
-					// Expiry is the effs value plus the current time. effs must hold id, or the
-					// dictionary indexer throws KeyNotFoundException.
-					characterBuffIcon._timeTmp = GlobalMMO.Instance.PlayerData.effs[id] + TimeManager.Instance.GetCurrTime;
-					return characterBuffIcon;
-				}
-				BuffInfoTemplate buffInfoTemplate = GameClient.Instance.ServerSideData.BuffCfgTempIdMap[id];
-				string path = "Prefabs/Player/CharacterBufficon_" + GetBuffType(buffInfoTemplate);
-				CharacterBuffIcon component = UnityEngine.Object.Instantiate(Resources.Load<GameObject>(path)).GetComponent<CharacterBuffIcon>();
-				component._timeTmp = GlobalMMO.Instance.PlayerData.effs[id] + TimeManager.Instance.GetCurrTime;
-				component.transform.SetParent(BuffIconHolderTrans, worldPositionStays: false);
-				// ListBuffIcon changes inside its own foreach. Returning right after Add keeps the
-				// enumerator from advancing, which would throw InvalidOperationException.
-				ListBuffIcon.Add(component);
-				return component;
+				RemoveIconBuff(listBuffIcon);
 			}
 		}
-		return null;
+		if (id == 1)
+		{
+			return null;
+		}
+		BuffInfoTemplate buffInfoTemplate = GameClient.Instance.ServerSideData.BuffCfgTempIdMap[id];
+		CharacterBuffIcon characterBuffIcon = ListBuffIcon.Find((CharacterBuffIcon e) => id == 1 || e.BuffInfoTemplate == null);
+		if (characterBuffIcon != null)
+		{
+			// Expiry is the effs value plus the current time. effs must hold id, or the
+			// dictionary indexer throws KeyNotFoundException.
+			characterBuffIcon.BuffInfoTemplate = buffInfoTemplate;
+			characterBuffIcon._timeTmp = GlobalMMO.Instance.PlayerData.effs[id] + TimeManager.Instance.GetCurrTime;
+			return characterBuffIcon;
+		}
+		string path = "Prefabs/Player/CharacterBufficon_" + GetBuffType(buffInfoTemplate);
+		CharacterBuffIcon component = UnityEngine.Object.Instantiate(Resources.Load<GameObject>(path)).GetComponent<CharacterBuffIcon>();
+		component.BuffInfoTemplate = buffInfoTemplate;
+		component._timeTmp = GlobalMMO.Instance.PlayerData.effs[id] + TimeManager.Instance.GetCurrTime;
+		component.transform.SetParent(BuffIconHolderTrans, worldPositionStays: false);
+		// ListBuffIcon is changed only after its foreach has finished.
+		ListBuffIcon.Add(component);
+		return component;
 	}
 
 	/// <summary>
@@ -444,8 +449,8 @@ public class PanelInfoCharacter : Panelbase
 			if (characterBuffIcon != null)
 			{
 				// Replaces the expiry that CheckBuff set with now plus time milliseconds, in Unix
-				// milliseconds.
-				characterBuffIcon._timeTmp = TimeExtension.UnixTimeNow().AddMilliseconds(time).ToUnixTimeMilliseconds();
+				// seconds.
+				characterBuffIcon._timeTmp = TimeExtension.UnixTimeNow().AddMilliseconds(time).ToUnixTimeMilliseconds() / 1000;
 				characterBuffIcon.gameObject.SetActive(value: true);
 			}
 		}
@@ -562,10 +567,9 @@ public class PanelInfoCharacter : Panelbase
 			_currentIdEnemy = GetIdEnemyAuto();
 			targethpImg.fillAmount = 0f;
 		}
-		// The text uses the fill read before the new value is set, so it shows HP from the
-		// previous update. GetIdEnemyAuto always returns 0, so the reset to 0 happens only on the
-		// first call, while _currentIdEnemy is still -1.
-		float num2 = targethpImg.fillAmount;
+		// The text uses the new fill. GetIdEnemyAuto always returns 0, so the reset to 0 happens
+		// only on the first call, while _currentIdEnemy is still -1.
+		float num2 = num;
 		CurrentHp = (long)(num2 * (float)MaxHp);
 		targethpImg.fillAmount = num;
 		targetTxtHp.text = $"{CurrentHp}/{MaxHp}";
@@ -620,12 +624,10 @@ public class PanelInfoCharacter : Panelbase
 	}
 
 	/// <summary>
-	/// Runs on every language change. RemoveAllListeners keeps a single click handler. Each call
-	/// also resends attack-on and toggles the status holder through Onclick_SetUeThoAtk.
+	/// Runs on every language change. RemoveAllListeners keeps a single click handler.
 	/// </summary>
 	public void InitInfoUeTho()
 	{
-		Onclick_SetUeThoAtk();
 		_btnTachHopThe.onClick.RemoveAllListeners();
 		_btnTachHopThe.onClick.AddListener(delegate
 		{
