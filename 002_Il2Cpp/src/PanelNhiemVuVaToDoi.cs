@@ -325,7 +325,7 @@ public class PanelNhiemVuVaToDoi : Panelbase
                 currentPlayer++;
         }
 
-        if (currentPlayer >= 2)
+        if (currentPlayer < 2)
             RoomEnterRequest.inst.partyInfo = null;
 #endif
     }
@@ -358,11 +358,11 @@ public class PanelNhiemVuVaToDoi : Panelbase
                 ToDoiObj[i].UpdateInfoToDOi(playerInfo, i);
 #if OTHER_VERSION // DataManager, PlayerInfoRes's element, server and plateFormID, and the slot's imgIcon, youbtn, kickbtn, index exist nowhere
                 ToDoiObj[i].imgIcon.sprite = spriteElementIcon[playerInfo.element];
-                // A member on this player's platform id or on the chosen server is shown as "you"
+                // A member with this player's platform id on the chosen server is shown as "you"
                 // with no kick button. Everyone else gets a kick button only when isMaster is
                 // true.
                 if (playerInfo.plateFormID == DataManager.inst.mePlayerInfo.plateFormID
-                    || playerInfo.server == currentChoseInServer)
+                    && playerInfo.server == currentChoseInServer)
                 {
                     ToDoiObj[i].youbtn.SetActive(true);
                     ToDoiObj[i].kickbtn.SetActive(false);
