@@ -97,7 +97,9 @@ public class PetVisual : MonoBehaviour
         if (_master == null)
             return;
 
-        float dist = (transform.position - _master.position).magnitude;
+        var target = (Vector3)(Vector2)_master.position + (_master.GetComponentInParent<UnitRenderer>().IsFacingLeft() ? Vector3.left : Vector3.right) + new Vector3(0, 1.0f, 0) + _offset;
+
+        float dist = ((Vector2)(transform.position - target)).magnitude;
 
         if ((dist > 0.5f) && _state == Enum_StatePet.Idle)
         {
@@ -204,8 +206,8 @@ public class PetVisual : MonoBehaviour
                 break;
             case Enum_StatePet.Idle:
 
-                // Idle stops the follow tween. UpdateBehaviourPet restarts it once the master is
-                // more than 0.5 away.
+                // Idle stops the follow tween. UpdateBehaviourPet restarts it once the follow
+                // target is more than 0.5 away.
                 followTween?.Kill();
 
                 if (!_isFly)
