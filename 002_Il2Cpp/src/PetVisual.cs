@@ -34,16 +34,15 @@ public partial class PetVisual : MonoBehaviour
         }
         
         var go = R.Instance.LoadOF(Path.PET, pathVisual + "/" + pathVisual);
-        // Spawns one copy of the loaded prefab; the SkeletonAnimation copy made next is a second
-        // instance under the same parent.
-        GameObject.Instantiate(go, _visualParent);
+        // Spawns one copy of the loaded prefab; the SkeletonAnimation is taken from that copy.
+        GameObject visualObj = GameObject.Instantiate(go, _visualParent);
         SkeletonAnimation visualPrefab = go.GetComponent<SkeletonAnimation>();
-        this._visual = GameObject.Instantiate(visualPrefab, _visualParent);
+        this._visual = visualObj.GetComponent<SkeletonAnimation>();
         this._visual.state.SetAnimation(0, EnumAnimSpine.IDLE.ToString().ToLower(), true);
 
         FlipPet(master.localPosition.x < 0 ? false : true);
 
-        // Destroys the loaded prefab object once both copies exist.
+        // Destroys the loaded prefab object once the copy exists.
         GameObject.Destroy(go);
         this._col = this.transform.GetComponent<Collider2D>();
         this._rb = this.gameObject.AddComponent<Rigidbody2D>();
@@ -131,9 +130,8 @@ public partial class PetVisual : MonoBehaviour
         if (this._isFly)
         {
             var time = ((Vector2)transform.position - OffsetGround(targetPos)).magnitude;
-            // SetSpeedBased makes time/_speed.y act as a speed; a zero _speed.y divides by zero
-            // and yields infinity.
-            followTween = transform.DOLocalMove(OffsetGround(targetPos), time/this._speed.y).SetEase(Ease.Linear).SetSpeedBased(true).OnComplete(OnTweenCompleteFly);
+            // SetSpeedBased makes _speed.y act as a speed in units per second.
+            followTween = transform.DOLocalMove(OffsetGround(_master.transform.position), this._speed.y).SetEase(Ease.Linear).SetSpeedBased(true).OnComplete(OnTweenCompleteFly);
             if (!this._visual.state.GetCurrent(0).ToString().Contains("fly"))
                 SwitchState(Enum_StatePet.fly);
         }
@@ -176,7 +174,7 @@ public partial class PetVisual : MonoBehaviour
         if (this._isFly)
         {
             this._visual.state.SetAnimation(0, EnumAnimSpine.IDLE.ToString().ToLower(), true);
-            followTween = this.transform.DOLocalMove(OffsetGround(_master.transform.position + this._offset), Vector2.Distance(OffsetGround(this.transform.position), OffsetGround(_master.transform.position)) / 2f);
+            followTween = this.transform.DOLocalMove(OffsetGround(_master.transform.position), Vector2.Distance(OffsetGround(this.transform.position), OffsetGround(_master.transform.position)) / 2f);
         }
         else
         {
