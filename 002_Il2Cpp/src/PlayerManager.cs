@@ -84,7 +84,14 @@ public class PlayerManager : List<Player>
             }
         }
 
-        UpdateListFlag(playerId, flagId);
+        if (activeFlag)
+        {
+            UpdateListFlag(playerId, flagId);
+        }
+        else
+        {
+            _listPk[flagId].Remove(playerId);
+        }
     }
 
     /// <summary>
