@@ -70,8 +70,8 @@ public class PopupCharacter : PopupBase
 	}
 
 	/// <summary>
-	/// Slides the popup from one screen height below to two heights above in 0.25 s. At
-	/// Screen.height 1080 that is y -1080 to 2160. Every Show* calls this, so switching tabs
+	/// Slides the popup from one screen height below up to its place in 0.25 s. At
+	/// Screen.height 1080 that is y -1080 to 0. Every Show* calls this, so switching tabs
 	/// replays the slide.
 	/// </summary>
 	public void SetAnchor()
@@ -85,7 +85,7 @@ public class PopupCharacter : PopupBase
 		}
 		this._runningScale = true;
 		this.hideAnchor = 1f;
-		this.showAchor = 2f;
+		this.showAchor = 0f;
 		this._popup.localPosition = new Vector2(0f, (float)(-(float)Screen.height) * this.hideAnchor);
 		this.scalePopupTween = this._popup.DOLocalMoveY((float)Screen.height * this.showAchor, 0.25f, false).SetEase(Ease.InOutSine).OnComplete(delegate
 		{
