@@ -316,7 +316,7 @@ public class PopupCommunicate : PopupBase
     public void ShowFromChat(ChatPB pb)
     {
         gameObject.SetActive(true);
-        btnClose.interactable = false;
+        btnClose.interactable = true;
 
         foreach (var VARIABLE in listActionBtn)
         {
@@ -378,7 +378,7 @@ public class PopupCommunicate : PopupBase
 
     /// <summary>
     /// The table maps exp thresholds to levels. With 0→1, 100→2, 300→3: exp 100 gives 2 (exact
-    /// match), exp 150 gives 3−1=2, exp 500 gives 3−1=2, and exp −5 gives 1−1=0. Fewer than two
+    /// match), exp 150 gives 3−1=2, exp 500 gives 3, and exp −5 gives 1−1=0. Fewer than two
     /// entries gives 0.
     /// </summary>
     private int GetLevelByExp(long exp)
@@ -398,7 +398,7 @@ public class PopupCommunicate : PopupBase
         var levels = levelUpInfos.OrderBy(x => x.Key);
         if (tempExp > levels.Last().Key)
         {
-            return (int)(levels.Last().Value.Level - 1);
+            return (int)levels.Last().Value.Level;
         }
 
         foreach (var item in levels)
