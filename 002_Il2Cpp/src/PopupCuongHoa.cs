@@ -117,7 +117,11 @@ public class PopupCuongHoa : PopupBase
                 }
                 else
                 {
-                    // Clearing the list does not destroy the slot objects created earlier.
+                    // The slot objects created earlier are destroyed before the list is cleared.
+                    foreach (var oldSlot in myBag)
+                    {
+                        if (oldSlot != null) Destroy(oldSlot.gameObject);
+                    }
                     myBag.Clear();
                 }
                 foreach (KeyValuePair<long, Struct_InfoItemSlot> dat1 in Data1[itemState])
@@ -587,6 +591,11 @@ public class PopupCuongHoa : PopupBase
 
     public void SetFakeBag()
     {
+        foreach (var oldFake in myFakeBag)
+        {
+            if (oldFake != null) Destroy(oldFake);
+        }
+        myFakeBag.Clear();
         var bagInUi = GetComponentsInChildren<ItemBagGroup>();
         for (int m = 0; m < bagInUi.Length; m++)
         {
