@@ -124,10 +124,8 @@ public class PopupGanBiThuat : PopupBase
 
 	private void OnClickClose()
 	{
-		// BeginAssign sets isEmbeddedMode true with type None. base.Close skips this class's
-		// reset, so embedded mode and listeners remain afterwards.
-		this.BeginAssign(0, TypeCharacter.None);
-		base.Close();
+		// Close resets mode, type and slots before hiding.
+		this.Close();
 	}
 
 	public void Show(int id)
@@ -196,10 +194,12 @@ public class PopupGanBiThuat : PopupBase
 		this.ReleaseAssignHandler();
 		if (this.btnClose != null)
 		{
+			this.btnClose.onClick.AddListener(new UnityAction(this.OnClickClose));
 			this.btnClose.gameObject.SetActive(true);
 		}
 		if (this.btnClose1 != null)
 		{
+			this.btnClose1.onClick.AddListener(new UnityAction(this.OnClickClose));
 			this.btnClose1.gameObject.SetActive(true);
 		}
 		PopupCharacter popup = this.uiManager.GetPopup<PopupCharacter>();
@@ -477,7 +477,6 @@ public class PopupGanBiThuat : PopupBase
 							Characs = infoCharacter,
 							ActionCallback = delegate(InfoCharacterPB characters)
 							{
-								this.CloseEmbedded();
 								Debug.Log("======cmdWrite_REP_UpdateSkill trả về");
 								if (this.assignTypeCharacter == TypeCharacter.MyCharacter)
 								{
@@ -491,6 +490,7 @@ public class PopupGanBiThuat : PopupBase
 								{
 									MyResponseHandler.Instance.DiTruyenInfoOrther.maps_skill = characters.maps_skill;
 								}
+								this.CloseEmbedded();
 								this.SetupData(0, newskill, characters.maps_skill.maps.MapsSkill);
 							},
 							IsBan = false,
@@ -510,7 +510,7 @@ public class PopupGanBiThuat : PopupBase
 		// Popup mode applies the same Pos shift to the locally held map before sending.
 		foreach (KeyValuePair<int, SkillProperties> keyValuePair2 in this.mapsSkill)
 		{
-			if (keyValuePair2.Value.Pos == id)
+			if (keyValuePair2.Value.Pos == id + 1 && (this.assignTypeCharacter == TypeCharacter.MyCharacter || this.assignTypeCharacter == TypeCharacter.FriendCharacter))
 			{
 				keyValuePair2.Value.SetPos(1);
 			}
