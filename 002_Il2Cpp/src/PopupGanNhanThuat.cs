@@ -55,7 +55,7 @@ public override void Init(UiManager _uiManager)
 
         if(id == 5)
         {
-            for (int i =0; i<lisButtonSkill.Count - 1; i++)
+            for (int i =0; i<lisButtonSkill.Count; i++)
             {
                 
                 // Copy of the loop variable so each listener captures its own index, since a C#
@@ -136,7 +136,7 @@ public override void Init(UiManager _uiManager)
             temp = 8;
         }
 
-        if(newSkillProperties == null)
+        if(newSkillProperties == null || mapsSkill == null)
         {
             return;
         }
