@@ -323,7 +323,7 @@ public class PopupNapLevel : PopupBase
     private void UpdateTimeText()
     {
 
-        DateTime time = new DateTime();
+        DateTime time = new DateTime().AddSeconds(Mathf.Max(0f, timeRemainSec));
 
         // Each field is zero-padded to two digits, so 7 becomes "07".
         string h = time.Hour < 10 ? "0" + time.Hour : time.Hour.ToString();
