@@ -396,6 +396,10 @@ public class PopupOtherCharacter : PopupBase
                     itemSelectUeThos[i].SetInfoItemUnEquip("DE TU "+(TypeDeTu)detu.TypeDeTu+" chưa trang bị", TextHelpers.Instance.CY_HIEN_THI);
                 }
             }
+            for (int i = itemIdOtherPlayerPBs.Count; i < itemSelectUeThos.Count; i++)
+            {
+                itemSelectUeThos[i].gameObject.SetActive(false);
+            }
         }
         else
         {
