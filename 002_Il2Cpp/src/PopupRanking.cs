@@ -36,7 +36,7 @@ public class PopupRanking : PopupBase, IEnhancedScrollerDelegate
     private EnhancedUI.SmallList<DataResponsePB.RankPB> _dataPlayer;
 
     public EnhancedUI.EnhancedScroller.EnhancedScroller _scroller;
-    private RankingItem cellViewPrefab;
+    [SerializeField] private RankingItem cellViewPrefab;
 
     [SerializeField] private RankingState rankingState = RankingState.TOP_DAU_TRUONG;
 
