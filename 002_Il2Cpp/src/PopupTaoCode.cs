@@ -202,6 +202,7 @@ public class PopupTaoCode : PopupBase
     /// </summary>
     public void OnclickDoiVP()
     {
+        mapSend.Clear();
         int countNum = 0;
         int count = 0;
         bool isValid = true;
