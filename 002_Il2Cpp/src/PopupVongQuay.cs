@@ -79,6 +79,7 @@ public class PopupVongQuay : PopupBase
 			scalePopupTween = transform.DOScale(Vector3.zero, 0.1f).OnComplete((TweenCallback)delegate
 			{
 				scalePopupTween = null;
+				_runningScale = false;
 				// Alpha is set back to 1 before the popup is handed back, so the next Show starts
 				// visible.
 				transform.GetComponent<CanvasGroup>().alpha = 1f;
@@ -157,9 +158,9 @@ public class PopupVongQuay : PopupBase
 				_runningScale = false;
 			});
 		});
-		// Show always opens the tab-0 screen and leaves the tab buttons' interactable states as
-		// they were.
-		ShowKhoBauBiThuat();
+		// Show always opens the tab-0 screen, closing any other loaded screen and resetting the
+		// tab buttons' interactable states.
+		Onclick_ShowTab(0);
 	}
 
 	public void ActiveAllBtnTab()
