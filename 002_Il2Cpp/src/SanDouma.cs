@@ -43,6 +43,11 @@ public class SanDouma : PopupBase
 
         // Seconds left. For example, timeRenew 400 and Time.time 275 leave 125, shown as 2 minutes
         // 5 seconds.
+        if (this.timeRenew == float.MaxValue)
+        {
+            this.parentbtnJoinMapBoss.gameObject.SetActive(false);
+            return;
+        }
         float num = this.timeRenew - Time.time;
         if (num <= 0f)
         {
