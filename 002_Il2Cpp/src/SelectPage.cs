@@ -140,7 +140,7 @@ public class SelectPage : MonoBehaviour
         {
             for (int i = 0; i < maxPageInRow; i++)
             {
-                if(listPage == null || listPage.Count <= 0)
+                if(listPage == null || listPage.Count < maxPageInRow)
                 {
                     ItemPageSelect itemPageSelect = null;
 
@@ -226,7 +226,7 @@ public class SelectPage : MonoBehaviour
             pages = new[] { 0, 1, 2, 3, 4, 5 };
         }
 
-        var sortListPage = listPage.OrderBy(t => t.curentCount);
+        var sortListPage = listPage.OrderBy(t => t.curentCount).ToList();
 
         // Pages past the row map onto its last slot, so with maxPageInRow 6, page 9 gives 5.
         int curentSelect = page >= maxPageInRow ? maxPageInRow - 1 : page;
@@ -249,11 +249,11 @@ public class SelectPage : MonoBehaviour
 
         int first = listPage.OrderBy(t => t.curentCount).First().curentCount;
 
-        bool up = listPage.Find(t => t.curentCount == maxPageInRow - 1).curentCount >= maxPageInRow;
+        bool up = listPage.Find(t => t.curentCount == maxPageInRow - 1)?.curentCount >= maxPageInRow;
         bool down = listPage.Find(t => t.curentCount == 0).curentCount > 0;
 
 
-        int curentPage = listPage.Find(t => t.gameObject.activeSelf && t.curentCount == curentSelect).curentCount;
+        int curentPage = listPage.Find(t => t.gameObject.activeSelf && t.curentCount == curentSelect)?.curentCount ?? curentSelect;
 
         bool isUp = lastPage.curentCount > maxPageInRow ? false : true;
 
@@ -272,7 +272,7 @@ public class SelectPage : MonoBehaviour
 
     void SetSelectAllBtnPage(bool select)
     {
-        lastPage.SetupData(!select, 6);
+        lastPage.SetupData(!select, curentTotalPage - 1);
         // Always jumps to the last page, and curentTotalPage is read at click time.
         lastPage.SetOnClick(t => onPageClick.Invoke(curentTotalPage - 1));
     }
