@@ -172,6 +172,8 @@ public partial class SkillsManager
         for (int i = (int)TypeCharacter.PLAYER; i <= (int)TypeCharacter.ENEMY_BOSS; i++)
         {
             {
+                if (!_listIndexSkill.ContainsKey((TypeCharacter)i))
+                    _listIndexSkill[(TypeCharacter)i] = new();
                 _listIndexSkill[(TypeCharacter)i][(int)SkillTier.TIER_1] = new();
                 foreach (var skill in _skillLookup)
                 {
@@ -783,8 +785,8 @@ public partial class SkillsManager
     {
         yield return new WaitForSeconds(delay);
 
-        var skill = ResolveSkillRecord(_skillLookupEnemyBoss[idSkill].Id);
-        bool create = CreateProjectile(start.position, target, skillHolder, skill.Id, _parent.User.Id, TypeTarget.TARGET_PLAYER, false, 0);
+        var skill = _skillLookupEnemyBoss[idSkill];
+        bool create = CreateProjectile(start.position, target, skillHolder, skill.Id, _parent.User.Id, TypeTarget.TARGET_PLAYER, false, 0, skill);
         if (!create) yield break;
     }
 
@@ -959,7 +961,7 @@ public partial class SkillsManager
 
     public async void CreateExplodeBoss(Transform target, Vector2 startPos, int idSkill, long bossSkinId = 0, Transform attacker = null)
     {
-        int idEx = ResolveSkillRecord(_skillLookupEnemyBoss[idSkill].Id).Id;
+        int idEx = _skillLookupEnemyBoss[idSkill].Id;
 
         if (this._listExplodeBoss.ContainsKey(idEx) == false)
             this._listExplodeBoss.Add(idEx, new ImpactSkill());
@@ -991,7 +993,7 @@ public partial class SkillsManager
         }
         else
         {
-            var realSkillId = ResolveSkillRecord(skill.Id).Id;
+            var realSkillId = skill.Id;
             var skillPropBoss = ArrBoss.enumSkillData[realSkillId];
             // STONE_CONSTRUCT skills get the explosion effect whatever the boss skin.
             if(skillPropBoss.type == "STONE_CONSTRUCT")
@@ -1121,7 +1123,7 @@ public partial class SkillsManager
     {
         int slotIndex = GetIndexByIdSkill(oldIdBiThuat);
         // When the old id sits in the basic slot, all four skill keys are reset to its base id.
-        if (SlotIndex_Basic == slotIndex)
+        if (SlotIndex_Basic == slotIndex && _slotEquipKiNang.ContainsValue(oldIdBiThuat))
         {
             this._slotEquipKiNang.Clear();
             oldIdBiThuat = SkillTupLinhKiUC.GetBaseId(oldIdBiThuat);
