@@ -57,7 +57,7 @@ public partial class SkillsManager : MonoBehaviour
         for (var i = 0; i < hitCount; i++)
         {
             var vf = dataSpine[VisualEffect.SkillTime]
-                .Generate(skillHolder, toRemove: effectContainsInSkillTime)
+                .Generate(target, toRemove: effectContainsInSkillTime)
                 .GetComponent<SkeletonGraphic>();
             // Tracked while alive so skill-time cleanup can remove it early.
             effectContainsInSkillTime.Add(vf.gameObject);
