@@ -87,7 +87,7 @@ public class SoSuuBraverix : PopupBase, IEnhancedScrollerDelegate
         // minHeight, and the last partial row's height is scaled from the remaining count.
         int num = dataIndex * numberOfCellsPerRow;
         ItemInfo item = _data[num++];
-        cellView.SetMinMaxHeight(_data.Count >= numberOfCellsPerRow * (dataIndex + 1) ? cellViewPrefab.layoutElement.minHeight : ((float)(_data.Count - num / numberOfCellsPerRow) / (float)numberOfCellsPerRow * cellViewPrefab.layoutElement.minHeight));
+        cellView.SetMinMaxHeight(_data.Count >= numberOfCellsPerRow * (dataIndex + 1) ? cellViewPrefab.layoutElement.minHeight : ((float)(_data.Count - dataIndex * numberOfCellsPerRow) / (float)numberOfCellsPerRow * cellViewPrefab.layoutElement.minHeight));
         cellView.SetData((item));
         return cellView;
     }
