@@ -102,6 +102,7 @@ public class SocketManager
 			_isConnected = false;
 			_databuffer.ClearData();
 			clientSocket.Close();
+			ClearData();
 		}
 	}
 
@@ -126,6 +127,7 @@ public class SocketManager
 			});
 			sendThread.Start();
 			_isConnected = true;
+			_onConnectedSuccess?.Invoke();
 		}
 		else if (NetState != NetConnectionState.START_RECONNECT)
 		{
@@ -134,7 +136,6 @@ public class SocketManager
 				_onConnect_Fail();
 			}).Invoke();
 		}
-		_onConnectedSuccess?.Invoke();
 	}
 
 	private void _onConnect_Outtime()
@@ -240,7 +241,11 @@ public class SocketManager
 			if (_sendQuene.Count > 0)
 			{
 				DebugLogger.Log("_sendQuene后端有" + _sendQuene.Count + "個sendrequest未處理");
-				byte[] array = _sendQuene.Dequeue();
+				byte[] array;
+				lock (_sendQuene)
+				{
+					array = _sendQuene.Dequeue();
+				}
 				if (_sendQuene.Count > 4)
 				{
 					_sendSleepTime = 50;
@@ -316,12 +321,14 @@ public class SocketManager
 	{
 		byte[] array = new byte[4] { 128, 64, 32, 0 };
 		MemoryStream memoryStream = new MemoryStream();
-		Array.Clear(_tmpReceiveBuff, 0, _tmpReceiveBuff.Length);
 		memoryStream.Position = 0L;
 		memoryStream.Write(array, 0, 3);
 		memoryStream.Write(_data, 0, _data.Length);
 		memoryStream.Position = 0L;
-		_sendQuene.Enqueue(memoryStream.ToArray());
+		lock (_sendQuene)
+		{
+			_sendQuene.Enqueue(memoryStream.ToArray());
+		}
 	}
 
 	public byte[] GeneratePackage(int target, int type, byte[] data)
