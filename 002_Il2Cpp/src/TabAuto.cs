@@ -324,9 +324,7 @@ public class TabAuto : PopupBase
 		}
 		else
 		{
-			// Takes the text before the first '<' in the option, splits it on spaces and parses
-			// the third token as an int; int.Parse throws if that token is not a number.
-			int mapInfo = int.Parse(_selectMap.options[i].text.Split('<')[0].Split(' ')[2]);
+			int mapInfo = _listIdSelectMap[_selectMap.value];
 			int num = 0;
 			// Channel option 0 is the placeholder and is saved as channel 0.
 			if (_selectChannel.value != 0)
@@ -347,7 +345,7 @@ public class TabAuto : PopupBase
 		}
 		else
 		{
-			PetworldRoot.Model.userData.SetMapAutoUseUeTho(int.Parse(_selectMap.options[i].text.Split('<')[0].Split(' ')[2]));
+			PetworldRoot.Model.userData.SetMapAutoUseUeTho(_listIdSelectMap[_selectMap.value]);
 			PetworldRoot.Model.userData.SetKenhMapAutoUseUeTho((_selectChannel.value != 0) ? int.Parse(_selectChannel.options[_selectChannel.value].text) : 0);
 			PetworldRoot.Model.userData.SetAutoUsePotionUeTho(true);
 		}
@@ -432,12 +430,14 @@ public class TabAuto : PopupBase
 
 	private void ReloadAuto()
 	{
-		// Converts the stored pick value back to a dropdown index. Only 64 maps to index 1; any
-		// value not listed, including 128 and 192, shows index 0.
+		// Converts the stored pick value back to a dropdown index. 64, 128 and 192 map to index 1;
+		// any value not listed shows index 0.
 		_autoPickup.SetValueWithoutNotify(UserPrefs.GetInt(UserPrefsConst.QualityPickItemAutoInt) switch
 		{
 			1 => 0, 
 			64 => 1, 
+			128 => 1, 
+			192 => 1, 
 			4 => 2, 
 			16 => 3, 
 			8 => 4, 
@@ -488,7 +488,7 @@ public class TabAuto : PopupBase
 		{
 			int num = _listIdSelectMap.IndexOf(mapAutoUse);
 			// If the saved map is not in the list, the first option is selected.
-			_selectMap.value = ((num >= 0) ? num : 0);
+			_selectMap.SetValueWithoutNotify((num >= 0) ? num : 0);
 			UnityEngine.Debug.Log($"[Select Auto Map] Id Map: {mapAutoUse} | Value: {num}");
 			flag = true;
 			MapInfo mapInfo = PetworldRoot.Model.mapInfoProvider.itemDit[mapAutoUse];
