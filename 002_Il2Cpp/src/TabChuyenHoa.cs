@@ -98,7 +98,7 @@ public class TabChuyenHoa : PopupBase
             return;
         }
         
-        if (equipSlot.id != itemSlotUI.id)
+        if (equipSlot.id != 0 && equipSlot.id != itemSlotUI.id)
         {
             nextEquipSlot.InputItem(itemSlotUI);
             // The ticket uses the same list pair (2 or 1) as the slot that just received the item.
@@ -107,7 +107,7 @@ public class TabChuyenHoa : PopupBase
                    popupCuongHoa.equipTab.viewListItem2,
                    popupCuongHoa.indexStart == 1);
         }
-        else if (nextEquipSlot.id != itemSlotUI.id)
+        else if (equipSlot.id == 0 && nextEquipSlot.id != itemSlotUI.id)
         {
             equipSlot.InputItem(itemSlotUI);
             VeChuyenSlot.InputItem(null, TheChuyenHoaInfoId, ItemState.None, 1,
