@@ -280,10 +280,9 @@ public class TabCuongHoa : PopupBase
 
 
         //xu or ryo
-        UI_Controller.SetButton(ToggleXu, null, null, ChangeTypeRyo);
-        // The toggle handlers are wired crosswise here: ToggleXu calls ChangeTypeRyo and ToggleRyo
-        // calls ChangeTypeXu.
-        UI_Controller.SetButton(ToggleRyo, null, null, ChangeTypeXu);
+        UI_Controller.SetButton(ToggleXu, null, null, ChangeTypeXu);
+        // ToggleXu calls ChangeTypeXu and ToggleRyo calls ChangeTypeRyo.
+        UI_Controller.SetButton(ToggleRyo, null, null, ChangeTypeRyo);
 
         UI_Controller.SetInteractableButton(nextEquipSlot, false);
 
@@ -705,13 +704,13 @@ public class TabCuongHoa : PopupBase
 
     /// <summary>
     /// Pet row id is 10000 * (entityId % 1000) + levelUpEquip. Entity 1234567 at level 3 gives
-    /// 5670003. Both MyItemInfo and MyDetailEquip must be set, and a missing row throws where item
-    /// is first read.
+    /// 5670003. MyItemInfo must be set; without a detail record levelUpEquip is 0. A missing row
+    /// throws where item is first read.
     /// </summary>
     private void SetupTextThuCuoiForPet(int currentEnchant)
     {
         long entityId = this.equipSlot.MyItemInfo.entity_id;
-        int levelUpEquip = equipSlot.MyDetailEquip.LevelUpEquip;
+        int levelUpEquip = equipSlot.MyDetailEquip != null ? equipSlot.MyDetailEquip.LevelUpEquip : 0;
         var item = GameDatasManager.Instance.JsonData.PetUpgradeJsonList.FirstOrDefault(t=>t.ID == 10000 *(entityId % 1000) + levelUpEquip);
        
         downUpgrade.gameObject.SetActive(true);
@@ -847,7 +846,7 @@ public class TabCuongHoa : PopupBase
                     LevelReq = (long)Mathf.RoundToInt((float)levelUpgrade * 0.02f);
                     xuRyoText = base.transform.Find("XuRyoText").GetComponent<TextMeshProUGUI>();
                 }
-                xuRyoText.text = LevelReq.ToString("N0");
+                xuRyoText.text = (_isUseSilver ? (long)cUONG_HOA_INFO_JSON.COST_SILVER : (long)cUONG_HOA_INFO_JSON.COST_GOLD).ToString("N0");
             }
             if (cUONG_HOA_INFO_JSON != null)
             {
@@ -975,7 +974,7 @@ public class TabCuongHoa : PopupBase
                     {
                         this.LevelReq = (long)Mathf.RoundToInt((float)levelUpgrade * 0.01f);
                     }
-                    base.transform.Find("XuRyoText").GetComponent<TextMeshProUGUI>().text = this.LevelReq.ToString("N0");
+                    base.transform.Find("XuRyoText").GetComponent<TextMeshProUGUI>().text = silverCost.ToString("N0");
                 }
                 else
                 {
@@ -988,7 +987,7 @@ public class TabCuongHoa : PopupBase
                     {
                         this.LevelReq = (long)Mathf.RoundToInt((float)levelUpgrade * 0.02f);
                     }
-                    base.transform.Find("XuRyoText").GetComponent<TextMeshProUGUI>().text = this.LevelReq.ToString("N0");
+                    base.transform.Find("XuRyoText").GetComponent<TextMeshProUGUI>().text = goldCost.ToString("N0");
                 }
 
                 GameObject gameObject = base.transform.Find("LeftSideHolder/Thong_tin_vat_pham/mua_button_rect/LvNew/lv").gameObject;
@@ -1044,7 +1043,7 @@ public class TabCuongHoa : PopupBase
 
     /// <summary>
     /// Records LevelEquip as targetLevel so the currency toggles can redraw with it. Diamond mode
-    /// returns early. Otherwise equipSlot must hold both MyItemInfo and MyDetailEquip.
+    /// returns early, and so does an equipSlot without MyItemInfo or MyDetailEquip.
     /// </summary>
     public void SetupText(int LevelEquip, long _LevelReq, long DaCuongHoaValue, long PhaleValue)
     {
@@ -1077,6 +1076,11 @@ public class TabCuongHoa : PopupBase
                 nextEquipSlot.enchant = -1;
                 nextEquipSlot.RefreshSlot(null);
             }
+            return;
+        }
+
+        if (equipSlot.MyItemInfo == null || equipSlot.MyDetailEquip == null)
+        {
             return;
         }
 
@@ -1232,9 +1236,16 @@ public class TabCuongHoa : PopupBase
         this.cUONG_HOA_INFO_JSON = cUONG_HOA_INFO_JSONs.FirstOrDefault((CUONG_HOA_INFO_JSON t) => t.GRADE == mDetailEquip.grade && t.ID == CUONG_HOA_INFO_JSON.GetLevelItemEnchant((mDetailEquip.enchant)));
         RefreshRateText();
 
-        // The visibility set from here on replaces every SetActive above, so this block decides
-        // the final panel: stone row shown, diamond row showing reconvertible points, button
-        // locked and labelled "CHUYỂN ĐIỂM".
+        // Equipment that can still be enhanced keeps the panel drawn above.
+        if (this.cUONG_HOA_INFO_JSON != null && (long)this.cUONG_HOA_INFO_JSON.ENCHANT < CUONG_HOA_INFO_JSON.MAX_LEVEL_ENCHANT &&
+            !(IsPotentialEquip(this.equipSlot.MyItemInfo.entity_id) && this.equipSlot.MyDetailEquip.potential_enchant >= 30))
+        {
+            return;
+        }
+
+        // For maxed equipment the visibility set from here on replaces every SetActive above, so
+        // this block decides the final panel: stone row shown, diamond row showing reconvertible
+        // points, button locked and labelled "CHUYỂN ĐIỂM".
         this.DaCuongHoaReq.gameObject.SetActive(true);
         this.PhaLeReq.gameObject.SetActive(false);
         this.DaBaoVeReq.gameObject.SetActive(false);
@@ -1411,7 +1422,7 @@ public class TabCuongHoa : PopupBase
                 // Non-potential equipment needs an item in DaCuongHoaSlot, and the player must own
                 // its stack count. Potential equipment instead needs one DA_THIEN_LI_TIEN_TRI.
                 if (!IsPotentialEquip(equipSlot.MyItemInfo.entity_id) &&
-                    !GameDatasManager.Instance.GetInGameDatas().myItemInfoDatas.CheckItemValue(DaCuongHoaSlot.MyItemInfo.entity_id, DaCuongHoaSlot.MyItemInfo.stacks))
+                    (DaCuongHoaSlot.MyItemInfo == null || !GameDatasManager.Instance.GetInGameDatas().myItemInfoDatas.CheckItemValue(DaCuongHoaSlot.MyItemInfo.entity_id, DaCuongHoaSlot.MyItemInfo.stacks)))
                 {
                     MasterAudio.PlaySound("sfx_ins_error");
                     PopupManager.Instance.ShowConfirm("Không đủ vật phẩm tiêu hao");
@@ -1547,7 +1558,7 @@ public class TabCuongHoa : PopupBase
         else if (this.equipSlot.MyItemInfo.entity_id > 1000000L)
         {
             // An equip id of 0 falls back to the inventory item id.
-            id = this.equipSlot.MyDetailEquip.GetEquipId().Value;
+            id = this.equipSlot.MyDetailEquip.GetEquipId() ?? 0L;
             if (id == 0L)
             {
                 id = this.equipSlot.MyItemInfo.id;
