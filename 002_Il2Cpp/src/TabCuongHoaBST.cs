@@ -110,6 +110,7 @@ public class TabCuongHoaBST : PopupBase
     public override void Init(UiManager _uiManager)
     {
         _isUseSilver = true;
+        ClearReq();
         ChangeTypeBac();
         ToggleBac.onClick.AddListener(ChangeTypeBac);
         ToggleVang.onClick.AddListener(ChangeTypeVang);
@@ -306,8 +307,14 @@ public class TabCuongHoaBST : PopupBase
 
                 break;
         }
-        // After the texts are set, the upgrade runs on its own only when the crystal slot is empty
-        // (-1) or holds an item of type DA_CUONG_HOA. Otherwise the call only logs.
+        // After the texts are set, and only if a row exists for the next level, the upgrade runs
+        // on its own only when the crystal slot is empty (-1) or holds an item of type
+        // DA_CUONG_HOA. Otherwise the call only logs.
+        if (cUONG_HOA_INFO_JSON == null)
+        {
+            ClearReq();
+            return;
+        }
         bool check1 = DataManager.Instance.CheckType("DA_CUONG_HOA", PhaLeSlot.numberId);
         if (check1 || PhaLeSlot.numberId == -1)
         {
@@ -761,8 +768,8 @@ public class TabCuongHoaBST : PopupBase
 
         _typeBST = TypeBST.Vang;
         // _isUseSilver is set first, so of these two calls only the gold one updates ryoReq.
-        InputItem(GameConstant.ID_ITEM_GOLD, valueDaCuongHoa * cUONG_HOA_INFO_JSON.numberRyo);
-        InputItem(GameConstant.ID_ITEM_COIN, valueDaCuongHoa * cUONG_HOA_INFO_JSON.numberXu);
+        InputItem(GameConstant.ID_ITEM_GOLD, valueDaCuongHoa);
+        InputItem(GameConstant.ID_ITEM_COIN, valueDaCuongHoa);
 
         // The upgrade stone text reads held/needed, and only when a stone is in the slot.
         if (DaCuongHoaSlot.numberId != -1)
@@ -784,8 +791,8 @@ public class TabCuongHoaBST : PopupBase
         _txtUseSilver.color = new Color(_txtUseSilver.color.r, _txtUseSilver.color.g, _txtUseSilver.color.b, 1f);
         _txtUseGold.color = new Color(_txtUseGold.color.r, _txtUseGold.color.g, _txtUseGold.color.b, 0.72f);
         // _isUseSilver is true here, so only the coin call updates ryoReq.
-        InputItem(GameConstant.ID_ITEM_GOLD, valueDaCuongHoa * cUONG_HOA_INFO_JSON.numberRyo);
-        InputItem(GameConstant.ID_ITEM_COIN, valueDaCuongHoa * cUONG_HOA_INFO_JSON.numberXu);
+        InputItem(GameConstant.ID_ITEM_GOLD, valueDaCuongHoa);
+        InputItem(GameConstant.ID_ITEM_COIN, valueDaCuongHoa);
 
         if (DaCuongHoaSlot.numberId != -1)
         {
