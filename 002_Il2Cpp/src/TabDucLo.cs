@@ -374,7 +374,8 @@ public class TabDucLo : PopupBase
     }
     public void Show(PopupCuongHoa _popupCuongHoa, List<ItemSlotUI> itemSlotUIs)
     {
-        Show();
+        base.Show();
+        ShowHideAnimCus.Show(modal, () => { });
 
         // Every time the tab opens it starts in Ryo mode, whatever mode was picked last time.
         ChangeTypeRyo();
@@ -423,8 +424,7 @@ public class TabDucLo : PopupBase
                     break;
             }
         }
-        // UpdateRespurce adds to donglo instead of setting it, so the current donglo grows by the
-        // amount passed here.
+        // UpdateRespurce sets donglo to the amount passed here.
         UpdateRespurce(CoMayManSlot?.getAmount() ?? 0);
         var itemInBag = MessageQueue.Instance.GetLocalMessage<GearAndItemInBagRespone>();
         long xu = 0;
@@ -527,7 +527,7 @@ public class TabDucLo : PopupBase
             CoMayManSlot = null;
             UpdateRespurce(nextEquipSlot.getAmount());
         }
-        PushItemInBag(1, id);
+        PushItemInBag(0, id);
 
 
 
@@ -691,7 +691,15 @@ public class TabDucLo : PopupBase
     }
     public void UpgradeResporn(long id)
     {
-        PushItemInBag(-dUC_LO_INFO_JSON.xuReq, 0);
+        var moneyInBag = MessageQueue.Instance.GetLocalMessage<GearAndItemInBagRespone>();
+        foreach (var money in moneyInBag.moneys)
+        {
+            if (money.moneyId == (int)EMONEY.GOLD_MONEY)
+                money.amount -= dUC_LO_INFO_JSON.xuReq;
+            else if (money.moneyId == (int)EMONEY.SILVER_MONEY)
+                money.amount -= dUC_LO_INFO_JSON.BacReq;
+        }
+        PushItemInBag(0, 0);
         ClearItemInBag(EITEM.VIEN_NGOC_DUC_LO.id);
         var itemInBag = MessageQueue.Instance.GetLocalMessage<GearAndItemInBagRespone>();
         int idx = itemInBag.materials.FindIndex(t => t.materialId == dUC_LO_INFO_JSON.tinhThachId);
@@ -772,9 +780,8 @@ public class TabDucLo : PopupBase
     public void UpdateRespurce(long Phale)
     {
         var itemInBag = MessageQueue.Instance.GetLocalMessage<GearAndItemInBagRespone>();
-        // This adds Phale to donglo instead of replacing it, and the slot then shows the running
-        // total.
-        itemInBag.donglo += Phale;
+        // This sets donglo to Phale, and the slot then shows that value.
+        itemInBag.donglo = Phale;
         PhaLeSlot?.SetItemCount(itemInBag.donglo);
     }
 
