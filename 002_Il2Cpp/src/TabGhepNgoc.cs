@@ -458,15 +458,15 @@ public class TabGhepNgoc : PopupBase
         {
             int endIndexNgoc = (int)txtDataNgoc.IndexOf(key, startIndexNgoc) + subStringLength;
 
-            txtDataNgoc = txtDataNgoc.Substring(startIndexNgoc, subStringLength);
+            txtDataNgoc = txtDataNgoc.Substring(startIndexNgoc);
 
             for (int i =0; i <= 18; i++)
             {
-                if (txtDataNgoc.Substring(startIndexNgoc, subStringLength).Contains(key))
+                if (txtDataNgoc.Contains(key))
                 {
-                    if (txtDataNgoc.Substring(startIndexNgoc, subStringLength).Contains(key))
+                    if (txtDataNgoc.Contains(key))
                     {
-                        key = key.Replace("_1", "_" + (i + 2));
+                        key = $"\"USE_NGOC_LVL_{i + 2}\": {{";
                         curentLv += 1;
                     }
 
