@@ -92,6 +92,8 @@ public class TabGiaToc : PopupBase
         AciveHeaderBtn(true);
         // Selected header uses a (14,58,91) background with (96,65,49) text. ResetHeader gives the
         // previous header a (96,65,49) background with (160,159,161) text.
+        lastbtnHeader.GetComponent<Image>().color = new Color32(96, 65, 49, 255);
+        lastbtnHeader.GetComponentInChildren<TextMeshProUGUI>().color = new Color32(160, 159, 161, 255);
         btn.GetComponent<Image>().color = new Color32(14, 58, 91 , 255);
         btn.GetComponentInChildren<TextMeshProUGUI>().color = new Color32(96, 65, 49, 255);
         lastbtnHeader = btn;
