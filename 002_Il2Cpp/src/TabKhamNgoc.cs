@@ -395,7 +395,7 @@ public class TabKhamNgoc : PopupBase
         Reinforce reinforce = Template.getReinForce(equipSlot.Item.equipInfo.EquipTemplateId);
         if (reinforce != null)
         {
-            if (equipSlot.Item.equipInfo.NgocKham.Length >= EquipUpStarReq.GetStarNgocKham(equipSlot.Item.equipInfo.LevelEquip))
+            if (equipSlot.Item.equipInfo.NgocKham.Length <= EquipUpStarReq.GetStarNgocKham(equipSlot.Item.equipInfo.LevelEquip))
             {
                 if (CheckMoneyDiaAndXu(reinforce.GemCost, reinforce.Gold))
                 {
