@@ -133,9 +133,10 @@ public class TabKhamNgocBST : PopupBase
         {
             DataResponsePB.GalleryPB pbSelect = _uiManager.ApiGallery.PbSelect;
             // SetUpInfo handles a null selection itself, so it runs before the null check. The
-            // equip request is sent only when a selection exists.
+            // equip request is sent only when a selection with a bodyguard exists.
             SetUpInfo(pbSelect);
-            if (pbSelect != null)
+            if (pbSelect != null && pbSelect.personalInfo != null && pbSelect.personalInfo.user != null
+                && pbSelect.personalInfo.character != null && pbSelect.personalInfo.character.bodyGuard != null)
             {
                 long id = pbSelect.personalInfo.user.userId;
                 long value = pbSelect.personalInfo.character.bodyGuard.equipSlotId;
