@@ -67,7 +67,7 @@ public class TabKhuyenMaiTuan : PopupBase
         // milliseconds, so 90061000 shows "1 ngày 01:01:01".
         if (time > 0)
         {
-            time -= Time.fixedDeltaTime;
+            time -= Time.fixedDeltaTime * 1000f;
             txtTime.text = TimeSpan.FromMilliseconds(time).ToString("d' ngày 'hh\\:mm\\:ss");
         }
     }
@@ -91,6 +91,8 @@ public class TabKhuyenMaiTuan : PopupBase
         {
             var item = packBuyItems.FirstOrDefault(x => x.Tfloat_1 == phucLoiDataPB.phucLoiInfo[i].phucLoiId);
             var data = goiHoTroNgayJsons.FirstOrDefault(x => x.typePackbuy == phucLoiDataPB.phucLoiInfo[i].phucLoiId);
+            if (item == null || data == null)
+                continue;
             item.monKm = data.monKm;
             item.lang = data.lang;
             item.MaxSell = phucLoiDataPB.phucLoiInfo[i].maxSell;
