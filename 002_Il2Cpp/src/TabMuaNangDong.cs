@@ -24,6 +24,7 @@ public class TabMuaNangDong : PopupBase
 
     public override void Dispose()
     {
+        DataResponse.GetInstance.eventDataHandler.EegBuyDailyHotTroSuccess -= UpdateGoiNangDong;
         base.Dispose();
     }
 
@@ -62,7 +63,8 @@ public class TabMuaNangDong : PopupBase
             packBuyItem.Setup(i + (isKhu21 ? 52 : 22), goiNangDongNgayJsons[i]);
         }
 
-        // This subscribes again on every Show, and nothing in this class removes the subscription.
+        // This subscribes on every Show; the previous subscription is removed first, and Dispose removes it.
+        DataResponse.GetInstance.eventDataHandler.EegBuyDailyHotTroSuccess -= UpdateGoiNangDong;
         DataResponse.GetInstance.eventDataHandler.EegBuyDailyHotTroSuccess += UpdateGoiNangDong;
     }
 
