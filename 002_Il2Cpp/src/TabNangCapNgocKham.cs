@@ -104,7 +104,7 @@ public class TabNangCapNgocKham : PopupBase
         int reqTH = 0;
         int rateNext = 0;
         int cost = 0;
-        NangCapNgocKhamUiDataJson resultCacl = _nangCapDataJson.Find(s => s.lv == lvlNext);
+        NangCapNgocKhamUiDataJson resultCacl = _nangCapDataJson?.Find(s => s.lv == lvlNext);
         if (resultCacl != null)
         {
             if (IsUseSilver)
@@ -281,11 +281,13 @@ public class TabNangCapNgocKham : PopupBase
             var s = _ngocKhamSlot[index];
             if (ngocKhamSlot.gameObject.activeSelf == false)
                 continue;
+            var idItem = s.GetStructInfo().IdItem;
+            var idItemClient = s.GetStructInfo().IdItemClient;
             _ngocKhamSlot[index].Dispose();
             _ngocKhamSlot[index].gameObject.SetActive(false);
-            if (slotNeedRemove.GetStructInfo().IdItem != s.GetStructInfo().IdItem)
+            if (slotNeedRemove.GetStructInfo().IdItem != idItem)
             {
-                DuaItemVaoNangCap(s.GetStructInfo().IdItem, s.GetStructInfo().IdItemClient);
+                DuaItemVaoNangCap(idItem, idItemClient);
             }
         }
     }
@@ -307,8 +309,7 @@ public class TabNangCapNgocKham : PopupBase
             if (result.er == ErrorCode.Ok)
             {
                 UserData.Ins.ItemDb.AddEquip(result.myItem);
-                ItemSlotUI itemSlot =
-                    FindSlotAndInitData(new Struct_InfoItemSlot(result.myItem, itemSlotUI.GetInfoData(),
+                itemSlotUI?.InitData(new Struct_InfoItemSlot(result.myItem, itemSlotUI.GetInfoData(),
                         itemSlotUI.GetParam1(), itemSlotUI.GetValue()));
 
                 // Only slots that hold an item are made visible again after a successful equip.
