@@ -31,7 +31,10 @@ public class TabTaiChe : PopupBase
     public override void Close()
     {
         base.Close();
-        popupCuongHoa.OnClose_TabUpgradeEquip();
+        if (popupCuongHoa != null)
+        {
+            popupCuongHoa.OnClose_TabUpgradeEquip();
+        }
     }
 
 
@@ -181,11 +184,10 @@ public class TabTaiChe : PopupBase
                         var listReq = SkillInfo.Ins.GetReqConditionByLevel(curentId);
                         // If there is no requirement list, the candidates stay listed but no
                         // exchange preview is set.
-                        if (listReq == null)
+                        if (listReq == null || listReq.Count == 0)
                             return;
                         int level = listReq.Count;
                         var level1 = level - 1;
-                        curentId = itemCTStrengthen[level - 1].IdItem;
 
                         // The preview uses the last requirement entry, at HOANG_KIM quality.
                         // IdItem -1 marks it as not a real item.
