@@ -212,7 +212,8 @@ public class TabThongTinBST : PopupBase
             }
             // UpdateThongTinSuPhu ignores a null result.
             UpdateThongTinSuPhu(myPlayerProperties);
-            LogThuCuoiBuff(pbSelect.personalInfo.character.clothes);
+            if (pbSelect.personalInfo != null && pbSelect.personalInfo.character != null && pbSelect.personalInfo.character.clothes != null)
+                LogThuCuoiBuff(pbSelect.personalInfo.character.clothes);
         }
         else
         {
@@ -430,6 +431,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Sát Thương Thêm";
 			this.listBase[num + 1].text = "+" + num2.ToMoney();
 		}
@@ -442,6 +445,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Xuyên Giáp";
 			this.listBase[num + 1].text = "+" + num3.ToMoney();
 		}
@@ -454,6 +459,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Giáp";
 			this.listBase[num + 1].text = "+" + num4.ToMoney();
 		}
@@ -466,6 +473,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Chí Mạng";
 			this.listBase[num + 1].text = "+" + num5.ToMoney();
 		}
@@ -478,6 +487,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Sát Thương Chí Mạng";
 			this.listBase[num + 1].text = "+" + num6.ToMoney();
 		}
@@ -490,6 +501,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Chính Xác";
 			this.listBase[num + 1].text = "+" + num7.ToMoney();
 		}
@@ -502,6 +515,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Né Tránh";
 			this.listBase[num + 1].text = "+" + num8.ToMoney();
 		}
@@ -514,6 +529,8 @@ public class TabThongTinBST : PopupBase
 		}
 		else
 		{
+			this.listBase[num].gameObject.SetActive(true);
+			this.listBase[num + 1].gameObject.SetActive(true);
 			this.listBase[num].text = "Hút Máu";
 			this.listBase[num + 1].text = "+" + num9.ToMoney();
 		}
@@ -525,6 +542,8 @@ public class TabThongTinBST : PopupBase
 			this.listBase[num + 1].gameObject.SetActive(false);
 			return;
 		}
+		this.listBase[num].gameObject.SetActive(true);
+		this.listBase[num + 1].gameObject.SetActive(true);
 		this.listBase[num].text = "Hút Nội";
 		this.listBase[num + 1].text = "+" + num10.ToMoney();
 	}
