@@ -15,13 +15,13 @@ public class TabTinhNang : PopupBase
     [SerializeField] private UnityEngine.UI.Button closeBigBtn;
 
     // Ui Ban Be
-    private UiBanBe uiBanBe;
+    [SerializeField] private UiBanBe uiBanBe;
     
     // Ui To Doi
-    private UiToDoi uiToDoi;
+    [SerializeField] private UiToDoi uiToDoi;
     
     // Ui Cai Dat
-    private UiCaiDat uiCaiDat;
+    [SerializeField] private UiCaiDat uiCaiDat;
 
 
     public override void Close()
