@@ -24,7 +24,7 @@ public class UDPManager : MonoBehaviour
 	{
 		get
 		{
-			if (_instance == null)
+			if ((object)_instance == null)
 			{
 				_instance = new UDPManager();
 				_instance.Init();
@@ -83,7 +83,10 @@ public class UDPManager : MonoBehaviour
 		{
 			byte[] bytes = JsonHelper.ToJson(messageUDP).GetBytes();
 			sendClient.Send(bytes, bytes.Length, remoteEP);
-			_gameHandlerUDP.WaitMessage();
+			if (_gameHandlerUDP != null)
+			{
+				_gameHandlerUDP.WaitMessage();
+			}
 		}
 		catch (SocketException message)
 		{
