@@ -320,11 +320,11 @@ public class UeThoVisual : MonoBehaviour, IEffect_Shapeshifting, IEffect, IEffec
 		SkeletonAnimationExtension.ClearBoneFollowers(_visual);
 		_unitName.text = "";
 		_unitName.color = CONST_COLOR.State[Enum_StateUeTho.NORMAL];
+		UnsubBagHandler();
 		_parent = null;
 		UnbindAllDeTuSkillFxSpineEvents();
 		ClearDeTuFxTracks();
 		_spineReady = false;
-		UnsubBagHandler();
 	}
 
 	protected void ChangeType(int type, long skinId, int infoId = 0)
@@ -817,6 +817,10 @@ public class UeThoVisual : MonoBehaviour, IEffect_Shapeshifting, IEffect, IEffec
 			return TryPlayDeTuSkillFx(heType, indexSkill, 1f, out var _);
 		}
 		string name = ResolveLocalDeTuBodyAnimName(ResolveCharacter.GetEntryAsset(_visual, text), (!isDeTuCasting) ? indexSkill : 0, isRidingFly);
+		if (name == null)
+		{
+			return TryPlayDeTuSkillFx(heType, indexSkill, 1f, out var _);
+		}
 		if (!isDeTuCasting && cooldownMs > 0f && UniTaskExtension.IsDeTuSkillRange(heType))
 		{
 			_normalAttackTargetSec = ResolveDeTuAttackTargetSec(cooldownMs);
