@@ -65,7 +65,7 @@ public partial class UiManager : MonoBehaviour
         GetPopupDoiNguyenLieu().Npc.skeletonDataAsset = AvatarManager.Instance.GetAsset(url);
         GetPopupDoiNguyenLieu().Npc.Initialize(true);
         GetPopupDoiNguyenLieu().Npc.AnimationState.SetAnimation(0, "stand", true);
-        GetPopupSuKien().ShowData();
+        GetPopupDoiNguyenLieu().ShowData();
     }
 
     public void ShowPhucLoi()
@@ -282,6 +282,7 @@ public partial class UiManager : MonoBehaviour
         if (popupChatNpc != null)
         {
             popupChatNpc.ShowData(TYPE_NPC_CHAT.Ai);
+            return;
         }
 
         GameObject go = Instantiate((GameObject)Resources.Load("Popup/PopupNpcChat"));
@@ -307,6 +308,7 @@ public partial class UiManager : MonoBehaviour
         {
             popupChatNpc.ShowData(TYPE_NPC_CHAT.Unknow, TYPE_NPC_CHAT_ACTION.Unknow, null, TYPE_ANSWER.Unknow, false,
                 chatId);
+            return;
         }
 
         GameObject go = Instantiate((GameObject)Resources.Load("Popup/PopupNpcChat"));
@@ -322,6 +324,7 @@ public partial class UiManager : MonoBehaviour
         if (popupChatNpc != null)
         {
             popupChatNpc.ShowData(TYPE_NPC_CHAT.Unknow, acceptedMission == 2 ? TYPE_NPC_CHAT_ACTION.Agree : TYPE_NPC_CHAT_ACTION.Done, missionInfo ,TYPE_ANSWER.Unknow);
+            return;
         }
 
         GameObject go = Instantiate((GameObject)Resources.Load("Popup/PopupNpcChat"));
@@ -805,7 +808,8 @@ public partial class UiManager : MonoBehaviour
 
     public void ShowCommunicateGiaToc(DataResponsePB.InfoCharacterPB player, ChucVuGiaToc my, ChucVuGiaToc target)
     {
-        ShowPopupCuongHoa();
+        ShowPopupCommunicate();
+        UnitUI.Instance.popupCommunicate.ShowDataFromPopupListFriend(player.Id, player.Name);
     }
 
     public void ShowPopupCuongHoa()
