@@ -139,15 +139,14 @@ public partial class UiManager : MonoBehaviour
         }
         else
         {
-            Dictionary<long, long> gem = new Dictionary<long, long>(LastUsed);
-            foreach (var item in gem)
+            LastUsed.TryGetValue(player, out long lastOfPlayer);
             {
-                if (item.Value == -3)
+                if (lastOfPlayer == -3)
                 {
-                    LastUsed[player] = item.Value;
-                    DeTuConfig.LastDeTuUsed = item.Value;
+                    LastUsed[player] = lastOfPlayer;
+                    DeTuConfig.LastDeTuUsed = lastOfPlayer;
                     SetupLastProperty();
-                    CheckObjDeTu(item.Value);
+                    CheckObjDeTu(lastOfPlayer);
                     EventManager.SendEvent(new SystemDetuEvent());
                 }
                 else
