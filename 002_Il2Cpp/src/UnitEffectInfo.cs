@@ -54,7 +54,6 @@ public partial class UnitEffectInfo
 
             if (this.FxType == EffectType.NONE)
             {
-                this._effect.TypeEffect = EffectType.NONE;
                 this.FxType = this._effect.TypeEffect;
             }
         }
