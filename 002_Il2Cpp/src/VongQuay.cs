@@ -190,10 +190,9 @@ public class VongQuay : PopupBase
 
     public void StartSpin(int value, TypeVongQuay type)
     {
-        // This reads the field, which still holds the wheel type from the previous call, because
-        // the field is only assigned from the parameter below. On the special wheel, a value of 2
+        // This reads the wheel type passed in for this call. On the special wheel, a value of 2
         // is sent as 10 and 1 as 5. Other values pass through.
-        if (typeVongQuay == TypeVongQuay.DAC_BIET)
+        if (type == TypeVongQuay.DAC_BIET)
         {
             switch (value)
             {
@@ -208,9 +207,12 @@ public class VongQuay : PopupBase
 
         Debug.LogError("TypeVong " + type + " Value " + value);
         this.typeVongQuay = type;
-        Debug.LogError("RequestGoState ct1 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
-        Debug.LogError("RequestGoState ct2 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
-        Debug.LogError("RequestGoState ct3 " + App.gameData.ListCTRecommendedToday[2].nIsReceived);
+        if (App.gameData.ListCTRecommendedToday.Count > 2)
+        {
+            Debug.LogError("RequestGoState ct1 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
+            Debug.LogError("RequestGoState ct2 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
+            Debug.LogError("RequestGoState ct3 " + App.gameData.ListCTRecommendedToday[2].nIsReceived);
+        }
         // The Count checks keep a short list from throwing. A missing entry counts as not
         // received.
         bool hasClickedCT1 = App.gameData.ListCTRecommendedToday.Count > 0 &&
@@ -230,8 +232,11 @@ public class VongQuay : PopupBase
             case TypeVongQuay.BINH_THUONG:
                 if (App.gameData.InforUser.CurrentRollType == 0)
                 {
-                    Debug.LogError("RequestGoState ct33 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
-                    Debug.LogError("RequestGoState ct11 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
+                    if (App.gameData.ListCTRecommendedToday.Count > 1)
+                    {
+                        Debug.LogError("RequestGoState ct33 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
+                        Debug.LogError("RequestGoState ct11 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
+                    }
                     if (hasClickedCT1 && hasClickedCT2 && hasClickedCT3)
                     {
                         message.Instance.ShowPopup(LocalizationManager.Localize("notifi_event_quayso_nhan_mocqua"));
@@ -239,8 +244,11 @@ public class VongQuay : PopupBase
                     }
                 }
 
-                Debug.LogError("RequestGoState ct22 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
-                Debug.LogError("RequestGoState ct2 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
+                if (App.gameData.ListCTRecommendedToday.Count > 1)
+                {
+                    Debug.LogError("RequestGoState ct22 " + App.gameData.ListCTRecommendedToday[0].nIsReceived);
+                    Debug.LogError("RequestGoState ct2 " + App.gameData.ListCTRecommendedToday[1].nIsReceived);
+                }
                 SendRoll1(value);
                 break;
             case TypeVongQuay.DAC_BIET:
@@ -614,10 +622,11 @@ public class VongQuay : PopupBase
     {
         yield return new WaitForSeconds(0.1f);
 
-        // The wait coroutine starts while the arguments are evaluated, so the callback fires 0.8 s
-        // after this point, alongside the spine selection rather than after it. The spine gets the
-        // rest of the time: duration 3 gives 2.2 s. The target index goes from 1-based to 0-based.
-        spineSelectSlot.SetSelectTarget(_targetSlotIndex - 1, maxDuration - 0.8f, StartCoroutine(WaitForSpineComplete(0.8f)));
+        // The wait coroutine is tracked so a restart stops it, and the callback fires when the
+        // spine selection ends. The spine gets the rest of the time: duration 3 gives 2.2 s. The
+        // target index goes from 1-based to 0-based.
+        _coroutineWheelOfFortune = StartCoroutine(WaitForSpineComplete(maxDuration - 0.8f));
+        spineSelectSlot.SetSelectTarget(_targetSlotIndex - 1, maxDuration - 0.8f, _coroutineWheelOfFortune);
     }
 
     private IEnumerator WaitForSpineComplete(float maxDuration)
