@@ -77,7 +77,7 @@ public class SanAkara : PopupBase
             // Adds one fixed step per call. This matches real seconds only while the physics
             // timestep stays at Unity's default of 0.02 s.
             timeRenew += 0.02f;
-            int num = (int)(timeRenew / 60f);
+            int num = (int)((300f - timeRenew) / 60f);
             int num2 = (int)(300f - timeRenew) - num * 60;
             txtTimeReNew.text = string.Format(LocalizationManager.GetTranslation("BOSS_RESET_TIME_AKARA"), num.ToString("0"), num2.ToString("00"));
         }
