@@ -43,6 +43,11 @@ public class SanBossCumber : PopupBase
 
         // Seconds left until timeRenew. For example, timeRenew 250 and Time.time 100 leave 150,
         // shown as 2 minutes 30 seconds.
+        if (this.timeRenew == float.MaxValue)
+        {
+            this.parentbtnJoinMapBoss.gameObject.SetActive(false);
+            return;
+        }
         float num = this.timeRenew - Time.time;
         if (num <= 0f)
         {
