@@ -53,7 +53,7 @@ public class DhvtNgoaiHangThongTin : PopupBase
 
             // Clearing the flag before requesting makes the join-time request go out once rather
             // than every physics step.
-            if (time.Hours <= 0 && time.Minutes <= 0 && time.Seconds <= 0)
+            if (time.TotalSeconds <= 0)
             {
                 isBaoDanh = false;
 #if OTHER_VERSION // Cmd exists nowhere
@@ -159,7 +159,7 @@ public class DhvtNgoaiHangThongTin : PopupBase
         TimeSpan timesp = EndTime.Subtract(Now);
         txtTime.text = String.Format("<color=#FF0000>{0}/{1}/{2} {3}:{4}", EndTime.Day, EndTime.Month, EndTime.Year, EndTime.Hour, EndTime.Minute) + "</color>";
         // A deadline already passed at setup stops the countdown and asks for a new join time.
-        if (timesp.Minutes <= 0 && timesp.Seconds <= 0)
+        if (timesp.TotalSeconds <= 0)
         {
             isBaoDanh = false;
 #if OTHER_VERSION // Cmd exists nowhere
