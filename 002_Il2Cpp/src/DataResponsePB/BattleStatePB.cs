@@ -14,7 +14,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]

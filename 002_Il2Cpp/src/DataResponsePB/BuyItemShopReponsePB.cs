@@ -61,11 +61,11 @@ namespace DataResponsePB
         }
 
         /// <summary>
-        /// Returning no extension object means fields with unknown tags are dropped on read.
+        /// Fields with unknown tags are kept in __pbn__extensionData when a message is read.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return default(IExtension);
+            return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 }

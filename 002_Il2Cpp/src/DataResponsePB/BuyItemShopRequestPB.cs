@@ -65,7 +65,7 @@ namespace DataResponsePB
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return default(IExtension);
+            return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 }

@@ -83,12 +83,12 @@ public class PBEnemyTP : IExtensible
 	}
 
 	/// <summary>
-	/// Returning null means protobuf-net keeps no unknown tags, so a re-serialized message loses
+	/// protobuf-net keeps unknown tags in __pbn__extensionData, so a re-serialized message keeps
 	/// them.
 	/// </summary>
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }
 
@@ -178,7 +178,7 @@ public class ValidatePB : IExtensible
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }
 
@@ -343,7 +343,7 @@ public class VipDataPB : IExtensible
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }
 
@@ -402,7 +402,7 @@ public class MessagePB : IExtensible
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }
 
@@ -448,6 +448,6 @@ public class MoveInfoPB : IExtensible
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 }

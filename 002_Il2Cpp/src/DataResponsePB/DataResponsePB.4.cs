@@ -70,7 +70,7 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
     
     [global::ProtoBuf.ProtoContractAttribute()]
@@ -133,7 +133,7 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
     
     [global::ProtoBuf.ProtoContractAttribute()]
@@ -182,7 +182,7 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
     
     [global::ProtoBuf.ProtoContractAttribute()]
@@ -245,7 +245,7 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
     
     [global::ProtoBuf.ProtoContractAttribute()]
@@ -288,7 +288,7 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
     
     [global::ProtoBuf.ProtoContractAttribute()]
@@ -326,6 +326,6 @@ namespace DataResponsePB
         }
         
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
     }
 }

@@ -14,12 +14,12 @@ namespace DataResponsePB
 		private readonly global::System.Collections.Generic.Dictionary<int, long> _resources = new global::System.Collections.Generic.Dictionary<int, long>();
 
 		/// <summary>
-		/// Returns no extension object even when createIfMissing is true, so fields with tags not
-		/// declared here have nowhere to be kept when a message is read.
+		/// Creates the extension object when createIfMissing is true, so fields with tags not
+		/// declared here are kept in __pbn__extensionData when a message is read.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[global::ProtoBuf.ProtoMember(1, Name = "success")]
@@ -190,7 +190,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[global::ProtoBuf.ProtoMember(1)]
@@ -338,7 +338,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[global::ProtoBuf.ProtoMember(1, Name = "friends")]
@@ -394,7 +394,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[global::ProtoBuf.ProtoMember(1, Name = "friends")]
@@ -428,7 +428,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[global::ProtoBuf.ProtoMember(1)]
@@ -483,7 +483,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>

@@ -29,12 +29,12 @@ namespace DataResponsePB
 		private int _level;
 
 		/// <summary>
-		/// Returning null means fields with tags this class does not declare are dropped when a
-		/// message is read, so they are lost if the object is sent back out.
+		/// Fields with tags this class does not declare are kept in __pbn__extensionData when a
+		/// message is read, so they are written back if the object is sent back out.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "id")]
@@ -147,7 +147,7 @@ namespace DataResponsePB
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -181,7 +181,7 @@ namespace DataResponsePB
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]
@@ -255,7 +255,7 @@ namespace DataResponsePB
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]
@@ -404,7 +404,7 @@ namespace DataResponsePB
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace DataResponsePB
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "id")]
@@ -126,7 +126,7 @@ namespace DataResponsePB
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace DataResponsePB
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]
@@ -236,7 +236,7 @@ namespace DataResponsePB
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "id")]
@@ -342,7 +342,7 @@ namespace DataResponsePB
 		[global::System.Runtime.CompilerServices.CompilerGenerated]
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "damage")]

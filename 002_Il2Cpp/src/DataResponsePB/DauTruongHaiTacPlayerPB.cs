@@ -56,12 +56,12 @@ namespace DataResponsePB
 		}
 
 		/// <summary>
-		/// Returning null means unknown incoming fields are not kept and vanish when the player is
+		/// Unknown incoming fields are kept in __pbn__extensionData and written back when the player is
 		/// re-encoded.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private long _playerId;

@@ -74,7 +74,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private int _id;

@@ -93,9 +93,11 @@ namespace DataResponsePB
 			}
 		}
 
+		private IExtension __pbn__extensionData;
+
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 	}
 }

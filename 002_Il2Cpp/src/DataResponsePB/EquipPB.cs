@@ -12,12 +12,12 @@ namespace DataResponsePB
 	public class EquipPB : IExtensible
 	{
 		/// <summary>
-		/// Returning null gives protobuf-net nowhere to keep fields with unknown numbers, so they
-		/// are dropped on read and lost if the object is sent back.
+		/// Fields with unknown numbers are kept in __pbn__extensionData, so they
+		/// survive a read and are written back if the object is sent back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private IExtension __pbn__extensionData;

@@ -8,7 +8,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "id")]

@@ -6,11 +6,11 @@ namespace DataResponsePB
 	public class InfoNangNgocKhamPB : IExtensible
 	{
 		/// <summary>
-		/// Unknown fields are discarded here, the same as in EquipPB.
+		/// Unknown fields are kept in __pbn__extensionData, the same as in EquipPB.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private IExtension __pbn__extensionData;

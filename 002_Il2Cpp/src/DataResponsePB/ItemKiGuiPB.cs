@@ -119,12 +119,12 @@ namespace DataResponsePB
 		}
 
 		/// <summary>
-		/// Returning null gives protobuf-net nowhere to keep unknown fields, so they are dropped on
+		/// Unknown fields are kept in __pbn__extensionData when a message is
 		/// read.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private IExtension __pbn__extensionData;

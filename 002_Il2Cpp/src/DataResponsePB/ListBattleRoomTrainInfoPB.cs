@@ -18,7 +18,7 @@ namespace DataResponsePB
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private readonly List<BattleRoomTrainInfoPB> _listBattleIDs = new List<BattleRoomTrainInfoPB>();

@@ -16,9 +16,11 @@ namespace DataResponsePB
 		[ProtoMember(1, Name="listGuild", DataFormat=DataFormat.Default)]
 		public List<GuildInfoPBResponse> listGuilds => this.guilds;
 
+		private IExtension __pbn__extensionData;
+
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 	}
 }

@@ -16,9 +16,11 @@ namespace DataResponsePB
 		[ProtoMember(1, Name="listGuildLog", DataFormat=DataFormat.Default)]
 		public List<GuildLogInfoPB> listGuildLogs => this.guildLogs;
 
+		private IExtension __pbn__extensionData;
+
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 	}
 }

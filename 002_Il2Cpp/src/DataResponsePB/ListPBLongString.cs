@@ -15,7 +15,7 @@ public class ListPBLongString : IExtensible
 
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	[ProtoMember(1, Name = "list")]

@@ -14,7 +14,7 @@ public class ListSkillDataPB : IExtensible
 
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	/// <summary>

@@ -11,12 +11,12 @@ namespace DataResponsePB
 	public class LoginInfoPB : IExtensible
 	{
 		/// <summary>
-		/// Returning null gives protobuf-net no store for unknown fields, so fields this class
-		/// doesn't declare are dropped on read.
+		/// Fields this class doesn't declare are kept in __pbn__extensionData when a message
+		/// is read.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]

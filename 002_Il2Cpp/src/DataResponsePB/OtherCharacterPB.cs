@@ -14,12 +14,12 @@ namespace DataResponsePB
 	public class OtherCharacterPB : IExtensible
 	{
 		/// <summary>
-		/// Returning null means protobuf-net has nowhere to keep fields with unknown tags, so those
-		/// fields are dropped when the message is read.
+		/// protobuf-net keeps fields with unknown tags in __pbn__extensionData, so those
+		/// fields are kept when the message is read.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "id")]

@@ -18,7 +18,7 @@ public class PBIntLongInt : IExtensible
 
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	[ProtoMember(1, Name = "value1")]

@@ -13,7 +13,7 @@ public class PBIntString : IExtensible
 
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	[ProtoMember(1, Name = "key")]

@@ -12,7 +12,7 @@ public class PBListIntById : IExtensible
 
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	/// <summary>

@@ -8,12 +8,12 @@ namespace DataResponsePB
 	public class PBStringStringString : IExtensible
 	{
 		/// <summary>
-		/// Returning null gives protobuf-net nowhere to keep unknown fields, so fields with other
-		/// numbers are dropped on read and not written back out.
+		/// Fields that protobuf-net does not recognise are kept in __pbn__extensionData, so fields with other
+		/// numbers are kept on read and written back out.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "value1")]
@@ -178,7 +178,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		/// <summary>
@@ -223,7 +223,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1, Name = "value1")]
@@ -282,7 +282,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]
@@ -353,7 +353,7 @@ namespace DataResponsePB
 	{
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		[ProtoMember(1)]

@@ -64,11 +64,11 @@ public class SkillInfoPB : IExtensible
 	private int _slotSkill;
 
 	/// <summary>
-	/// Returning null means fields with unknown numbers are not kept, so re-serializing drops them.
+	/// Fields with unknown numbers are kept in __pbn__extensionData, so re-serializing keeps them.
 	/// </summary>
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	[ProtoMember(1, Name = "id")]

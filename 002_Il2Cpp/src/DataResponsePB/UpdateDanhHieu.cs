@@ -47,7 +47,7 @@ namespace DataResponsePB
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return default(IExtension);
+            return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace DataResponsePB
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 		}
 
 		private IExtension __pbn__extensionData;

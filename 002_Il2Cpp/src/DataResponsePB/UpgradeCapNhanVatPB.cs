@@ -83,7 +83,7 @@ public class UpgradeCapNhanVatPB : IExtensible
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return null;
+		return global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 	}
 
 	private global::ProtoBuf.IExtension __pbn__extensionData;
