@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The view of a player: its name over the head and the look of its character type. Its state
-/// lives in Il2Cpp/PlayerVisual.6.cs and .9.cs.
+/// lives in PlayerVisual.State.cs and PlayerVisual.SkillState.cs.
 /// </summary>
 public partial class PlayerVisual : UnitRenderer
 {

@@ -3,7 +3,7 @@ using DataResponsePB;
 using UnityEngine.Events;
 
 /// <summary>
-/// The handlers UiManager (UiManager.4.cs) keeps for the data the server pushes to open screens:
+/// The handlers UiManager (UiManager.ServerData.cs) keeps for the data the server pushes to open screens:
 /// for each kind, the event (_UpdateX) and the handler added last (_CurrentUpdateX), and the ids of
 /// the red-dot notices shown.
 /// </summary>
