@@ -94,48 +94,48 @@ public class PopupBST : PopupBase
         tabKhamNgocBST.Init(_uiManager);
         uiManager.AddHandleUpdateBagInfo(data => bagData = data);
         // Closing goes through UiManager.ClosePopupBST instead of this popup's Close.
-        _.BindClick(btnClose, delegate {
+        ExtensionMethods.BindClick(btnClose, delegate {
             uiManager.ClosePopupBST();
         });
-        _.BindClick(btnHanhtrang, delegate {
+        ExtensionMethods.BindClick(btnHanhtrang, delegate {
             uiManager.uiHanhTrang.Show();
         });
-        _.BindClick(btnNextPage, delegate {
+        ExtensionMethods.BindClick(btnNextPage, delegate {
             NextPage();
         });
-        _.BindClick(btnPrepPage, delegate {
+        ExtensionMethods.BindClick(btnPrepPage, delegate {
             PrepPage();
         });
         // The tab buttons: 0 info, 1 upgrade, 2 gem socketing (the tabHolder's order).
-        _.BindClick(listBtnHeader[0], delegate {
+        ExtensionMethods.BindClick(listBtnHeader[0], delegate {
             SetAvtiveBtnSw(listBtnHeader[0]);
             ShowTabThongTin();
         });
-        _.BindClick(listBtnHeader[1], delegate {
+        ExtensionMethods.BindClick(listBtnHeader[1], delegate {
             SetAvtiveBtnSw(listBtnHeader[1]);
             ShowTabCuongHoa();
         });
-        _.BindClick(listBtnHeader[2], delegate {
+        ExtensionMethods.BindClick(listBtnHeader[2], delegate {
             SetAvtiveBtnSw(listBtnHeader[2]);
             ShowTabKhamNgoc();
         });
         // Each header button shows its page.
-        _.BindClick(btnSuPhu, delegate {
+        ExtensionMethods.BindClick(btnSuPhu, delegate {
             ShowPage(TypeBST.BST_SUPHU);
         });
-        _.BindClick(btnDeTu, delegate {
+        ExtensionMethods.BindClick(btnDeTu, delegate {
             ShowPage(TypeBST.BST_DETU);
         });
-        _.BindClick(btnThuCuoi, delegate {
+        ExtensionMethods.BindClick(btnThuCuoi, delegate {
             ShowPage(TypeBST.BST_THUCUOI);
         });
-        _.BindClick(btnCaiTrang, delegate {
+        ExtensionMethods.BindClick(btnCaiTrang, delegate {
             ShowPage(TypeBST.BST_CAITRANG);
         });
-        _.BindClick(btnPet, delegate {
+        ExtensionMethods.BindClick(btnPet, delegate {
             ShowPage(TypeBST.BST_PET);
         });
-        _.BindClick(btnDanhHieu, delegate {
+        ExtensionMethods.BindClick(btnDanhHieu, delegate {
             ShowPage(TypeBST.BST_DANH_HIEU);
         });
     }

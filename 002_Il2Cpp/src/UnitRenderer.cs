@@ -44,9 +44,9 @@ public abstract class UnitRenderer : MonoBehaviour
 	{
 		// The name draws one order above the spine and the shadow one below, which keeps the three
 		// stacked.
-		_.D(_unitName.transform, layerMask, orderLayer + 1);
-		_.D(_spine.transform, layerMask, orderLayer);
-		_.D(_shadow, layerMask, orderLayer - 1);
+		ExtensionMethods.SetLayerAndOrder(_unitName.transform, layerMask, orderLayer + 1);
+		ExtensionMethods.SetLayerAndOrder(_spine.transform, layerMask, orderLayer);
+		ExtensionMethods.SetLayerAndOrder(_shadow, layerMask, orderLayer - 1);
 	}
 
 	public void SetFlip(bool flip)

@@ -589,7 +589,7 @@ public static class UtilityCode
 
     public static string FormatNumber(long value)
     {
-        return JalnoVia.ExtensionMethod._.FormatNumber(value);
+        return JalnoVia.ExtensionMethod.ExtensionMethods.FormatNumber(value);
     }
     public static string FormatNumberSucManh(long value)
     {

@@ -10,15 +10,14 @@ namespace JalnoVia.ExtensionMethod
 {
 /// <summary>
 /// The short helpers UnitRenderer calls: put a part of a unit on a layer and a sorting order, and
-/// flip a unit's view to face left. In a namespace of its own: a global type named _ would turn
-/// every discard (_ = ...) of the other files into a type name.
+/// flip a unit's view to face left.
 /// </summary>
-public static class _
+public static class ExtensionMethods
 {
     /// <summary>
     /// Puts the object on the layer and draws its renderer at the order.
     /// </summary>
-    public static void D(Transform target, int layerMask, int orderLayer)
+    public static void SetLayerAndOrder(Transform target, int layerMask, int orderLayer)
     {
         if (target == null) return;
         target.gameObject.layer = layerMask;
