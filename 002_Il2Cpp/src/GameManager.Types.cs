@@ -12,9 +12,6 @@ using JalnoVia.DesignPattern;
 public partial class GameManager : Singleton<GameManager>
 {
 	/// <summary>
-	/// A struct, so a copy read from a collection must be stored back for any change to persist.
-	/// </summary>
-	/// <summary>
 	/// The flags a player can carry; PlayerManager keeps one id set per flag and uses the value as a
 	/// bit position (1 << flag).
 	/// </summary>
@@ -28,6 +25,9 @@ public partial class GameManager : Singleton<GameManager>
 		ChienTran
 	}
 
+	/// <summary>
+	/// A struct, so a copy read from a collection must be stored back for any change to persist.
+	/// </summary>
 	private struct OutboundSkillRecordHint
 	{
 		public int RecordId;
