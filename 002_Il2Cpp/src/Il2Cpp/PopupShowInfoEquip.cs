@@ -189,9 +189,6 @@ namespace Il2Cpp
             // negative count with no buff falls past both branches and returns "".
             if(equipData.cuongHoaCount >= 0 && infoBuff == null)
             {
-                // Clamping stops above 100, so num1 runs from -5 up to 95 and is negative for
-                // levels below 5.
-                int num1 = Mathf.Clamp(equipData.level, 0, 100) - 5;
                 // The index adds (level - 1) * 13 to typeStat, so the row advances 13 per level.
                 // Example: level 10, typeStat 2 gives index 117 + 2 = 119.
                 long valueExp = DataManager.Instance.valueUpgradeEquip[((equipData.level - 1) * 13) + equipData.typeStat];
