@@ -375,8 +375,8 @@ public class SocketManager
 
 	public static byte[] xor(byte[] bs)
 	{
-		byte[] array = new byte[32];
-		Buffer.BlockCopy(bs, 0, array, 0, 32);
+		byte[] array = new byte[bs.Length];
+		Buffer.BlockCopy(bs, 0, array, 0, bs.Length);
 		return array.Select((byte b, int i) => (byte)(b ^ _xorKey[i % _xorKey.Length])).ToArray();
 	}
 
