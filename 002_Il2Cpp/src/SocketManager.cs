@@ -196,7 +196,7 @@ public class SocketManager
 							Buffer.BlockCopy(array2, srcOffset, _tmpReceiveBuff, dstOffset, count);
 							SystemInfoManager.Instance.lastPing = BitConverter.ToInt64(_tmpReceiveBuff, 0);
 							byte[] array3 = new byte[1024];
-							SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array3);
+							array3 = SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array3);
 							byte[] package = xor(array3);
 							clientSocket.BeginSend(package, 0, package.Length, SocketFlags.None, _onSendMsg, clientSocket);
 							continue;
@@ -388,7 +388,7 @@ public class SocketManager
 			{
 				Debug.LogError("心跳開始執行");
 				byte[] array = new byte[1024];
-				SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array);
+				array = SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array);
 				byte[] package = xor(array);
 				clientSocket.BeginSend(package, 0, package.Length, SocketFlags.None, _onSendMsg, clientSocket);
 			}
