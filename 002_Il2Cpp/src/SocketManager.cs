@@ -196,7 +196,7 @@ public class SocketManager
 							Buffer.BlockCopy(array2, srcOffset, _tmpReceiveBuff, dstOffset, count);
 							SystemInfoManager.Instance.lastPing = BitConverter.ToInt64(_tmpReceiveBuff, 0);
 							byte[] array3 = new byte[1024];
-							SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array3);
+							array3 = SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array3);
 							byte[] package = xor(array3);
 							clientSocket.BeginSend(package, 0, package.Length, SocketFlags.None, _onSendMsg, clientSocket);
 							continue;
@@ -375,8 +375,8 @@ public class SocketManager
 
 	public static byte[] xor(byte[] bs)
 	{
-		byte[] array = new byte[32];
-		Buffer.BlockCopy(bs, 0, array, 0, 32);
+		byte[] array = new byte[bs.Length];
+		Buffer.BlockCopy(bs, 0, array, 0, bs.Length);
 		return array.Select((byte b, int i) => (byte)(b ^ _xorKey[i % _xorKey.Length])).ToArray();
 	}
 
@@ -388,7 +388,7 @@ public class SocketManager
 			{
 				Debug.LogError("心跳開始執行");
 				byte[] array = new byte[1024];
-				SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array);
+				array = SocketPackageManager.Instance.GeneratePackage(-1, 2147483645, array);
 				byte[] package = xor(array);
 				clientSocket.BeginSend(package, 0, package.Length, SocketFlags.None, _onSendMsg, clientSocket);
 			}
