@@ -100,13 +100,16 @@ public class TutorialController
 
     /// <summary>
     /// idStep is an index into StepData, not a StepId. A completed tutorial is only cleaned up and
-    /// never shown.
+    /// never shown; with no step loaded (-1, or past the last) there is nothing to clean up.
     /// </summary>
     public void StartTutorial(int idStep)
     {
         if (DataDemo.instance.playerLevel.CheckCompletedTut())
         {
-            Dispose();
+            if (this._curentStepId >= 0 && this._curentStepId < this.StepData.Count)
+            {
+                Dispose();
+            }
         }
         else
         {
