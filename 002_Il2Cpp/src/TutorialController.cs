@@ -313,7 +313,7 @@ public class TutorialController
             // B C" that is "C", so the string needs at least three tokens.
             string[] objects = data.Split(' ');
             Transform parentTransform = ((GameObject)this.tutorialCommand.GetUIComponent(objects[2]))!.transform;
-            Transform parentMask = this.mask.transform.GetChild(0).transform;
+            Transform parentMask = this.mask.transform;
             Transform parentParent = parentTransform.parent;
             this.cacheParentButton.Add(parentTransform.name, parentTransform);
             CacheLookAtButton cacheLookAtButton2 = new CacheLookAtButton
@@ -384,17 +384,17 @@ public class TutorialController
         {
             KeyValuePair<string, Transform> dict = this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 1);
             Transform buttonWillReturnOldPosition = dict.Value;
-            CacheLookAtButton cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
+            CacheLookAtButton cacheLookAtButton = this.cacheParent[this.mask.transform.name];
             Transform parent = cacheLookAtButton.OldParent;
             Vector3 position = cacheLookAtButton.OldPosition;
             buttonWillReturnOldPosition.SetParent(parent, false);
             buttonWillReturnOldPosition.localPosition = position;
             this.cacheParentButton.Remove(dict.Key);
-            this.cacheParent.Remove(this.mask.transform.GetChild(0).transform.name);
+            this.cacheParent.Remove(this.mask.transform.name);
             KeyValuePair<string, Transform> previousDict = this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 1);
             Transform previousButtonWillReturnOldPosition = previousDict.Value;
             Transform previousParent = this.cacheParent[this.mask.transform.GetChild(0).transform.name].OldParent;
-            Vector3 previousPosition = cacheLookAtButton.OldPosition;
+            Vector3 previousPosition = this.cacheParent[this.mask.transform.GetChild(0).transform.name].OldPosition;
             previousButtonWillReturnOldPosition.SetParent(previousParent, false);
             previousButtonWillReturnOldPosition.localPosition = previousPosition;
             this.cacheParentButton.Remove(previousDict.Key);
