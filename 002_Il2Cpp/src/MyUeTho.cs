@@ -1437,7 +1437,7 @@ public class MyUeTho : UeTho
 
     public override void UpdateMaxHpDeTu(long MaxHp)
     {
-        base.Hp = MaxHp;
+        _data.maxHp = MaxHp;
     }
 
     public override void UpdateManaDeTu(long currentValue)
