@@ -433,7 +433,7 @@ public class PopupOtherDeTu : PopupBase
         var detuData = infoOtherPlayerPB.InfoDeTu;
 
         // Index counts filled slots separately from i, so skipped skills leave no gaps, and slots
-        // past the last filled one keep their previous data.
+        // past the last filled one are hidden.
         int Index = 0;
         if (sillDetails != null)
         {
@@ -450,11 +450,16 @@ public class PopupOtherDeTu : PopupBase
                 {
                     if(sillDetails[i].SkillData != null)
                     {
+                        listSkillSlots[Index].gameObject.SetActive(true);
                         listSkillSlots[Index].SetData(detuData, sillDetails[i]);
                         Index++;
                     }
                 }
             }
+        }
+        for (; Index < listSkillSlots.Count; Index++)
+        {
+            listSkillSlots[Index].gameObject.SetActive(false);
         }
     }
 
