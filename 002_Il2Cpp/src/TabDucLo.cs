@@ -393,7 +393,7 @@ public class TabDucLo : PopupBase
                 case EnhanceItemType.EQUIPMENT:
                     if (equipSlot == null)
                     {
-                        equipSlot = Instantiate(item, equipSlot.transform.position, Quaternion.identity, equipSlot.transform.parent);
+                        equipSlot = Instantiate(item, slotPrefab.transform.position, Quaternion.identity, slotPrefab.transform.parent);
                         equipSlot.Initialize(item.slotOwner as global::TabUpInventoryGear, item.getGear(), item.getSlotEquip());
                         equipSlot.OnSelectSlot = OnSelectSlot;
                         equipSlot.eIsSelect = item.eIsSelect;
@@ -405,7 +405,7 @@ public class TabDucLo : PopupBase
                 case EnhanceItemType.VIEN_NGOC:
                     if (PhaLeSlot == null)
                     {
-                        PhaLeSlot = Instantiate(item, PhaLeSlot.transform.position, Quaternion.identity, PhaLeSlot.transform.parent);
+                        PhaLeSlot = Instantiate(item, slotPrefab.transform.position, Quaternion.identity, slotPrefab.transform.parent);
                         PhaLeSlot.Initialize(item.slotOwner as global::TabUpInventoryGear, item.getGear(), item.getSlotEquip());
                         PhaLeSlot.OnSelectSlot = OnSelectSlot;
                         PhaLeSlot.Highlight(false);
@@ -415,7 +415,7 @@ public class TabDucLo : PopupBase
                 case EnhanceItemType.BO_CO_MAY_MAN:
                     if (CoMayManSlot == null)
                     {
-                        CoMayManSlot = Instantiate(item, CoMayManSlot.transform.position, Quaternion.identity, CoMayManSlot.transform.parent);
+                        CoMayManSlot = Instantiate(item, slotPrefab.transform.position, Quaternion.identity, slotPrefab.transform.parent);
                         CoMayManSlot.Initialize(item.slotOwner as global::TabUpInventoryGear, item.getGear(), item.getSlotEquip());
                         CoMayManSlot.OnSelectSlot = OnSelectSlot;
                         CoMayManSlot.Highlight(false);
@@ -513,7 +513,7 @@ public class TabDucLo : PopupBase
 
     public void InputEquipPb(long id, long value)
     {
-        if (CoMayManSlot.getAmount() == 0)
+        if ((CoMayManSlot?.getAmount() ?? 0) == 0)
         {
 
             if (value == id)
