@@ -26,7 +26,7 @@ public class MyUeTho : UeTho
 
     public override void UpdateData(DeTuData data)
     {
-        if (data.HP >= 0 && data.HP <= this.Hp) this.Hp = data.HP;
+        if (data.HP >= 0 && data.HP <= _data.maxHp) this.Hp = data.HP;
         if (data.MP >= 0) this.Mp = data.MP;
         allowLooting = data.AllowLooting;
         var supplierId = UeThoManager.Instance.GetSupplierByUe(this.placeholderId);
