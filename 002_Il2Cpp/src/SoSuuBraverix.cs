@@ -86,9 +86,8 @@ public class SoSuuBraverix : PopupBase, IEnhancedScrollerDelegate
         // Row dataIndex starts at item dataIndex * numberOfCellsPerRow. Full rows get the prefab's
         // minHeight, and the last partial row's height is scaled from the remaining count.
         int num = dataIndex * numberOfCellsPerRow;
-        ItemInfo item = _data[num++];
         cellView.SetMinMaxHeight(_data.Count >= numberOfCellsPerRow * (dataIndex + 1) ? cellViewPrefab.layoutElement.minHeight : ((float)(_data.Count - dataIndex * numberOfCellsPerRow) / (float)numberOfCellsPerRow * cellViewPrefab.layoutElement.minHeight));
-        cellView.SetData((item));
+        cellView.SetData(ref _data, num);
         return cellView;
     }
 }
