@@ -206,9 +206,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
                 bool isCond = false;
                 foreach (Clan value in Manager.user.clanDic.Values)
                 {
-                    isCond = value.clanId != 0;
-                    isCond = value.status == 2;
-                    isCond = value.status == 1;
+                    if (value.clanId != 0 && (value.status == 2 || value.status == 1))
+                        isCond = true;
                 }
 
                 // The guild channel is restored only when isCond holds after the loop; otherwise
