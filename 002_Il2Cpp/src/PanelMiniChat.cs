@@ -545,6 +545,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 
     public void OnClick_ChangeTypeChat(TypeChatSend typeChatSend)
     {
+        this.typeChatSend = typeChatSend;
+        Manager.user.typeChatChanel = (int) typeChatSend;
         // Fallback sprite for guild icons that cannot be found.
         string sprAssetClanPhuc0 = "Clan.phuc";
         Sprite sprClanPhuc0 = GameResourceAsync.Instance.spriteConfig.FindSpriteInSubSet(sprAssetClanPhuc0);
@@ -587,6 +589,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
                 break;
             }
         }
+
+        ReloadData();
     }
 
     public void Onclick_SendChat()
