@@ -3,8 +3,8 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 
 /// <summary>
-/// Party popup. Member rows are spawned asynchronously, and all party state is redrawn from
-/// PartyInfo or from the local member list.
+/// Party popup. The other parties' rows are spawned asynchronously, and all party state is redrawn
+/// from PartyInfo or from the local member list.
 /// </summary>
 public class UiToDoi : PopupBase
 {
@@ -63,8 +63,8 @@ public class UiToDoi : PopupBase
 
         itemToDois=new List<ItemToDoi>();
         ResourceRequest loader = Resources.LoadAsync<GameObject>("ItemToDoi");
-        // Rows exist only after this callback runs. Any ReloadData before then loops over the
-        // empty list created above and shows no members.
+        // Rows exist only after this callback runs. Any UpdateInfoOtherToDoi before then loops
+        // over the empty list created above and shows no parties.
         loader.completed += (asset) =>
         {
             // Five rows, matching the "/5" party size shown in UpdateToDoiInfo.
