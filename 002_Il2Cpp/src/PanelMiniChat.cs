@@ -206,9 +206,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
                 bool isCond = false;
                 foreach (Clan value in Manager.user.clanDic.Values)
                 {
-                    isCond = value.clanId != 0;
-                    isCond = value.status == 2;
-                    isCond = value.status == 1;
+                    if (value.clanId != 0 && (value.status == 2 || value.status == 1))
+                        isCond = true;
                 }
 
                 // The guild channel is restored only when isCond holds after the loop; otherwise
@@ -546,6 +545,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 
     public void OnClick_ChangeTypeChat(TypeChatSend typeChatSend)
     {
+        this.typeChatSend = typeChatSend;
+        Manager.user.typeChatChanel = (int) typeChatSend;
         // Fallback sprite for guild icons that cannot be found.
         string sprAssetClanPhuc0 = "Clan.phuc";
         Sprite sprClanPhuc0 = GameResourceAsync.Instance.spriteConfig.FindSpriteInSubSet(sprAssetClanPhuc0);
@@ -588,6 +589,8 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
                 break;
             }
         }
+
+        ReloadData();
     }
 
     public void Onclick_SendChat()
