@@ -210,16 +210,6 @@ public abstract class PopupBase : MonoBehaviour
 				this.uiManager.panelBot.SetActive(false);
 				this.uiManager.panelTop.SetActive(false);
 			}
-			else
-			{
-				// With popups already open, the current top is pushed again before this popup, so
-				// the stack grows by two here and by one when it starts empty.
-				PopupBase backgroundPopup = this.uiManager.popupStack.Peek();
-				if (backgroundPopup != null)
-				{
-					this.uiManager.popupStack.Push(backgroundPopup);
-				}
-			}
 			this.uiManager.popupStack.Push(this);
 			this.uiManager.panelBot.SetActive(false);
 			this.uiManager.panelTop.SetActive(false);
