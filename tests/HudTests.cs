@@ -10,7 +10,7 @@ using Xunit;
 // in the host's "Gameplay" scene against the server stand-in (a second player is the test on the wire).
 public partial class NetworkTests
 {
-	// A reward popup closed by its button shows the next reward that comes.
+	// A reward popup closed by its button shows the next reward that comes, with its opening.
 	[Fact]
 	public void RewardPopupShowsAgainAfterItsClose()
 	{
@@ -26,6 +26,9 @@ public partial class NetworkTests
 		gifts.listGifts[0].infoId = 4;
 		Receive(CMDClient.LIST_GIFT_ITEM, gifts);
 		StepUntil(() => popup.gameObject.activeSelf && popup.itemSlotUIs.Count == 1 && popup.itemSlotUIs[0].IdItem == 4);
+		// The opening plays through again.
+		StepUntil(() => !Field<bool>(popup, "_isShowing"));
+		Assert.True(Field<Spine.Unity.SkeletonGraphic>(popup, "_openAnim").AnimationState.GetCurrent(0).IsComplete);
 	}
 
 	// The HUD shows the mana as cur/max; a skill with less mana left than its cost is refused with the

@@ -112,6 +112,7 @@ public class PopupReward : PopupBase
         base.Show();
         SetupItem(listGiftItemPB);
         yield return new WaitForSeconds(0.1f);
+        _openAnim.gameObject.SetActive(true);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         // _isShowing stays true until this wait ends, so Close is ignored for the whole opening.
         yield return new WaitForSeconds(1.3f);
@@ -143,6 +144,7 @@ public class PopupReward : PopupBase
         base.Show();
         SetupItem(id, value);
         yield return new WaitForSeconds(0.1f);
+        _openAnim.gameObject.SetActive(true);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         yield return new WaitForSeconds(1.3f);
         _isShowing = false;
@@ -154,6 +156,7 @@ public class PopupReward : PopupBase
         base.Show();
         SetupItem(listUeTho, iteminfoList, equipPBs);
         yield return new WaitForSeconds(0.1f);
+        _openAnim.gameObject.SetActive(true);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         yield return new WaitForSeconds(1.3f);
         _isShowing = false;
@@ -176,6 +179,7 @@ public class PopupReward : PopupBase
         base.Show();
         SetupItem(listGiftItemPB);
         yield return new WaitForSeconds(0.1f);
+        _openAnim.gameObject.SetActive(true);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         yield return new WaitForSeconds(1.3f);
         _isShowing = false;
@@ -198,6 +202,7 @@ public class PopupReward : PopupBase
         base.Show();
         SetupItem(iteminfoList, equipPBs);
         yield return new WaitForSeconds(0.1f);
+        _openAnim.gameObject.SetActive(true);
         _openAnim.AnimationState.SetAnimation(0, "open", false);
         yield return new WaitForSeconds(1.3f);
         _isShowing = false;
