@@ -153,8 +153,8 @@ public class PopupCharacter : PopupBase
 		base.transform.GetChild(0).gameObject.SetActive(true);
 		this.DarkColorAllTabBtn();
 		this.BtnTabIcon(id, btn);
-		// A tap on a different button only records it and reopens on the character tab. The tag's
-		// openUi is acted on only for a repeat tap while CurrpopupShow is -1.
+		// A tap on a different button only records it and reopens on the character tab. A repeat
+		// tap, with a tab open (CurrpopupShow 0 to 5), opens the tab the tag's openUi names.
 		if (this.LastIdBtnActive != id)
 		{
 			this.LastIdBtnActive = id;
@@ -165,7 +165,7 @@ public class PopupCharacter : PopupBase
 			return;
 		}
 		this.LastIdBtnActive = id;
-		if (this.CurrpopupShow == -1)
+		if (this.CurrpopupShow != -1)
 		{
 			PopupCharacter.UITABICON_TAKE openUi = (PopupCharacter.UITABICON_TAKE)id;
 			base.Close();
