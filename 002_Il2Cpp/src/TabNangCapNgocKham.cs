@@ -195,7 +195,8 @@ public class TabNangCapNgocKham : PopupBase
 
     /// <summary>
     /// The id leaves _listNgocNangCap before the server answers. On success the item goes into the
-    /// first free slot and into the bag, and the parent popup is told.
+    /// first free slot and into the bag, and the parent popup is told; a refusal shows its error
+    /// code and leaves the equipment and the bag as they were.
     /// </summary>
     private void DuaItemVeTui(long id, long value)
     {
@@ -204,6 +205,12 @@ public class TabNangCapNgocKham : PopupBase
         _listNgocNangCap.Remove(id);
         ServicesGameplay.UnEquipItem_OutSide(id, result =>
         {
+            if (result.er != ErrorCode.Ok)
+            {
+                UiManager.Api_ShowCommonText(result.er.ToString());
+                return;
+            }
+
             var itemDb = UserData.Ins.ItemDb.GetById(id);
             if (itemDb == null)
             {
