@@ -589,9 +589,9 @@ public class TabGhepNgoc : PopupBase
         if (equipSlot != null && equipSlot.itemData != null)
         {
             int soNgoc = SoNgocCan();
-            // Counts selected entries, not their USE_COUNT, so a stacked entry counts once.
-            // Onclick_Upgrade sums USE_COUNT instead.
-            if (popupCuongHoa.itemUpGrades.Count(t => t.itemData != null && t.togBlockAnimator.isOn) >= soNgoc)
+            // Sums USE_COUNT of the selected entries, as Onclick_Upgrade does, so a stacked entry
+            // counts every gem it holds.
+            if (popupCuongHoa.itemUpGrades.Where(t => t.itemData != null && t.togBlockAnimator.isOn).Sum(t => (int)t.itemData.USE_COUNT) >= soNgoc)
             {
                 // GetNgocLevel returns 19 for every id above 20, so all such ids are refused here.
                 int lvequipSlot = GetNgocLevel(equipSlot.itemData.ITEM_INFO_ID);
