@@ -459,7 +459,7 @@ public class TutorialController
                     if (!SelvoVioSingleton<TutorialCommand>.Instance.GetUIComponent(dict.Key))
                     {
                         Transform buttonWillReturnOldPosition = dict.Value;
-                        CacheLookAtButton cacheLookAtButton = this.cacheParent[dict.Key];
+                        CacheLookAtButton cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
                         Transform parent = cacheLookAtButton.OldParent;
                         Vector3 position = cacheLookAtButton.OldPosition;
                         buttonWillReturnOldPosition.SetParent(parent, false);
