@@ -363,14 +363,20 @@ public class TutorialController
             Vector3 position = cacheLookAtButton.OldPosition;
             buttonWillReturnOldPosition.SetParent(parent, false);
             buttonWillReturnOldPosition.localPosition = position;
-            buttonWillReturnOldPosition = this.cacheParentButton[this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key];
-            cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
-            parent = cacheLookAtButton.OldParent;
-            position = cacheLookAtButton.OldPosition;
-            buttonWillReturnOldPosition.SetParent(parent, false);
-            buttonWillReturnOldPosition.localPosition = position;
+            // A toggle step caches only its toggle; a control before it is restored only when one
+            // is cached, so the toggle's entries are always removed.
+            if (this.cacheParentButton.Count > 1)
+            {
+                buttonWillReturnOldPosition = this.cacheParentButton[this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key];
+                cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
+                parent = cacheLookAtButton.OldParent;
+                position = cacheLookAtButton.OldPosition;
+                buttonWillReturnOldPosition.SetParent(parent, false);
+                buttonWillReturnOldPosition.localPosition = position;
+                this.cacheParentButton.Remove(this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key);
+            }
+
             this.cacheParentButton.Remove(dict.Key);
-            this.cacheParentButton.Remove(this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 1).Key);
             this.cacheParent.Remove(this.mask.transform.GetChild(0).transform.name);
         }
         catch (Exception e)
