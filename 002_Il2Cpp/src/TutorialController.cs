@@ -259,12 +259,19 @@ public class TutorialController
             }
 
             Toggle.ToggleEvent onValueChanged = toggle.onValueChanged;
-            // The toggle's own listeners are swapped out, so a tap first advances the tutorial.
-            // They are then put back, invoked once with the current value, and swapped out again.
+            // The toggle's own listeners are swapped out, so the first tap advances the tutorial;
+            // later taps, after this step, do not. They are then put back, invoked once with the
+            // current value, and swapped out again.
             toggle.onValueChanged = new Toggle.ToggleEvent();
+            bool stepDone = false;
             toggle.gameObject.CustomAddListener(EventTriggerType.PointerClick, delegate
             {
-                this.NextStepToggle(toggle.isOn);
+                if (!stepDone)
+                {
+                    stepDone = true;
+                    this.NextStepToggle(toggle.isOn);
+                }
+
                 Toggle.ToggleEvent onValueChanged1 = toggle.onValueChanged;
                 toggle.onValueChanged = onValueChanged;
                 toggle.onValueChanged.Invoke(toggle.isOn);
