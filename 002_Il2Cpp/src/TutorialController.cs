@@ -259,12 +259,19 @@ public class TutorialController
             }
 
             Toggle.ToggleEvent onValueChanged = toggle.onValueChanged;
-            // The toggle's own listeners are swapped out, so a tap first advances the tutorial.
-            // They are then put back, invoked once with the current value, and swapped out again.
+            // The toggle's own listeners are swapped out, so the first tap advances the tutorial;
+            // later taps, after this step, do not. They are then put back, invoked once with the
+            // current value, and swapped out again.
             toggle.onValueChanged = new Toggle.ToggleEvent();
+            bool stepDone = false;
             toggle.gameObject.CustomAddListener(EventTriggerType.PointerClick, delegate
             {
-                this.NextStepToggle(toggle.isOn);
+                if (!stepDone)
+                {
+                    stepDone = true;
+                    this.NextStepToggle(toggle.isOn);
+                }
+
                 Toggle.ToggleEvent onValueChanged1 = toggle.onValueChanged;
                 toggle.onValueChanged = onValueChanged;
                 toggle.onValueChanged.Invoke(toggle.isOn);
@@ -363,14 +370,20 @@ public class TutorialController
             Vector3 position = cacheLookAtButton.OldPosition;
             buttonWillReturnOldPosition.SetParent(parent, false);
             buttonWillReturnOldPosition.localPosition = position;
-            buttonWillReturnOldPosition = this.cacheParentButton[this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key];
-            cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
-            parent = cacheLookAtButton.OldParent;
-            position = cacheLookAtButton.OldPosition;
-            buttonWillReturnOldPosition.SetParent(parent, false);
-            buttonWillReturnOldPosition.localPosition = position;
+            // A toggle step caches only its toggle; a control before it is restored only when one
+            // is cached, so the toggle's entries are always removed.
+            if (this.cacheParentButton.Count > 1)
+            {
+                buttonWillReturnOldPosition = this.cacheParentButton[this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key];
+                cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
+                parent = cacheLookAtButton.OldParent;
+                position = cacheLookAtButton.OldPosition;
+                buttonWillReturnOldPosition.SetParent(parent, false);
+                buttonWillReturnOldPosition.localPosition = position;
+                this.cacheParentButton.Remove(this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 2).Key);
+            }
+
             this.cacheParentButton.Remove(dict.Key);
-            this.cacheParentButton.Remove(this.cacheParentButton.ElementAt(this.cacheParentButton.Count - 1).Key);
             this.cacheParent.Remove(this.mask.transform.GetChild(0).transform.name);
         }
         catch (Exception e)
@@ -459,7 +472,7 @@ public class TutorialController
                     if (!SelvoVioSingleton<TutorialCommand>.Instance.GetUIComponent(dict.Key))
                     {
                         Transform buttonWillReturnOldPosition = dict.Value;
-                        CacheLookAtButton cacheLookAtButton = this.cacheParent[dict.Key];
+                        CacheLookAtButton cacheLookAtButton = this.cacheParent[this.mask.transform.GetChild(0).transform.name];
                         Transform parent = cacheLookAtButton.OldParent;
                         Vector3 position = cacheLookAtButton.OldPosition;
                         buttonWillReturnOldPosition.SetParent(parent, false);
