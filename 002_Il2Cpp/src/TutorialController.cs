@@ -87,8 +87,8 @@ public class TutorialController
         mask.myGetComponent<Image>().raycastTarget = false;
         btnSkip.onClick.AddListener(Skip);
         Transform pos = mask.transform.GetChild(0).transform;
-        // Child 0 of the mask holds the highlighted controls. Its name is the key for every
-        // cacheParent record.
+        // Child 0 of the mask holds the highlighted controls. Its name is the key for their
+        // cacheParent records; a parent moved under the mask itself is kept under the mask's name.
         pos.name = "MinigameFarm";
         MG_Base mgBase = pos.AddorGetComponent<MG_Base>();
         mgBase.ButtonChildList.Clear();
