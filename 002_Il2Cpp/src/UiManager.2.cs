@@ -98,10 +98,11 @@ public partial class UiManager : MonoBehaviour
     }
     public void ShowPopupGiftCode()
     {
-        if (GetPopupNapTien() == null)
+        PopupGiftCode tab = UnitUI.Instance.CanvasMainPopup.GetComponentInChildren<PopupGiftCode>(true);
+        if (tab == null)
         {
-            GameObject popupNapTien = Instantiate(Resources.Load("GiftCode/PopupGiftCode",typeof(GameObject)) as GameObject);
-            PopupNapTien comp = popupNapTien.GetComponent<PopupNapTien>();
+            GameObject popupGiftCode = Instantiate(Resources.Load("GiftCode/PopupGiftCode",typeof(GameObject)) as GameObject);
+            PopupGiftCode comp = popupGiftCode.GetComponent<PopupGiftCode>();
             comp.transform.SetParent(UnitUI.Instance.transform);
             comp.transform.localPosition = Vector3.zero;
             string url = "Avatar/Npc/thoLuyenDan";
@@ -109,7 +110,7 @@ public partial class UiManager : MonoBehaviour
         }
         else
         {
-            GetPopupNapTien().gameObject.SetActive(true);
+            tab.gameObject.SetActive(true);
         }
     }
 
