@@ -44,8 +44,8 @@ public partial class NetworkTests
 		Assert.False(party.gameObject.activeSelf);
 	}
 
-	// The shop's tabs 2-4 list the table's rows priced in their item (201, 59, 69); a buy of one is
-	// refused without that item, whatever diamonds are held.
+	// The shop's tabs 2-4 list the table's rows priced in their item (201, 59, 69), the chosen tab's
+	// selection marker alone on; a buy of one is refused without that item, whatever diamonds are held.
 	[Fact]
 	public void ShopTabsListTheRowsOfTheirPriceItem()
 	{
@@ -61,6 +61,9 @@ public partial class NetworkTests
 			List<ItemShopJson> priced = table.FindAll(x => x.priceType == priceTypes[tab - 1]);
 			Assert.Equal(priced.Count, rows.Count(row => row.gameObject.activeSelf));
 			Assert.Equal(priced[0].price.ToString("N0"), Field<TMPro.TextMeshProUGUI>(rows[0], "txtPrice").text);
+			List<Button> tabs = Field<List<Button>>(shop, "btnTab");
+			for (int i = 0; i < tabs.Count; i++)
+				Assert.Equal(i == tab, tabs[i].transform.GetChild(0).gameObject.activeSelf);
 		}
 		ClickButton(rows[0], "btnBuy");
 		Step();

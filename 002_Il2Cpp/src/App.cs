@@ -555,9 +555,10 @@ public class PopupShop : PopupBase
 
     public void Onclick_ShowTab(int id)
     {
+        // Tab id is btnTab[id - 1]; its selection marker alone is set on.
         for (int i = 0; i < btnTab.Count; i++)
         {
-            OnClickSelectBtn(btnTab[i]);
+            btnTab[i].transform.GetChild(0).gameObject.SetActive(i == id - 1);
         }
         if (id.Equals(1))
         {
