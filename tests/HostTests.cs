@@ -63,6 +63,22 @@ public class HostTests
 		PlayerLoopRunner.Step(0.02f);
 	}
 
+	// A click action (the event system's pointer down, up and click on it) runs its call once per click.
+	[Fact]
+	public void ClickActionRunsItsCallOncePerClick()
+	{
+		var button = new GameObject("clickAction");
+		var action = button.AddComponent<ClickAction>();
+		int called = 0;
+		action.call = new UnityEngine.Events.UnityEvent();
+		action.call.AddListener(() => called++);
+
+		Assert.True(HostInput.Click(button));
+		Assert.Equal(1, called);
+		Object.Destroy(button);
+		PlayerLoopRunner.Step(0.02f);
+	}
+
 	// A key the host holds reads down from the next frame for its seconds (pressed on the first, let go once after),
 	// and moves the "Horizontal" axis as the default input manager's keys do.
 	[Fact]

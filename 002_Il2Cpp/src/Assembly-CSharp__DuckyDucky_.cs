@@ -156,11 +156,10 @@ public class ClickAction : MonoBehaviour, IPointerClickHandler, IEventSystemHand
 	}
 
 	/// <summary>
-	/// A full tap reaches both OnPointerDown and OnPointerClick, and each of them invokes call.
+	/// A full tap reaches both OnPointerDown and OnPointerClick; only the click invokes call.
 	/// </summary>
 	public void OnPointerDown(PointerEventData eventData)
 	{
-		this.addEventSystem();
 	}
 
 	public void OnPointerEnter(PointerEventData eventData)
