@@ -250,7 +250,7 @@ public class SelectPage : MonoBehaviour
         int first = listPage.OrderBy(t => t.curentCount).First().curentCount;
 
         bool up = listPage.Find(t => t.curentCount == maxPageInRow - 1)?.curentCount >= maxPageInRow;
-        bool down = listPage.Find(t => t.curentCount == 0).curentCount > 0;
+        bool down = first > 0;
 
 
         int curentPage = listPage.Find(t => t.gameObject.activeSelf && t.curentCount == curentSelect)?.curentCount ?? curentSelect;
