@@ -130,9 +130,8 @@ public class PopupCuongHoa : PopupBase
                     item.LoadItemSlotData(dat1.Value);
                     myBag.Add(item);
                 }
-                // At least one bag item is required here, because an empty bag entry makes
-                // myBag[0] out of range.
-                GameData.Instance.itemSlotTooltip.OnClickItemSlotButton(myBag[0].gameObject);
+                // The first bag item is preselected; an empty bag entry has none to preselect.
+                if (myBag.Count > 0) GameData.Instance.itemSlotTooltip.OnClickItemSlotButton(myBag[0].gameObject);
                 // This order matters. SetFakeBag reads _numberItem before SetupBag updates it, and
                 // the locked slot is appended last so it sits after the real items.
                 SetFakeBag();
@@ -362,11 +361,14 @@ public class PopupCuongHoa : PopupBase
             numItemInBag++;
         }
         // Reached only when nothing matched, so numItemInBag equals myBag.Count and the last slot
-        // is highlighted. Example: 12 slots with no match highlights myBag[11]. An empty bag gives
-        // index -1.
-        myBag[numItemInBag - 1].UpdateBackgroundSlot(bg_Item_Quality_Type.ColorOrange);
-        myBag[numItemInBag - 1].SetBackgroundSlot(ItemList.GetItemQuality(3));
-        GameData.Instance.itemSlotTooltip.OnClickItemSlotButton(myBag[numItemInBag - 1].gameObject);
+        // is highlighted. Example: 12 slots with no match highlights myBag[11]. An empty bag has
+        // no slot to highlight.
+        if (numItemInBag > 0)
+        {
+            myBag[numItemInBag - 1].UpdateBackgroundSlot(bg_Item_Quality_Type.ColorOrange);
+            myBag[numItemInBag - 1].SetBackgroundSlot(ItemList.GetItemQuality(3));
+            GameData.Instance.itemSlotTooltip.OnClickItemSlotButton(myBag[numItemInBag - 1].gameObject);
+        }
         MyCharInfo.MyCharInfo.instance._numberItem = numItemInBag;
     }
     public void SetupBagNangNgocVatPham()
