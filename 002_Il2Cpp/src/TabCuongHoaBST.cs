@@ -501,7 +501,7 @@ public class TabCuongHoaBST : PopupBase
                 {
                     Debug.LogError("copycuoai__ 3");
 
-                    ryoReq.text = UISUpdate.Instance.GetFormattedTextNumber(UISUpdate.Instance.GetBalanceSilver(), 8) + "/" + (dacuonghoa * cUONG_HOA_INFO_JSON.numberRyo);
+                    ryoReq.text = UISUpdate.Instance.GetFormattedTextNumber(UISUpdate.Instance.GetBalanceGold(), 8) + "/" + (dacuonghoa * cUONG_HOA_INFO_JSON.numberRyo);
                     ryoReq.color = Color.red;
                 }
             }
