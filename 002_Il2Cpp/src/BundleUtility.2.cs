@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -26,7 +27,7 @@ public static class BundleUtility
 		CheckLoad(actionFail);
 	}
 
-	private static void CheckLoad(Action actionFail)
+	private static async void CheckLoad(Action actionFail)
 	{
 		if (isLoad)
 		{
@@ -44,6 +45,7 @@ public static class BundleUtility
 				request.SendWebRequest();
 				while (!request.isDone)
 				{
+					await UniTask.Yield();
 				}
 				if (request.result == UnityWebRequest.Result.ConnectionError || request.result == UnityWebRequest.Result.ProtocolError)
 				{
