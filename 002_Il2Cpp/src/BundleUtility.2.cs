@@ -51,14 +51,13 @@ public static class BundleUtility
 				{
 					Debug.LogError(request.error);
 					isLoad = false;
+					_listUrl.Clear();
+					_listAction.Clear();
 					if (actionFail != null)
 					{
-						_listUrl.Clear();
-						_listAction.Clear();
 						actionFail();
-						return;
 					}
-					continue;
+					return;
 				}
 				AssetBundle value = AssetBundle.LoadFromMemory(request.downloadHandler.data);
 				_resourceHash[url] = value;
