@@ -39,13 +39,14 @@ public class Effect_BienHinh : EffectAbility
         if (anims.Count > 0 || ((OBody1 != null) && (OBody2 != null)))
         {
             // The clip plays on track 1 over track 0. Without aniMaster it is the second-to-last
-            // body animation, e.g. index 8 of 10.
+            // body animation, e.g. index 8 of 10; with it, the first animation of the aniMaster
+            // skeleton, as EffectPhanThanChiThuat plays it.
             animationState.SetAnimation(1,
                 string.IsNullOrEmpty(mySetting.aniMaster)
                     ? anims.Items[anims.Count - 2]
                     : ResourceMgr.GetSpineAnimationCache(animationDataUrl + mySetting.aniMaster).SkeletonData
                         .Animations
-                        .Items[(int)anims.Capacity - 9], false);
+                        .Items[0], false);
 
             // Clearing only track 1 lets the body fall back to whatever track 0 plays.
             animationState.End += a =>
