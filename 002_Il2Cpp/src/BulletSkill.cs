@@ -52,9 +52,8 @@ public class BulletSkill : MonoBehaviour, IObject
 		// Hits are resolved and server attacks are sent here at launch, not on arrival. The tween
 		// only carries the bullet to FinishMove for effects and disposal.
 		CheckTarget((long)data[2], (TypeTarget)data[3], (SkillProperties)data[4]);
-		// SetSizeEffect adds to the x scale rather than setting it, and FinishMove calls it again,
-		// so one flight grows x twice. Dispose resets rotation but not scale, so a reused instance
-		// starts from the grown scale.
+		// SetSizeEffect sets the x scale, so FinishMove calling it again and a reused instance keep
+		// the same width.
 		SetSizeEffect((float)data[5]);
 	}
 
@@ -973,8 +972,8 @@ public class BulletSkill : MonoBehaviour, IObject
 		_visual.transform.rotation = Quaternion.identity;
 	}
 	/// <summary>
-	/// Zero is ignored. x grows by |size|, and a negative size flips the sign of y, so (1,1) with
-	/// -0.5 becomes (1.5,-1). Two negative calls restore y.
+	/// Zero is ignored. x becomes |size|, and a negative size flips the sign of y, so (1,1) with
+	/// -0.5 becomes (0.5,-1). Two negative calls restore y.
 	/// </summary>
 	private void SetSizeEffect (float size, bool flip = true)
 	{
@@ -983,7 +982,7 @@ public class BulletSkill : MonoBehaviour, IObject
 			return;
 		}
 		var currentScale = transform.localScale;
-		currentScale.x = currentScale.x + Mathf.Abs(size);
+		currentScale.x = Mathf.Abs(size);
 		if (flip == true)
 		{
 			currentScale.y *= size >= 0f ? 1 : -1;	
