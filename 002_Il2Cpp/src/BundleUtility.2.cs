@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -26,7 +27,7 @@ public static class BundleUtility
 		CheckLoad(actionFail);
 	}
 
-	private static void CheckLoad(Action actionFail)
+	private static async void CheckLoad(Action actionFail)
 	{
 		if (isLoad)
 		{
@@ -44,19 +45,19 @@ public static class BundleUtility
 				request.SendWebRequest();
 				while (!request.isDone)
 				{
+					await UniTask.Yield();
 				}
 				if (request.result == UnityWebRequest.Result.ConnectionError || request.result == UnityWebRequest.Result.ProtocolError)
 				{
 					Debug.LogError(request.error);
 					isLoad = false;
+					_listUrl.Clear();
+					_listAction.Clear();
 					if (actionFail != null)
 					{
-						_listUrl.Clear();
-						_listAction.Clear();
 						actionFail();
-						return;
 					}
-					continue;
+					return;
 				}
 				AssetBundle value = AssetBundle.LoadFromMemory(request.downloadHandler.data);
 				_resourceHash[url] = value;
