@@ -232,29 +232,29 @@ public class KhoBauBiThuat : PopupBase
                 IconRoll1.sprite = Gm.atlasUI.GetImage(
                     GlobalDefine.GetIconCurrencyKettoanInventory(
                         (int)CsProto.eTypeItem.VeQuayTrangSuc));
-                txtValueRoll_1.text = CFG.userData.m_data.userPB.inventory
+                txtValueRoll_1.text = (CFG.userData.m_data.userPB.inventory
                                           .FirstOrDefault(x => x.itemId == 19)
-                                          .itemValue + "/1";
+                                          ?.itemValue ?? 0) + "/1";
                 IconRoll10.sprite = Gm.atlasUI.GetImage(
                     GlobalDefine.GetIconCurrencyKettoanInventory(
                         (int)CsProto.eTypeItem.VeQuayTrangSuc));
-                txtValueRoll_10.text = CFG.userData.m_data.userPB.inventory
+                txtValueRoll_10.text = (CFG.userData.m_data.userPB.inventory
                                            .FirstOrDefault(x => x.itemId == 19)
-                                           .itemValue + "/10";
+                                           ?.itemValue ?? 0) + "/10";
                 break;
             case 103:
                 IconRoll1.sprite =
                     Gm.atlasUI.GetImage(GlobalDefine.GetIconCurrencyKettoanInventory(
                         (int)CsProto.eTypeItem.VeQuayPhongCach));
-                txtValueRoll_1.text = CFG.userData.m_data.userPB.inventory
+                txtValueRoll_1.text = (CFG.userData.m_data.userPB.inventory
                                           .FirstOrDefault(x => x.itemId == 20)
-                                          .itemValue + "/1";
+                                          ?.itemValue ?? 0) + "/1";
                 IconRoll10.sprite = Gm.atlasUI.GetImage(
                     GlobalDefine.GetIconCurrencyKettoanInventory(
                         (int)CsProto.eTypeItem.VeQuayPhongCach));
-                txtValueRoll_10.text = CFG.userData.m_data.userPB.inventory
+                txtValueRoll_10.text = (CFG.userData.m_data.userPB.inventory
                                            .FirstOrDefault(x => x.itemId == 20)
-                                           .itemValue + "/10";
+                                           ?.itemValue ?? 0) + "/10";
                 break;
         }
     }
