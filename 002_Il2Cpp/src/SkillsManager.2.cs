@@ -1146,10 +1146,11 @@ public partial class SkillsManager
         _biThuatSkillLookup.Remove(oldRecord);
         _biThuatSkillLookup[record.Id] = record;
 
-        // Record ids also write into key SlotIndex_Basic and call SendSkillSlotEquip.
+        // Record ids also write the new id into the bi thuat map's key SlotIndex_Basic and call
+        // SendSkillSlotEquip.
         if (SkillTupLinhKiUC.IsRecordId(newIdBiThuat))
         {
-            _slotEquipKiNang[SlotIndex_Basic] = oldIdBiThuat;
+            _slotEquipBiThuat[SlotIndex_Basic] = newIdBiThuat;
             SendSkillSlotEquip();
             return;
         }
