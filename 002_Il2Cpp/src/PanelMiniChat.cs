@@ -253,7 +253,7 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
             {
                 OnClick_ChangeTypeChat(TypeChatSend.CrossWord);
                 SetAvtiveBtn(btnTheGioi);
-                Manager.user.typeChatChanel = 3;
+                Manager.user.typeChatChanel = 4;
                 typeChatSend = TypeChatSend.CrossWord;
                 if (inputField.placeholder is TextMeshProUGUI)
                     ((TextMeshProUGUI) inputField.placeholder).SetText(I2.Loc.ScriptLocalization.Get("S6419"));
