@@ -493,9 +493,9 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 
     public void OnClick_ShowChangeTypeChat()
     {
-        // The arrow's active state is what tells this method whether the channel list is open or
-        // closed.
-        if (!imageArrowDoiKenh.gameObject.activeSelf)
+        // The channel buttons' active state is what tells this method whether the channel list is
+        // open or closed: opening shows them, closing hides them.
+        if (!listBtnKenh[0].gameObject.activeSelf)
         {
             DOTween.To(() => imageArrowDoiKenh.rectTransform.rotation,
                 x => imageArrowDoiKenh.rectTransform.rotation = x,
