@@ -253,7 +253,7 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
             {
                 OnClick_ChangeTypeChat(TypeChatSend.CrossWord);
                 SetAvtiveBtn(btnTheGioi);
-                Manager.user.typeChatChanel = 3;
+                Manager.user.typeChatChanel = 4;
                 typeChatSend = TypeChatSend.CrossWord;
                 if (inputField.placeholder is TextMeshProUGUI)
                     ((TextMeshProUGUI) inputField.placeholder).SetText(I2.Loc.ScriptLocalization.Get("S6419"));
@@ -493,9 +493,9 @@ public class PanelMiniChat : Panelbase, IEnhancedScrollerDelegate
 
     public void OnClick_ShowChangeTypeChat()
     {
-        // The arrow's active state is what tells this method whether the channel list is open or
-        // closed.
-        if (!imageArrowDoiKenh.gameObject.activeSelf)
+        // The channel buttons' active state is what tells this method whether the channel list is
+        // open or closed: opening shows them, closing hides them.
+        if (!listBtnKenh[0].gameObject.activeSelf)
         {
             DOTween.To(() => imageArrowDoiKenh.rectTransform.rotation,
                 x => imageArrowDoiKenh.rectTransform.rotation = x,
