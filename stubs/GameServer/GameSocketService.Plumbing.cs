@@ -52,10 +52,13 @@ public static partial class GameSocketService
 			{
 				// The older connection is closing already: the new login goes on.
 			}
-			if (other.character != null)
+			lock (other)
 			{
-				Leave(other);
-				other.character = null;
+				if (other.character != null)
+				{
+					Leave(other);
+					other.character = null;
+				}
 			}
 		}
 	}

@@ -117,9 +117,13 @@ public static partial class GameSocketService
 		{
 			sessions.Remove(session);
 		}
-		if (session.character != null)
+		// Under the session's lock: a second login (OtherLogin) may be letting this character leave at the same time.
+		lock (session)
 		{
-			Leave(session);
+			if (session.character != null)
+			{
+				Leave(session);
+			}
 		}
 		Console.WriteLine("[game] " + (session.user ?? "?") + " disconnected");
 		client.Close();
