@@ -5,12 +5,14 @@ namespace DataResponsePB {
   /// *
   /// 每日任务  对应数据模型
   /// </summary>
+  [global::ProtoBuf.ProtoContract]
   public class MissionDailyDataPB : global::ProtoBuf.IExtensible {
 
     /// <summary>
     /// *
     /// ID  任务编号
     /// </summary>
+    [global::ProtoBuf.ProtoMember(1, Name = "id")]
     public int Id {
       get; set;
     }
@@ -19,6 +21,7 @@ namespace DataResponsePB {
     /// *
     /// 所需数量
     /// </summary>
+    [global::ProtoBuf.ProtoMember(2)]
     public int numberRequire {
       get; set;
     }
@@ -27,6 +30,7 @@ namespace DataResponsePB {
     /// *
     /// 已完成数量
     /// </summary>
+    [global::ProtoBuf.ProtoMember(3)]
     public int numberCompleted {
       // The value is stored exactly as received. Completed is its own field, and nothing here
       // keeps it in step with this count.
@@ -37,6 +41,7 @@ namespace DataResponsePB {
     /// *
     /// 是否完成
     /// </summary>
+    [global::ProtoBuf.ProtoMember(4, Name = "completed")]
     public bool Completed {
       get; set;
     }
@@ -45,6 +50,7 @@ namespace DataResponsePB {
     /// *
     /// 当前数量
     /// </summary>
+    [global::ProtoBuf.ProtoMember(5)]
     public int currentNumber {
       get; set;
     }
@@ -53,6 +59,7 @@ namespace DataResponsePB {
     /// *
     /// 最大数量
     /// </summary>
+    [global::ProtoBuf.ProtoMember(6)]
     public int maxNumber {
       get; set;
     }
@@ -61,6 +68,7 @@ namespace DataResponsePB {
     /// *
     /// 地图编号
     /// </summary>
+    [global::ProtoBuf.ProtoMember(7)]
     public int mapId {
       get; set;
     }
