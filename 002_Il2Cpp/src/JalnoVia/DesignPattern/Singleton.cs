@@ -8,7 +8,7 @@ namespace JalnoVia.DesignPattern
         {
             // Each Awake overwrites Instance, so the most recently awakened component becomes the
             // live instance; earlier ones are not destroyed.
-            Instance = (T)(object)this;
+            base.Awake();
         }
     }
 
