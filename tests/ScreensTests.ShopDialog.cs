@@ -22,4 +22,20 @@ public partial class NetworkTests
 		Assert.False(dialog.gameObject.activeSelf);
 		StepUntil(() => NoticeShows("Bạn không đủ tiền"));
 	}
+
+	// A row set up again for an entry of infoId -1 shows no price or buy button, and a tap on its
+	// item opens no buy dialog for the entry it showed before.
+	[Fact]
+	public void ARowReusedForAnEntryOfInfoIdMinusOneBuysNothing()
+	{
+		EnterWorld("shop_none", "ShopNone1");
+		ClickMenu(menu => menu.btnCuaHang);
+		PopupShop shop = Shown<PopupShop>();
+		ItemShop row = Field<List<ItemShop>>(shop, "itemShops")[0];
+		row.Setup(shop, new ItemShopJson { id = 99, infoId = -1 }, 0);
+		Assert.False(Field<UnityEngine.UI.Button>(row, "btnBuy").gameObject.activeSelf);
+		Assert.False(Field<TMPro.TextMeshProUGUI>(row, "txtPrice").gameObject.activeSelf);
+		Field<ItemSlotUI>(row, "itemSlotUI").thisBtn.onClick.Invoke();
+		Assert.False(Field<PopupBuyInShop>(shop, "popupBuyInShop").gameObject.activeSelf);
+	}
 }

@@ -234,8 +234,7 @@ public class ItemShop : MonoBehaviour
         {
             AddLader();
         }
-        // An infoId of -1 skips icon, price and button setup. The item then keeps the visibility
-        // and listeners from its last Setup.
+        // An infoId of -1 shows no item, price or buy button, and a tap on the item buys nothing.
         if (!_itemShopJson.infoId.Equals(-1))
         {
             if (itemShopJson.priceType == 0)
@@ -263,6 +262,15 @@ public class ItemShop : MonoBehaviour
                 btnBuy.onClick.RemoveAllListeners();
                 btnBuy.onClick.AddListener(showPopupBuy);
             }
+        }
+        else
+        {
+            itemSlotUI.Dispose();
+            PriceType1.gameObject.SetActive(false);
+            txtPrice.gameObject.SetActive(false);
+            btnBuy.gameObject.SetActive(false);
+            itemSlotUI.thisBtn.onClick.RemoveAllListeners();
+            btnBuy.onClick.RemoveAllListeners();
         }
 
         rectPrice.enabled = true;
