@@ -38,4 +38,22 @@ public partial class NetworkTests
 		Field<ItemSlotUI>(row, "itemSlotUI").thisBtn.onClick.Invoke();
 		Assert.False(Field<PopupBuyInShop>(shop, "popupBuyInShop").gameObject.activeSelf);
 	}
+
+	// The shop closed and opened again shows the diamonds a buy leaves.
+	[Fact]
+	public void TheReopenedShopShowsTheDiamondsABuyLeaves()
+	{
+		GameManager game = EnterWorld("shop_reopen", "ShopReopen1");
+		ClickMenu(menu => menu.btnCuaHang);
+		PopupShop shop = Shown<PopupShop>();
+		ClickButton(shop, "btnCLose2");
+		ClickMenu(menu => menu.btnCuaHang);
+		MyInventory inventory = game.GetMyInventory();
+		long left = inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG) - UtilityCode.GetListDataJson<ItemShopJson>("ItemShop")[0].price;
+		ClickButton(Field<List<ItemShop>>(shop, "itemShops")[0], "btnBuy");
+		Step();
+		ClickButton(Field<PopupBuyInShop>(shop, "popupBuyInShop"), "btnXacNhan");
+		StepUntil(() => inventory.LaySoLuongVatPham(ItemState.TUI_DO, ItemType.KIM_CUONG) == left);
+		Assert.Equal(left.ToString("N0"), Field<TMPro.TMP_Text>(shop, "_txtDiemNangDong").text);
+	}
 }

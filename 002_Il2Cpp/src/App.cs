@@ -412,8 +412,7 @@ public class PopupShop : PopupBase
 
     public override void Close()
     {
-        // The UPDATE_MONEY listener is added only in Init, so after this removal the money text
-        // stops refreshing until Init runs again.
+        // Show adds the UPDATE_MONEY listener again, so the money text refreshes while shown.
         uiManager.RemoveHandleUpdateMoneyUI(UpdateDiemNangDong);
         gameObject.SetActive(false);
     }
@@ -437,14 +436,13 @@ public class PopupShop : PopupBase
             btnTab[i].onClick.RemoveAllListeners();
             btnTab[i].onClick.AddListener(() => Onclick_ShowTab(numberBraverix));
         }
-        _uiManager.AddHandleUpdateMoneyUI(UpdateDiemNangDong);
     }
 
     public override void Show()
     {
         gameObject.SetActive(true);
         uiManager.ShowPanelMoney(this);
-        GameManager.Instance.CallSub_UpdateMoney();
+        uiManager.AddHandleUpdateMoneyUI(UpdateDiemNangDong);
     }
 
     public void Show(TypeShop typeShop)
