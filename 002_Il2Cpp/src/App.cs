@@ -234,8 +234,7 @@ public class ItemShop : MonoBehaviour
         {
             AddLader();
         }
-        // An infoId of -1 skips icon, price and button setup. The item then keeps the visibility
-        // and listeners from its last Setup.
+        // An infoId of -1 shows no item, price or buy button, and a tap on the item buys nothing.
         if (!_itemShopJson.infoId.Equals(-1))
         {
             if (itemShopJson.priceType == 0)
@@ -263,6 +262,15 @@ public class ItemShop : MonoBehaviour
                 btnBuy.onClick.RemoveAllListeners();
                 btnBuy.onClick.AddListener(showPopupBuy);
             }
+        }
+        else
+        {
+            itemSlotUI.Dispose();
+            PriceType1.gameObject.SetActive(false);
+            txtPrice.gameObject.SetActive(false);
+            btnBuy.gameObject.SetActive(false);
+            itemSlotUI.thisBtn.onClick.RemoveAllListeners();
+            btnBuy.onClick.RemoveAllListeners();
         }
 
         rectPrice.enabled = true;
@@ -404,8 +412,7 @@ public class PopupShop : PopupBase
 
     public override void Close()
     {
-        // The UPDATE_MONEY listener is added only in Init, so after this removal the money text
-        // stops refreshing until Init runs again.
+        // Show adds the UPDATE_MONEY listener again, so the money text refreshes while shown.
         uiManager.RemoveHandleUpdateMoneyUI(UpdateDiemNangDong);
         gameObject.SetActive(false);
     }
@@ -429,14 +436,13 @@ public class PopupShop : PopupBase
             btnTab[i].onClick.RemoveAllListeners();
             btnTab[i].onClick.AddListener(() => Onclick_ShowTab(numberBraverix));
         }
-        _uiManager.AddHandleUpdateMoneyUI(UpdateDiemNangDong);
     }
 
     public override void Show()
     {
         gameObject.SetActive(true);
         uiManager.ShowPanelMoney(this);
-        GameManager.Instance.CallSub_UpdateMoney();
+        uiManager.AddHandleUpdateMoneyUI(UpdateDiemNangDong);
     }
 
     public void Show(TypeShop typeShop)
